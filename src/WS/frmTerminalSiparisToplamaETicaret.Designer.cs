@@ -1,0 +1,1099 @@
+namespace WS
+{
+    partial class frmTerminalSiparisToplamaETicaret
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmTerminalSiparisToplamaETicaret));
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.txtEvrakSeri = new System.Windows.Forms.TextBox();
+            this.pictureKapat = new System.Windows.Forms.PictureBox();
+            this.pictureKlavye2 = new System.Windows.Forms.PictureBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.cmbDepo = new System.Windows.Forms.ComboBox();
+            this.dtEvrakTarihi = new System.Windows.Forms.DateTimePicker();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.btnFisNoIleri = new System.Windows.Forms.Button();
+            this.btnFisNoGeri = new System.Windows.Forms.Button();
+            this.btnYeniFis = new System.Windows.Forms.Button();
+            this.txtEvrakSira = new intTextBox();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.btnDinamikDepo = new System.Windows.Forms.Button();
+            this.btnPartiLotCagirTemizle = new System.Windows.Forms.Button();
+            this.txtPartiLottanCagir = new System.Windows.Forms.TextBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.txtHedefAdresKodu = new System.Windows.Forms.TextBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.lblBirimAdi = new System.Windows.Forms.Label();
+            this.pictureKlavye = new System.Windows.Forms.PictureBox();
+            this.btnEkle = new System.Windows.Forms.Button();
+            this.txtAdresKodu = new System.Windows.Forms.TextBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.txtMiktar = new txtFloatTextBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.txtLotNo = new intTextBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.txtPartiKodu = new System.Windows.Forms.TextBox();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.txtStokAdi = new System.Windows.Forms.TextBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.txtStokKodu = new System.Windows.Forms.TextBox();
+            this.pictureBarkod = new System.Windows.Forms.PictureBox();
+            this.txtBarkod = new System.Windows.Forms.TextBox();
+            this.txtCevrim = new txtFloatTextBox();
+            this.label12 = new System.Windows.Forms.Label();
+            this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.pictureSatirSil = new System.Windows.Forms.PictureBox();
+            this.lvListeUstBilgi = new System.Windows.Forms.ListView();
+            this.columnHeaderID = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderStokKodu = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderSokAdi = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderMiktar = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderParti = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderLot = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderSatirNo = new System.Windows.Forms.ColumnHeader();
+            this.lblSatirSil = new System.Windows.Forms.Label();
+            this.tabPage4 = new System.Windows.Forms.TabPage();
+            this.btnEtiketBasimEvragi = new System.Windows.Forms.Button();
+            this.btnCE = new System.Windows.Forms.Button();
+            this.btnArama = new System.Windows.Forms.Button();
+            this.txtStokAdiArama = new System.Windows.Forms.TextBox();
+            this.txtStokKoduArama = new System.Windows.Forms.TextBox();
+            this.label13 = new System.Windows.Forms.Label();
+            this.lvListeStokArama = new System.Windows.Forms.ListView();
+            this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader3 = new System.Windows.Forms.ColumnHeader();
+            this.btnDevam = new System.Windows.Forms.Button();
+            this.lvPartiLot = new System.Windows.Forms.ListView();
+            this.chPartiKodu = new System.Windows.Forms.ColumnHeader();
+            this.chLotNo = new System.Windows.Forms.ColumnHeader();
+            this.chSKT = new System.Windows.Forms.ColumnHeader();
+            this.tabPage5 = new System.Windows.Forms.TabPage();
+            this.btnDinamikDepodaGosterKontrol = new System.Windows.Forms.Button();
+            this.lvListeUstBilgiKontrol = new System.Windows.Forms.ListView();
+            this.columnHeader8 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader9 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader10 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader11 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader12 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader13 = new System.Windows.Forms.ColumnHeader();
+            this.tabPage6 = new System.Windows.Forms.TabPage();
+            this.btnSecVeDevamEtAdres = new System.Windows.Forms.Button();
+            this.txtDinamikDepoStokKodu = new System.Windows.Forms.TextBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.pictureBoxKlavye2 = new System.Windows.Forms.PictureBox();
+            this.txtDinamikDepoAdresKodu = new System.Windows.Forms.TextBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.lvListeAdres = new System.Windows.Forms.ListView();
+            this.columnHeaderPartiKoduAdres = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderLotNoAdres = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderSKTAdres = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderAdresKoduAdres = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderMiktarAdres = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader44 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader5 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderStokAdi = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader6 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader7 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader4 = new System.Windows.Forms.ColumnHeader();
+            this.tabControl1.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.tabPage2.SuspendLayout();
+            this.panel2.SuspendLayout();
+            this.tabPage3.SuspendLayout();
+            this.panel3.SuspendLayout();
+            this.tabPage4.SuspendLayout();
+            this.tabPage5.SuspendLayout();
+            this.tabPage6.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Controls.Add(this.tabPage3);
+            this.tabControl1.Controls.Add(this.tabPage4);
+            this.tabControl1.Controls.Add(this.tabPage5);
+            this.tabControl1.Controls.Add(this.tabPage6);
+            this.tabControl1.Location = new System.Drawing.Point(3, 0);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(235, 272);
+            this.tabControl1.TabIndex = 0;
+            this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.Controls.Add(this.panel1);
+            this.tabPage1.Location = new System.Drawing.Point(4, 25);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Size = new System.Drawing.Size(227, 243);
+            this.tabPage1.Text = "Fiş";
+            // 
+            // panel1
+            // 
+            this.panel1.BackColor = System.Drawing.Color.DarkGray;
+            this.panel1.Controls.Add(this.txtEvrakSeri);
+            this.panel1.Controls.Add(this.pictureKapat);
+            this.panel1.Controls.Add(this.pictureKlavye2);
+            this.panel1.Controls.Add(this.label3);
+            this.panel1.Controls.Add(this.cmbDepo);
+            this.panel1.Controls.Add(this.dtEvrakTarihi);
+            this.panel1.Controls.Add(this.label2);
+            this.panel1.Controls.Add(this.label1);
+            this.panel1.Controls.Add(this.btnFisNoIleri);
+            this.panel1.Controls.Add(this.btnFisNoGeri);
+            this.panel1.Controls.Add(this.btnYeniFis);
+            this.panel1.Controls.Add(this.txtEvrakSira);
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(227, 243);
+            // 
+            // txtEvrakSeri
+            // 
+            this.txtEvrakSeri.BackColor = System.Drawing.Color.White;
+            this.txtEvrakSeri.Location = new System.Drawing.Point(5, 23);
+            this.txtEvrakSeri.Name = "txtEvrakSeri";
+            this.txtEvrakSeri.Size = new System.Drawing.Size(46, 23);
+            this.txtEvrakSeri.TabIndex = 59;
+            this.txtEvrakSeri.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtEvrakSeri_KeyDown);
+            this.txtEvrakSeri.LostFocus += new System.EventHandler(this.txtEvrakSeri_LostFocus);
+            // 
+            // pictureKapat
+            // 
+            this.pictureKapat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.pictureKapat.Image = ((System.Drawing.Image)(resources.GetObject("pictureKapat.Image")));
+            this.pictureKapat.Location = new System.Drawing.Point(192, 208);
+            this.pictureKapat.Name = "pictureKapat";
+            this.pictureKapat.Size = new System.Drawing.Size(32, 32);
+            this.pictureKapat.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pictureKapat.Click += new System.EventHandler(this.pictureKapat_Click);
+            // 
+            // pictureKlavye2
+            // 
+            this.pictureKlavye2.Image = ((System.Drawing.Image)(resources.GetObject("pictureKlavye2.Image")));
+            this.pictureKlavye2.Location = new System.Drawing.Point(197, 0);
+            this.pictureKlavye2.Name = "pictureKlavye2";
+            this.pictureKlavye2.Size = new System.Drawing.Size(28, 24);
+            this.pictureKlavye2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pictureKlavye2.Click += new System.EventHandler(this.pictureKlavye_Click);
+            // 
+            // label3
+            // 
+            this.label3.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label3.Location = new System.Drawing.Point(5, 78);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(48, 20);
+            this.label3.Text = "Depo";
+            // 
+            // cmbDepo
+            // 
+            this.cmbDepo.BackColor = System.Drawing.Color.White;
+            this.cmbDepo.Location = new System.Drawing.Point(3, 101);
+            this.cmbDepo.Name = "cmbDepo";
+            this.cmbDepo.Size = new System.Drawing.Size(221, 23);
+            this.cmbDepo.TabIndex = 41;
+            this.cmbDepo.SelectedIndexChanged += new System.EventHandler(this.cmbDepo_SelectedIndexChanged);
+            // 
+            // dtEvrakTarihi
+            // 
+            this.dtEvrakTarihi.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtEvrakTarihi.Location = new System.Drawing.Point(56, 47);
+            this.dtEvrakTarihi.Name = "dtEvrakTarihi";
+            this.dtEvrakTarihi.Size = new System.Drawing.Size(166, 24);
+            this.dtEvrakTarihi.TabIndex = 40;
+            // 
+            // label2
+            // 
+            this.label2.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label2.Location = new System.Drawing.Point(3, 49);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(56, 20);
+            this.label2.Text = "Tarih";
+            // 
+            // label1
+            // 
+            this.label1.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label1.Location = new System.Drawing.Point(3, 4);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(192, 16);
+            this.label1.Text = "Evrak Numarası";
+            // 
+            // btnFisNoIleri
+            // 
+            this.btnFisNoIleri.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
+            this.btnFisNoIleri.Location = new System.Drawing.Point(201, 23);
+            this.btnFisNoIleri.Name = "btnFisNoIleri";
+            this.btnFisNoIleri.Size = new System.Drawing.Size(23, 23);
+            this.btnFisNoIleri.TabIndex = 35;
+            this.btnFisNoIleri.Text = ">";
+            this.btnFisNoIleri.Click += new System.EventHandler(this.btnFisNoIleri_Click);
+            // 
+            // btnFisNoGeri
+            // 
+            this.btnFisNoGeri.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
+            this.btnFisNoGeri.Location = new System.Drawing.Point(155, 23);
+            this.btnFisNoGeri.Name = "btnFisNoGeri";
+            this.btnFisNoGeri.Size = new System.Drawing.Size(23, 23);
+            this.btnFisNoGeri.TabIndex = 34;
+            this.btnFisNoGeri.Text = "<";
+            this.btnFisNoGeri.Click += new System.EventHandler(this.btnFisNoGeri_Click);
+            // 
+            // btnYeniFis
+            // 
+            this.btnYeniFis.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
+            this.btnYeniFis.Location = new System.Drawing.Point(178, 23);
+            this.btnYeniFis.Name = "btnYeniFis";
+            this.btnYeniFis.Size = new System.Drawing.Size(23, 23);
+            this.btnYeniFis.TabIndex = 33;
+            this.btnYeniFis.Text = "Y";
+            this.btnYeniFis.Click += new System.EventHandler(this.btnYeniFis_Click);
+            // 
+            // txtEvrakSira
+            // 
+            this.txtEvrakSira.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.txtEvrakSira.Location = new System.Drawing.Point(56, 23);
+            this.txtEvrakSira.Name = "txtEvrakSira";
+            this.txtEvrakSira.Size = new System.Drawing.Size(97, 23);
+            this.txtEvrakSira.TabIndex = 9;
+            this.txtEvrakSira.Text = "0";
+            this.txtEvrakSira.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtEvrakSira.LostFocus += new System.EventHandler(this.txtEvrakSira_LostFocus);
+            this.txtEvrakSira.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtEvrakSira_KeyDown);
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.Controls.Add(this.panel2);
+            this.tabPage2.Location = new System.Drawing.Point(4, 25);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Size = new System.Drawing.Size(227, 243);
+            this.tabPage2.Text = "İşlem";
+            // 
+            // panel2
+            // 
+            this.panel2.BackColor = System.Drawing.Color.Gainsboro;
+            this.panel2.Controls.Add(this.btnDinamikDepo);
+            this.panel2.Controls.Add(this.btnPartiLotCagirTemizle);
+            this.panel2.Controls.Add(this.txtPartiLottanCagir);
+            this.panel2.Controls.Add(this.label15);
+            this.panel2.Controls.Add(this.txtHedefAdresKodu);
+            this.panel2.Controls.Add(this.label4);
+            this.panel2.Controls.Add(this.lblBirimAdi);
+            this.panel2.Controls.Add(this.pictureKlavye);
+            this.panel2.Controls.Add(this.btnEkle);
+            this.panel2.Controls.Add(this.txtAdresKodu);
+            this.panel2.Controls.Add(this.label9);
+            this.panel2.Controls.Add(this.txtMiktar);
+            this.panel2.Controls.Add(this.label8);
+            this.panel2.Controls.Add(this.txtLotNo);
+            this.panel2.Controls.Add(this.label6);
+            this.panel2.Controls.Add(this.txtPartiKodu);
+            this.panel2.Controls.Add(this.pictureBox1);
+            this.panel2.Controls.Add(this.txtStokAdi);
+            this.panel2.Controls.Add(this.label5);
+            this.panel2.Controls.Add(this.txtStokKodu);
+            this.panel2.Controls.Add(this.pictureBarkod);
+            this.panel2.Controls.Add(this.txtBarkod);
+            this.panel2.Controls.Add(this.txtCevrim);
+            this.panel2.Controls.Add(this.label12);
+            this.panel2.Location = new System.Drawing.Point(0, 0);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(227, 243);
+            // 
+            // btnDinamikDepo
+            // 
+            this.btnDinamikDepo.Location = new System.Drawing.Point(160, 144);
+            this.btnDinamikDepo.Name = "btnDinamikDepo";
+            this.btnDinamikDepo.Size = new System.Drawing.Size(63, 50);
+            this.btnDinamikDepo.TabIndex = 129;
+            this.btnDinamikDepo.Text = "Dinamik\r\nDepo";
+            this.btnDinamikDepo.Click += new System.EventHandler(this.btnDinamikDepo_Click);
+            // 
+            // btnPartiLotCagirTemizle
+            // 
+            this.btnPartiLotCagirTemizle.Location = new System.Drawing.Point(195, 220);
+            this.btnPartiLotCagirTemizle.Name = "btnPartiLotCagirTemizle";
+            this.btnPartiLotCagirTemizle.Size = new System.Drawing.Size(28, 23);
+            this.btnPartiLotCagirTemizle.TabIndex = 127;
+            this.btnPartiLotCagirTemizle.Text = "C";
+            this.btnPartiLotCagirTemizle.Click += new System.EventHandler(this.btnPartiLotCagirTemizle_Click);
+            // 
+            // txtPartiLottanCagir
+            // 
+            this.txtPartiLottanCagir.BackColor = System.Drawing.Color.Gold;
+            this.txtPartiLottanCagir.Location = new System.Drawing.Point(44, 219);
+            this.txtPartiLottanCagir.Name = "txtPartiLottanCagir";
+            this.txtPartiLottanCagir.Size = new System.Drawing.Size(150, 23);
+            this.txtPartiLottanCagir.TabIndex = 126;
+            this.txtPartiLottanCagir.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtPartiLottanCagir_KeyDown);
+            // 
+            // label15
+            // 
+            this.label15.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label15.Location = new System.Drawing.Point(1, 221);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(45, 20);
+            this.label15.Text = "P/L ?";
+            // 
+            // txtHedefAdresKodu
+            // 
+            this.txtHedefAdresKodu.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+            this.txtHedefAdresKodu.Location = new System.Drawing.Point(83, 172);
+            this.txtHedefAdresKodu.MaxLength = 20;
+            this.txtHedefAdresKodu.Name = "txtHedefAdresKodu";
+            this.txtHedefAdresKodu.Size = new System.Drawing.Size(72, 23);
+            this.txtHedefAdresKodu.TabIndex = 71;
+            this.txtHedefAdresKodu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtHedefAdresKodu_KeyDown);
+            // 
+            // label4
+            // 
+            this.label4.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
+            this.label4.Location = new System.Drawing.Point(2, 175);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(75, 15);
+            this.label4.Text = "Hedef Adres";
+            // 
+            // lblBirimAdi
+            // 
+            this.lblBirimAdi.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
+            this.lblBirimAdi.Location = new System.Drawing.Point(161, 127);
+            this.lblBirimAdi.Name = "lblBirimAdi";
+            this.lblBirimAdi.Size = new System.Drawing.Size(63, 15);
+            this.lblBirimAdi.Text = "AD";
+            // 
+            // pictureKlavye
+            // 
+            this.pictureKlavye.Image = ((System.Drawing.Image)(resources.GetObject("pictureKlavye.Image")));
+            this.pictureKlavye.Location = new System.Drawing.Point(196, 1);
+            this.pictureKlavye.Name = "pictureKlavye";
+            this.pictureKlavye.Size = new System.Drawing.Size(28, 24);
+            this.pictureKlavye.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pictureKlavye.Click += new System.EventHandler(this.pictureKlavye_Click);
+            // 
+            // btnEkle
+            // 
+            this.btnEkle.Location = new System.Drawing.Point(160, 195);
+            this.btnEkle.Name = "btnEkle";
+            this.btnEkle.Size = new System.Drawing.Size(63, 23);
+            this.btnEkle.TabIndex = 47;
+            this.btnEkle.Text = "Ekle";
+            this.btnEkle.Click += new System.EventHandler(this.btnEkle_Click);
+            // 
+            // txtAdresKodu
+            // 
+            this.txtAdresKodu.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
+            this.txtAdresKodu.Location = new System.Drawing.Point(83, 147);
+            this.txtAdresKodu.MaxLength = 20;
+            this.txtAdresKodu.Name = "txtAdresKodu";
+            this.txtAdresKodu.Size = new System.Drawing.Size(72, 23);
+            this.txtAdresKodu.TabIndex = 31;
+            this.txtAdresKodu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtAdresKodu_KeyDown);
+            // 
+            // label9
+            // 
+            this.label9.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
+            this.label9.Location = new System.Drawing.Point(2, 149);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(75, 15);
+            this.label9.Text = "Kaynak Adres";
+            // 
+            // txtMiktar
+            // 
+            this.txtMiktar.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.txtMiktar.Location = new System.Drawing.Point(46, 122);
+            this.txtMiktar.Name = "txtMiktar";
+            this.txtMiktar.Size = new System.Drawing.Size(109, 23);
+            this.txtMiktar.TabIndex = 26;
+            this.txtMiktar.Text = "0";
+            this.txtMiktar.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMiktar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMiktar_KeyDown);
+            // 
+            // label8
+            // 
+            this.label8.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
+            this.label8.Location = new System.Drawing.Point(3, 125);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(46, 15);
+            this.label8.Text = "Miktar";
+            // 
+            // txtLotNo
+            // 
+            this.txtLotNo.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.txtLotNo.Location = new System.Drawing.Point(46, 98);
+            this.txtLotNo.Name = "txtLotNo";
+            this.txtLotNo.Size = new System.Drawing.Size(178, 23);
+            this.txtLotNo.TabIndex = 20;
+            this.txtLotNo.Text = "0";
+            this.txtLotNo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLotNo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtLotNo_KeyDown);
+            // 
+            // label6
+            // 
+            this.label6.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
+            this.label6.Location = new System.Drawing.Point(3, 101);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(37, 15);
+            this.label6.Text = "Lot";
+            // 
+            // txtPartiKodu
+            // 
+            this.txtPartiKodu.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.txtPartiKodu.Location = new System.Drawing.Point(46, 74);
+            this.txtPartiKodu.MaxLength = 20;
+            this.txtPartiKodu.Name = "txtPartiKodu";
+            this.txtPartiKodu.Size = new System.Drawing.Size(178, 23);
+            this.txtPartiKodu.TabIndex = 17;
+            this.txtPartiKodu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtPartiKodu_KeyDown);
+            // 
+            // pictureBox1
+            // 
+            this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
+            this.pictureBox1.Location = new System.Drawing.Point(4, 25);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(28, 24);
+            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            // 
+            // txtStokAdi
+            // 
+            this.txtStokAdi.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(224)))), ((int)(((byte)(255)))));
+            this.txtStokAdi.Location = new System.Drawing.Point(4, 50);
+            this.txtStokAdi.MaxLength = 20;
+            this.txtStokAdi.Name = "txtStokAdi";
+            this.txtStokAdi.Size = new System.Drawing.Size(221, 23);
+            this.txtStokAdi.TabIndex = 14;
+            // 
+            // label5
+            // 
+            this.label5.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
+            this.label5.Location = new System.Drawing.Point(3, 78);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(37, 15);
+            this.label5.Text = "Parti";
+            // 
+            // txtStokKodu
+            // 
+            this.txtStokKodu.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.txtStokKodu.Location = new System.Drawing.Point(33, 26);
+            this.txtStokKodu.MaxLength = 20;
+            this.txtStokKodu.Name = "txtStokKodu";
+            this.txtStokKodu.Size = new System.Drawing.Size(192, 23);
+            this.txtStokKodu.TabIndex = 10;
+            this.txtStokKodu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtStokKodu_KeyDown);
+            // 
+            // pictureBarkod
+            // 
+            this.pictureBarkod.Image = ((System.Drawing.Image)(resources.GetObject("pictureBarkod.Image")));
+            this.pictureBarkod.Location = new System.Drawing.Point(4, 1);
+            this.pictureBarkod.Name = "pictureBarkod";
+            this.pictureBarkod.Size = new System.Drawing.Size(28, 24);
+            this.pictureBarkod.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            // 
+            // txtBarkod
+            // 
+            this.txtBarkod.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.txtBarkod.Location = new System.Drawing.Point(33, 2);
+            this.txtBarkod.Name = "txtBarkod";
+            this.txtBarkod.Size = new System.Drawing.Size(162, 23);
+            this.txtBarkod.TabIndex = 9;
+            this.txtBarkod.GotFocus += new System.EventHandler(this.txtBarkod_GotFocus);
+            this.txtBarkod.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtBarkod_KeyDown);
+            // 
+            // txtCevrim
+            // 
+            this.txtCevrim.Location = new System.Drawing.Point(83, 197);
+            this.txtCevrim.Name = "txtCevrim";
+            this.txtCevrim.ReadOnly = true;
+            this.txtCevrim.Size = new System.Drawing.Size(72, 20);
+            this.txtCevrim.TabIndex = 68;
+            this.txtCevrim.Text = "1";
+            this.txtCevrim.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtCevrim.TextChanged += new System.EventHandler(this.txtCevrim_TextChanged);
+            // 
+            // label12
+            // 
+            this.label12.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
+            this.label12.Location = new System.Drawing.Point(1, 199);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(45, 15);
+            this.label12.Text = "Çevrim";
+            // 
+            // tabPage3
+            // 
+            this.tabPage3.Controls.Add(this.panel3);
+            this.tabPage3.Location = new System.Drawing.Point(4, 25);
+            this.tabPage3.Name = "tabPage3";
+            this.tabPage3.Size = new System.Drawing.Size(227, 243);
+            this.tabPage3.Text = "Liste";
+            // 
+            // panel3
+            // 
+            this.panel3.BackColor = System.Drawing.Color.Cornsilk;
+            this.panel3.Controls.Add(this.pictureSatirSil);
+            this.panel3.Controls.Add(this.lvListeUstBilgi);
+            this.panel3.Controls.Add(this.lblSatirSil);
+            this.panel3.Location = new System.Drawing.Point(0, 0);
+            this.panel3.Name = "panel3";
+            this.panel3.Size = new System.Drawing.Size(228, 243);
+            // 
+            // pictureSatirSil
+            // 
+            this.pictureSatirSil.Image = ((System.Drawing.Image)(resources.GetObject("pictureSatirSil.Image")));
+            this.pictureSatirSil.Location = new System.Drawing.Point(3, 1);
+            this.pictureSatirSil.Name = "pictureSatirSil";
+            this.pictureSatirSil.Size = new System.Drawing.Size(28, 24);
+            this.pictureSatirSil.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pictureSatirSil.Visible = false;
+            this.pictureSatirSil.Click += new System.EventHandler(this.pictureSatirSil_Click);
+            // 
+            // lvListeUstBilgi
+            // 
+            this.lvListeUstBilgi.Columns.Add(this.columnHeaderID);
+            this.lvListeUstBilgi.Columns.Add(this.columnHeaderStokKodu);
+            this.lvListeUstBilgi.Columns.Add(this.columnHeaderSokAdi);
+            this.lvListeUstBilgi.Columns.Add(this.columnHeaderMiktar);
+            this.lvListeUstBilgi.Columns.Add(this.columnHeaderParti);
+            this.lvListeUstBilgi.Columns.Add(this.columnHeaderLot);
+            this.lvListeUstBilgi.Columns.Add(this.columnHeaderSatirNo);
+            this.lvListeUstBilgi.Font = new System.Drawing.Font("Tahoma", 7F, System.Drawing.FontStyle.Regular);
+            this.lvListeUstBilgi.FullRowSelect = true;
+            this.lvListeUstBilgi.Location = new System.Drawing.Point(0, 26);
+            this.lvListeUstBilgi.Name = "lvListeUstBilgi";
+            this.lvListeUstBilgi.Size = new System.Drawing.Size(225, 214);
+            this.lvListeUstBilgi.TabIndex = 20;
+            this.lvListeUstBilgi.View = System.Windows.Forms.View.Details;
+            this.lvListeUstBilgi.SelectedIndexChanged += new System.EventHandler(this.lvListeUstBilgi_SelectedIndexChanged);
+            // 
+            // columnHeaderID
+            // 
+            this.columnHeaderID.Text = "ID";
+            this.columnHeaderID.Width = 0;
+            // 
+            // columnHeaderStokKodu
+            // 
+            this.columnHeaderStokKodu.Text = "StokKodu";
+            this.columnHeaderStokKodu.Width = 50;
+            // 
+            // columnHeaderSokAdi
+            // 
+            this.columnHeaderSokAdi.Text = "StokAdi";
+            this.columnHeaderSokAdi.Width = 113;
+            // 
+            // columnHeaderMiktar
+            // 
+            this.columnHeaderMiktar.Text = "Miktar";
+            this.columnHeaderMiktar.Width = 39;
+            // 
+            // columnHeaderParti
+            // 
+            this.columnHeaderParti.Text = "Parti";
+            this.columnHeaderParti.Width = 62;
+            // 
+            // columnHeaderLot
+            // 
+            this.columnHeaderLot.Text = "Lot";
+            this.columnHeaderLot.Width = 60;
+            // 
+            // columnHeaderSatirNo
+            // 
+            this.columnHeaderSatirNo.Text = "SatirNo";
+            this.columnHeaderSatirNo.Width = 60;
+            // 
+            // lblSatirSil
+            // 
+            this.lblSatirSil.BackColor = System.Drawing.Color.Red;
+            this.lblSatirSil.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.lblSatirSil.ForeColor = System.Drawing.Color.White;
+            this.lblSatirSil.Location = new System.Drawing.Point(36, 0);
+            this.lblSatirSil.Name = "lblSatirSil";
+            this.lblSatirSil.Size = new System.Drawing.Size(192, 23);
+            this.lblSatirSil.Text = "Seçilen Satırı Evraktan Sil";
+            this.lblSatirSil.Visible = false;
+            // 
+            // tabPage4
+            // 
+            this.tabPage4.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.tabPage4.Controls.Add(this.btnEtiketBasimEvragi);
+            this.tabPage4.Controls.Add(this.btnCE);
+            this.tabPage4.Controls.Add(this.btnArama);
+            this.tabPage4.Controls.Add(this.txtStokAdiArama);
+            this.tabPage4.Controls.Add(this.txtStokKoduArama);
+            this.tabPage4.Controls.Add(this.label13);
+            this.tabPage4.Controls.Add(this.lvListeStokArama);
+            this.tabPage4.Controls.Add(this.btnDevam);
+            this.tabPage4.Controls.Add(this.lvPartiLot);
+            this.tabPage4.Location = new System.Drawing.Point(4, 25);
+            this.tabPage4.Name = "tabPage4";
+            this.tabPage4.Size = new System.Drawing.Size(227, 243);
+            this.tabPage4.Text = "Arama";
+            // 
+            // btnEtiketBasimEvragi
+            // 
+            this.btnEtiketBasimEvragi.Location = new System.Drawing.Point(131, 221);
+            this.btnEtiketBasimEvragi.Name = "btnEtiketBasimEvragi";
+            this.btnEtiketBasimEvragi.Size = new System.Drawing.Size(93, 20);
+            this.btnEtiketBasimEvragi.TabIndex = 47;
+            this.btnEtiketBasimEvragi.Text = "Etiket Basım";
+            this.btnEtiketBasimEvragi.Click += new System.EventHandler(this.btnEtiketBasimEvragi_Click);
+            // 
+            // btnCE
+            // 
+            this.btnCE.Location = new System.Drawing.Point(200, 1);
+            this.btnCE.Name = "btnCE";
+            this.btnCE.Size = new System.Drawing.Size(27, 20);
+            this.btnCE.TabIndex = 45;
+            this.btnCE.Text = "C";
+            this.btnCE.Click += new System.EventHandler(this.btnCE_Click);
+            // 
+            // btnArama
+            // 
+            this.btnArama.Location = new System.Drawing.Point(171, 1);
+            this.btnArama.Name = "btnArama";
+            this.btnArama.Size = new System.Drawing.Size(27, 20);
+            this.btnArama.TabIndex = 44;
+            this.btnArama.Text = "?";
+            this.btnArama.Click += new System.EventHandler(this.btnArama_Click);
+            // 
+            // txtStokAdiArama
+            // 
+            this.txtStokAdiArama.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
+            this.txtStokAdiArama.Location = new System.Drawing.Point(105, 1);
+            this.txtStokAdiArama.Name = "txtStokAdiArama";
+            this.txtStokAdiArama.Size = new System.Drawing.Size(63, 19);
+            this.txtStokAdiArama.TabIndex = 43;
+            this.txtStokAdiArama.GotFocus += new System.EventHandler(this.txtStokAdiArama_GotFocus);
+            this.txtStokAdiArama.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtStokAdiArama_KeyDown);
+            // 
+            // txtStokKoduArama
+            // 
+            this.txtStokKoduArama.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
+            this.txtStokKoduArama.Location = new System.Drawing.Point(46, 1);
+            this.txtStokKoduArama.Name = "txtStokKoduArama";
+            this.txtStokKoduArama.Size = new System.Drawing.Size(53, 19);
+            this.txtStokKoduArama.TabIndex = 42;
+            this.txtStokKoduArama.GotFocus += new System.EventHandler(this.txtStokKoduArama_GotFocus);
+            this.txtStokKoduArama.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtStokKoduArama_KeyDown);
+            // 
+            // label13
+            // 
+            this.label13.Font = new System.Drawing.Font("Tahoma", 7F, System.Drawing.FontStyle.Regular);
+            this.label13.Location = new System.Drawing.Point(2, 3);
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(45, 17);
+            this.label13.Text = "Kod/Adı :";
+            // 
+            // lvListeStokArama
+            // 
+            this.lvListeStokArama.Columns.Add(this.columnHeader1);
+            this.lvListeStokArama.Columns.Add(this.columnHeader2);
+            this.lvListeStokArama.Columns.Add(this.columnHeader3);
+            this.lvListeStokArama.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
+            this.lvListeStokArama.FullRowSelect = true;
+            this.lvListeStokArama.Location = new System.Drawing.Point(2, 22);
+            this.lvListeStokArama.Name = "lvListeStokArama";
+            this.lvListeStokArama.Size = new System.Drawing.Size(225, 95);
+            this.lvListeStokArama.TabIndex = 41;
+            this.lvListeStokArama.View = System.Windows.Forms.View.Details;
+            this.lvListeStokArama.SelectedIndexChanged += new System.EventHandler(this.lvListeStokArama_SelectedIndexChanged);
+            // 
+            // columnHeader1
+            // 
+            this.columnHeader1.Text = "Stok Kodu";
+            this.columnHeader1.Width = 75;
+            // 
+            // columnHeader2
+            // 
+            this.columnHeader2.Text = "Adı";
+            this.columnHeader2.Width = 150;
+            // 
+            // columnHeader3
+            // 
+            this.columnHeader3.Text = "Detay Takip";
+            this.columnHeader3.Width = 60;
+            // 
+            // btnDevam
+            // 
+            this.btnDevam.Location = new System.Drawing.Point(3, 221);
+            this.btnDevam.Name = "btnDevam";
+            this.btnDevam.Size = new System.Drawing.Size(127, 20);
+            this.btnDevam.TabIndex = 40;
+            this.btnDevam.Text = "Seç ve Devam Et";
+            this.btnDevam.Visible = false;
+            this.btnDevam.Click += new System.EventHandler(this.btnDevam_Click);
+            // 
+            // lvPartiLot
+            // 
+            this.lvPartiLot.Columns.Add(this.chPartiKodu);
+            this.lvPartiLot.Columns.Add(this.chLotNo);
+            this.lvPartiLot.Columns.Add(this.chSKT);
+            this.lvPartiLot.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
+            this.lvPartiLot.FullRowSelect = true;
+            this.lvPartiLot.Location = new System.Drawing.Point(3, 118);
+            this.lvPartiLot.Name = "lvPartiLot";
+            this.lvPartiLot.Size = new System.Drawing.Size(221, 99);
+            this.lvPartiLot.TabIndex = 39;
+            this.lvPartiLot.View = System.Windows.Forms.View.Details;
+            this.lvPartiLot.SelectedIndexChanged += new System.EventHandler(this.lvPartiLot_SelectedIndexChanged);
+            // 
+            // chPartiKodu
+            // 
+            this.chPartiKodu.Text = "Parti Kodu";
+            this.chPartiKodu.Width = 125;
+            // 
+            // chLotNo
+            // 
+            this.chLotNo.Text = "Lot No";
+            this.chLotNo.Width = 100;
+            // 
+            // chSKT
+            // 
+            this.chSKT.Text = "SKT";
+            this.chSKT.Width = 100;
+            // 
+            // tabPage5
+            // 
+            this.tabPage5.Controls.Add(this.btnDinamikDepodaGosterKontrol);
+            this.tabPage5.Controls.Add(this.lvListeUstBilgiKontrol);
+            this.tabPage5.Location = new System.Drawing.Point(4, 25);
+            this.tabPage5.Name = "tabPage5";
+            this.tabPage5.Size = new System.Drawing.Size(227, 243);
+            this.tabPage5.Text = "Kontrol";
+            // 
+            // btnDinamikDepodaGosterKontrol
+            // 
+            this.btnDinamikDepodaGosterKontrol.Location = new System.Drawing.Point(3, 218);
+            this.btnDinamikDepodaGosterKontrol.Name = "btnDinamikDepodaGosterKontrol";
+            this.btnDinamikDepodaGosterKontrol.Size = new System.Drawing.Size(221, 20);
+            this.btnDinamikDepodaGosterKontrol.TabIndex = 88;
+            this.btnDinamikDepodaGosterKontrol.Text = "Dinamik Depoda Göster";
+            this.btnDinamikDepodaGosterKontrol.Click += new System.EventHandler(this.btnDinamikDepodaGosterKontrol_Click);
+            // 
+            // lvListeUstBilgiKontrol
+            // 
+            this.lvListeUstBilgiKontrol.Columns.Add(this.columnHeader8);
+            this.lvListeUstBilgiKontrol.Columns.Add(this.columnHeader9);
+            this.lvListeUstBilgiKontrol.Columns.Add(this.columnHeader10);
+            this.lvListeUstBilgiKontrol.Columns.Add(this.columnHeader11);
+            this.lvListeUstBilgiKontrol.Columns.Add(this.columnHeader12);
+            this.lvListeUstBilgiKontrol.Columns.Add(this.columnHeader13);
+            this.lvListeUstBilgiKontrol.Font = new System.Drawing.Font("Tahoma", 7F, System.Drawing.FontStyle.Regular);
+            this.lvListeUstBilgiKontrol.FullRowSelect = true;
+            this.lvListeUstBilgiKontrol.Location = new System.Drawing.Point(-1, 0);
+            this.lvListeUstBilgiKontrol.Name = "lvListeUstBilgiKontrol";
+            this.lvListeUstBilgiKontrol.Size = new System.Drawing.Size(229, 212);
+            this.lvListeUstBilgiKontrol.TabIndex = 87;
+            this.lvListeUstBilgiKontrol.View = System.Windows.Forms.View.Details;
+            this.lvListeUstBilgiKontrol.SelectedIndexChanged += new System.EventHandler(this.lvListeUstBilgiKontrol_SelectedIndexChanged);
+            // 
+            // columnHeader8
+            // 
+            this.columnHeader8.Text = "ID";
+            this.columnHeader8.Width = 10;
+            // 
+            // columnHeader9
+            // 
+            this.columnHeader9.Text = "StokKodu";
+            this.columnHeader9.Width = 34;
+            // 
+            // columnHeader10
+            // 
+            this.columnHeader10.Text = "StokAdi";
+            this.columnHeader10.Width = 69;
+            // 
+            // columnHeader11
+            // 
+            this.columnHeader11.Text = "Miktar";
+            this.columnHeader11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.columnHeader11.Width = 45;
+            // 
+            // columnHeader12
+            // 
+            this.columnHeader12.Text = "SatirNo";
+            this.columnHeader12.Width = 10;
+            // 
+            // columnHeader13
+            // 
+            this.columnHeader13.Text = "TeslimMiktar";
+            this.columnHeader13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.columnHeader13.Width = 60;
+            // 
+            // tabPage6
+            // 
+            this.tabPage6.BackColor = System.Drawing.Color.LimeGreen;
+            this.tabPage6.Controls.Add(this.btnSecVeDevamEtAdres);
+            this.tabPage6.Controls.Add(this.txtDinamikDepoStokKodu);
+            this.tabPage6.Controls.Add(this.label7);
+            this.tabPage6.Controls.Add(this.pictureBoxKlavye2);
+            this.tabPage6.Controls.Add(this.txtDinamikDepoAdresKodu);
+            this.tabPage6.Controls.Add(this.label14);
+            this.tabPage6.Controls.Add(this.lvListeAdres);
+            this.tabPage6.Location = new System.Drawing.Point(4, 25);
+            this.tabPage6.Name = "tabPage6";
+            this.tabPage6.Size = new System.Drawing.Size(227, 243);
+            this.tabPage6.Text = "Adres";
+            // 
+            // btnSecVeDevamEtAdres
+            // 
+            this.btnSecVeDevamEtAdres.Location = new System.Drawing.Point(3, 220);
+            this.btnSecVeDevamEtAdres.Name = "btnSecVeDevamEtAdres";
+            this.btnSecVeDevamEtAdres.Size = new System.Drawing.Size(221, 20);
+            this.btnSecVeDevamEtAdres.TabIndex = 67;
+            this.btnSecVeDevamEtAdres.Text = "Seç ve Devam Et";
+            this.btnSecVeDevamEtAdres.Click += new System.EventHandler(this.btnSecVeDevamEtAdres_Click_1);
+            // 
+            // txtDinamikDepoStokKodu
+            // 
+            this.txtDinamikDepoStokKodu.Location = new System.Drawing.Point(67, 7);
+            this.txtDinamikDepoStokKodu.Name = "txtDinamikDepoStokKodu";
+            this.txtDinamikDepoStokKodu.Size = new System.Drawing.Size(127, 23);
+            this.txtDinamikDepoStokKodu.TabIndex = 66;
+            this.txtDinamikDepoStokKodu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtDinamikDepoStokKodu_KeyDown);
+            // 
+            // label7
+            // 
+            this.label7.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label7.ForeColor = System.Drawing.Color.White;
+            this.label7.Location = new System.Drawing.Point(6, 10);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(81, 21);
+            this.label7.Text = "S.Kodu:";
+            // 
+            // pictureBoxKlavye2
+            // 
+            this.pictureBoxKlavye2.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxKlavye2.Image")));
+            this.pictureBoxKlavye2.Location = new System.Drawing.Point(196, 7);
+            this.pictureBoxKlavye2.Name = "pictureBoxKlavye2";
+            this.pictureBoxKlavye2.Size = new System.Drawing.Size(28, 25);
+            this.pictureBoxKlavye2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            // 
+            // txtDinamikDepoAdresKodu
+            // 
+            this.txtDinamikDepoAdresKodu.Location = new System.Drawing.Point(67, 31);
+            this.txtDinamikDepoAdresKodu.Name = "txtDinamikDepoAdresKodu";
+            this.txtDinamikDepoAdresKodu.Size = new System.Drawing.Size(127, 23);
+            this.txtDinamikDepoAdresKodu.TabIndex = 65;
+            this.txtDinamikDepoAdresKodu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtDinamikDepoAdresKodu_KeyDown_1);
+            // 
+            // label14
+            // 
+            this.label14.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label14.ForeColor = System.Drawing.Color.White;
+            this.label14.Location = new System.Drawing.Point(6, 32);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(55, 21);
+            this.label14.Text = "Adres :";
+            // 
+            // lvListeAdres
+            // 
+            this.lvListeAdres.Columns.Add(this.columnHeaderPartiKoduAdres);
+            this.lvListeAdres.Columns.Add(this.columnHeaderLotNoAdres);
+            this.lvListeAdres.Columns.Add(this.columnHeaderSKTAdres);
+            this.lvListeAdres.Columns.Add(this.columnHeaderAdresKoduAdres);
+            this.lvListeAdres.Columns.Add(this.columnHeaderMiktarAdres);
+            this.lvListeAdres.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
+            this.lvListeAdres.FullRowSelect = true;
+            this.lvListeAdres.Location = new System.Drawing.Point(3, 59);
+            this.lvListeAdres.Name = "lvListeAdres";
+            this.lvListeAdres.Size = new System.Drawing.Size(221, 155);
+            this.lvListeAdres.TabIndex = 64;
+            this.lvListeAdres.View = System.Windows.Forms.View.Details;
+            this.lvListeAdres.SelectedIndexChanged += new System.EventHandler(this.lvListeAdres_SelectedIndexChanged_1);
+            // 
+            // columnHeaderPartiKoduAdres
+            // 
+            this.columnHeaderPartiKoduAdres.Text = "Parti Kodu";
+            this.columnHeaderPartiKoduAdres.Width = 70;
+            // 
+            // columnHeaderLotNoAdres
+            // 
+            this.columnHeaderLotNoAdres.Text = "Lot No";
+            this.columnHeaderLotNoAdres.Width = 41;
+            // 
+            // columnHeaderSKTAdres
+            // 
+            this.columnHeaderSKTAdres.Text = "SKT";
+            this.columnHeaderSKTAdres.Width = 69;
+            // 
+            // columnHeaderAdresKoduAdres
+            // 
+            this.columnHeaderAdresKoduAdres.Text = "Adres";
+            this.columnHeaderAdresKoduAdres.Width = 60;
+            // 
+            // columnHeaderMiktarAdres
+            // 
+            this.columnHeaderMiktarAdres.Text = "Miktar";
+            this.columnHeaderMiktarAdres.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.columnHeaderMiktarAdres.Width = 60;
+            // 
+            // columnHeader44
+            // 
+            this.columnHeader44.Text = "ID";
+            this.columnHeader44.Width = 0;
+            // 
+            // columnHeader5
+            // 
+            this.columnHeader5.Text = "StokKodu";
+            this.columnHeader5.Width = 50;
+            // 
+            // columnHeaderStokAdi
+            // 
+            this.columnHeaderStokAdi.Text = "StokAdi";
+            this.columnHeaderStokAdi.Width = 113;
+            // 
+            // columnHeader6
+            // 
+            this.columnHeader6.Text = "Miktar";
+            this.columnHeader6.Width = 39;
+            // 
+            // columnHeader7
+            // 
+            this.columnHeader7.Text = "SatirNo";
+            this.columnHeader7.Width = 0;
+            // 
+            // columnHeader4
+            // 
+            this.columnHeader4.Text = "Teslim Miktar";
+            this.columnHeader4.Width = 60;
+            // 
+            // frmTerminalSiparisToplamaETicaret
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(238, 275);
+            this.Controls.Add(this.tabControl1);
+            this.Name = "frmTerminalSiparisToplamaETicaret";
+            this.Text = "SİPARİŞ TOPLAMA ETICARET";
+            this.Load += new System.EventHandler(this.frmTerminalSiparisToplamaETicaret_Load);
+            this.Closed += new System.EventHandler(this.frmTerminalSiparisToplamaETicaret_Closed);
+            this.tabControl1.ResumeLayout(false);
+            this.tabPage1.ResumeLayout(false);
+            this.panel1.ResumeLayout(false);
+            this.tabPage2.ResumeLayout(false);
+            this.panel2.ResumeLayout(false);
+            this.tabPage3.ResumeLayout(false);
+            this.panel3.ResumeLayout(false);
+            this.tabPage4.ResumeLayout(false);
+            this.tabPage5.ResumeLayout(false);
+            this.tabPage6.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.TabPage tabPage3;
+        private intTextBox txtEvrakSira;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Button btnFisNoIleri;
+        private System.Windows.Forms.Button btnFisNoGeri;
+        private System.Windows.Forms.Button btnYeniFis;
+        private System.Windows.Forms.DateTimePicker dtEvrakTarihi;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.ComboBox cmbDepo;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.TextBox txtStokKodu;
+        private System.Windows.Forms.PictureBox pictureBarkod;
+        private System.Windows.Forms.TextBox txtBarkod;
+        private System.Windows.Forms.TextBox txtStokAdi;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.TextBox txtPartiKodu;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private intTextBox txtLotNo;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.TextBox txtAdresKodu;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label lblBirimAdi;
+        private txtFloatTextBox txtMiktar;
+        private System.Windows.Forms.Button btnEkle;
+        private System.Windows.Forms.PictureBox pictureKlavye;
+        private System.Windows.Forms.TabPage tabPage4;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.ListView lvListeUstBilgi;
+        private System.Windows.Forms.ColumnHeader columnHeaderID;
+        private System.Windows.Forms.ColumnHeader columnHeaderStokKodu;
+        private System.Windows.Forms.ColumnHeader columnHeaderSokAdi;
+        private System.Windows.Forms.ColumnHeader columnHeaderMiktar;
+        private System.Windows.Forms.ColumnHeader columnHeaderParti;
+        private System.Windows.Forms.ColumnHeader columnHeaderLot;
+        private System.Windows.Forms.PictureBox pictureKlavye2;
+        private System.Windows.Forms.PictureBox pictureKapat;
+        private System.Windows.Forms.ColumnHeader columnHeaderSatirNo;
+        private txtFloatTextBox txtCevrim;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.PictureBox pictureSatirSil;
+        private System.Windows.Forms.Label lblSatirSil;
+        private System.Windows.Forms.Button btnCE;
+        private System.Windows.Forms.Button btnArama;
+        private System.Windows.Forms.TextBox txtStokAdiArama;
+        private System.Windows.Forms.TextBox txtStokKoduArama;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.ListView lvListeStokArama;
+        private System.Windows.Forms.ColumnHeader columnHeader1;
+        private System.Windows.Forms.ColumnHeader columnHeader2;
+        private System.Windows.Forms.Button btnDevam;
+        private System.Windows.Forms.ListView lvPartiLot;
+        private System.Windows.Forms.ColumnHeader chPartiKodu;
+        private System.Windows.Forms.ColumnHeader chLotNo;
+        private System.Windows.Forms.ColumnHeader columnHeader3;
+        private System.Windows.Forms.ColumnHeader chSKT;
+        private System.Windows.Forms.Button btnEtiketBasimEvragi;
+        private System.Windows.Forms.TextBox txtEvrakSeri;
+        private System.Windows.Forms.TextBox txtHedefAdresKodu;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Button btnPartiLotCagirTemizle;
+        private System.Windows.Forms.TextBox txtPartiLottanCagir;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Button btnDinamikDepo;
+        private System.Windows.Forms.TabPage tabPage5;
+        private System.Windows.Forms.Button btnDinamikDepodaGosterKontrol;
+        private System.Windows.Forms.ListView lvListeUstBilgiKontrol;
+        private System.Windows.Forms.TabPage tabPage6;
+        private System.Windows.Forms.Button btnSecVeDevamEtAdres;
+        private System.Windows.Forms.TextBox txtDinamikDepoStokKodu;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.PictureBox pictureBoxKlavye2;
+        private System.Windows.Forms.TextBox txtDinamikDepoAdresKodu;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.ListView lvListeAdres;
+        private System.Windows.Forms.ColumnHeader columnHeaderPartiKoduAdres;
+        private System.Windows.Forms.ColumnHeader columnHeaderLotNoAdres;
+        private System.Windows.Forms.ColumnHeader columnHeaderSKTAdres;
+        private System.Windows.Forms.ColumnHeader columnHeaderAdresKoduAdres;
+        private System.Windows.Forms.ColumnHeader columnHeaderMiktarAdres;
+        private System.Windows.Forms.ColumnHeader columnHeader44;
+        private System.Windows.Forms.ColumnHeader columnHeader5;
+        private System.Windows.Forms.ColumnHeader columnHeaderStokAdi;
+        private System.Windows.Forms.ColumnHeader columnHeader6;
+        private System.Windows.Forms.ColumnHeader columnHeader7;
+        private System.Windows.Forms.ColumnHeader columnHeader4;
+        private System.Windows.Forms.ColumnHeader columnHeader8;
+        private System.Windows.Forms.ColumnHeader columnHeader9;
+        private System.Windows.Forms.ColumnHeader columnHeader10;
+        private System.Windows.Forms.ColumnHeader columnHeader11;
+        private System.Windows.Forms.ColumnHeader columnHeader12;
+        private System.Windows.Forms.ColumnHeader columnHeader13;
+    }
+}
