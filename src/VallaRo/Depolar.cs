@@ -39,12 +39,12 @@ namespace VallaRo
         WebService ws = new WebService();
         public void IListDepoListesiYukle()
         {
-            ws.Url = frmGiris.webServiceUrl; // web servisin ulaşılacağı URL... 
+            ws.Url = WS.frmServerGiris.webServiceUrl; // web servisin ulaşılacağı URL... 
             try
             {
 
                 DataSet ds = new DataSet();
-                ds = ws.DepoListesi(frmGiris.kullaniciAdi, "SAYIM");// kullanıcının sayım sırasında ulaşabildiği depolar...
+                ds = ws.DepoListesi(WS.frmServerGiris.kullaniciAdi, "SAYIM");// kullanıcının sayım sırasında ulaşabildiği depolar...
                 DataTable tb3 = ds.Tables["DEPOLAR"];
                 // The list is cleared only after the service call returns, so a failed call leaves
                 // the previous warehouses in place, but a failure while reading rows leaves the
@@ -97,7 +97,7 @@ namespace VallaRo
         {
             // Uses its own service object, since a static method cannot reach the instance field.
             WebService ws = new WebService();
-            ws.Url = frmGiris.webServiceUrl;
+            ws.Url = WS.frmServerGiris.webServiceUrl;
             return ws.BaglantiTesti(); // web service üzerinden sunucu bağlantısı var mı testi...
         }
 

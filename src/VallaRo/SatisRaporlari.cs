@@ -277,7 +277,7 @@ namespace VallaRo
 		/// </summary>
 		public void ListeyiDoldur()
 		{
-			SqlConnection conn = new SqlConnection(frmGiris.connString);
+			SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
 
 			try {
 				conn.Open();

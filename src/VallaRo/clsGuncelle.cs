@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace VallaRo
 {
-    class clsGuncelle
+    public class clsGuncelle
     {
         bool rp;
         bool guncellemeVarmi { get => rp; set => rp = value; }
@@ -100,13 +100,13 @@ namespace VallaRo
 
 
         /// <summary>
-        /// Each existence check opens its own connection to frmGiris.connString. Any error,
+        /// Each existence check opens its own connection to WS.frmServerGiris.connString. Any error,
         /// including a failed connection, reports false, so "missing" and "unreachable" look the
         /// same to callers.
         /// </summary>
         public bool triggerVarmi(string triggderAdi)
         {
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
             try
             {
                 conn.Open();
@@ -134,7 +134,7 @@ namespace VallaRo
 
         public bool kolonVarmi(string TabloAdi, string KolonAdi)
         {
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
             bool varmi = false;
             try
             {
@@ -167,7 +167,7 @@ namespace VallaRo
         }
         public bool tabloVarmi(string TabloAdi)
         {
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
             bool varmi = false;
             try
             {
@@ -199,7 +199,7 @@ namespace VallaRo
 
         public bool fonksiyonVarmi(string fonsiyonAdi)
         {
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
             try
             {
                 conn.Open();
@@ -229,7 +229,7 @@ namespace VallaRo
 
             bool varmi = false;
 
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
             try
             {
                 conn.Open();
@@ -256,7 +256,7 @@ namespace VallaRo
         public string DataBaseBulunduguDirectory(string dbAdi)
         {
             string directory = "";
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
             bool varmi = false;
             try
             {
@@ -293,7 +293,7 @@ namespace VallaRo
         /// </summary>
         public bool DataBaseVarmi(string dbAdi)
         {
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
             bool varmi = false;
             try
             {
@@ -327,7 +327,7 @@ namespace VallaRo
         /// </summary>
         public int versiyonOku()
         {
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
             int versiyon = 0;
 
             try
@@ -365,7 +365,7 @@ namespace VallaRo
         {
             bool calistimi = false;
             string islemadi = "GUNCELLEME";
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
             try
             {
                 conn.Open();
@@ -395,7 +395,7 @@ namespace VallaRo
         {
             bool calistimi = false;
             string islemadi = "GUNCELLEME";
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
             try
             {
                 conn.Open();
@@ -423,7 +423,7 @@ namespace VallaRo
         public static int kayitliSablonVarmi(string dosyaYolu)
         {
             int sonuc = 0;
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
             try
             {
                 conn.Open();
@@ -453,7 +453,7 @@ namespace VallaRo
         public static string kayitliSablonDosyaYolu(string sablonAdi)
         {
             string sonuc = "";
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
             try
             {
                 conn.Open();
@@ -477,23 +477,53 @@ namespace VallaRo
             return sonuc;
         }
         /// <summary>
+        /// Returns the SORGUCUMLESI (the template's own query) of the first template whose
+        /// DOSYAADI matches, or an empty string when none is found, it has no query, or on error.
+        /// </summary>
+        public static string kayitliSablonSorguCumlesiVarmi(string sablonAdi)
+        {
+            string sonuc = "";
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
+            try
+            {
+                conn.Open();
+                string sqlString = "SET DATEFORMAT ymd SELECT * FROM MBTEVRAKSABLONLAR WHERE DOSYAADI=@ad";
+                SqlCommand sqlCmd = new SqlCommand(sqlString, conn);
+                sqlCmd.Parameters.AddWithValue("@ad", (object)sablonAdi ?? DBNull.Value);
+                SqlDataReader dr = sqlCmd.ExecuteReader();
+                if (dr.Read())
+                {
+                    sonuc = dr["SORGUCUMLESI"].ToString();
+                }
+
+                dr.Close();
+                conn.Close();
+            }
+            catch
+            {
+                conn.Close();
+                sonuc = "";
+            }
+            return sonuc;
+        }
+        /// <summary>
         /// Upserts a template row keyed by file path. A lookup result of 0 leads to an insert,
         /// otherwise the existing row is updated. All errors are swallowed, so the caller gets no
         /// sign of failure.
         /// </summary>
-        public static void evrakSablonlarinaKaydet(string evrakTipi, string dosyaYolu, string dosyaAdi, string tabloAdi, string raporKodu, string sorguCumlesi)
+        public static void evrakSablonlarinaKaydet(string evrakTipi, string dosyaYolu, string dosyaAdi, string tabloAdi, string raporKodu, string sorguCumlesi, string sablonTipi)
         {
             int id = kayitliSablonVarmi(dosyaYolu);
 
             if (id == 0)
             {
-                SqlConnection conn = new SqlConnection(frmGiris.connString);
+                SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
                 try
                 {
                     conn.Open();
                     // WHERE 1=0 loads only the schema, giving an empty table to add one new row
                     // to. The adapter uses its own connection from the string, not conn.
-                    SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM MBTEVRAKSABLONLAR WHERE 1=0", frmGiris.connString);
+                    SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM MBTEVRAKSABLONLAR WHERE 1=0", WS.frmServerGiris.connString);
                     DataSet ds = new DataSet("NORVELIA");
 
                     da.FillSchema(ds, SchemaType.Source, "MBTEVRAKSABLONLAR");
@@ -506,6 +536,7 @@ namespace VallaRo
                     row["TABLOADI"] = tabloAdi;
                     row["RAPORKODU"] = raporKodu;
                     row["SORGUCUMLESI"] = sorguCumlesi;
+                    row["SABLONTIPI"] = sablonTipi;
                     tbl.Rows.Add(row);
 
                     // The command builder needs the primary key from FillSchema to generate the
@@ -522,11 +553,11 @@ namespace VallaRo
             }
             else
             {
-                SqlConnection conn = new SqlConnection(frmGiris.connString);
+                SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
                 try
                 {
                     conn.Open();
-                    SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM MBTEVRAKSABLONLAR WHERE ID=" + id + "", frmGiris.connString);
+                    SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM MBTEVRAKSABLONLAR WHERE ID=" + id + "", WS.frmServerGiris.connString);
                     DataSet ds = new DataSet("NORVELIA");
 
                     da.FillSchema(ds, SchemaType.Source, "MBTEVRAKSABLONLAR");
@@ -542,6 +573,7 @@ namespace VallaRo
                     row["TABLOADI"] = tabloAdi;
                     row["RAPORKODU"] = raporKodu;
                     row["SORGUCUMLESI"] = sorguCumlesi;
+                    row["SABLONTIPI"] = sablonTipi;
 
 
                     SqlCommandBuilder cb = new SqlCommandBuilder(da);

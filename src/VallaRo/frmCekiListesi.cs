@@ -189,7 +189,7 @@ namespace VallaRo
             // The grid is emptied before the query, so a failed run leaves no rows from the
             // previous list.
             gridControl1.DataSource = null;
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
             
             try
                 {
@@ -295,7 +295,7 @@ namespace VallaRo
             if (sqlRapor != "")
             {
                 CekiListesi list = new CekiListesi();
-                SqlConnection conn = new SqlConnection(frmGiris.connString);
+                SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
 
                 try
                 {

@@ -1,3 +1,4 @@
+using WS;
 namespace VallaRo
 {
     partial class frmEtiketBasimAlba

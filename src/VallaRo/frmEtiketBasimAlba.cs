@@ -70,7 +70,7 @@ namespace VallaRo
         {
             yeniEvrakmi = true;
             //Evrak SıraNo
-            ws.Url = frmGiris.webServiceUrl;
+            ws.Url = WS.frmServerGiris.webServiceUrl;
             int sonEvrakNo = ws.SonEtiketEvrakNo() + 1;
             txtEvrakSira.Text = (sonEvrakNo).ToString();
             dtEvrakTarihi.Value = DateTime.Today;
@@ -175,7 +175,7 @@ namespace VallaRo
         private void DepolariYukle_()
         {
             DataSet ds = new DataSet();
-            ds = ws.DepoListesi(frmGiris.kullaniciAdi, "SAYIM");
+            ds = ws.DepoListesi(WS.frmServerGiris.kullaniciAdi, "SAYIM");
             DataTable table = ds.Tables["DEPOLAR"];
             cmbDepo.Items.Clear();
             if (table == null)
@@ -651,7 +651,7 @@ namespace VallaRo
                     aciklama = aciklama.Replace(",", ".");
                     DateTime sonkullanmatarihi = dtpKontrolTarihi.Value;
 
-                    bool sonuc = ws.EtiketKaydetAlba("1", frmGiris.kullaniciAdi, evrakSiraNo, dtEvrakTarihi.Value, dtEvrakTarihi.Value, dtEvrakTarihi.Value, islemYapilanDepoNo, stokKodu, partiKodu, lotno, serino, miktar, etiketmiktari, "", barkod, "", "", "", 1, sablonAdi, yaziciAdi, "", aciklama, sonkullanmatarihi, txtIrsaliyeNo.Text, txtTedarikci.Text, dtpGelisTarihi.Value, dtpKontrolTarihi.Value);
+                    bool sonuc = ws.EtiketKaydetAlba("1", WS.frmServerGiris.kullaniciAdi, evrakSiraNo, dtEvrakTarihi.Value, dtEvrakTarihi.Value, dtEvrakTarihi.Value, islemYapilanDepoNo, stokKodu, partiKodu, lotno, serino, miktar, etiketmiktari, "", barkod, "", "", "", 1, sablonAdi, yaziciAdi, "", aciklama, sonkullanmatarihi, txtIrsaliyeNo.Text, txtTedarikci.Text, dtpGelisTarihi.Value, dtpKontrolTarihi.Value);
                     if (sonuc)
                     {
                         //Printer Seçip Ptint Yapmak
@@ -674,12 +674,12 @@ namespace VallaRo
             Stoklar stk = new Stoklar();
             //Create a connection object to be used internally by all dataAdapters in the component
             System.Data.SqlClient.SqlConnection objConn =
-                            new System.Data.SqlClient.SqlConnection(frmGiris.connString);
+                            new System.Data.SqlClient.SqlConnection(WS.frmServerGiris.connString);
             //Create a connection object to be used internally by all dataAdapters in the component
             System.Data.SqlClient.SqlConnection objConn2 =
-                            new System.Data.SqlClient.SqlConnection(frmGiris.connString);
+                            new System.Data.SqlClient.SqlConnection(WS.frmServerGiris.connString);
             System.Data.SqlClient.SqlConnection objConn3 =
-                            new System.Data.SqlClient.SqlConnection(frmGiris.connString);
+                            new System.Data.SqlClient.SqlConnection(WS.frmServerGiris.connString);
 
             try
             {
@@ -890,7 +890,7 @@ namespace VallaRo
             if (MessageBox.Show("Seçili olan satır silinecektir.\nSeçiminizi onaylıyor musunuz?", "Soru", MessageBoxButtons.YesNo, MessageBoxIcon.Question,
                                     MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
-                if (ws.sqlCalistir(frmGiris.kullaniciAdi, frmGiris.sifre, "DELETE FROM MBTETIKETLER WHERE ID=" + secilenSatirID))
+                if (ws.sqlCalistir(WS.frmServerGiris.kullaniciAdi, WS.frmServerGiris.sifre, "DELETE FROM MBTETIKETLER WHERE ID=" + secilenSatirID))
                 {
                 }
                 else

@@ -954,8 +954,8 @@ namespace VallaRo
         private void BarkodEtiketYazSablonlardan(string SablonAdi,string BARKODTEK, string YAZICIADI,string ID)
         {
             string DosyaAdi = "";
-            DosyaAdi = WS.clsGuncelle.kayitliSablonDosyaYolu(SablonAdi + ".repx");            
-            string SQLCUMLE = WS.clsGuncelle.kayitliSablonSorguCumlesiVarmi(SablonAdi + ".repx");
+            DosyaAdi = clsGuncelle.kayitliSablonDosyaYolu(SablonAdi + ".repx");            
+            string SQLCUMLE = clsGuncelle.kayitliSablonSorguCumlesiVarmi(SablonAdi + ".repx");
 
             // A template with no stored query is skipped. Its rows are not marked printed and stay
             // in the YAZDIRILDIMI=0 queue for the next run.
@@ -973,7 +973,7 @@ namespace VallaRo
                     if (File.Exists(myReader["DOSYAYOLU"].ToString()))
                     {
                         // Create the report.
-                        WS.Default report = new WS.Default();
+                        Default report = new Default();
                         report.DisplayName = myReader["DOSYAADI"].ToString();
                         report.Name = myReader["DOSYAADI"].ToString();
 

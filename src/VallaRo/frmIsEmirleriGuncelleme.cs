@@ -72,7 +72,7 @@ namespace VallaRo
             // run.
             btnBaslat.Enabled = false;
 
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
             try
             {
                 conn.Open();
@@ -161,7 +161,7 @@ namespace VallaRo
         {
             Boolean ret = false;
 
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
 
             try
             {

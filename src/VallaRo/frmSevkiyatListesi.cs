@@ -137,7 +137,7 @@ namespace VallaRo
             gridControl1.Refresh();
             this.gridControl1.RefreshDataSource();
             this.gridControl1.DataSource = null;
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
             try
             {
                 conn.Open();
@@ -325,7 +325,7 @@ namespace VallaRo
         private void sicilNoDoldur()
         {
             string str = "select DISTINCT cari_sicil_no from CARI_HESAPLAR WHERE cari_sicil_no<>'' ORDER BY cari_sicil_no ASC";
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
             try
             {
                 conn.Open();

@@ -25,7 +25,7 @@ namespace VallaRo
             // number is what gets stored as KULLANICIADI in MBTYETKILER.
             string[] k = cmbKullanicilar.Text.Split(';');
 
-            if (!Islemlerimiz.kullaniciVarmi(k[0])) return;
+            if (!WS.SistemIslemleri.kullaniciVarmi(k[0])) return;
 
             int izin = 0;
 
@@ -33,7 +33,7 @@ namespace VallaRo
 
             // Saves one module/permission pair for the selected user, then reloads the list so the
             // new row appears.
-            YetkilendirmeIslemleri.yetkiKaydet(k[0], cmbModuller.Text, izin);
+            WS.YetkilendirmeIslemleri.yetkiKaydet(k[0], cmbModuller.Text, izin);
             Yetkiler();
         }
 
@@ -73,7 +73,7 @@ namespace VallaRo
 
         private void mikroKullanicilar()
         {
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
 
             try
             {
@@ -120,7 +120,7 @@ namespace VallaRo
         /// </summary>
         private string mikroKullaniciAdiNe(string id)
         {
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
             try
             {
                 conn.Open();
@@ -150,7 +150,7 @@ namespace VallaRo
         /// </summary>
         private void Yetkiler()
         {
-            SqlConnection conn = new SqlConnection(frmGiris.connString);
+            SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
 
             try
             {
@@ -251,7 +251,7 @@ namespace VallaRo
                 string[] k2;
                 k2 = s2.Split(';');
 
-                SqlConnection conn = new SqlConnection(frmGiris.connString);
+                SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
 
                 conn.Open();
                 string sorgu = "SELECT * FROM MBTYETKILER WHERE KULLANICIADI=@kullanici";
@@ -264,7 +264,7 @@ namespace VallaRo
                 {
                     // Each of the source user's rows is saved for the target user through the same
                     // save path as the Kaydet button. int.Parse throws if IZIN is not numeric.
-                    YetkilendirmeIslemleri.yetkiKaydet(k2[0], dr["MODULKODU"].ToString(), int.Parse(dr["IZIN"].ToString()));
+                    WS.YetkilendirmeIslemleri.yetkiKaydet(k2[0], dr["MODULKODU"].ToString(), int.Parse(dr["IZIN"].ToString()));
                 }
                 dr.Close();
                 conn.Close();

@@ -551,19 +551,5 @@ namespace WS
             return sonuc;
         }
 
-        //Sorguya eklenecek metindeki tek týrnaklarý çiftler
-        private static string TirnakKacir(string deger)
-        {
-            // A null value becomes an empty string, so the comparison matches an empty column
-            // rather than NULL.
-            if (deger == null)
-            {
-                return "";
-            }
-            // Doubling single quotes keeps the value inside its SQL string literal. For example,
-            // O'NEIL becomes O''NEIL.
-            return deger.Replace("'", "''");
-        }
-
     }
 }

@@ -8,7 +8,7 @@ using System.Management;
 
 namespace WS
 {
-    class IslemlerOflline
+    partial class IslemlerOflline
     {
         /// <summary>
         /// Each instance creates its own service proxy. Methods set its URL before each call.

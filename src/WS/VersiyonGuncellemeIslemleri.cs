@@ -1,5 +1,6 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
+using VallaRo;
 
 namespace WS
 {

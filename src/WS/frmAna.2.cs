@@ -15,6 +15,7 @@ using WS.EtiketSablonlari;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using WS;
+using VallaRo;
 
 
 namespace WS
@@ -281,11 +282,6 @@ namespace WS
 
         #endregion
 
-        #region Adres Tanımları
-        private void adresTanımlarıToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-        #endregion
 
         #region Kullanıcı Tanımlamaları
         private void kullanıcıTanımlamalarıToolStripMenuItem_Click(object sender, EventArgs e)
@@ -469,10 +465,6 @@ namespace WS
         {
             DagiticiEtiket siparisForm = new DagiticiEtiket();
             siparisForm.ShowDesigner(UserLookAndFeel.Default, DesignDockPanelType.PropertyGrid | DesignDockPanelType.ReportExplorer);
-        }
-
-        private void şablonTasarımlarıToolStripMenuItem_Click(object sender, EventArgs e)
-        {
         }
 
         private void timerYazdirma_Tick(object sender, EventArgs e)

@@ -10,6 +10,7 @@ using DevExpress.XtraEditors.Repository;
 using WS.EtiketSablonlari;
 using DevExpress.XtraPrinting;
 using System.Management;
+using VallaRo;
 
 
 namespace WS

@@ -7,6 +7,7 @@ using WS.WSOtomasyon;
 using System.IO;
 using System.Diagnostics;
 using WS.LisansKontrol;
+using VallaRo;
 
 namespace WS
 {

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using VallaRo;
 
 namespace WS
 {

@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using WS.EtiketSablonlari;
+using VallaRo;
 
 namespace WS
 {

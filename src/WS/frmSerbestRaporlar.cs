@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid.Views.Grid;
+using VallaRo;
 
 namespace WS
 {

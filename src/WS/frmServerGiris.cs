@@ -20,12 +20,12 @@ namespace WS
 
         #region Degiskenler
         private Panel panel1;
-        private Button btnGiris;
+        public Button btnGiris;
         private PictureBox pictureBox2;
-        private TextBox txtSifre;
+        public TextBox txtSifre;
         private Label lblSifre;
         private PictureBox pictureBox1;
-        private TextBox txtKullaniciAdi;
+        public TextBox txtKullaniciAdi;
         private Label lblKullanici;
         private PictureBox pictureBoxKapat;
         private Label label1;
@@ -33,8 +33,8 @@ namespace WS
         private Label label2;
         private Label lblVeriTabani;
         private Label lblMikroVersiyon;
-        private Timer timerOtomatikAcilis;
-        private Label lblOturumAcmaMesaji;
+        public Timer timerOtomatikAcilis;
+        public Label lblOturumAcmaMesaji;
         private Label lblSurumTarihi;
         private Label lblSQLSunucuAdi;
         private Button btnWebServiceExtract;
@@ -109,6 +109,7 @@ namespace WS
             {
                 MessageBox.Show("norveliaV17.ini Dosyası Hatası \nKonfigürasyon Ayarlarını yapınız.", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 Application.Exit();
+                return;
             }
 
             demoVersiyonmu = SistemIslemleri.LisansDemomu();

@@ -12,8 +12,6 @@ namespace WS
 {
     public partial class frmTerminalAnaMenu : Form
     {
-        private System.ComponentModel.IContainer components = null;
-
         
 
         WebService ws = new WebService();

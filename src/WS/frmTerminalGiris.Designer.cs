@@ -390,5 +390,6 @@ namespace WS
         private System.Windows.Forms.Panel panelBekleyiniz;
         private System.Windows.Forms.PictureBox pictureBoxWait;
         private System.Windows.Forms.Label lblMesajSistem;
+        private InputPanel inputPanel1 = new InputPanel(); // ekran klavyesi
     }
 }

@@ -1528,7 +1528,7 @@ namespace WS
                                     string spec_recid_dbref = "0";
                                     string DictGuid = System.Guid.NewGuid().ToString();
                                     string[] kayitbilgileri = ws.StokHarKaydetIrsaliyeVeDATWithProject(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, evrakSirano,
-                                            dtEvrakTarihi.Value, kaynakID, sthar_RECno, dtEvrakTarihi.Value, evrakCariKodu, evrakCariUnvani, stokKodu, fiyat, miktar, 1, tutar, sthar_malbedeli_kdvli, sthar_malbedeli_kdvsiz, sthar_kdv_tutari, sthar_iskonto_tutari, sthar_masraf_tutari, sthar_genel_toplam, sthar_doviz_kuru,
+                                            dtEvrakTarihi.Value, kaynakID, sthar_RECno, dtEvrakTarihi.Value, evrakCariKodu, evrakCariUnvani, stokKodu, fiyat, miktar, 1, tutar, sthar_malbedeli_kdvli, sthar_malbedeli_kdvsiz, sthar_kdv_tutari, sthar_iskonto_tutari, sthar_masraf_tutari, sthar_genel_toplam, sthar_doviz_kuru, 0,
                                             sthar_serial_batch_no, sthar_doviz_ismi, islemYapilacakHedefDepo, islemYapilanDepoNo, dovizIsmi, 0, fatirsno, cariSubeNo, isl_kod, spec_recid_dbref, partiKodu, depoNo, gelenDisTicaretTuru,lotNo,MiroliaTakipNoAna, DictGuid,tip,cins,gelenEvrakTip,gelenNormalIade,16,gelenIsEmriNo,gelenProjeKodu);
                                     string adrkod = txtHedefAdresKodu.Text;
                                     if (frmTerminalGiris.adresYerlesimKaydet)

@@ -33,24 +33,6 @@ namespace WS
         private double pay3 = 0.0;
         private double pay4 = 0.0;
 
-        public static string gelenEvrakSeri;
-        public static string gelenEvrakSira;
-        public static string gelenMusteriKodu;
-        public static string gelenUnvan;
-        public static string sth_evrakno_seri;
-        public static string sth_evrakno_sira;
-        public static int islemYapilanDepoNo = 0;
-        public static int gelen_sip_tip = 0;
-        public static int gelen_sip_cins = 0;
-        public static int gelen_sth_tip = 0;
-        public static int gelen_sth_cins = 0;
-        public static int gelenTip = 0;
-        public static int gelenCins = 0;
-        public static int gelenEvrakTip;
-        public static int gelenNormalIade;
-        public static string girisCikisTipi;
-        public static string ParcaliSevkiyatKodu;
-        public static bool SEVKIYATUNIQUEETIKETOKUTMAZORUNLU = false;
 
         bool fifoVarmi = false;
         string fifoTipi = "";

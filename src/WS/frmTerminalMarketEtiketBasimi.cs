@@ -10,6 +10,7 @@ using System.Windows.Forms;
 
 
 using WS.WSOtomasyon;
+using VallaRo;
 
 namespace WS
 {

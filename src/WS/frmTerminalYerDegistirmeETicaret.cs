@@ -734,19 +734,19 @@ namespace WS
 
             string stok_kodu = "";
             string parti_kodu = "";
-            string lotno = "";
+            int lotno = 0;
             string okutulan_barkod = "";
             string AdresKodu = "";
-            int harekettipi = 0;
+            string harekettipi = "";
             int SIRANO = 0;
             double miktar = 0;
             stok_kodu = txtStokKodu.Text;
             parti_kodu = "";
-            lotno = "";
+            lotno = 0;
             okutulan_barkod = txtBarkod.Text;
             AdresKodu = txtAdresKodu.Text;
             miktar = double.Parse(txtMiktar.Text.Replace(".", ","));
-            harekettipi = 0;
+            harekettipi = "";
             SIRANO = int.Parse(txtEvrakSira.Text);
 
             int normaldeme = ws.AdresYerlesimSatirNo(txtEvrakSeri.Text, SIRANO);
@@ -985,19 +985,19 @@ namespace WS
 
             string stok_kodu = "";
             string parti_kodu = "";
-            string lotno = "";
+            int lotno = 0;
             string okutulan_barkod = "";
             string AdresKodu = "";
-            int harekettipi = 0;
+            string harekettipi = "";
             int SIRANO = 0;
             double miktar = 0;
             stok_kodu = txtStokKodu.Text;
             parti_kodu = "";
-            lotno = "";
+            lotno = 0;
             okutulan_barkod = txtHizliBarkod.Text;
             AdresKodu = txtHizliKaynakAdres.Text;
             miktar = double.Parse(txtMiktar.Text.Replace(".", ","));
-            harekettipi = 0;
+            harekettipi = "";
             SIRANO = int.Parse(txtEvrakSira.Text);
 
             int normaldeme = ws.AdresYerlesimSatirNo(txtEvrakSeri.Text, SIRANO);

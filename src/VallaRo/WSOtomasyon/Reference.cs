@@ -44,9 +44,9 @@ namespace VallaRo.WSOtomasyon {
         }
         
         private void OnStokHarEvrakSatirNoOperationCompleted(object arg) {
-            if ((this.kw != null)) {
+            if ((this.StokHarEvrakSatirNoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kw(this, new StokHarEvrakSatirNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.StokHarEvrakSatirNoCompleted(this, new StokHarEvrakSatirNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -88,9 +88,9 @@ namespace VallaRo.WSOtomasyon {
         }
         
         private void OnSiparisiIrsaliyelestirMainOperationCompleted(object arg) {
-            if ((this.kx != null)) {
+            if ((this.SiparisiIrsaliyelestirMainCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kx(this, new SiparisiIrsaliyelestirMainCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SiparisiIrsaliyelestirMainCompleted(this, new SiparisiIrsaliyelestirMainCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -194,9 +194,9 @@ namespace VallaRo.WSOtomasyon {
         }
         
         private void OnSiparisiIrsaliyelestirOperationCompleted(object arg) {
-            if ((this.ky != null)) {
+            if ((this.SiparisiIrsaliyelestirCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ky(this, new SiparisiIrsaliyelestirCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SiparisiIrsaliyelestirCompleted(this, new SiparisiIrsaliyelestirCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace VallaRo.WSOtomasyon {
         }
         
         private void OnStokHarKaydetIrsaliyeVeDATOperationCompleted(object arg) {
-            if ((this.kz != null)) {
+            if ((this.StokHarKaydetIrsaliyeVeDATCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kz(this, new StokHarKaydetIrsaliyeVeDATCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.StokHarKaydetIrsaliyeVeDATCompleted(this, new StokHarKaydetIrsaliyeVeDATCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,9 +324,9 @@ namespace VallaRo.WSOtomasyon {
         }
         
         private void OnSorumlukMerkezleriOperationCompleted(object arg) {
-            if ((this.la != null)) {
+            if ((this.SorumlukMerkezleriCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.la(this, new SorumlukMerkezleriCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SorumlukMerkezleriCompleted(this, new SorumlukMerkezleriCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -354,9 +354,9 @@ namespace VallaRo.WSOtomasyon {
         }
         
         private void Onfn_KurBulOperationCompleted(object arg) {
-            if ((this.lb != null)) {
+            if ((this.fn_KurBulCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lb(this, new fn_KurBulCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fn_KurBulCompleted(this, new fn_KurBulCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -388,9 +388,9 @@ namespace VallaRo.WSOtomasyon {
         }
         
         private void OnStokDinamikDepoEvrakDetayOperationCompleted(object arg) {
-            if ((this.lc != null)) {
+            if ((this.StokDinamikDepoEvrakDetayCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lc(this, new StokDinamikDepoEvrakDetayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.StokDinamikDepoEvrakDetayCompleted(this, new StokDinamikDepoEvrakDetayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -416,9 +416,9 @@ namespace VallaRo.WSOtomasyon {
         }
         
         private void OnStokDinamikDepoEvrakDetayModulOperationCompleted(object arg) {
-            if ((this.ld != null)) {
+            if ((this.StokDinamikDepoEvrakDetayModulCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ld(this, new StokDinamikDepoEvrakDetayModulCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.StokDinamikDepoEvrakDetayModulCompleted(this, new StokDinamikDepoEvrakDetayModulCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -198,7 +198,7 @@ namespace VallaRo.WSOtomasyon
 	private bool useDefaultCredentialsSetExplicitly;
 
 		public WSOtomasyonNetsis() {
-			this.Url = global::VallaRo.Properties.Settings.Default.VallaRo_WSOtomasyon_WSOtomasyonNetsis;
+			this.Url = global::WS.Properties.Settings.Default.VallaRo_WSOtomasyon_WSOtomasyonNetsis;
 			if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
 				this.UseDefaultCredentials = true;
 				this.useDefaultCredentialsSetExplicitly = false;

@@ -382,7 +382,7 @@ namespace VallaRo.WSOtomasyon {
         
         /// <remarks/>
         public WebService() {
-            this.Url = global::VallaRo.Properties.Settings.Default.VallaRo_WSOtomasyon_WebService;
+            this.Url = global::WS.Properties.Settings.Default.VallaRo_WSOtomasyon_WebService;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;
@@ -421,6 +421,192 @@ namespace VallaRo.WSOtomasyon {
         
         /// <remarks/>
         public event SiparisGetirSevkEdilmeyenlerParcaliCompletedEventHandler SiparisGetirSevkEdilmeyenlerParcaliCompleted;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AdresYerlesimKaydet", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool AdresYerlesimKaydet(string terminalNo, string kullaniciAdi, string evrakSeri, int evrakSira, System.DateTime evrakTarihi, System.DateTime kayitTarihi, System.DateTime guncellemeTarihi, int depoNo, string stokKodu, string partiKodu, int lotNo, string seriNo, float miktar, int satirSiraNo, int bagliSatirId, string adresKodu, string barkod, string miroliaTakipNoAna, string miroliaTakipNo, string evrakTipi, string girisCikisTipi, string normalIade, int islemDurumu, int koliNo, string uniqueEtiketBarkodu) {
+            object[] results = this.Invoke("AdresYerlesimKaydet", new object[] {
+                            terminalNo,
+                            kullaniciAdi,
+                            evrakSeri,
+                            evrakSira,
+                            evrakTarihi,
+                            kayitTarihi,
+                            guncellemeTarihi,
+                            depoNo,
+                            stokKodu,
+                            partiKodu,
+                            lotNo,
+                            seriNo,
+                            miktar,
+                            satirSiraNo,
+                            bagliSatirId,
+                            adresKodu,
+                            barkod,
+                            miroliaTakipNoAna,
+                            miroliaTakipNo,
+                            evrakTipi,
+                            girisCikisTipi,
+                            normalIade,
+                            islemDurumu,
+                            koliNo,
+                            uniqueEtiketBarkodu});
+            return ((bool)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/BaglantiTesti", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool BaglantiTesti() {
+            object[] results = this.Invoke("BaglantiTesti", new object[0]);
+            return ((bool)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/BarkodtanStokGetir", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet BarkodtanStokGetir(string stokKoduYadaBarkodu) {
+            object[] results = this.Invoke("BarkodtanStokGetir", new object[] {
+                            stokKoduYadaBarkodu});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DepoListesi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet DepoListesi(string kullaniciAdi, string modulKodu) {
+            object[] results = this.Invoke("DepoListesi", new object[] {
+                            kullaniciAdi,
+                            modulKodu});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/EtiketEvragiGetirAlba", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet EtiketEvragiGetirAlba(string evrakSira) {
+            object[] results = this.Invoke("EtiketEvragiGetirAlba", new object[] {
+                            evrakSira});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/EtiketKaydetAlba", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool EtiketKaydetAlba(string terminalNo, string kullaniciAdi, int evrakSiraNo, System.DateTime evrakTarihi, System.DateTime kayitTarihi, System.DateTime guncellemeTarihi, int islemYapilanDepoNo, string stokKodu, string partiKodu, int lotno, string serino, double miktar, int etiketmiktari, string birim, string barkod, string aciklama1, string aciklama2, string aciklama3, int yazdir, string sablonAdi, string yaziciAdi, string aciklama4, string aciklama, System.DateTime sonkullanmatarihi, string irsaliyeNo, string tedarikci, System.DateTime gelisTarihi, System.DateTime kontrolTarihi) {
+            object[] results = this.Invoke("EtiketKaydetAlba", new object[] {
+                            terminalNo,
+                            kullaniciAdi,
+                            evrakSiraNo,
+                            evrakTarihi,
+                            kayitTarihi,
+                            guncellemeTarihi,
+                            islemYapilanDepoNo,
+                            stokKodu,
+                            partiKodu,
+                            lotno,
+                            serino,
+                            miktar,
+                            etiketmiktari,
+                            birim,
+                            barkod,
+                            aciklama1,
+                            aciklama2,
+                            aciklama3,
+                            yazdir,
+                            sablonAdi,
+                            yaziciAdi,
+                            aciklama4,
+                            aciklama,
+                            sonkullanmatarihi,
+                            irsaliyeNo,
+                            tedarikci,
+                            gelisTarihi,
+                            kontrolTarihi});
+            return ((bool)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/parametreDegerOku", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string parametreDegerOku(string parametreAdi, string depoNo) {
+            object[] results = this.Invoke("parametreDegerOku", new object[] {
+                            parametreAdi,
+                            depoNo});
+            return ((string)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/partiLotKaydet", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void partiLotKaydet(string stokKodu, string partiKodu, int lotNo) {
+            this.Invoke("partiLotKaydet", new object[] {
+                            stokKodu,
+                            partiKodu,
+                            lotNo});
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PartiLotListesi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet PartiLotListesi(string stokKodu) {
+            object[] results = this.Invoke("PartiLotListesi", new object[] {
+                            stokKodu});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SonEtiketEvrakNo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int SonEtiketEvrakNo() {
+            object[] results = this.Invoke("SonEtiketEvrakNo", new object[0]);
+            return ((int)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/sqlCalistir", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool sqlCalistir(string kullaniciAdi, string sifre, string sql) {
+            object[] results = this.Invoke("sqlCalistir", new object[] {
+                            kullaniciAdi,
+                            sifre,
+                            sql});
+            return ((bool)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/StokAramasiYap", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet StokAramasiYap(string stokKoduArama, string stokAdiArama) {
+            object[] results = this.Invoke("StokAramasiYap", new object[] {
+                            stokKoduArama,
+                            stokAdiArama});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/StokGetir", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet StokGetir(string stokKoduYadaBarkodu) {
+            object[] results = this.Invoke("StokGetir", new object[] {
+                            stokKoduYadaBarkodu});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/StokPartiLotKartiVarmi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool StokPartiLotKartiVarmi(string stokKodu, string partiKodu, int lotNo) {
+            object[] results = this.Invoke("StokPartiLotKartiVarmi", new object[] {
+                            stokKodu,
+                            partiKodu,
+                            lotNo});
+            return ((bool)(results[0]));
+        }
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
 

@@ -17,7 +17,7 @@ namespace WS.Properties
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://lisans.vendor.example/lisans.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8085/LisansKontrol/lisans.asmx")]
         public string VallaRo_LisansKontrol_DepologiLisans {
             get {
                 return ((string)(this["VallaRo_LisansKontrol_DepologiLisans"]));
@@ -27,8 +27,7 @@ namespace WS.Properties
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://webservices.yurticikargo.com:8080/KOPSWebServices/ShippingOrderDispatcherSe" +
-            "rvices")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8085/KOPSWebServices/ShippingOrderDispatcherServices")]
         public string VallaRo_YurticiKargo_KOPSWebServices {
             get {
                 return ((string)(this["VallaRo_YurticiKargo_KOPSWebServices"]));
@@ -38,7 +37,7 @@ namespace WS.Properties
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://v17.vendor.example/WSOtomasyonV17V2/WebService.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8085/WSOtomasyon/WebService.asmx")]
         public string VallaRo_WSOtomasyon_WebService {
             get {
                 return ((string)(this["VallaRo_WSOtomasyon_WebService"]));
@@ -48,10 +47,20 @@ namespace WS.Properties
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://v17.vendor.example/WSOtomasyonV17OFFLINE/webService.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8085/WSOtomasyonOffline/WebService.asmx")]
         public string VallaRo_WSOtomasyonOffline_WebService {
             get {
                 return ((string)(this["VallaRo_WSOtomasyonOffline_WebService"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8085/WSOtomasyonNetsis/WSOtomasyonNetsis.asmx")]
+        public string VallaRo_WSOtomasyon_WSOtomasyonNetsis {
+            get {
+                return ((string)(this["VallaRo_WSOtomasyon_WSOtomasyonNetsis"]));
             }
         }
     }

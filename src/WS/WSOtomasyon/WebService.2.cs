@@ -60,164 +60,22 @@ namespace WS.WSOtomasyon {
             }
         }
         
-        /// <summary>
-        /// Each of these events fires when the matching asynchronous call finishes. Handlers are
-        /// attached by callers and may be absent, so nothing is raised for a call that has no
-        /// subscriber.
-        /// </summary>
-        public event SorumlulukMerkezleriCompletedEventHandler SorumlulukMerkezleriCompleted;
-        
-        public event CariPersonelleriCompletedEventHandler CariPersonelleriCompleted;
-        
-        public event MusteriRiskLimitiCompletedEventHandler MusteriRiskLimitiCompleted;
-        
-        public event MusteriBakiyeCompletedEventHandler MusteriBakiyeCompleted;
-        
-        public event StokDahaOnceSatilmismiCompletedEventHandler StokDahaOnceSatilmismiCompleted;
-        
-        public event StokDahaOnceSatilmismiIrsaliyeCompletedEventHandler StokDahaOnceSatilmismiIrsaliyeCompleted;
-        
-        public event SiparisToplamiCompletedEventHandler SiparisToplamiCompleted;
-        
-        public event MusteriSiparisiSevkEdilebilirmiCompletedEventHandler MusteriSiparisiSevkEdilebilirmiCompleted;
-        
-        public event stokYerliUretimMiCompletedEventHandler stokYerliUretimMiCompleted;
-        
-        public event stokYerliUretimMiOkuCompletedEventHandler stokYerliUretimMiOkuCompleted;
-        
-        public event stokBarkodNeCompletedEventHandler stokBarkodNeCompleted;
-        
-        public event stokBarkodNeBedenNumarasiCompletedEventHandler stokBarkodNeBedenNumarasiCompleted;
-        
-        public event stokKoduNeBarkodCompletedEventHandler stokKoduNeBarkodCompleted;
-        
-        public event stokFiyatiDegisiklikTarihiCompletedEventHandler stokFiyatiDegisiklikTarihiCompleted;
-        
-        public event stokAdiNeCompletedEventHandler stokAdiNeCompleted;
-        
-        public event stokKolonOkuCompletedEventHandler stokKolonOkuCompleted;
-        
-        public event stokBirimNeCompletedEventHandler stokBirimNeCompleted;
-        
-        public event stokBirimNe2CompletedEventHandler stokBirimNe2Completed;
-        
-        public event stokBirimNe3CompletedEventHandler stokBirimNe3Completed;
-        
-        public event stokBirimNe4CompletedEventHandler stokBirimNe4Completed;
-        
-        public event stokFiyatiNeCompletedEventHandler stokFiyatiNeCompleted;
-        
-        public event stokBirimFiyatiHesaplayarakBulCompletedEventHandler stokBirimFiyatiHesaplayarakBulCompleted;
-        
-        public event stokBirimFiyatiNeCompletedEventHandler stokBirimFiyatiNeCompleted;
-        
-        public event BedenAdiNeCompletedEventHandler BedenAdiNeCompleted;
-        
-        /// <summary>
-        /// The offline count upload events, including the checked V2 variant, report the outcome of
-        /// sending counts made on the device while disconnected.
-        /// </summary>
-        public event OffLineSayimAktarCompletedEventHandler OffLineSayimAktarCompleted;
-        
-        public event AdresSayimCihazdanKadedilmismiCompletedEventHandler AdresSayimCihazdanKadedilmismiCompleted;
-        
-        public event OffLineSayimAktarV2KontrolluCompletedEventHandler OffLineSayimAktarV2KontrolluCompleted;
-        
-        public event Code39CompletedEventHandler Code39Completed;
-        
-        /// <summary>
-        /// The Pull events deliver reference data such as stock, barcodes, accounts, warehouses,
-        /// permissions, users and exchange rates when each download call completes.
-        /// </summary>
-        public event PullStokCompletedEventHandler PullStokCompleted;
-        
-        public event PullZZZBarkodlarCompletedEventHandler PullZZZBarkodlarCompleted;
-        
-        public event PullBarkodlarCompletedEventHandler PullBarkodlarCompleted;
-        
-        public event BarkodDosyasiniOlusturCompletedEventHandler BarkodDosyasiniOlusturCompleted;
-        
-        public event PullBarkodlarUzunCompletedEventHandler PullBarkodlarUzunCompleted;
-        
-        public event PullPartiLotCompletedEventHandler PullPartiLotCompleted;
-        
-        public event PullCariHesaplarCompletedEventHandler PullCariHesaplarCompleted;
-        
-        public event PullCariHesapAdresleriCompletedEventHandler PullCariHesapAdresleriCompleted;
-        
-        public event PullDepolarCompletedEventHandler PullDepolarCompleted;
-        
-        public event PullAdresKodlariCompletedEventHandler PullAdresKodlariCompleted;
-        
-        public event PullYetkilerCompletedEventHandler PullYetkilerCompleted;
-        
-        public event PullDepoKisitlamalarCompletedEventHandler PullDepoKisitlamalarCompleted;
-        
-        public event PullMiroliaKullanicilarCompletedEventHandler PullMiroliaKullanicilarCompleted;
-        
-        public event PullVeriTabanlariCompletedEventHandler PullVeriTabanlariCompleted;
-        
-        public event PullKullanicilarCompletedEventHandler PullKullanicilarCompleted;
-        
-        public event PullKurIsimleriCompletedEventHandler PullKurIsimleriCompleted;
-        
-        public event PullDovizKurlariCompletedEventHandler PullDovizKurlariCompleted;
-        
-        public event StokSatisFiyatiCompletedEventHandler StokSatisFiyatiCompleted;
-        
-        public event AdresYerlesimSatirNoCompletedEventHandler AdresYerlesimSatirNoCompleted;
-        
-        public event StokHarEvrakSatirNoCompletedEventHandler StokHarEvrakSatirNoCompleted;
-        
-        public event StokHarEvrakSatirNoAdresYerlesimCompletedEventHandler StokHarEvrakSatirNoAdresYerlesimCompleted;
-        
-        public event KonsinyeEvrakSatirNoCompletedEventHandler KonsinyeEvrakSatirNoCompleted;
-        
-        /// <summary>
-        /// The save events report the results of writing stock movements, collections, invoices and
-        /// serial numbers, including the variants linked to work orders, delivery notes or
-        /// projects.
-        /// </summary>
-        public event StokHarKaydetCompletedEventHandler StokHarKaydetCompleted;
-        
-        public event StokHarKaydetIsEmriBaglantiliCompletedEventHandler StokHarKaydetIsEmriBaglantiliCompleted;
-        
-        public event StokHarKaydet_DAT_V2CompletedEventHandler StokHarKaydet_DAT_V2Completed;
-        
-        public event TahsilatKaydet_V2CompletedEventHandler TahsilatKaydet_V2Completed;
-        
-        public event FaturaKaydet_V2CompletedEventHandler FaturaKaydet_V2Completed;
-        
-        public event siparisSatirBilgileriCompletedEventHandler siparisSatirBilgileriCompleted;
-        
-        public event kdvOraniOkuCompletedEventHandler kdvOraniOkuCompleted;
-        
-        public event StokHarSilGuncelleCompletedEventHandler StokHarSilGuncelleCompleted;
-        
-        public event StokHarSilGuncelleBedenMiktariCompletedEventHandler StokHarSilGuncelleBedenMiktariCompleted;
-        
-        public event StokHarKaydetIrsaliyeVeDATCompletedEventHandler StokHarKaydetIrsaliyeVeDATCompleted;
-        
-        public event StokHarKaydetIrsaliyeVeDATWithProjectCompletedEventHandler StokHarKaydetIrsaliyeVeDATWithProjectCompleted;
-        
-        /// <summary>
-        /// The size-quantity update events report the outcome of calls that adjust per-size order
-        /// deliveries and stock movement amounts, including transfers between warehouses.
-        /// </summary>
-        public event BedenSiparisTeslimMiktarGuncelleCompletedEventHandler BedenSiparisTeslimMiktarGuncelleCompleted;
-        
-        public event BedenDepolarArasiSiparisTeslimMiktarGuncelleCompletedEventHandler BedenDepolarArasiSiparisTeslimMiktarGuncelleCompleted;
-        
-        public event BedenStokHareketMiktarGuncelleCompletedEventHandler BedenStokHareketMiktarGuncelleCompleted;
-        
-        public event BedenStokHareketMiktarGuncelleDepolarArasiSevkVeNakliyeCompletedEventHandler BedenStokHareketMiktarGuncelleDepolarArasiSevkVeNakliyeCompleted;
-        
-        public event StokHareketiGuncelleBedenToplamindanCompletedEventHandler StokHareketiGuncelleBedenToplamindanCompleted;
-        
-        public event BedenStokHareketMiktarGuncelleDepolarArasiSevkVeNakliyeKontrolCompletedEventHandler BedenStokHareketMiktarGuncelleDepolarArasiSevkVeNakliyeKontrolCompleted;
-        
-        public event BedenStokHareketMiktarGuncelleDepolarArasiSevkVeNakliyeKontrolArtirCompletedEventHandler BedenStokHareketMiktarGuncelleDepolarArasiSevkVeNakliyeKontrolArtirCompleted;
-        
-        public event SeriNumarasiKaydetCompletedEventHandler SeriNumarasiKaydetCompleted;
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

@@ -1,9 +1,12 @@
+#pragma warning disable 1591
+
 namespace WS.WSOtomasyon {
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
+    using System.Runtime.CompilerServices;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
@@ -1068,6 +1071,11 @@ namespace WS.WSOtomasyon {
         
         private bool useDefaultCredentialsSetExplicitly;
 
+        /// <summary>
+        /// Each of these events fires when the matching asynchronous call finishes. Handlers are
+        /// attached by callers and may be absent, so nothing is raised for a call that has no
+        /// subscriber.
+        /// </summary>
         public event SorumlulukMerkezleriCompletedEventHandler SorumlulukMerkezleriCompleted;
 
         public event CariPersonelleriCompletedEventHandler CariPersonelleriCompleted;
@@ -1116,6 +1124,10 @@ namespace WS.WSOtomasyon {
 
         public event BedenAdiNeCompletedEventHandler BedenAdiNeCompleted;
 
+        /// <summary>
+        /// The offline count upload events, including the checked V2 variant, report the outcome of
+        /// sending counts made on the device while disconnected.
+        /// </summary>
         public event OffLineSayimAktarCompletedEventHandler OffLineSayimAktarCompleted;
 
         public event AdresSayimCihazdanKadedilmismiCompletedEventHandler AdresSayimCihazdanKadedilmismiCompleted;
@@ -1124,6 +1136,10 @@ namespace WS.WSOtomasyon {
 
         public event Code39CompletedEventHandler Code39Completed;
 
+        /// <summary>
+        /// The Pull events deliver reference data such as stock, barcodes, accounts, warehouses,
+        /// permissions, users and exchange rates when each download call completes.
+        /// </summary>
         public event PullStokCompletedEventHandler PullStokCompleted;
 
         public event PullZZZBarkodlarCompletedEventHandler PullZZZBarkodlarCompleted;
@@ -1168,6 +1184,11 @@ namespace WS.WSOtomasyon {
 
         public event KonsinyeEvrakSatirNoCompletedEventHandler KonsinyeEvrakSatirNoCompleted;
 
+        /// <summary>
+        /// The save events report the results of writing stock movements, collections, invoices and
+        /// serial numbers, including the variants linked to work orders, delivery notes or
+        /// projects.
+        /// </summary>
         public event StokHarKaydetCompletedEventHandler StokHarKaydetCompleted;
 
         public event StokHarKaydetIsEmriBaglantiliCompletedEventHandler StokHarKaydetIsEmriBaglantiliCompleted;
@@ -1190,6 +1211,10 @@ namespace WS.WSOtomasyon {
 
         public event StokHarKaydetIrsaliyeVeDATWithProjectCompletedEventHandler StokHarKaydetIrsaliyeVeDATWithProjectCompleted;
 
+        /// <summary>
+        /// The size-quantity update events report the outcome of calls that adjust per-size order
+        /// deliveries and stock movement amounts, including transfers between warehouses.
+        /// </summary>
         public event BedenSiparisTeslimMiktarGuncelleCompletedEventHandler BedenSiparisTeslimMiktarGuncelleCompleted;
 
         public event BedenDepolarArasiSiparisTeslimMiktarGuncelleCompletedEventHandler BedenDepolarArasiSiparisTeslimMiktarGuncelleCompleted;
@@ -1206,148 +1231,226 @@ namespace WS.WSOtomasyon {
 
         public event SeriNumarasiKaydetCompletedEventHandler SeriNumarasiKaydetCompleted;
 
+        /// <remarks/>
         public event StokHarKaydetIrsaliyeVeDATEticaretCompletedEventHandler StokHarKaydetIrsaliyeVeDATEticaretCompleted;
 
+        /// <remarks/>
         public event StokHareketleriEksikKolonlariGuncelleCompletedEventHandler StokHareketleriEksikKolonlariGuncelleCompleted;
 
+        /// <remarks/>
         public event StokHarKaydetIrsaliyeVeDATEticaretV3OfflineCompletedEventHandler StokHarKaydetIrsaliyeVeDATEticaretV3OfflineCompleted;
 
+        /// <remarks/>
         public event StokHarKaydetIrsaliyeVeDATEticaretV2CompletedEventHandler StokHarKaydetIrsaliyeVeDATEticaretV2Completed;
 
+        /// <remarks/>
         public event tablodanVeriOkuCompletedEventHandler tablodanVeriOkuCompleted;
 
+        /// <remarks/>
         public event BedenHareketiVarmiCompletedEventHandler BedenHareketiVarmiCompleted;
 
+        /// <remarks/>
         public event AndroidStokHarKaydetCompletedEventHandler AndroidStokHarKaydetCompleted;
 
+        /// <remarks/>
         public event StokHarKaydetIrsaliyeVeDATNakliyeCompletedEventHandler StokHarKaydetIrsaliyeVeDATNakliyeCompleted;
 
+        /// <remarks/>
         public event StokHarKaydetIrsaliyeVeDATNakliyeV2CompletedEventHandler StokHarKaydetIrsaliyeVeDATNakliyeV2Completed;
 
+        /// <remarks/>
         public event KonsinyeKaydetIrsaliyeVeDATCompletedEventHandler KonsinyeKaydetIrsaliyeVeDATCompleted;
 
+        /// <remarks/>
         public event stokHarekettenSatirNoBulCompletedEventHandler stokHarekettenSatirNoBulCompleted;
 
+        /// <remarks/>
         public event stokHareketleriEkKaydetCompletedEventHandler stokHareketleriEkKaydetCompleted;
 
+        /// <remarks/>
         public event stokHareketleriEkKaydetBakimEvragiCompletedEventHandler stokHareketleriEkKaydetBakimEvragiCompleted;
 
+        /// <remarks/>
         public event fn_KurBulCompletedEventHandler fn_KurBulCompleted;
 
+        /// <remarks/>
         public event DepolarArasiSiparisKaydetCompletedEventHandler DepolarArasiSiparisKaydetCompleted;
 
+        /// <remarks/>
         public event IrsaliyeKaydetCompletedEventHandler IrsaliyeKaydetCompleted;
 
+        /// <remarks/>
         public event SiparisKaydetCompletedEventHandler SiparisKaydetCompleted;
 
+        /// <remarks/>
         public event OrtalamaFiyatCompletedEventHandler OrtalamaFiyatCompleted;
 
+        /// <remarks/>
         public event PaletSayilmismiCompletedEventHandler PaletSayilmismiCompleted;
 
+        /// <remarks/>
         public event SayimKaydetPaletCompletedEventHandler SayimKaydetPaletCompleted;
 
+        /// <remarks/>
         public event SayimKaydetCompletedEventHandler SayimKaydetCompleted;
 
+        /// <remarks/>
         public event SayimKaydetBedenliCompletedEventHandler SayimKaydetBedenliCompleted;
 
+        /// <remarks/>
         public event YazicilariListeleCompletedEventHandler YazicilariListeleCompleted;
 
+        /// <remarks/>
         public event MailGonderCompletedEventHandler MailGonderCompleted;
 
+        /// <remarks/>
         public event KayitFormuCompletedEventHandler KayitFormuCompleted;
 
+        /// <remarks/>
         public event EtiketKaydetCompletedEventHandler EtiketKaydetCompleted;
 
+        /// <remarks/>
         public event EtiketKaydetEvraktanCompletedEventHandler EtiketKaydetEvraktanCompleted;
 
+        /// <remarks/>
         public event EtiketYazMikroyaCompletedEventHandler EtiketYazMikroyaCompleted;
 
+        /// <remarks/>
         public event EtiketBasYazMikroyaCompletedEventHandler EtiketBasYazMikroyaCompleted;
 
+        /// <remarks/>
         public event IrsaliyeninSiparisSerisiCompletedEventHandler IrsaliyeninSiparisSerisiCompleted;
 
+        /// <remarks/>
         public event IrsaliyeninSiparisSirasiCompletedEventHandler IrsaliyeninSiparisSirasiCompleted;
 
+        /// <remarks/>
         public event NakliyeKontrolGetirCompletedEventHandler NakliyeKontrolGetirCompleted;
 
+        /// <remarks/>
         public event NakliyeKontrolGetirRaporCompletedEventHandler NakliyeKontrolGetirRaporCompleted;
 
+        /// <remarks/>
         public event NakliyeKontrolKontrolGuidGetirCompletedEventHandler NakliyeKontrolKontrolGuidGetirCompleted;
 
+        /// <remarks/>
         public event NakliyeEvragiDahaOnceYapilmismiCompletedEventHandler NakliyeEvragiDahaOnceYapilmismiCompleted;
 
+        /// <remarks/>
         public event NakliyeKontrolSonuclandirCompletedEventHandler NakliyeKontrolSonuclandirCompleted;
 
+        /// <remarks/>
         public event NakliyeKontrolKaydetV2CompletedEventHandler NakliyeKontrolKaydetV2Completed;
 
+        /// <remarks/>
         public event NakliyeKontrolKaydetCompletedEventHandler NakliyeKontrolKaydetCompleted;
 
+        /// <remarks/>
         public event SevkiyatEtiketiKaydetCompletedEventHandler SevkiyatEtiketiKaydetCompleted;
 
+        /// <remarks/>
         public event AdresSayimKaydetCompletedEventHandler AdresSayimKaydetCompleted;
 
+        /// <remarks/>
         public event AdresSayimKaydetBedenMiktarOfflineCompletedEventHandler AdresSayimKaydetBedenMiktarOfflineCompleted;
 
+        /// <remarks/>
         public event SeriTopluKaydetCompletedEventHandler SeriTopluKaydetCompleted;
 
+        /// <remarks/>
         public event AdresSayimKaydetBedenMiktarCompletedEventHandler AdresSayimKaydetBedenMiktarCompleted;
 
+        /// <remarks/>
         public event AdresYerlesimKaydetSiparisToplamaCompletedEventHandler AdresYerlesimKaydetSiparisToplamaCompleted;
 
+        /// <remarks/>
         public event AdresYerlesimKaydetCompletedEventHandler AdresYerlesimKaydetCompleted;
 
+        /// <remarks/>
         public event AdresYerlesimKaydetKoliliCompletedEventHandler AdresYerlesimKaydetKoliliCompleted;
 
+        /// <remarks/>
         public event AdresYerlesimKaydetWithProjectCompletedEventHandler AdresYerlesimKaydetWithProjectCompleted;
 
+        /// <remarks/>
         public event AdresYerlesimKaydetWithProjectKoliliCompletedEventHandler AdresYerlesimKaydetWithProjectKoliliCompleted;
 
+        /// <remarks/>
         public event BedenHareketKaydetCompletedEventHandler BedenHareketKaydetCompleted;
 
+        /// <remarks/>
         public event AdresYerlesimKaydetEticaretCompletedEventHandler AdresYerlesimKaydetEticaretCompleted;
 
+        /// <remarks/>
         public event AdresYerlesimKaydetEticaretOfflineCompletedEventHandler AdresYerlesimKaydetEticaretOfflineCompleted;
 
+        /// <remarks/>
         public event RafAdresiSayilmismiCompletedEventHandler RafAdresiSayilmismiCompleted;
 
+        /// <remarks/>
         public event partiLotKartiVarmiStokKoduKontrolCompletedEventHandler partiLotKartiVarmiStokKoduKontrolCompleted;
 
+        /// <remarks/>
         public event partiLotKartiVarmi_IPTALCompletedEventHandler partiLotKartiVarmi_IPTALCompleted;
 
+        /// <remarks/>
         public event SeriNumarasiKaydedilmismiCompletedEventHandler SeriNumarasiKaydedilmismiCompleted;
 
+        /// <remarks/>
         public event SerininStokKoduCompletedEventHandler SerininStokKoduCompleted;
 
+        /// <remarks/>
         public event SeriNumarasiTahminEtCompletedEventHandler SeriNumarasiTahminEtCompleted;
 
+        /// <remarks/>
         public event seriNumarasiStogamiAitCompletedEventHandler seriNumarasiStogamiAitCompleted;
 
+        /// <remarks/>
         public event SeriHareketAktarKaydetCompletedEventHandler SeriHareketAktarKaydetCompleted;
 
+        /// <remarks/>
         public event StokPartiLotKartiVarmiCompletedEventHandler StokPartiLotKartiVarmiCompleted;
 
+        /// <remarks/>
         public event BarkodKartiVarmiCompletedEventHandler BarkodKartiVarmiCompleted;
 
+        /// <remarks/>
         public event BarkodKartiVarmiSeriNumarasiCompletedEventHandler BarkodKartiVarmiSeriNumarasiCompleted;
 
+        /// <remarks/>
         public event StokKartindanBedenKoduBulCompletedEventHandler StokKartindanBedenKoduBulCompleted;
 
+        /// <remarks/>
         public event BarkodKartindanStokKoduBulCompletedEventHandler BarkodKartindanStokKoduBulCompleted;
 
+        /// <remarks/>
         public event BarkodKartindanBedenNoBulCompletedEventHandler BarkodKartindanBedenNoBulCompleted;
 
+        /// <remarks/>
         public event StokKartiVarmiCompletedEventHandler StokKartiVarmiCompleted;
 
+        /// <remarks/>
         public event StokKartiAcCompletedEventHandler StokKartiAcCompleted;
 
+        /// <remarks/>
         public event BedenKirilimAciklamaCompletedEventHandler BedenKirilimAciklamaCompleted;
 
+        /// <remarks/>
         public event BarkodKartiDetayCompletedEventHandler BarkodKartiDetayCompleted;
 
+        /// <remarks/>
         public event PartiLotKartiHareketGormusmuCompletedEventHandler PartiLotKartiHareketGormusmuCompleted;
 
+        /// <summary>
+        /// Subscribers bind to these member names, so renaming an event breaks every form that
+        /// handles it, even when the remote operation is unchanged.
+        /// </summary>
         public event partiLotKartiDetayCompletedEventHandler partiLotKartiDetayCompleted;
 
+        /// <summary>
+        /// Each event has a handler type of its own, so a handler written for one event cannot be
+        /// attached to another, even when the two events have similar names.
+        /// </summary>
         public event partiLotKisitVarmiPartiPartiLotKartiCompletedEventHandler partiLotKisitVarmiPartiPartiLotKartiCompleted;
 
         public event PartiLotKistKaydetAdresBazliCompletedEventHandler PartiLotKistKaydetAdresBazliCompleted;
@@ -1472,6 +1575,11 @@ namespace WS.WSOtomasyon {
 
         public event StokDinamikDepoCompletedEventHandler StokDinamikDepoCompleted;
 
+        /// <summary>
+        /// This member name contains a non-ASCII letter, which C# allows in identifiers. The file
+        /// must keep an encoding that preserves that character, or the name stops matching the code
+        /// that subscribes to it.
+        /// </summary>
         public event StokDinamikDepoAdresKodunaGöreCompletedEventHandler StokDinamikDepoAdresKodunaGöreCompleted;
 
         public event AdrestekiMiktarCompletedEventHandler AdrestekiMiktarCompleted;
@@ -1624,146 +1732,226 @@ namespace WS.WSOtomasyon {
 
         public event cariFiyatListesiCompletedEventHandler cariFiyatListesiCompleted;
 
+        /// <remarks/>
         public event ProformaSiparisKaydetCompletedEventHandler ProformaSiparisKaydetCompleted;
 
+        /// <remarks/>
         public event SonProformaEvrakSeriCompletedEventHandler SonProformaEvrakSeriCompleted;
 
+        /// <remarks/>
         public event SonDepolarArasiEvrakNoCompletedEventHandler SonDepolarArasiEvrakNoCompleted;
 
+        /// <remarks/>
         public event SonDepolarArasiEvrakSeriCompletedEventHandler SonDepolarArasiEvrakSeriCompleted;
 
+        /// <remarks/>
         public event cariTemsilciKoduCompletedEventHandler cariTemsilciKoduCompleted;
 
+        /// <remarks/>
         public event cariDovizCalismaSekliCompletedEventHandler cariDovizCalismaSekliCompleted;
 
+        /// <remarks/>
         public event cariDovizCinsiCompletedEventHandler cariDovizCinsiCompleted;
 
+        /// <remarks/>
         public event etiketDahaOnceCikmismiCompletedEventHandler etiketDahaOnceCikmismiCompleted;
 
+        /// <remarks/>
         public event etiketDahaOnceGirmismiBuAdreseCompletedEventHandler etiketDahaOnceGirmismiBuAdreseCompleted;
 
+        /// <remarks/>
         public event EtiketEvragiGetirCompletedEventHandler EtiketEvragiGetirCompleted;
 
+        /// <remarks/>
         public event DepoKisitVarmiCompletedEventHandler DepoKisitVarmiCompleted;
 
+        /// <remarks/>
         public event DepoListesi_V14CompletedEventHandler DepoListesi_V14Completed;
 
+        /// <remarks/>
         public event DepoListesiDepoKisitliCompletedEventHandler DepoListesiDepoKisitliCompleted;
 
+        /// <remarks/>
         public event DepoListesiCompletedEventHandler DepoListesiCompleted;
 
+        /// <remarks/>
         public event DepoListesiKullaniciBazliCompletedEventHandler DepoListesiKullaniciBazliCompleted;
 
+        /// <remarks/>
         public event DepoListesiNakliyeCompletedEventHandler DepoListesiNakliyeCompleted;
 
+        /// <remarks/>
         public event DepoListesiAntrepoCompletedEventHandler DepoListesiAntrepoCompleted;
 
+        /// <remarks/>
         public event DepoListesiGetirTipineGoreCompletedEventHandler DepoListesiGetirTipineGoreCompleted;
 
+        /// <remarks/>
         public event MiroliaSayimFisNoGetirCompletedEventHandler MiroliaSayimFisNoGetirCompleted;
 
+        /// <remarks/>
         public event SayimEvragiGetirCompletedEventHandler SayimEvragiGetirCompleted;
 
+        /// <remarks/>
         public event SayimEvragiGetirAdresKodunaGoreCompletedEventHandler SayimEvragiGetirAdresKodunaGoreCompleted;
 
+        /// <remarks/>
         public event RafAdresindeSayilanMiktarCompletedEventHandler RafAdresindeSayilanMiktarCompleted;
 
+        /// <remarks/>
         public event EtiketSablonlariCompletedEventHandler EtiketSablonlariCompleted;
 
+        /// <remarks/>
         public event SablonlarTipineGoreCompletedEventHandler SablonlarTipineGoreCompleted;
 
+        /// <remarks/>
         public event ProformaSiparisGetirCompletedEventHandler ProformaSiparisGetirCompleted;
 
+        /// <remarks/>
         public event AdresYerDegistirmeGetirCompletedEventHandler AdresYerDegistirmeGetirCompleted;
 
+        /// <remarks/>
         public event AdresYerDegistirmeGetirUretimCompletedEventHandler AdresYerDegistirmeGetirUretimCompleted;
 
+        /// <remarks/>
         public event AdresYerDegistirmeGetirSHACompletedEventHandler AdresYerDegistirmeGetirSHACompleted;
 
+        /// <remarks/>
         public event StokHarGetirSatirBilgileriCompletedEventHandler StokHarGetirSatirBilgileriCompleted;
 
+        /// <remarks/>
         public event StokHarGetirCompletedEventHandler StokHarGetirCompleted;
 
+        /// <remarks/>
         public event StokHarGetirVirmanCompletedEventHandler StokHarGetirVirmanCompleted;
 
+        /// <remarks/>
         public event StokHarGetirNakliyeCompletedEventHandler StokHarGetirNakliyeCompleted;
 
+        /// <remarks/>
         public event KonsinyeHarGetirCompletedEventHandler KonsinyeHarGetirCompleted;
 
+        /// <remarks/>
         public event DepolarArasiNakliyeGetirMasterBilgiCompletedEventHandler DepolarArasiNakliyeGetirMasterBilgiCompleted;
 
+        /// <remarks/>
         public event DepolarArasiNakliyeGetirMasterBilgiFisnoCompletedEventHandler DepolarArasiNakliyeGetirMasterBilgiFisnoCompleted;
 
+        /// <remarks/>
         public event DepolarArasiNakliyeDepolariCompletedEventHandler DepolarArasiNakliyeDepolariCompleted;
 
+        /// <remarks/>
         public event DepolarArasiSiparisGetirMasterBilgiCompletedEventHandler DepolarArasiSiparisGetirMasterBilgiCompleted;
 
+        /// <remarks/>
         public event DepolarArasiSiparisGetirMasterBilgiFisnoCompletedEventHandler DepolarArasiSiparisGetirMasterBilgiFisnoCompleted;
 
+        /// <remarks/>
         public event SiparisGetirMasterBilgiETicaretCompletedEventHandler SiparisGetirMasterBilgiETicaretCompleted;
 
+        /// <remarks/>
         public event SiparisGetirMasterBilgiEvraklarimCompletedEventHandler SiparisGetirMasterBilgiEvraklarimCompleted;
 
+        /// <remarks/>
         public event SiparisGetirMasterBilgiCompletedEventHandler SiparisGetirMasterBilgiCompleted;
 
+        /// <remarks/>
         public event SiparisGetirMasterBilgiToleransliCompletedEventHandler SiparisGetirMasterBilgiToleransliCompleted;
 
+        /// <remarks/>
         public event SiparisGetirMasterBilgiYuklemeEmriCompletedEventHandler SiparisGetirMasterBilgiYuklemeEmriCompleted;
 
+        /// <remarks/>
         public event IrsaliyeGetirMasterBilgiCompletedEventHandler IrsaliyeGetirMasterBilgiCompleted;
 
+        /// <remarks/>
         public event SiparisGetirMasterBilgiBekleyenSiparislerCompletedEventHandler SiparisGetirMasterBilgiBekleyenSiparislerCompleted;
 
+        /// <remarks/>
         public event SiparisGetirMasterBilgiBekleyenSiparislerYuklemeEmriCompletedEventHandler SiparisGetirMasterBilgiBekleyenSiparislerYuklemeEmriCompleted;
 
+        /// <remarks/>
         public event SiparisGetirMasterBilgiEvrakNoSiraCompletedEventHandler SiparisGetirMasterBilgiEvrakNoSiraCompleted;
 
+        /// <remarks/>
         public event SiparisGetirMasterBilgiEvrakNoSiraYuklemeEmriCompletedEventHandler SiparisGetirMasterBilgiEvrakNoSiraYuklemeEmriCompleted;
 
+        /// <remarks/>
         public event SiparisGetirMasterBilgiEvrakNoSiraMusterisizCompletedEventHandler SiparisGetirMasterBilgiEvrakNoSiraMusterisizCompleted;
 
+        /// <remarks/>
         public event SiparisGetirMasterBilgiEvrakNoSiraMusterisizYuklemeEmriCompletedEventHandler SiparisGetirMasterBilgiEvrakNoSiraMusterisizYuklemeEmriCompleted;
 
+        /// <remarks/>
         public event SiparisGetirMasterBilgiParcaliCompletedEventHandler SiparisGetirMasterBilgiParcaliCompleted;
 
+        /// <remarks/>
         public event SiparisGetirMasterBilgiParcaliYuklemeEmriCompletedEventHandler SiparisGetirMasterBilgiParcaliYuklemeEmriCompleted;
 
+        /// <remarks/>
         public event DepolarArasiSiparisGetirCompletedEventHandler DepolarArasiSiparisGetirCompleted;
 
+        /// <remarks/>
         public event DepolarArasiSiparisStokKalanMiktarCompletedEventHandler DepolarArasiSiparisStokKalanMiktarCompleted;
 
+        /// <remarks/>
         public event SiparisStokKalanMiktarBedenMiktariCompletedEventHandler SiparisStokKalanMiktarBedenMiktariCompleted;
 
+        /// <remarks/>
         public event SiparisStokKalanMiktarBedenMiktariParcaliCompletedEventHandler SiparisStokKalanMiktarBedenMiktariParcaliCompleted;
 
+        /// <remarks/>
         public event SiparistenKalanTeslimMiktariCompletedEventHandler SiparistenKalanTeslimMiktariCompleted;
 
+        /// <remarks/>
         public event SiparisinBagliOlduguIrsaliyeNumarasiCompletedEventHandler SiparisinBagliOlduguIrsaliyeNumarasiCompleted;
 
+        /// <remarks/>
         public event SiparisinBagliOlduguIrsaliyeNumarasiAdresYerlesimCompletedEventHandler SiparisinBagliOlduguIrsaliyeNumarasiAdresYerlesimCompleted;
 
+        /// <remarks/>
         public event SiparistekiToplamMiktarCompletedEventHandler SiparistekiToplamMiktarCompleted;
 
+        /// <remarks/>
         public event SiparisTekSatirNetKalanCompletedEventHandler SiparisTekSatirNetKalanCompleted;
 
+        /// <remarks/>
         public event SiparistekiToplamMiktarTekSatirCompletedEventHandler SiparistekiToplamMiktarTekSatirCompleted;
 
+        /// <remarks/>
         public event SiparistekiToplamMiktarYuklemeEmriCompletedEventHandler SiparistekiToplamMiktarYuklemeEmriCompleted;
 
+        /// <remarks/>
         public event SiparistekiToplamTeslimMiktarCompletedEventHandler SiparistekiToplamTeslimMiktarCompleted;
 
+        /// <remarks/>
         public event SiparistekiToplamTeslimMiktarTekSatirCompletedEventHandler SiparistekiToplamTeslimMiktarTekSatirCompleted;
 
+        /// <remarks/>
         public event SiparistekiToplamTeslimMiktarYuklemeEmriCompletedEventHandler SiparistekiToplamTeslimMiktarYuklemeEmriCompleted;
 
+        /// <remarks/>
         public event SiparistekiPartiLotDogrumuYuklemeEmriCompletedEventHandler SiparistekiPartiLotDogrumuYuklemeEmriCompleted;
 
+        /// <summary>
+        /// Each event here is a field-like event, so it stays null until a handler is added.
+        /// Subscribe before starting the matching asynchronous call, or its completion has no one
+        /// to receive it.
+        /// </summary>
         public event SiparistekiYuklenecekPartiLotYuklemeEmriCompletedEventHandler SiparistekiYuklenecekPartiLotYuklemeEmriCompleted;
 
+        /// <summary>
+        /// Adding the same handler twice makes it run twice for one completion. Remove a handler
+        /// with -= before adding it again when a form or service object is reused.
+        /// </summary>
         public event SiparistekiToplamTeslimMiktarSiparisToplamaCompletedEventHandler SiparistekiToplamTeslimMiktarSiparisToplamaCompleted;
 
         public event SiparistekiToplamTeslimMiktarSiparisToplamaYuklemeEmriCompletedEventHandler SiparistekiToplamTeslimMiktarSiparisToplamaYuklemeEmriCompleted;
 
+        /// <summary>
+        /// Handlers added here stay referenced by this proxy instance for as long as the proxy
+        /// lives. A short-lived subscriber that never unsubscribes is kept alive with it.
+        /// </summary>
         public event SiparisStokKalanMiktarCompletedEventHandler SiparisStokKalanMiktarCompleted;
 
         public event SiparisStokKalanMiktarSip_GuidBulCompletedEventHandler SiparisStokKalanMiktarSip_GuidBulCompleted;
@@ -1798,6 +1986,11 @@ namespace WS.WSOtomasyon {
 
         public event SiparisSatirGetirYuklemeEmriCompletedEventHandler SiparisSatirGetirYuklemeEmriCompleted;
 
+        /// <summary>
+        /// The event names must keep matching their handler delegate types one for one. Each
+        /// delegate carries its own result type, so a handler written for one event cannot be
+        /// attached to another.
+        /// </summary>
         public event SiparisGetirCompletedEventHandler SiparisGetirCompleted;
 
         public event SiparisGetirYuklemeEmriCompletedEventHandler SiparisGetirYuklemeEmriCompleted;
@@ -1834,6 +2027,11 @@ namespace WS.WSOtomasyon {
 
         public event IrsaliyeGetirCompletedEventHandler IrsaliyeGetirCompleted;
 
+        /// <summary>
+        /// The event names keep their exact casing, including the lowercase names below.
+        /// Subscribers elsewhere bind by the exact identifier, so renaming one breaks every caller
+        /// that uses it.
+        /// </summary>
         public event UniqueEtiketKaydetCompletedEventHandler UniqueEtiketKaydetCompleted;
 
         public event uniqueEtiketVarmiCompletedEventHandler uniqueEtiketVarmiCompleted;
@@ -1872,6 +2070,10 @@ namespace WS.WSOtomasyon {
 
         public event BarkodtanStokGetirCompletedEventHandler BarkodtanStokGetirCompleted;
 
+        /// <summary>
+        /// The suffix is part of the identifier and sits beside the unsuffixed event above. Both
+        /// events exist together, so code must pick the one that matches the call it starts.
+        /// </summary>
         public event BarkodtanStokGetir_02122021CompletedEventHandler BarkodtanStokGetir_02122021Completed;
 
         public event WebServiceVersionCompletedEventHandler WebServiceVersionCompleted;
@@ -1880,6 +2082,10 @@ namespace WS.WSOtomasyon {
 
         public event NorveliaDepoOtomasyonuVersiyonuCompletedEventHandler NorveliaDepoOtomasyonuVersiyonuCompleted;
 
+        /// <summary>
+        /// Date and time are split across separate events. A caller that combines the year, month,
+        /// day, hour and minute from separate completions can mix values from different moments.
+        /// </summary>
         public event SistemYilCompletedEventHandler SistemYilCompleted;
 
         public event SistemAyCompletedEventHandler SistemAyCompleted;
@@ -1890,8 +2096,20 @@ namespace WS.WSOtomasyon {
 
         public event SistemDakikaCompletedEventHandler SistemDakikaCompleted;
 
+        /// <summary>
+        /// This event is the one that delivers the whole server time in a single completion, so it
+        /// avoids mixing parts taken at different moments.
+        /// </summary>
         public event SistemZamaniCompletedEventHandler SistemZamaniCompleted;
 
+        /// <summary>
+        /// Each event here is the completion notification for one asynchronous web-service call on
+        /// this SoapHttpClientProtocol proxy. A subscriber must be attached before the matching
+        /// asynchronous call is started, or that call's completion is not seen. Under the
+        /// event-based asynchronous pattern, handlers run on the synchronization context that was
+        /// current when the call began. When the call starts from a Windows Forms control, that is
+        /// the UI thread, so handlers may touch controls directly.
+        /// </summary>
         public event SistemKurulmusmuCompletedEventHandler SistemKurulmusmuCompleted;
 
         public event KullaniciGirisKontrolCompletedEventHandler KullaniciGirisKontrolCompleted;
@@ -1902,8 +2120,19 @@ namespace WS.WSOtomasyon {
 
         public event calisilanIniDosyasiPathCompletedEventHandler calisilanIniDosyasiPathCompleted;
 
+        /// <summary>
+        /// This event and VeriTabaniAdiCompleted differ only in letter case. C# keeps them as two
+        /// separate members, each with its own handler type and subscribers. Attaching to the wrong
+        /// one compiles without error and is never raised for the other call. A language that
+        /// ignores case, such as Visual Basic, cannot tell the two apart on this class.
+        /// </summary>
         public event veriTabaniAdiCompletedEventHandler veriTabaniAdiCompleted;
 
+        /// <summary>
+        /// This is the capitalised counterpart of veriTabaniAdiCompleted. Keep both declarations
+        /// when editing, since removing or renaming either breaks subscribers of that exact
+        /// spelling.
+        /// </summary>
         public event VeriTabaniAdiCompletedEventHandler VeriTabaniAdiCompleted;
 
         public event connectionStringGosterProviderCompletedEventHandler connectionStringGosterProviderCompleted;
@@ -1936,6 +2165,11 @@ namespace WS.WSOtomasyon {
 
         public event StokDepoBazliPasifVeMalKabulDursunMuCompletedEventHandler StokDepoBazliPasifVeMalKabulDursunMuCompleted;
 
+        /// <summary>
+        /// The stock reservation events start here. Save, add, update, delete and delete-by-ID each
+        /// have their own event. A handler attached to one is not called when another of these
+        /// operations completes.
+        /// </summary>
         public event StokRezervasyonKaydetCompletedEventHandler StokRezervasyonKaydetCompleted;
 
         public event StokRezervasyonEkleCompletedEventHandler StokRezervasyonEkleCompleted;
@@ -1972,6 +2206,10 @@ namespace WS.WSOtomasyon {
 
         public event StokRezervasyonListesiCompletedEventHandler StokRezervasyonListesiCompleted;
 
+        /// <summary>
+        /// The pallet definition events follow the same pattern as the stock reservation group,
+        /// with one event per operation.
+        /// </summary>
         public event PaletTanimlamaKaydetCompletedEventHandler PaletTanimlamaKaydetCompleted;
 
         public event PaletTanimlamaEkleCompletedEventHandler PaletTanimlamaEkleCompleted;
@@ -1982,6 +2220,10 @@ namespace WS.WSOtomasyon {
 
         public event PaletTanimlamaSilIDCompletedEventHandler PaletTanimlamaSilIDCompleted;
 
+        /// <summary>
+        /// The name reads "PaletTanimlamau" with an extra letter. Subscribers must match that exact
+        /// spelling, because the event name is tied to its delegate type.
+        /// </summary>
         public event PaletTanimlamauVarmiEvrakBazindaCompletedEventHandler PaletTanimlamauVarmiEvrakBazindaCompleted;
 
         public event PaletTanimlamaVarmiDepoAdresBazliCompletedEventHandler PaletTanimlamaVarmiDepoAdresBazliCompleted;
@@ -1998,6 +2240,10 @@ namespace WS.WSOtomasyon {
 
         public event PaletTanimlamaEvrakSiraCompletedEventHandler PaletTanimlamaEvrakSiraCompleted;
 
+        /// <summary>
+        /// The lower-case "yeni" inside this name is part of the member identifier. It must stay
+        /// exactly as written for existing subscriptions to keep compiling.
+        /// </summary>
         public event PaletTanimlamayeniPaletNumarasiVerCompletedEventHandler PaletTanimlamayeniPaletNumarasiVerCompleted;
 
         public event PaletTanimlamaMiktariMusteriKoduStokCompletedEventHandler PaletTanimlamaMiktariMusteriKoduStokCompleted;
@@ -2123,3 +2369,4 @@ namespace WS.WSOtomasyon {
         public event SonProformaEvrakNoCompletedEventHandler SonProformaEvrakNoCompleted;
     }
 }
+#pragma warning restore 1591

@@ -3,6 +3,70 @@ namespace WS.WSOtomasyonOffline {
     
     public partial class WebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private KdvOraniBulCompletedEventHandler aqv;
+        
+        private StokCikabilirmiIhracatKayitliCompletedEventHandler aqw;
+        
+        private StokGetirCompletedEventHandler aqx;
+        
+        private PartiLotListesiCompletedEventHandler aqy;
+        
+        private StokAramasiYapCompletedEventHandler aqz;
+        
+        private CariAramasiYapCompletedEventHandler ara;
+        
+        private CariHesapAdresleriCompletedEventHandler arb;
+        
+        private MesajlasmaKullanicilariCompletedEventHandler arc;
+        
+        private MesajlariListeleCompletedEventHandler ard;
+        
+        private StokReyonlariCompletedEventHandler are;
+        
+        private YeniMesajVarmiCompletedEventHandler arf;
+        
+        private MesajOzetBilgiCompletedEventHandler arh;
+        
+        private SonSayimEvrakNoDepoNumarasinaGoreCompletedEventHandler ari;
+        
+        private SonSayimEvrakNoCompletedEventHandler arj;
+        
+        private mikroKullaniciAdiNeCompletedEventHandler ark;
+        
+        private AdresKoduVarmiCompletedEventHandler arl;
+        
+        private AcikOturumVarmiCompletedEventHandler arm;
+        
+        private OturumKaydetCompletedEventHandler arn;
+        
+        private OturumuKapatCompletedEventHandler aro;
+        
+        private BaglantiTestiCompletedEventHandler arp;
+        
+        private cariFiyatListesiCompletedEventHandler arq;
+        
+        private ProformaSiparisKaydetCompletedEventHandler arr;
+        
+        private StokSatisFiyatiCompletedEventHandler ars;
+        
+        private AdresYerlesimSatirNoCompletedEventHandler art;
+        
+        private StokHarEvrakSatirNoCompletedEventHandler aru;
+        
+        private KonsinyeEvrakSatirNoCompletedEventHandler arv;
+        
+        private StokHarKaydetCompletedEventHandler arw;
+        
+        private StokHarKaydetAgirlikliCompletedEventHandler arx;
+        
+        private siparisSatirBilgileriCompletedEventHandler ary;
+        
+        private kdvOraniOkuCompletedEventHandler arz;
+        
+        private StokBirimAgirlikCompletedEventHandler asa;
+        
+        private StokHarSilGuncelleCompletedEventHandler asb;
+        
         /// <summary>
         /// Every event below uses a synchronized add and remove that lock on this instance.
         /// Subscribing from several threads therefore cannot lose a handler, but it does serialize
@@ -521,7 +585,7 @@ namespace WS.WSOtomasyonOffline {
             // Reads the backing delegate field directly, without a local copy. If the last handler
             // unsubscribes on another thread between the check and the call, the invocation can
             // see null.
-            if ((this.ale != null)) {
+            if ((this.StokHarKaydetIrsaliyeVeDATCompleted != null)) {
                 // The argument is always the InvokeCompletedEventArgs that the base class passes
                 // to this callback. Any other caller passing a different object would fail on this
                 // cast.
@@ -529,7 +593,7 @@ namespace WS.WSOtomasyonOffline {
                 // Error and Cancelled are passed through unchanged. Handlers must check them
                 // before reading the result, because reading the result of a failed or cancelled
                 // call throws.
-                this.ale(this, new StokHarKaydetIrsaliyeVeDATCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.StokHarKaydetIrsaliyeVeDATCompleted(this, new StokHarKaydetIrsaliyeVeDATCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -674,11 +738,11 @@ namespace WS.WSOtomasyonOffline {
         private void OnStokHarKaydetIrsaliyeVeDATAgirlikliOperationCompleted(object arg) {
             // Unsynchronized read of the backing delegate. An unsubscribe racing with this check
             // can leave the invocation working on null.
-            if ((this.alf != null)) {
+            if ((this.StokHarKaydetIrsaliyeVeDATAgirlikliCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are forwarded as is. The user state lets a caller
                 // with several weighted saves in flight match each completion to its own request.
-                this.alf(this, new StokHarKaydetIrsaliyeVeDATAgirlikliCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.StokHarKaydetIrsaliyeVeDATAgirlikliCompleted(this, new StokHarKaydetIrsaliyeVeDATAgirlikliCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

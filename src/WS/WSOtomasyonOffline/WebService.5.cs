@@ -8,10 +8,6 @@ namespace WS.WSOtomasyonOffline {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebServiceSoap", Namespace="http://tempuri.org/")]
     public partial class WebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -541,6 +537,221 @@ namespace WS.WSOtomasyonOffline {
                         siraNumarasi,
                         konu,
                         mesaj}, this.MailGonderOperationCompleted, userState);
+        }
+        
+        private void OnMailGonderOperationCompleted(object arg) {
+            if ((this.MailGonderCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.MailGonderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AdresYerlesimKaydet", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool AdresYerlesimKaydet(string kullaniciAdi, string sifre, string evrakseri, int evraksira, System.DateTime tarih, System.DateTime kayitTarihi, System.DateTime guncellemeTarihi, int depono, string stokkodu, string partikodu, int lotno, string serinumarasi, double miktar, int sirano, int baglisatirid, string adreskodu, string okutulanbarkod, string takipnoana, string takipno, string evraktipi, string giriscikistipi, string normaliade, int islemDurumu, int kolino) {
+            object[] results = this.Invoke("AdresYerlesimKaydet", new object[] {
+                            kullaniciAdi,
+                            sifre,
+                            evrakseri,
+                            evraksira,
+                            tarih,
+                            kayitTarihi,
+                            guncellemeTarihi,
+                            depono,
+                            stokkodu,
+                            partikodu,
+                            lotno,
+                            serinumarasi,
+                            miktar,
+                            sirano,
+                            baglisatirid,
+                            adreskodu,
+                            okutulanbarkod,
+                            takipnoana,
+                            takipno,
+                            evraktipi,
+                            giriscikistipi,
+                            normaliade,
+                            islemDurumu,
+                            kolino});
+            return ((bool)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DataSetDondur", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet DataSetDondur(string sql, string tabloAdi) {
+            object[] results = this.Invoke("DataSetDondur", new object[] {
+                            sql,
+                            tabloAdi});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DepolarArasiSiparisGetir", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet DepolarArasiSiparisGetir(string evrakSeri, string evrakSira) {
+            object[] results = this.Invoke("DepolarArasiSiparisGetir", new object[] {
+                            evrakSeri,
+                            evrakSira});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/fn_DepodakiMiktar", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public double fn_DepodakiMiktar(string stokKodu, int depoNo, System.DateTime tarih) {
+            object[] results = this.Invoke("fn_DepodakiMiktar", new object[] {
+                            stokKodu,
+                            depoNo,
+                            tarih});
+            return ((double)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/fn_StokSatisFiyati", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public double fn_StokSatisFiyati(string stokKodu, int fiyatListeNo, int depoNo) {
+            object[] results = this.Invoke("fn_StokSatisFiyati", new object[] {
+                            stokKodu,
+                            fiyatListeNo,
+                            depoNo});
+            return ((double)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PullAdresKodlari", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string[] PullAdresKodlari(string sql) {
+            object[] results = this.Invoke("PullAdresKodlari", new object[] {
+                            sql});
+            return ((string[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PullBarkodlar", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string[] PullBarkodlar(string sql, System.DateTime sonGuncellemeTarihi, int ilkKurulumMu) {
+            object[] results = this.Invoke("PullBarkodlar", new object[] {
+                            sql,
+                            sonGuncellemeTarihi,
+                            ilkKurulumMu});
+            return ((string[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PullCariHesapAdresleri", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string[] PullCariHesapAdresleri(string sql, System.DateTime sonGuncellemeTarihi, int ilkKurulumMu) {
+            object[] results = this.Invoke("PullCariHesapAdresleri", new object[] {
+                            sql,
+                            sonGuncellemeTarihi,
+                            ilkKurulumMu});
+            return ((string[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PullCariHesaplar", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string[] PullCariHesaplar(string sql, System.DateTime sonGuncellemeTarihi, int ilkKurulumMu) {
+            object[] results = this.Invoke("PullCariHesaplar", new object[] {
+                            sql,
+                            sonGuncellemeTarihi,
+                            ilkKurulumMu});
+            return ((string[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PullDepoKisitlamalar", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string[] PullDepoKisitlamalar(string sql) {
+            object[] results = this.Invoke("PullDepoKisitlamalar", new object[] {
+                            sql});
+            return ((string[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PullDepolar", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string[] PullDepolar(string sql, System.DateTime sonGuncellemeTarihi, int ilkKurulumMu) {
+            object[] results = this.Invoke("PullDepolar", new object[] {
+                            sql,
+                            sonGuncellemeTarihi,
+                            ilkKurulumMu});
+            return ((string[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PullMiroliaKullanicilar", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string[] PullMiroliaKullanicilar(string sql) {
+            object[] results = this.Invoke("PullMiroliaKullanicilar", new object[] {
+                            sql});
+            return ((string[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PullPartiLot", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string[] PullPartiLot(string sql, System.DateTime sonGuncellemeTarihi, int ilkKurulumMu) {
+            object[] results = this.Invoke("PullPartiLot", new object[] {
+                            sql,
+                            sonGuncellemeTarihi,
+                            ilkKurulumMu});
+            return ((string[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PullStok", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string[] PullStok(string sql, System.DateTime sonGuncellemeTarihi, int ilkKurulumMu) {
+            object[] results = this.Invoke("PullStok", new object[] {
+                            sql,
+                            sonGuncellemeTarihi,
+                            ilkKurulumMu});
+            return ((string[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PullYetkiler", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string[] PullYetkiler(string sql) {
+            object[] results = this.Invoke("PullYetkiler", new object[] {
+                            sql});
+            return ((string[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PullZZZBarkodlar", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string[] PullZZZBarkodlar(string sql, System.DateTime sonGuncellemeTarihi, int ilkKurulumMu) {
+            object[] results = this.Invoke("PullZZZBarkodlar", new object[] {
+                            sql,
+                            sonGuncellemeTarihi,
+                            ilkKurulumMu});
+            return ((string[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SiparisGetir", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet SiparisGetir(string evrakSeri, string evrakSira, int sip_tip, int sip_cins) {
+            object[] results = this.Invoke("SiparisGetir", new object[] {
+                            evrakSeri,
+                            evrakSira,
+                            sip_tip,
+                            sip_cins});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SistemKurulmusmu", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool SistemKurulmusmu() {
+            object[] results = this.Invoke("SistemKurulmusmu", new object[0]);
+            return ((bool)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SonStokHarEvrakNo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int SonStokHarEvrakNo(string evrakSeri, int sth_cins, int sth_tip, int sth_evraktip, int sth_cikis_depo_no) {
+            object[] results = this.Invoke("SonStokHarEvrakNo", new object[] {
+                            evrakSeri,
+                            sth_cins,
+                            sth_tip,
+                            sth_evraktip,
+                            sth_cikis_depo_no});
+            return ((int)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/veriTabaniAdi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string veriTabaniAdi() {
+            object[] results = this.Invoke("veriTabaniAdi", new object[0]);
+            return ((string)(results[0]));
         }
     }
 }

@@ -8,31 +8,17 @@ namespace WS.WSOtomasyonOffline {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebServiceSoap", Namespace="http://tempuri.org/")]
     public partial class WebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback StokSatisFiyatiOperationCompleted;
         
-        private System.Threading.SendOrPostCallback AdresYerlesimSatirNoOperationCompleted;
         
-        private System.Threading.SendOrPostCallback StokHarEvrakSatirNoOperationCompleted;
         
-        private System.Threading.SendOrPostCallback KonsinyeEvrakSatirNoOperationCompleted;
         
-        private System.Threading.SendOrPostCallback StokHarKaydetOperationCompleted;
         
-        private System.Threading.SendOrPostCallback StokHarKaydetAgirlikliOperationCompleted;
         
-        private System.Threading.SendOrPostCallback siparisSatirBilgileriOperationCompleted;
         
-        private System.Threading.SendOrPostCallback kdvOraniOkuOperationCompleted;
         
-        private System.Threading.SendOrPostCallback StokBirimAgirlikOperationCompleted;
         
-        private System.Threading.SendOrPostCallback StokHarSilGuncelleOperationCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/StokSatisFiyati", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

@@ -1,0 +1,20 @@
+using System.Windows.Forms;
+
+namespace WS
+{
+    /// <summary>
+    /// Dashboard designer, opened from frmDashBoardKayitliSablonlar with the stored dashboard XML.
+    /// Nothing in this project shows what this screen does beyond its name, so it is an empty
+    /// window with the members its callers use.
+    /// </summary>
+    public class frmDashBoardDesigner : Form
+    {
+        public static string RaporAdi = "";
+        public static string DashBoardXMLData = "";
+        public static string DataSetPathXML = "";
+        public frmDashBoardDesigner()
+        {
+            Text = "frmDashBoardDesigner";
+        }
+    }
+}

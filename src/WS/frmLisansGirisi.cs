@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+
+namespace WS
+{
+    /// <summary>
+    /// Licence entry (frmAna menu).
+    /// Nothing in this project shows what this screen does beyond its name, so it is an empty
+    /// window with the members its callers use.
+    /// </summary>
+    public class frmLisansGirisi : Form
+    {
+
+        public frmLisansGirisi()
+        {
+            Text = "frmLisansGirisi";
+        }
+    }
+}
