@@ -1,4 +1,5 @@
 using System;
+using WS;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
@@ -231,7 +232,7 @@ namespace VallaRo
                 frmRehberGenel.kolon2 = "CARI_ISIM";
                 frmRehberGenel.tabloAdi = "TBLCASABIT";
                 frmRehberGenel.sqlWhereEkJoin = "";
-                frmRehberGenel frm = new frmRehberGenel(this, txtMusteriKodu);
+                frmRehberGenel frm = new frmRehberGenel(this, txtMusteriKodu, null);
                 frm.ShowDialog();
             }
         }
@@ -243,7 +244,7 @@ namespace VallaRo
             frmRehberGenel.kolon2 = "CARI_ISIM";
             frmRehberGenel.tabloAdi = "TBLCASABIT";
             frmRehberGenel.sqlWhereEkJoin = "";
-            frmRehberGenel frm = new frmRehberGenel(this, txtMusteriKodu);
+            frmRehberGenel frm = new frmRehberGenel(this, txtMusteriKodu, null);
             frm.ShowDialog();
         }
 
@@ -267,7 +268,7 @@ namespace VallaRo
                     // as a parameter.
                     frmRehberGenel.sqlWhereEkJoin = " AND (SM.CARI_KOD2=M.CARI_KOD OR SM.CARI_KODU=M.CARI_KOD) AND SM.FTIRSIP=6 AND (SM.CARI_KOD2='" + txtMusteriKodu.Text.Replace("'", "''") + "' OR SM.CARI_KODU='" + txtMusteriKodu.Text.Replace("'", "''") + "')";
                 }
-                frmRehberGenel frm = new frmRehberGenel(this, txtSiparisNumarasi);
+                frmRehberGenel frm = new frmRehberGenel(this, txtSiparisNumarasi, null);
                 frm.ShowDialog();
             }
         }
@@ -286,7 +287,7 @@ namespace VallaRo
             {
                 frmRehberGenel.sqlWhereEkJoin = " AND (SM.CARI_KOD2=M.CARI_KOD OR SM.CARI_KODU=M.CARI_KOD) AND SM.FTIRSIP=6 AND (SM.CARI_KOD2='" + txtMusteriKodu.Text.Replace("'", "''") + "' OR SM.CARI_KODU='" + txtMusteriKodu.Text.Replace("'", "''") + "')";
             }
-            frmRehberGenel frm = new frmRehberGenel(this, txtSiparisNumarasi);
+            frmRehberGenel frm = new frmRehberGenel(this, txtSiparisNumarasi, null);
             frm.ShowDialog();
         }
 

@@ -1,4 +1,5 @@
 using System;
+using WS;
 using System.Drawing;
 using System.Data;
 using System.Linq;
@@ -708,8 +709,8 @@ namespace VallaRo
                         EtiketSablonlari.PartiLotEtiketiAlbaClass spk = new EtiketSablonlari.PartiLotEtiketiAlbaClass();
 
                         string stokKodu = oku2["STOKKODU"].ToString();
-                        string stokAdi = stk.stokAdiNe(stokKodu);
-                        string stokBirimi = stk.stokBirimNe(stokKodu);
+                        string stokAdi = Stoklar.stokAdiNe(stokKodu);
+                        string stokBirimi = Stoklar.stokBirimNe(stokKodu);
                         string partiKodu = oku2["PARTIKODU"].ToString().Trim();
                         string lotNo = oku2["LOTNO"].ToString().Trim();
                         string tedarikci = oku2["TEDARIKCI"].ToString().Trim(); ;
@@ -738,7 +739,7 @@ namespace VallaRo
                         for (int k = 0; k < etiketMiktari; k++)
                         {
                             //stokBirimi
-                            stokBirimi = stk.stokBirimNe(stokKodu);
+                            stokBirimi = Stoklar.stokBirimNe(stokKodu);
                             string sablonAdi = oku2["SABLONADI"].ToString();
 
                             VallaRo.EtiketSablonlari.PartiLotEtiketi x = new EtiketSablonlari.PartiLotEtiketi();

@@ -1,4 +1,5 @@
 using System;
+using WS;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -368,7 +369,7 @@ namespace VallaRo
                 // before each use.
                 frmRehberGenel.sqlWhereEkJoin = "";
 
-                frmRehberGenel f = new frmRehberGenel(this, txtMusteriKodu);
+                frmRehberGenel f = new frmRehberGenel(this, txtMusteriKodu, null);
                 f.ShowDialog();
             }
         }

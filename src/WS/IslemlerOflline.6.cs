@@ -458,6 +458,247 @@ namespace WS
         private string sqlIndexDEPOLAR = "CREATE INDEX DEPOLAR_NDX ON DEPOLAR (dep_no ASC, dep_adi ASC)";
         #endregion
 
+        #region Veritabani Kurulumu
+
+        /// <summary>
+        /// Returns the fallback when the value is null or empty, otherwise the value itself.
+        /// </summary>
+        public static string degerBosIse(string deger, string degerBosIseDonecekDeger)
+        {
+            string s = deger;
+            if (deger == "" || deger == null)
+            {
+                s = degerBosIseDonecekDeger;
+            }
+            return s;
+        }
+
+        /// <summary>
+        /// True when the offline web service answers its connection test. Any failure, a wrong
+        /// address or a timeout included, is reported as false.
+        /// </summary>
+        public static bool WebServisBaglantiTesti()
+        {
+            WS.WSOtomasyonOffline.WebService wsTest = new WSOtomasyonOffline.WebService();
+            wsTest.Url = frmServerGiris.webServiceUrlOffline;
+            try
+            {
+                return wsTest.BaglantiTesti();
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Creates an empty main database (MikroDesktop.sdf). A file left from an earlier setup is
+        /// deleted first, so the setup always starts from an empty database.
+        /// </summary>
+        public void anaDatabaseKur()
+        {
+            DatabaseOlustur(frmServerGiris.connectionStringCEAna);
+        }
+
+        /// <summary>
+        /// Creates an empty company database named after the company, deleting an earlier one.
+        /// </summary>
+        public void sirketDatabaseKur(string DBSirket)
+        {
+            DatabaseOlustur("Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket + ".sdf");
+        }
+
+        private void DatabaseOlustur(string connectionString)
+        {
+            string dosya = connectionString.Substring(connectionString.IndexOf('=') + 1).Trim();
+            if (System.IO.File.Exists(dosya))
+            {
+                System.IO.File.Delete(dosya);
+            }
+            SqlCeEngine en = new SqlCeEngine(connectionString);
+            en.CreateDatabase();
+            en.Dispose();
+            dbIslemBilgisi = "DB:" + dosya;
+        }
+
+        /// <summary>
+        /// The main database holds the ERP's shared tables: databases, users, currency names and
+        /// exchange rates.
+        /// </summary>
+        public void AnaTablolariOlustur()
+        {
+            string cs = frmServerGiris.connectionStringCEAna;
+            TabloOlustur(VERI_TABANLARI, cs);
+            TabloOlustur(KULLANICILAR, cs);
+            TabloOlustur(KUR_ISIMLERI, cs);
+            TabloOlustur(DOVIZ_KURLARI, cs);
+
+            TabloOlustur(sqlIndexVERI_TABANLARI, cs);
+            TabloOlustur(sqlIndexKULLANICILAR, cs);
+            TabloOlustur(sqlIndexKUR_ISIMLERI, cs);
+            TabloOlustur(sqlIndexDOVIZ_KURLARI, cs);
+        }
+
+        /// <summary>
+        /// Fills the main database's tables from the web service. Each table is cleared and then
+        /// loaded whole, one parameterised INSERT per row.
+        /// </summary>
+        public void IlkVerileriAlAnaDB(int ilkKurulumMu, DateTime sonGuncellemeTarihi)
+        {
+            ws.Url = frmServerGiris.webServiceUrlOffline;
+            string cs = frmServerGiris.connectionStringCEAna;
+
+            TabloyuServistenDoldur("SELECT DB_Guid,DB_kod,DB_isim FROM VERI_TABANLARI", "VERI_TABANLARI", cs);
+            TabloyuServistenDoldur("SELECT User_Guid,User_no,User_name FROM KULLANICILAR", "KULLANICILAR", cs);
+            TabloyuServistenDoldur("SELECT Kur_Guid,Kur_No,Kur_sembol,Kur_adi,Kur_orjAdi FROM KUR_ISIMLERI", "KUR_ISIMLERI", cs);
+            TabloyuServistenDoldur("SELECT dov_Guid,dov_no,dov_tarih,dov_fiyat1,dov_fiyat2,dov_fiyat3,dov_fiyat4 FROM DOVIZ_KURLARI", "DOVIZ_KURLARI", cs);
+        }
+
+        private void TabloyuServistenDoldur(string sorgu, string tabloAdi, string connectionString)
+        {
+            DataSet ds = ws.DataSetDondur(sorgu, tabloAdi);
+            if (ds == null || ds.Tables.Count == 0) return;
+            DataTable dt = ds.Tables[0];
+
+            sqlCalistir("DELETE FROM " + tabloAdi, false, connectionString);
+
+            string kolonlar = "";
+            string degerler = "";
+            for (int k = 0; k < dt.Columns.Count; k++)
+            {
+                kolonlar += (k > 0 ? "," : "") + dt.Columns[k].ColumnName;
+                degerler += (k > 0 ? "," : "") + "@p" + k;
+            }
+            string sql = "INSERT INTO " + tabloAdi + " (" + kolonlar + ") VALUES (" + degerler + ")";
+
+            SqlCeConnection cn = new SqlCeConnection(connectionString);
+            try
+            {
+                cn.Open();
+                foreach (DataRow row in dt.Rows)
+                {
+                    if (row.RowState == DataRowState.Deleted) continue;
+                    SqlCeCommand cmd = new SqlCeCommand(sql, cn);
+                    for (int k = 0; k < dt.Columns.Count; k++)
+                    {
+                        cmd.Parameters.Add("@p" + k, row[k]);
+                    }
+                    cmd.ExecuteNonQuery();
+                    cmd.Dispose();
+                }
+                cn.Close();
+                dbIslemBilgisi = tabloAdi + ":" + dt.Rows.Count;
+            }
+            catch (SqlCeException ex)
+            {
+                cn.Close();
+                MessageBox.Show(ex.Message.ToString() + " " + tabloAdi + " Verileri Alinirken Hata Olustu", "VERI ALMA HATASI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+            }
+            cn.Dispose();
+        }
+
+        /// <summary>
+        /// Creates the company database's tables and their indexes.
+        /// </summary>
+        public void SirketTablolariOlustur(string DBSirket)
+        {
+            string cs = "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket;
+            foreach (string script in SirketTabloScriptleri())
+            {
+                TabloOlustur(script, cs);
+            }
+
+            TabloOlustur(sqlIndexSAYIM, cs);
+            TabloOlustur(sqlIndexEVRAKLARIM, cs);
+            TabloOlustur(sqlIndexKONTROLEVRAKLARIM, cs);
+            TabloOlustur(sqlIndexETIKET, cs);
+            TabloOlustur(sqlIndexADRESYERLESIM, cs);
+            TabloOlustur(sqlIndexZZZ_MBTETIKETLERIMIZ, cs);
+            TabloOlustur(sqlIndexSTOKLAR, cs);
+            TabloOlustur(sqlIndexBARKOD_TANIMLARI, cs);
+            TabloOlustur(sqlIndexSERILER, cs);
+            TabloOlustur(sqlIndexPARTILOT, cs);
+            TabloOlustur(sqlIndexCARI_HESAPLAR, cs);
+            TabloOlustur(sqlIndexCARI_HESAP_ADRESLERI, cs);
+            TabloOlustur(sqlIndexDEPOLAR, cs);
+        }
+
+        private string[] SirketTabloScriptleri()
+        {
+            return new string[] { SAYIM, EVRAKLARIM, KONTROLEVRAKLARIM, AKTARIMTABLOSU, ETIKET, STOKLAR, BARKOD_TANIMLARI, SERILER, PARTILOT, CARI_HESAPLAR, CARI_HESAP_ADRESLERI, DEPOLAR, ADRESYERLESIM, ADRESKODLARI, MBTKULLANICILAR, MBTYETKILER, MBTSAYIMLAR, MBTDEPOKISITLAMA, ZZZ_MBTETIKETLERIMIZ };
+        }
+
+        /// <summary>
+        /// Brings an existing company database up to the scripts above: a missing table is created,
+        /// and a column of a script that the table lacks is added (without NOT NULL, since the
+        /// table may already hold rows). A database made by SirketTablolariOlustur needs nothing.
+        /// </summary>
+        public void GuncellemeleriYap(string DBSirket)
+        {
+            string cs = "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket + ".sdf";
+            foreach (string script in SirketTabloScriptleri())
+            {
+                int ac = script.IndexOf('(');
+                string tabloAdi = script.Substring("CREATE TABLE".Length, ac - "CREATE TABLE".Length).Trim();
+                System.Collections.Generic.List<string> mevcutKolonlar = TablonunKolonlari(tabloAdi, cs);
+                if (mevcutKolonlar == null)
+                {
+                    TabloOlustur(script, cs);
+                    continue;
+                }
+
+                string govde = script.Substring(ac + 1, script.LastIndexOf(')') - ac - 1);
+                int derinlik = 0, bas = 0;
+                for (int i = 0; i <= govde.Length; i++)
+                {
+                    if (i < govde.Length && govde[i] == '(') derinlik++;
+                    if (i < govde.Length && govde[i] == ')') derinlik--;
+                    if (i == govde.Length || (govde[i] == ',' && derinlik == 0))
+                    {
+                        string kolon = govde.Substring(bas, i - bas).Trim();
+                        bas = i + 1;
+                        if (kolon == "") continue;
+                        string kolonAdi = kolon.Split(new char[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries)[0];
+                        if (mevcutKolonlar.Exists(x => string.Equals(x, kolonAdi, StringComparison.OrdinalIgnoreCase))) continue;
+                        string tanim = System.Text.RegularExpressions.Regex.Replace(kolon, @"\s+NOT\s+NULL", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                        sqlCalistir("ALTER TABLE " + tabloAdi + " ADD " + tanim, false, cs);
+                    }
+                }
+            }
+            dbIslemBilgisi = "GUNCELLEME:" + DBSirket;
+        }
+
+        /// <summary>
+        /// The column names of a table, or null when the table cannot be read (it does not exist).
+        /// </summary>
+        private static System.Collections.Generic.List<string> TablonunKolonlari(string tabloAdi, string connectionString)
+        {
+            System.Collections.Generic.List<string> kolonlar = null;
+            SqlCeConnection cn = new SqlCeConnection(connectionString);
+            try
+            {
+                cn.Open();
+                SqlCeCommand cmd = new SqlCeCommand("SELECT * FROM " + tabloAdi + " WHERE 1=0", cn);
+                SqlCeDataReader dr = cmd.ExecuteReader();
+                kolonlar = new System.Collections.Generic.List<string>();
+                for (int i = 0; i < dr.FieldCount; i++)
+                {
+                    kolonlar.Add(dr.GetName(i));
+                }
+                dr.Close();
+                cmd.Dispose();
+                cn.Close();
+            }
+            catch (SqlCeException)
+            {
+                cn.Close();
+                kolonlar = null;
+            }
+            cn.Dispose();
+            return kolonlar;
+        }
+        #endregion
+
 
 
         /// <summary>

@@ -95,42 +95,42 @@ namespace WS
 
             public static string sp_mirolia_SaveInvoiceAllCreate
                 = "CREATE PROCEDURE [dbo].[sp_mirolia_SaveInvoiceAll]\r\n"
-                + "@sth_belgeno nvarchar(50),
-@sth_evrakno_seri nvarchar(20),
-@sth_evrakno_sira int,
-@sth_tarih datetime,
-@sth_satirno int,
-@sth_belge_tarih datetime,
-@sth_plasiyer_kodu nvarchar(25),
-@sth_cari_kodu nvarchar(25),
-@sth_stok_kod nvarchar(25),
-@sth_b_fiyat float,
-@sth_miktar float,
-@sth_birim_pntr int,
-@sth_tutar float,
-@sth_iskonto1 float,
-@sth_iskonto2 float,
-@sth_iskonto3 float,
-@sth_iskonto4 float,
-@sth_iskonto5 float,
-@sth_iskonto6 float,
-@sth_vergi_pntr float,
-@sth_vergi float,
-@sth_aciklama nvarchar(50),
-@sth_aciklama2 nvarchar(50),
-@sth_cikis_depo_no int,
-@sth_doviz_kodu nvarchar(25),
-@sth_stok_sormerk nvarchar(25),
-@sth_adres_no int,
-@NormalIade int,
-@AlisSatis int,
-@sth_tip int,
-@sth_cins int,
-@sth_evraktip int,
-@ORDERFICHENO nvarchar(50),
-@ORDERLINENUMBER int,
-@KeyFieldValue uniqueidentifier OUTPUT,
-@LineNumber int OUTPUT\r\n"
+                + "@sth_belgeno nvarchar(50),\r\n"
+                + "@sth_evrakno_seri nvarchar(20),\r\n"
+                + "@sth_evrakno_sira int,\r\n"
+                + "@sth_tarih datetime,\r\n"
+                + "@sth_satirno int,\r\n"
+                + "@sth_belge_tarih datetime,\r\n"
+                + "@sth_plasiyer_kodu nvarchar(25),\r\n"
+                + "@sth_cari_kodu nvarchar(25),\r\n"
+                + "@sth_stok_kod nvarchar(25),\r\n"
+                + "@sth_b_fiyat float,\r\n"
+                + "@sth_miktar float,\r\n"
+                + "@sth_birim_pntr int,\r\n"
+                + "@sth_tutar float,\r\n"
+                + "@sth_iskonto1 float,\r\n"
+                + "@sth_iskonto2 float,\r\n"
+                + "@sth_iskonto3 float,\r\n"
+                + "@sth_iskonto4 float,\r\n"
+                + "@sth_iskonto5 float,\r\n"
+                + "@sth_iskonto6 float,\r\n"
+                + "@sth_vergi_pntr float,\r\n"
+                + "@sth_vergi float,\r\n"
+                + "@sth_aciklama nvarchar(50),\r\n"
+                + "@sth_aciklama2 nvarchar(50),\r\n"
+                + "@sth_cikis_depo_no int,\r\n"
+                + "@sth_doviz_kodu nvarchar(25),\r\n"
+                + "@sth_stok_sormerk nvarchar(25),\r\n"
+                + "@sth_adres_no int,\r\n"
+                + "@NormalIade int,\r\n"
+                + "@AlisSatis int,\r\n"
+                + "@sth_tip int,\r\n"
+                + "@sth_cins int,\r\n"
+                + "@sth_evraktip int,\r\n"
+                + "@ORDERFICHENO nvarchar(50),\r\n"
+                + "@ORDERLINENUMBER int,\r\n"
+                + "@KeyFieldValue uniqueidentifier OUTPUT,\r\n"
+                + "@LineNumber int OUTPUT\r\n"
                 + "AS\r\n"
                 + "BEGIN\r\n"
                 + "  RAISERROR('sp_mirolia_SaveInvoiceAll: the body of this procedure is not part of this program', 16, 1)\r\n"

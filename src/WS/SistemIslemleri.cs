@@ -85,6 +85,23 @@ namespace WS
             return s;
         }
 
+        /// <summary>
+        /// Sunucu tarafındaki ekranların kullandığı web servis bağlantı testi (frmServerGiris.webServiceUrl).
+        /// </summary>
+        public static bool WebServisBaglantiTesti()
+        {
+            WSOtomasyon.WebService ws = new WSOtomasyon.WebService();
+            ws.Url = frmServerGiris.webServiceUrl;
+            try
+            {
+                return ws.BaglantiTesti();
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
         public static bool LisansDemomu()
         {
             bool s = false;

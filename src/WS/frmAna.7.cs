@@ -162,7 +162,7 @@ namespace WS
             // the click does nothing and shows no message.
             if (KullaniciYetkileri.SUPERVISOR == 1 || frmServerGiris.kullaniciAdi == "yonetici")
             {
-                VallaRo.frmSayimDuzeltme frm1 = new VallaRo.frmSayimDuzeltme();
+                frmSayimDuzeltme frm1 = new frmSayimDuzeltme();
                 frm1.Show();
             }
         }
@@ -1119,7 +1119,7 @@ namespace WS
                         }
                         else if (ozelSablonAdi == "SevkiyatEtiketi")
                         {
-                            VallaRo.EtiketSablonlari.SevkiyatEtiketi rapor = new VallaRo.EtiketSablonlari.SevkiyatEtiketi();
+                            SevkiyatEtiketi rapor = new SevkiyatEtiketi();
                             rapor.DataSource = sevkiyatEtiketiMaster.Lists;
                             rapor.Print(okuEtiketler["YAZICIADI"].ToString());
                         }

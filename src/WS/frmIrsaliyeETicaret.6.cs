@@ -16,5 +16,6 @@ namespace WS
         // Sayı tuşlarının yazdığı kutu (MIKTAR, FIYAT, ISKONTO) ve vergisiz işlem seçimi.
         private string yazilanYer = "MIKTAR";
         private bool vergisizIslem = false;
+        private string stokKdvOrani = "0"; // okunan stoğun vergi kodu (sto_toptan_vergi)
     }
 }

@@ -18,6 +18,7 @@ namespace WS
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.txtYeniFisNo = new intTextBox();
             this.btnFisiYenidenKaydet = new System.Windows.Forms.Button();
+            this.btnSayimiGeriAl = new System.Windows.Forms.Button();
             this.label3 = new System.Windows.Forms.Label();
             this.btnIleri = new System.Windows.Forms.Button();
             this.btnGeri = new System.Windows.Forms.Button();
@@ -70,6 +71,7 @@ namespace WS
             // 
             this.groupControl1.Controls.Add(this.txtYeniFisNo);
             this.groupControl1.Controls.Add(this.btnFisiYenidenKaydet);
+            this.groupControl1.Controls.Add(this.btnSayimiGeriAl);
             this.groupControl1.Controls.Add(this.label3);
             this.groupControl1.Controls.Add(this.btnIleri);
             this.groupControl1.Controls.Add(this.btnGeri);
@@ -120,6 +122,17 @@ namespace WS
             this.btnFisiYenidenKaydet.Text = "Fişi Yeniden Olustur";
             this.btnFisiYenidenKaydet.UseVisualStyleBackColor = true;
             this.btnFisiYenidenKaydet.Click += new System.EventHandler(this.btnFisiYenidenKaydet_Click);
+            // 
+            // btnSayimiGeriAl
+            // 
+            this.btnSayimiGeriAl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnSayimiGeriAl.Location = new System.Drawing.Point(1141, 52);
+            this.btnSayimiGeriAl.Name = "btnSayimiGeriAl";
+            this.btnSayimiGeriAl.Size = new System.Drawing.Size(122, 23);
+            this.btnSayimiGeriAl.TabIndex = 103;
+            this.btnSayimiGeriAl.Text = "Sayımı Geri Al";
+            this.btnSayimiGeriAl.UseVisualStyleBackColor = true;
+            this.btnSayimiGeriAl.Click += new System.EventHandler(this.btnSayimiGeriAl_Click);
             // 
             // label3
             // 
@@ -633,5 +646,6 @@ namespace WS
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnStokAdi;
         private intTextBox txtYeniFisNo;
         private System.Windows.Forms.Button btnFisiYenidenKaydet;
+        private System.Windows.Forms.Button btnSayimiGeriAl;
     }
 }

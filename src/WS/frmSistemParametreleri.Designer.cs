@@ -3,7 +3,6 @@ namespace WS
 {
     partial class frmSistemParametreleri
     {
-        private WSOtomasyon.WebService ws;
 
         private void btnRehberE9Sablon_Click(object sender, System.EventArgs e)
         {

@@ -57,7 +57,7 @@ namespace WS
                         this.txtBarkod.Focus();
                         return;
                     }
-                    if ((this.txtStokKodu.Text != "") && (this.girisCikisTipi == "G"))
+                    if ((this.txtStokKodu.Text != "") && (girisCikisTipi == "G"))
                     {
                         string malKabulDurumu = this.ws.stokKolonOku(this.txtStokKodu.Text, "sto_malkabul_dursun");
                         if ((malKabulDurumu == "1") || (malKabulDurumu.ToUpper() == "TRUE"))
@@ -66,7 +66,7 @@ namespace WS
                             return;
                         }
                     }
-                    if ((this.txtStokKodu.Text != "") && (this.girisCikisTipi == "C"))
+                    if ((this.txtStokKodu.Text != "") && (girisCikisTipi == "C"))
                     {
                         string satisDurumu = this.ws.stokKolonOku(this.txtStokKodu.Text, "sto_satis_dursun");
                         if ((satisDurumu == "1") || (satisDurumu.ToUpper() == "TRUE"))
@@ -85,7 +85,7 @@ namespace WS
                         }
                         if (this.txtAdresKodu.Text.ToUpper() != "X")
                         {
-                            if (!this.ws.AdresKoduVarmi(this.txtAdresKodu.Text, this.islemYapilanDepoNo.ToString()))
+                            if (!this.ws.AdresKoduVarmi(this.txtAdresKodu.Text, islemYapilanDepoNo.ToString()))
                             {
                                 this.txtAdresKodu.BackColor = Color.Red;
                                 this.txtAdresKodu.Focus();
@@ -176,12 +176,12 @@ namespace WS
                                 this.txtPartiKodu.Focus();
                                 return;
                             }
-                            if (frmTerminalGiris.TEDARIKCIPARTILOTGIRILSIN && (this.girisCikisTipi == "G"))
+                            if (frmTerminalGiris.TEDARIKCIPARTILOTGIRILSIN && (girisCikisTipi == "G"))
                             {
                                 frmTerminalTedarikciPartiLot.gelenStokKodu = this.txtStokKodu.Text;
                                 frmTerminalTedarikciPartiLot.gelenPartiKodu = this.txtPartiKodu.Text;
                                 frmTerminalTedarikciPartiLot.gelenLotNo = this.txtLotNo.Text;
-                                frmTerminalTedarikciPartiLot.gelenMusteriKodu = this.gelenMusteriKodu;
+                                frmTerminalTedarikciPartiLot.gelenMusteriKodu = gelenMusteriKodu;
                                 frmTerminalTedarikciPartiLot n = new frmTerminalTedarikciPartiLot();
                                 n.ShowDialog();
                             }
@@ -227,7 +227,7 @@ namespace WS
                             int kutuNo = 0;
                             double okutulanMiktar = 0.0;
                             gtestok = this.txtStokKodu.Text;
-                            if (this.gelen_sth_cins == 2)
+                            if (gelen_sth_cins == 2)
                             {
                                 bool cikabilir = this.ws.StokCikabilirmiIhracatKayitli(gtestok);
                                 if (!cikabilir)
@@ -261,9 +261,9 @@ namespace WS
                             {
                                 kutuNo = int.Parse(this.txtLotNo.Text);
                             }
-                            if ((istgtpartino != "") && (this.girisCikisTipi == "C"))
+                            if ((istgtpartino != "") && (girisCikisTipi == "C"))
                             {
-                                bool kisitVar = this.ws.partiLotKisitVarmiPartiPartiLotKartiAdresBazli(this.islemYapilanDepoNo.ToString(), this.txtAdresKodu.Text, gtestok, istgtpartino, kutuNo.ToString());
+                                bool kisitVar = this.ws.partiLotKisitVarmiPartiPartiLotKartiAdresBazli(islemYapilanDepoNo.ToString(), this.txtAdresKodu.Text, gtestok, istgtpartino, kutuNo.ToString());
                                 if (kisitVar)
                                 {
                                     MessageBox.Show("Bu Partilotta KISITLAMA bulunmaktadır.\nSevkiyatı Yapılamaz.");
@@ -272,21 +272,21 @@ namespace WS
                                     return;
                                 }
                             }
-                            if (frmTerminalGiris.dinamikDepoAktif && ((this.ws.parametreDegerOku("NEGATIFIZINDEPO", this.islemYapilanDepoNo.ToString()) == "") && (this.girisCikisTipi == "C")))
+                            if (frmTerminalGiris.dinamikDepoAktif && ((this.ws.parametreDegerOku("NEGATIFIZINDEPO", islemYapilanDepoNo.ToString()) == "") && (girisCikisTipi == "C")))
                             {
                                 double depodakiMiktar = 0.0;
                                 double partiliMiktar = 0.0;
                                 if (this.sto_detay_takip == 0)
                                 {
-                                    depodakiMiktar = this.ws.fn_DepodakiMiktar(this.txtStokKodu.Text, this.islemYapilanDepoNo, this.dtEvrakTarihi.Value);
+                                    depodakiMiktar = this.ws.fn_DepodakiMiktar(this.txtStokKodu.Text, islemYapilanDepoNo, this.dtEvrakTarihi.Value);
                                     if (this.txtAdresKodu.Text.ToUpper() != "X")
                                     {
                                         if (okutulanMiktar > depodakiMiktar)
                                         {
-                                            MessageBox.Show("İşlem Yaptığınız " + this.islemYapilanDepoNo.ToString() + " Depoda\nStoğu Negatife düşüremezsiniz!");
+                                            MessageBox.Show("İşlem Yaptığınız " + islemYapilanDepoNo.ToString() + " Depoda\nStoğu Negatife düşüremezsiniz!");
                                             return;
                                         }
-                                        double adrestekiMiktar = this.ws.AdrestekiMiktar(this.txtStokKodu.Text, "", 0, "", this.islemYapilanDepoNo.ToString(), this.txtAdresKodu.Text);
+                                        double adrestekiMiktar = this.ws.AdrestekiMiktar(this.txtStokKodu.Text, "", 0, "", islemYapilanDepoNo.ToString(), this.txtAdresKodu.Text);
                                         if (okutulanMiktar > adrestekiMiktar)
                                         {
                                             MessageBox.Show("İşlem Yaptığınız " + this.txtAdresKodu.Text + " Depoda\nAdresinde Stoğu Negatife düşüremezsiniz!");
@@ -296,15 +296,15 @@ namespace WS
                                 }
                                 else if ((this.sto_detay_takip == 2) || (this.sto_detay_takip == 1))
                                 {
-                                    partiliMiktar = this.ws.fn_DepodakiPartiliMiktar(this.txtStokKodu.Text, this.islemYapilanDepoNo, this.dtEvrakTarihi.Value, this.txtPartiKodu.Text, int.Parse(this.txtLotNo.Text));
+                                    partiliMiktar = this.ws.fn_DepodakiPartiliMiktar(this.txtStokKodu.Text, islemYapilanDepoNo, this.dtEvrakTarihi.Value, this.txtPartiKodu.Text, int.Parse(this.txtLotNo.Text));
                                     if (this.txtAdresKodu.Text.ToUpper() != "X")
                                     {
                                         if (okutulanMiktar > partiliMiktar)
                                         {
-                                            MessageBox.Show("İşlem Yaptığınız " + this.islemYapilanDepoNo.ToString() + " Depoda\nParti Lotu Negatife düşüremezsiniz!");
+                                            MessageBox.Show("İşlem Yaptığınız " + islemYapilanDepoNo.ToString() + " Depoda\nParti Lotu Negatife düşüremezsiniz!");
                                             return;
                                         }
-                                        double adrestekiMiktar = this.ws.AdrestekiMiktar(this.txtStokKodu.Text, this.txtPartiKodu.Text, int.Parse(this.txtLotNo.Text), "", this.islemYapilanDepoNo.ToString(), this.txtAdresKodu.Text);
+                                        double adrestekiMiktar = this.ws.AdrestekiMiktar(this.txtStokKodu.Text, this.txtPartiKodu.Text, int.Parse(this.txtLotNo.Text), "", islemYapilanDepoNo.ToString(), this.txtAdresKodu.Text);
                                         if (okutulanMiktar > adrestekiMiktar)
                                         {
                                             MessageBox.Show("İşlem Yaptığınız " + this.txtAdresKodu.Text + " Depoda\nAdresinde Stoğu Negatife düşüremezsiniz!");
@@ -314,48 +314,48 @@ namespace WS
                                 }
                                 else
                                 {
-                                    depodakiMiktar = this.ws.fn_DepodakiMiktar(this.txtStokKodu.Text, this.islemYapilanDepoNo, this.dtEvrakTarihi.Value);
+                                    depodakiMiktar = this.ws.fn_DepodakiMiktar(this.txtStokKodu.Text, islemYapilanDepoNo, this.dtEvrakTarihi.Value);
                                     if (this.txtAdresKodu.Text.ToUpper() != "X")
                                     {
                                         if (okutulanMiktar > depodakiMiktar)
                                         {
-                                            MessageBox.Show("İşlem Yaptığınız " + this.islemYapilanDepoNo.ToString() + " Depoda\nStoğu Negatife düşüremezsiniz!");
+                                            MessageBox.Show("İşlem Yaptığınız " + islemYapilanDepoNo.ToString() + " Depoda\nStoğu Negatife düşüremezsiniz!");
                                             return;
                                         }
                                     }
                                 }
                             }
-                            else if ((!frmTerminalGiris.dinamikDepoAktif && (this.ws.parametreDegerOku("NEGATIFIZINDEPO", this.islemYapilanDepoNo.ToString()) == "")) && (this.girisCikisTipi == "C"))
+                            else if ((!frmTerminalGiris.dinamikDepoAktif && (this.ws.parametreDegerOku("NEGATIFIZINDEPO", islemYapilanDepoNo.ToString()) == "")) && (girisCikisTipi == "C"))
                             {
                                 double depodakiMiktar = 0.0;
                                 double partiliMiktar = 0.0;
                                 if (this.sto_detay_takip == 0)
                                 {
-                                    depodakiMiktar = this.ws.fn_DepodakiMiktar(this.txtStokKodu.Text, this.islemYapilanDepoNo, this.dtEvrakTarihi.Value);
-                                    if ((okutulanMiktar > depodakiMiktar) && (this.girisCikisTipi == "C"))
+                                    depodakiMiktar = this.ws.fn_DepodakiMiktar(this.txtStokKodu.Text, islemYapilanDepoNo, this.dtEvrakTarihi.Value);
+                                    if ((okutulanMiktar > depodakiMiktar) && (girisCikisTipi == "C"))
                                     {
-                                        MessageBox.Show("İşlem Yaptığınız " + this.islemYapilanDepoNo.ToString() + " Depoda\nStoğu Negatife düşüremezsiniz!");
+                                        MessageBox.Show("İşlem Yaptığınız " + islemYapilanDepoNo.ToString() + " Depoda\nStoğu Negatife düşüremezsiniz!");
                                         return;
                                     }
                                 }
                                 else if ((this.sto_detay_takip == 2) || (this.sto_detay_takip == 1))
                                 {
-                                    partiliMiktar = this.ws.fn_DepodakiPartiliMiktar(this.txtStokKodu.Text, this.islemYapilanDepoNo, this.dtEvrakTarihi.Value, this.txtPartiKodu.Text, int.Parse(this.txtLotNo.Text));
-                                    if (this.girisCikisTipi == "C")
+                                    partiliMiktar = this.ws.fn_DepodakiPartiliMiktar(this.txtStokKodu.Text, islemYapilanDepoNo, this.dtEvrakTarihi.Value, this.txtPartiKodu.Text, int.Parse(this.txtLotNo.Text));
+                                    if (girisCikisTipi == "C")
                                     {
                                         if (okutulanMiktar > partiliMiktar)
                                         {
-                                            MessageBox.Show("İşlem Yaptığınız " + this.islemYapilanDepoNo.ToString() + " Depoda\nParti Lotu Negatife düşüremezsiniz!");
+                                            MessageBox.Show("İşlem Yaptığınız " + islemYapilanDepoNo.ToString() + " Depoda\nParti Lotu Negatife düşüremezsiniz!");
                                             return;
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    depodakiMiktar = this.ws.fn_DepodakiMiktar(this.txtStokKodu.Text, this.islemYapilanDepoNo, this.dtEvrakTarihi.Value);
-                                    if ((okutulanMiktar > depodakiMiktar) && (this.girisCikisTipi == "C"))
+                                    depodakiMiktar = this.ws.fn_DepodakiMiktar(this.txtStokKodu.Text, islemYapilanDepoNo, this.dtEvrakTarihi.Value);
+                                    if ((okutulanMiktar > depodakiMiktar) && (girisCikisTipi == "C"))
                                     {
-                                        MessageBox.Show("İşlem Yaptığınız " + this.islemYapilanDepoNo.ToString() + " Depoda\nStoğu Negatife düşüremezsiniz!");
+                                        MessageBox.Show("İşlem Yaptığınız " + islemYapilanDepoNo.ToString() + " Depoda\nStoğu Negatife düşüremezsiniz!");
                                         return;
                                     }
                                 }
@@ -364,13 +364,13 @@ namespace WS
                             bool guncelle = false;
                             if (this.uniqueEtiketMi)
                             {
-                                koliMiktari = this.ws.BarkodTekKoliMiktariDepoda(this.txtBarkod.Text, this.islemYapilanDepoNo);
+                                koliMiktari = this.ws.BarkodTekKoliMiktariDepoda(this.txtBarkod.Text, islemYapilanDepoNo);
                             }
-                            string[] kalanBilgisi = (this.ParcaliSevkiyatKodu != "") ? this.ws.SiparisStokKalanMiktarParcali(this.gelenEvrakSeri, this.gelenEvrakSira, gtestok, this.gelen_sip_tip.ToString(), this.gelen_sip_cins.ToString(), this.ParcaliSevkiyatKodu) : this.ws.SiparisStokKalanMiktar(this.gelenEvrakSeri, this.gelenEvrakSira, gtestok, this.gelen_sip_tip.ToString(), this.gelen_sip_cins.ToString());
-                            double siparisToplamMiktar = this.ws.SiparistekiToplamMiktar(this.gelenEvrakSeri, this.gelenEvrakSira, gtestok, this.gelen_sip_tip.ToString(), this.gelen_sip_cins.ToString());
-                            double teslimMiktar = this.ws.SiparistekiToplamTeslimMiktar(this.gelenEvrakSeri, this.gelenEvrakSira, gtestok, this.gelen_sip_tip.ToString(), this.gelen_sip_cins.ToString());
+                            string[] kalanBilgisi = (ParcaliSevkiyatKodu != "") ? this.ws.SiparisStokKalanMiktarParcali(gelenEvrakSeri, gelenEvrakSira, gtestok, gelen_sip_tip.ToString(), gelen_sip_cins.ToString(), ParcaliSevkiyatKodu) : this.ws.SiparisStokKalanMiktar(gelenEvrakSeri, gelenEvrakSira, gtestok, gelen_sip_tip.ToString(), gelen_sip_cins.ToString());
+                            double siparisToplamMiktar = this.ws.SiparistekiToplamMiktar(gelenEvrakSeri, gelenEvrakSira, gtestok, gelen_sip_tip.ToString(), gelen_sip_cins.ToString());
+                            double teslimMiktar = this.ws.SiparistekiToplamTeslimMiktar(gelenEvrakSeri, gelenEvrakSira, gtestok, gelen_sip_tip.ToString(), gelen_sip_cins.ToString());
                             double toleransMiktar = 0.0;
-                            if (this.girisCikisTipi == "G")
+                            if (girisCikisTipi == "G")
                             {
                                 toleransMiktar = (siparisToplamMiktar * frmTerminalGiris.malKabulTolerans) / 100.0;
                             }
@@ -379,7 +379,7 @@ namespace WS
                                 toleransMiktar = (siparisToplamMiktar * frmTerminalGiris.malSevkTolerans) / 100.0;
                             }
                             double kalanMiktar = siparisToplamMiktar - teslimMiktar;
-                            if ((frmTerminalGiris.malKabulTolerans > 0.0) && (this.girisCikisTipi == "G"))
+                            if ((frmTerminalGiris.malKabulTolerans > 0.0) && (girisCikisTipi == "G"))
                             {
                                 double acikMiktar = 0.0;
                                 if (teslimMiktar > siparisToplamMiktar)
@@ -393,7 +393,7 @@ namespace WS
                                     kalanBilgisi[0] = (acikMiktar + toleransMiktar).ToString();
                                 }
                             }
-                            if ((frmTerminalGiris.malSevkTolerans > 0.0) && (this.girisCikisTipi == "C"))
+                            if ((frmTerminalGiris.malSevkTolerans > 0.0) && (girisCikisTipi == "C"))
                             {
                                 double acikMiktar = 0.0;
                                 if (teslimMiktar > siparisToplamMiktar)
@@ -430,7 +430,7 @@ namespace WS
                                 {
                                     if (this.uniqueEtiketMi && frmTerminalGiris.dinamikDepoAktif)
                                     {
-                                        float etiketMiktari = this.ws.adrestekiMiktarTekBarkod(this.txtAdresKodu.Text, this.txtBarkod.Text, this.islemYapilanDepoNo.ToString());
+                                        float etiketMiktari = this.ws.adrestekiMiktarTekBarkod(this.txtAdresKodu.Text, this.txtBarkod.Text, islemYapilanDepoNo.ToString());
                                         if (okutulanMiktar > etiketMiktari)
                                         {
                                             MessageBox.Show("Okutmuş olduğunuz etiket miktari " + etiketMiktari + ".\nİlgili adresten etiket miktarından daha fazla miktarda çıkış yapılamaz.");
@@ -460,7 +460,7 @@ namespace WS
                                         this.txtMiktar.Focus();
                                         return;
                                     }
-                                    if (!this.uniqueEtiketMi && this.SEVKIYATUNIQUEETIKETOKUTMAZORUNLU)
+                                    if (!this.uniqueEtiketMi && SEVKIYATUNIQUEETIKETOKUTMAZORUNLU)
                                     {
                                         MessageBox.Show("Unique Etiket Okutmadan Manuel İşlem yapamazsınız!!!");
                                         this.stokBulundumu = false;
@@ -469,9 +469,9 @@ namespace WS
                                     {
                                         int evrakSira = int.Parse(this.txtEvrakSira.Text);
                                         string belgeNo = this.txtEvrakSeri.Text + "-" + this.txtEvrakSira.Text;
-                                        int evrakSatirNo = this.ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakSira, this.gelen_sth_tip, this.gelen_sth_cins, this.gelenEvrakTip, this.gelenNormalIade);
-                                        string plasiyerKodu = this.gelenPlasiyerKodu;
-                                        string cariKodu = this.gelenMusteriKodu;
+                                        int evrakSatirNo = this.ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakSira, gelen_sth_tip, gelen_sth_cins, gelenEvrakTip, gelenNormalIade);
+                                        string plasiyerKodu = gelenPlasiyerKodu;
+                                        string cariKodu = gelenMusteriKodu;
                                         double birimFiyat = 0.0;
                                         double tutar = okutulanMiktar * birimFiyat;
                                         double iskonto1 = 0.0;
@@ -496,8 +496,8 @@ namespace WS
                                         double vergiTutari = 0.0;
                                         string ekBilgi1 = "";
                                         string ekBilgi2 = "";
-                                        double sipDovizCinsi = this.gelenSipDovizCinsi;
-                                        string sipDovizAdi = this.gelenSipDovizCinsi.ToString();
+                                        double sipDovizCinsi = gelenSipDovizCinsi;
+                                        string sipDovizAdi = gelenSipDovizCinsi.ToString();
                                         string sorumlulukMerkezi = this.siparisSorumlulukMerkezi;
                                         int satir = 1;
                                         string siparisSatirGuid = kalanBilgisi[1].ToString();
@@ -525,7 +525,7 @@ namespace WS
                                             iskonto5 = satirBilgileri[9];
                                             iskonto6 = satirBilgileri[10];
                                             vergiOrani = satirBilgileri[12];
-                                            sipDovizCinsi = this.gelenSipDovizCinsi;
+                                            sipDovizCinsi = gelenSipDovizCinsi;
                                             int dovizCinsi = int.Parse(satirBilgileri[13].ToString());
                                             if (sipDovizCinsi == 0.0)
                                             {
@@ -562,7 +562,7 @@ namespace WS
                                             }
                                             string dovizTipi = this.cmbDovizTipi.Text;
                                             double kur = 1.0;
-                                            string musteriKodu = this.ws.cariDovizCalismaSekli(this.gelenMusteriKodu);
+                                            string musteriKodu = this.ws.cariDovizCalismaSekli(gelenMusteriKodu);
                                             if (sipDovizAdi == dovizTipi)
                                             {
                                                 kur = 1.0;
@@ -622,13 +622,13 @@ namespace WS
                                             vergiTutari = (vergiOrani * ((((((tutar - iskontoTutari1) - iskontoTutari2) - iskontoTutari3) - iskontoTutari4) - iskontoTutari5) - iskontoTutari6)) / 100.0;
                                             this.ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "DELETE FROM SIPARISLER_OZET where so_Tipi IS NULL");
                                             string[] kayitSonucu = new string[0];
-                                            if (this.gelenProjeKodu == "")
+                                            if (gelenProjeKodu == "")
                                             {
-                                                kayitSonucu = this.ws.StokHarKaydetIrsaliyeVeDAT(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, belgeNo, evrakSatirNo, this.dtpEvraginKayitTarihi.Value, plasiyerKodu, cariKodu, gtestok, birimFiyat * kur, okutulanMiktar, 1, tutar * kur, iskontoTutari1 * kur, iskontoTutari2 * kur, iskontoTutari3 * kur, iskontoTutari4 * kur, iskontoTutari5 * kur, iskontoTutari6 * kur, vergiOrani, vergiTutari * kur, ekBilgi1, ekBilgi2, this.islemYapilanDepoNo, this.islemYapilanDepoNo, dovizTipi, dovizCinsi, sorumlulukMerkezi, satir, siparisSatirGuid, satirTipi, istgtpartino, kutuNo, this.gelenDisTicaretTuru, istgtaciklama, this.MiroliaTakipNoAna, kayitGuid, this.gelen_sth_tip, this.gelen_sth_cins, this.gelenEvrakTip, this.gelenNormalIade, 16);
+                                                kayitSonucu = this.ws.StokHarKaydetIrsaliyeVeDAT(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, belgeNo, evrakSatirNo, this.dtpEvraginKayitTarihi.Value, plasiyerKodu, cariKodu, gtestok, birimFiyat * kur, okutulanMiktar, 1, tutar * kur, iskontoTutari1 * kur, iskontoTutari2 * kur, iskontoTutari3 * kur, iskontoTutari4 * kur, iskontoTutari5 * kur, iskontoTutari6 * kur, vergiOrani, vergiTutari * kur, ekBilgi1, ekBilgi2, islemYapilanDepoNo, islemYapilanDepoNo, dovizTipi, dovizCinsi, sorumlulukMerkezi, satir, siparisSatirGuid, satirTipi, istgtpartino, kutuNo, gelenDisTicaretTuru, istgtaciklama, this.MiroliaTakipNoAna, kayitGuid, gelen_sth_tip, gelen_sth_cins, gelenEvrakTip, gelenNormalIade, 16);
                                             }
                                             else
                                             {
-                                                kayitSonucu = this.ws.StokHarKaydetIrsaliyeVeDATWithProject(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, belgeNo, evrakSatirNo, this.dtpEvraginKayitTarihi.Value, plasiyerKodu, cariKodu, gtestok, birimFiyat * kur, okutulanMiktar, 1, tutar * kur, iskontoTutari1 * kur, iskontoTutari2 * kur, iskontoTutari3 * kur, iskontoTutari4 * kur, iskontoTutari5 * kur, iskontoTutari6 * kur, vergiOrani, vergiTutari * kur, ekBilgi1, ekBilgi2, this.islemYapilanDepoNo, this.islemYapilanDepoNo, dovizTipi, dovizCinsi, sorumlulukMerkezi, satir, siparisSatirGuid, satirTipi, istgtpartino, kutuNo, this.gelenDisTicaretTuru, istgtaciklama, this.MiroliaTakipNoAna, kayitGuid, this.gelen_sth_tip, this.gelen_sth_cins, this.gelenEvrakTip, this.gelenNormalIade, 16, "", this.gelenProjeKodu);
+                                                kayitSonucu = this.ws.StokHarKaydetIrsaliyeVeDATWithProject(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, belgeNo, evrakSatirNo, this.dtpEvraginKayitTarihi.Value, plasiyerKodu, cariKodu, gtestok, birimFiyat * kur, okutulanMiktar, 1, tutar * kur, iskontoTutari1 * kur, iskontoTutari2 * kur, iskontoTutari3 * kur, iskontoTutari4 * kur, iskontoTutari5 * kur, iskontoTutari6 * kur, vergiOrani, vergiTutari * kur, ekBilgi1, ekBilgi2, islemYapilanDepoNo, islemYapilanDepoNo, dovizTipi, dovizCinsi, sorumlulukMerkezi, satir, siparisSatirGuid, satirTipi, istgtpartino, kutuNo, gelenDisTicaretTuru, istgtaciklama, this.MiroliaTakipNoAna, kayitGuid, gelen_sth_tip, gelen_sth_cins, gelenEvrakTip, gelenNormalIade, 16, "", gelenProjeKodu);
                                             }
                                             this.ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "DELETE FROM SIPARISLER_OZET where so_Tipi IS NULL");
                                             if (kayitSonucu[1] != "-1")
@@ -641,9 +641,9 @@ namespace WS
                                                     this.ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, sqlCommand);
                                                     guncelle = false;
                                                 }
-                                                if ((this.eximKodu != "") && (this.gelen_sip_cins == 3))
+                                                if ((eximKodu != "") && (gelen_sip_cins == 3))
                                                 {
-                                                    string eximSorgusu = "UPDATE STOK_HAREKETLERI SET sth_exim_kodu='" + this.eximKodu.Replace("'", "''") + "' where sth_evrakno_seri='" + this.txtEvrakSeri.Text.Replace("'", "''") + "' and sth_evrakno_sira=" + evrakSira.ToString() + " and sth_tip=" + this.gelen_sth_tip + " and sth_cins=" + this.gelen_sth_cins + " and sth_evraktip=" + this.gelenEvrakTip + " and sth_normal_iade=" + this.gelenNormalIade;
+                                                    string eximSorgusu = "UPDATE STOK_HAREKETLERI SET sth_exim_kodu='" + eximKodu.Replace("'", "''") + "' where sth_evrakno_seri='" + this.txtEvrakSeri.Text.Replace("'", "''") + "' and sth_evrakno_sira=" + evrakSira.ToString() + " and sth_tip=" + gelen_sth_tip + " and sth_cins=" + gelen_sth_cins + " and sth_evraktip=" + gelenEvrakTip + " and sth_normal_iade=" + gelenNormalIade;
                                                     this.ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, eximSorgusu);
                                                 }
                                             }
@@ -662,14 +662,14 @@ namespace WS
                                                     kullaniciId = frmTerminalGiris.kullaniciAdi;
                                                     if (this.sto_detay_takip != 3)
                                                     {
-                                                        if (this.gelenProjeKodu == "")
+                                                        if (gelenProjeKodu == "")
                                                         {
-                                                            if (!this.ws.AdresYerlesimKaydet(terminalNo, kullaniciId, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, this.islemYapilanDepoNo, gtestok, istgtpartino, kutuNo, istgtaciklama, okutulanMiktar, kayitSonucu[1], kayitSonucu[0], istgtadreskodu, barkod, this.MiroliaTakipNoAna, kayitGuid, this.evrakTipi, this.girisCikisTipi, this.normalIade, 1, koliNo, this.uniqueEtiketBarkodu))
+                                                            if (!this.ws.AdresYerlesimKaydet(terminalNo, kullaniciId, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, islemYapilanDepoNo, gtestok, istgtpartino, kutuNo, istgtaciklama, okutulanMiktar, kayitSonucu[1], kayitSonucu[0], istgtadreskodu, barkod, this.MiroliaTakipNoAna, kayitGuid, evrakTipi, girisCikisTipi, normalIade, 1, koliNo, this.uniqueEtiketBarkodu))
                                                             {
                                                                 MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                             }
                                                         }
-                                                        else if (!this.ws.AdresYerlesimKaydetWithProject(terminalNo, kullaniciId, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, this.islemYapilanDepoNo, gtestok, istgtpartino, kutuNo, istgtaciklama, okutulanMiktar, kayitSonucu[1], kayitSonucu[0], istgtadreskodu, barkod, this.MiroliaTakipNoAna, kayitGuid, this.evrakTipi, this.girisCikisTipi, this.normalIade, 1, koliNo, this.uniqueEtiketBarkodu, this.gelenProjeKodu))
+                                                        else if (!this.ws.AdresYerlesimKaydetWithProject(terminalNo, kullaniciId, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, islemYapilanDepoNo, gtestok, istgtpartino, kutuNo, istgtaciklama, okutulanMiktar, kayitSonucu[1], kayitSonucu[0], istgtadreskodu, barkod, this.MiroliaTakipNoAna, kayitGuid, evrakTipi, girisCikisTipi, normalIade, 1, koliNo, this.uniqueEtiketBarkodu, gelenProjeKodu))
                                                         {
                                                             MessageBox.Show("Projeli Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                         }
@@ -688,14 +688,14 @@ namespace WS
                                                             {
                                                                 MessageBox.Show(item + " Seri Numarası Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                             }
-                                                            if (this.gelenProjeKodu == "")
+                                                            if (gelenProjeKodu == "")
                                                             {
-                                                                if (!this.ws.AdresYerlesimKaydet(terminalNo, kullaniciId, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, this.islemYapilanDepoNo, gtestok, istgtpartino, kutuNo, item, 1.0, kayitSonucu[1], kayitSonucu[0], Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, this.MiroliaTakipNoAna, kayitGuid, this.evrakTipi, this.girisCikisTipi, this.normalIade, 1, koliNo, this.uniqueEtiketBarkodu))
+                                                                if (!this.ws.AdresYerlesimKaydet(terminalNo, kullaniciId, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, islemYapilanDepoNo, gtestok, istgtpartino, kutuNo, item, 1.0, kayitSonucu[1], kayitSonucu[0], Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, this.MiroliaTakipNoAna, kayitGuid, evrakTipi, girisCikisTipi, normalIade, 1, koliNo, this.uniqueEtiketBarkodu))
                                                                 {
                                                                     MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                                 }
                                                             }
-                                                            else if (!this.ws.AdresYerlesimKaydetWithProject(terminalNo, kullaniciId, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, this.islemYapilanDepoNo, gtestok, istgtpartino, kutuNo, item, 1.0, kayitSonucu[1], kayitSonucu[0], Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, this.MiroliaTakipNoAna, kayitGuid, this.evrakTipi, this.girisCikisTipi, this.normalIade, 1, koliNo, this.uniqueEtiketBarkodu, this.gelenProjeKodu))
+                                                            else if (!this.ws.AdresYerlesimKaydetWithProject(terminalNo, kullaniciId, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, islemYapilanDepoNo, gtestok, istgtpartino, kutuNo, item, 1.0, kayitSonucu[1], kayitSonucu[0], Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, this.MiroliaTakipNoAna, kayitGuid, evrakTipi, girisCikisTipi, normalIade, 1, koliNo, this.uniqueEtiketBarkodu, gelenProjeKodu))
                                                             {
                                                                 MessageBox.Show("Projeli Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                             }
@@ -715,8 +715,8 @@ namespace WS
                                                 }
                                             }
                                             this.EvrakBaslangicDegerleri();
-                                            this.EvrakDetayYukle(this.gelen_sth_tip, this.gelen_sth_cins);
-                                            this.EvrakUstBilgiKilitle(this.dtEvrakTarihi.Value, this.gelen_sth_tip, this.gelen_sth_cins, this.dtpEvraginKayitTarihi.Value);
+                                            this.EvrakDetayYukle(gelen_sth_tip, gelen_sth_cins);
+                                            this.EvrakUstBilgiKilitle(this.dtEvrakTarihi.Value, gelen_sth_tip, gelen_sth_cins, this.dtpEvraginKayitTarihi.Value);
                                             this.lblKalan.Text = "Kalan : 0";
                                             if (frmTerminalGiris.dinamikDepoAktif)
                                             {

@@ -1126,11 +1126,11 @@ namespace WS
         private void btnAdresYerlesimGoster_Click(object sender, EventArgs e)
         {
             if (lvListeUstBilgiEvrak.Items.Count > 0) {
-                frmTerminalAdresYerlesim.evrakSeri = txtEvrakSeri.Text;
-                frmTerminalAdresYerlesim.evrakSira = txtEvrakSira.Text;
-                frmTerminalAdresYerlesim.normalIade = normalIade;
-                frmTerminalAdresYerlesim.evrakTipi = evrakTipi;
-                frmTerminalAdresYerlesim.girisCikisTipi = girisCikisTipi;
+                WS.frmTerminalAdresYerlesim.evrakSeri = txtEvrakSeri.Text;
+                WS.frmTerminalAdresYerlesim.evrakSira = txtEvrakSira.Text;
+                WS.frmTerminalAdresYerlesim.normalIade = normalIade;
+                WS.frmTerminalAdresYerlesim.evrakTipi = evrakTipi;
+                WS.frmTerminalAdresYerlesim.girisCikisTipi = girisCikisTipi;
                 frmTerminalAdresYerlesim frmTerminalAdresYerlesim=new frmTerminalAdresYerlesim();
                 frmTerminalAdresYerlesim.ShowDialog();
                 EvrakDetayYukle(gelen_sth_tip, gelen_sth_cins);

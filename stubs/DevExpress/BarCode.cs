@@ -310,7 +310,7 @@ namespace DevExpress.XtraPrinting.BarCode
             var old = g.SmoothingMode; g.SmoothingMode = SmoothingMode.None;
             for (int y = 0; y < n; y++)
                 for (int x = 0; x < n; x++)
-                    if (m[y, x]) g.FillRectangle(brush, x0 + x * cell, y0 + y * cell, cell + 0.05f, cell + 0.05f);
+                    if (m[y, x]) g.FillRectangle(brush, x0 + x * cell, y0 + y * cell, cell * 1.02f, cell * 1.02f);
             g.SmoothingMode = old;
         }
 

@@ -77,7 +77,6 @@ namespace DevExpress.LookAndFeel
 namespace DevExpress.XtraRichEdit.Forms { internal class NamespacePlaceholder { } }
 namespace DevExpress.XtraRichEdit.Model { internal class NamespacePlaceholder { } }
 namespace DevExpress.XtraRichEdit.Utils { internal class NamespacePlaceholder { } }
-namespace DevExpress.XtraGauges.Base { internal class NamespacePlaceholder { } }
 namespace DevExpress.XtraGauges.Core.Base { internal class NamespacePlaceholder { } }
 namespace DevExpress.XtraGrid.Views.Layout { internal class NamespacePlaceholder { } }
 namespace DevExpress.XtraEditors.DXErrorProvider { internal class NamespacePlaceholder { } }

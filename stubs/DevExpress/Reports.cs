@@ -313,7 +313,7 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    /// <summary>Lays bands out on pages and draws them in inches on bitmaps of XtraReport.RenderDpi.</summary>
+    /// <summary>Lays bands out on pages (in inches) and draws them on bitmaps of XtraReport.RenderDpi (in pixels).</summary>
     internal class ReportRenderer
     {
         readonly XtraReport report;
@@ -321,6 +321,12 @@ namespace DevExpress.XtraReports.UI
         Graphics g;
         int page;
         float pageW, pageH, left, top, bottomLimit, y;
+        readonly float S = XtraReport.RenderDpi;   // pixels per inch
+
+        RectangleF Px(RectangleF r) => new RectangleF(r.X * S, r.Y * S, r.Width * S, r.Height * S);
+
+        /// <summary>The font at the page's resolution (libgdiplus draws point fonts at 96 dpi, so sizes go in pixels).</summary>
+        Font PxFont(Font f) => new Font(f.FontFamily, f.SizeInPoints / 72f * S, f.Style, GraphicsUnit.Pixel);
 
         public ReportRenderer(XtraReport report) { this.report = report; }
 
@@ -336,6 +342,9 @@ namespace DevExpress.XtraReports.UI
             try
             {
                 NewPage();
+                bool noControls = true;
+                foreach (var band in report.Bands) if (band.Controls.Count > 0) noControls = false;
+                if (noControls && report.DataRows() is IList data && data.Count > 0) { DataLines(data); return result; }
                 var header = report.Bands.Find<ReportHeaderBand>();
                 if (header != null) Place(header, null);
                 var detail = report.Bands.Find<DetailBand>();
@@ -350,6 +359,32 @@ namespace DevExpress.XtraReports.UI
             return result;
         }
 
+        /// <summary>
+        /// A report with no controls at all (e.g. one whose .repx layout the stand-in cannot read) prints
+        /// its data plainly: one line per row, "FIELD=value" pairs, so what was sent is still visible.
+        /// </summary>
+        void DataLines(IList rows)
+        {
+            using (var font = new Font(FontFamily.GenericMonospace, 8f / 72f * S, GraphicsUnit.Pixel))
+            {
+                float lineH = font.GetHeight() / S + 0.02f;
+                int n = 0;
+                foreach (object row in rows)
+                {
+                    var parts = new List<string>();
+                    if (row is DataRowView drv) foreach (DataColumn col in drv.Row.Table.Columns) parts.Add(col.ColumnName + "=" + Convert.ToString(drv[col.ColumnName]));
+                    else if (row != null) foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(row)) parts.Add(p.Name + "=" + Convert.ToString(p.GetValue(row)));
+                    string line = string.Join("; ", parts);
+                    if (y + lineH > bottomLimit + 0.001f && y > top + 0.001f) NewPage();
+                    var rIn = new RectangleF(left, y, Math.Max(0.1f, pageW - 2 * left), lineH);
+                    using (var sf = new StringFormat { FormatFlags = StringFormatFlags.NoWrap, Trimming = StringTrimming.EllipsisCharacter })
+                        g.DrawString(line, font, Brushes.Black, Px(rIn), sf);
+                    result.Items.Add(new PrintedItem { Page = page, Name = "row" + (++n), Kind = "data", Text = line, Bounds = rIn });
+                    y += lineH;
+                }
+            }
+        }
+
         void NewPage()
         {
             g?.Dispose();
@@ -359,7 +394,6 @@ namespace DevExpress.XtraReports.UI
             result.Images.Add(bmp);
             page = result.Images.Count;
             g = Graphics.FromImage(bmp);
-            g.PageUnit = GraphicsUnit.Inch;
             g.Clear(Color.White);
             g.SmoothingMode = SmoothingMode.AntiAlias;
             g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
@@ -394,7 +428,7 @@ namespace DevExpress.XtraReports.UI
                 if (!c.Visible) continue;
                 var r = new RectangleF(x0 + In(c.LocationFloat.X, c), y0 + In(c.LocationFloat.Y, c), In(c.SizeF.Width, c), In(c.SizeF.Height, c));
                 if (r.Width <= 0 || r.Height <= 0) continue;
-                DrawControl(c, r, row);
+                DrawControl(c, r, Px(r), row);
             }
         }
 
@@ -402,7 +436,8 @@ namespace DevExpress.XtraReports.UI
         {
             var p = c.Padding;
             float d = p.Dpi > 0 ? p.Dpi : (c.DpiSet ? c.Dpi : report.Dpi);
-            return new RectangleF(r.X + p.Left / d, r.Y + p.Top / d, Math.Max(0, r.Width - (p.Left + p.Right) / d), Math.Max(0, r.Height - (p.Top + p.Bottom) / d));
+            float k = S / d;   // r is in pixels
+            return new RectangleF(r.X + p.Left * k, r.Y + p.Top * k, Math.Max(0, r.Width - (p.Left + p.Right) * k), Math.Max(0, r.Height - (p.Top + p.Bottom) * k));
         }
 
         void Record(XRControl c, string kind, string text, RectangleF r)
@@ -410,24 +445,26 @@ namespace DevExpress.XtraReports.UI
             result.Items.Add(new PrintedItem { Page = page, Name = c.Name ?? c.GetType().Name, Kind = kind, Text = text ?? "", Bounds = r });
         }
 
-        void DrawControl(XRControl c, RectangleF r, object row)
+        /// <summary>Draws one control; rIn is its place in inches (recorded), r in pixels (drawn).</summary>
+        void DrawControl(XRControl c, RectangleF rIn, RectangleF r, object row)
         {
             ApplyBindings(c, row, out string text);
             if (c.BackColor.A > 0 && !(c is XRLine)) using (var b = new SolidBrush(c.BackColor)) g.FillRectangle(b, r);
             Color fore = c.ForeColor.A > 0 ? c.ForeColor : Color.Black;
-            Font font = c.Font ?? report.Font ?? SystemFonts.DefaultFont;
+            using (Font font = PxFont(c.Font ?? report.Font ?? SystemFonts.DefaultFont))
+            {
             switch (c)
             {
                 case XRLabel l:
                     DrawText(l, text, Inner(l, r), font, fore);
-                    Record(c, "text", text, r);
+                    Record(c, "text", text, rIn);
                     break;
                 case XRBarCode bc:
                     BarCodePainter.Draw(g, bc.Symbology, text, Inner(bc, r), bc.ShowText, font, fore, bc.BarCodeOrientation);
-                    Record(c, "barcode:" + BarCodePainter.Describe(bc.Symbology), text, r);
+                    Record(c, "barcode:" + BarCodePainter.Describe(bc.Symbology), text, rIn);
                     break;
                 case XRLine line:
-                    using (var pen = new Pen(fore, Math.Max(1, line.LineWidth) / 96f))
+                    using (var pen = new Pen(fore, Math.Max(1, line.LineWidth) / 96f * S))
                     {
                         float cx = r.X + r.Width / 2, cy = r.Y + r.Height / 2;
                         switch (line.LineDirection)
@@ -445,8 +482,8 @@ namespace DevExpress.XtraReports.UI
                         if (pb.Sizing == ImageSizeMode.StretchImage) g.DrawImage(pb.Image, r);
                         else
                         {
-                            float iw = pb.Image.Width / (pb.Image.HorizontalResolution > 0 ? pb.Image.HorizontalResolution : 96f);
-                            float ih = pb.Image.Height / (pb.Image.VerticalResolution > 0 ? pb.Image.VerticalResolution : 96f);
+                            float iw = pb.Image.Width / (pb.Image.HorizontalResolution > 0 ? pb.Image.HorizontalResolution : 96f) * S;
+                            float ih = pb.Image.Height / (pb.Image.VerticalResolution > 0 ? pb.Image.VerticalResolution : 96f) * S;
                             if (pb.Sizing == ImageSizeMode.ZoomImage || pb.Sizing == ImageSizeMode.Squeeze)
                             {
                                 float s = Math.Min(r.Width / iw, r.Height / ih); iw *= s; ih *= s;
@@ -455,16 +492,17 @@ namespace DevExpress.XtraReports.UI
                             g.DrawImage(pb.Image, new RectangleF(r.X + (pb.Sizing == ImageSizeMode.Normal ? 0 : (r.Width - iw) / 2), r.Y + (pb.Sizing == ImageSizeMode.Normal ? 0 : (r.Height - ih) / 2), iw, ih));
                             g.Restore(st);
                         }
-                        Record(c, "picture", "", r);
+                        Record(c, "picture", "", rIn);
                     }
                     break;
                 case WinControlContainer wc:
                     if (wc.WinControl is DevExpress.XtraEditors.BarCodeControl bcc)
                     {
-                        var p = bcc.Padding; float d = 96f;
-                        var ir = new RectangleF(r.X + p.Left / d, r.Y + p.Top / d, Math.Max(0, r.Width - p.Horizontal / d), Math.Max(0, r.Height - p.Vertical / d));
-                        BarCodePainter.Draw(g, bcc.Symbology, bcc.Text, ir, bcc.ShowText, bcc.Font, Color.Black, BarCodeOrientation.Normal);
-                        Record(c, "barcode:" + BarCodePainter.Describe(bcc.Symbology), bcc.Text, r);
+                        var p = bcc.Padding; float k = S / 96f;
+                        var ir = new RectangleF(r.X + p.Left * k, r.Y + p.Top * k, Math.Max(0, r.Width - p.Horizontal * k), Math.Max(0, r.Height - p.Vertical * k));
+                        using (var bf = PxFont(bcc.Font))
+                            BarCodePainter.Draw(g, bcc.Symbology, bcc.Text, ir, bcc.ShowText, bf, Color.Black, BarCodeOrientation.Normal);
+                        Record(c, "barcode:" + BarCodePainter.Describe(bcc.Symbology), bcc.Text, rIn);
                     }
                     else if (wc.WinControl != null)
                     {
@@ -474,12 +512,13 @@ namespace DevExpress.XtraReports.UI
                             try { ctl.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height)); } catch (Exception) { }
                             g.DrawImage(bmp, r);
                         }
-                        Record(c, "control", ctl.Text, r);
+                        Record(c, "control", ctl.Text, rIn);
                     }
                     break;
                 default:
-                    if (!string.IsNullOrEmpty(text)) { DrawText(c, text, Inner(c, r), font, fore); Record(c, "text", text, r); }
+                    if (!string.IsNullOrEmpty(text)) { DrawText(c, text, Inner(c, r), font, fore); Record(c, "text", text, rIn); }
                     break;
+            }
             }
         }
 
@@ -507,7 +546,7 @@ namespace DevExpress.XtraReports.UI
                     float w = swap ? r.Height : r.Width, h = swap ? r.Width : r.Height;
                     r = new RectangleF(-w / 2, -h / 2, w, h);
                 }
-                g.SetClip(new RectangleF(r.X - 0.01f, r.Y - 0.01f, r.Width + 0.02f, r.Height + 0.02f), CombineMode.Intersect);
+                g.SetClip(new RectangleF(r.X - 2, r.Y - 2, r.Width + 4, r.Height + 4), CombineMode.Intersect);
                 g.DrawString(text, font, brush, r, sf);
             }
             g.Restore(st);

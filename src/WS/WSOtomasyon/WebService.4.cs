@@ -753,6 +753,29 @@ namespace WS.WSOtomasyon
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DepoListesiGetirTipineGore", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet DepoListesiGetirTipineGore(string kullaniciAdi, string evrakTipi) {
+            object[] results = this.Invoke("DepoListesiGetirTipineGore", new object[] {
+                            kullaniciAdi,
+                            evrakTipi});
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DepoListesiNakliye", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet DepoListesiNakliye() {
+            object[] results = this.Invoke("DepoListesiNakliye", new object[0]);
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DepoListesiAntrepo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet DepoListesiAntrepo() {
+            object[] results = this.Invoke("DepoListesiAntrepo", new object[0]);
+            return ((System.Data.DataSet)(results[0]));
+        }
+
+        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DepoListesi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet DepoListesi() {
             object[] results = this.Invoke("DepoListesi", new object[0]);

@@ -1,0 +1,511 @@
+using System;
+using System.Windows.Forms;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace WS
+{
+    /// <summary>
+    /// What the other version of this screen adds: finalising a count row by row onto the
+    /// DINAMIK addressing movements (sayimKesinlestirAlt and its helpers) and undoing a
+    /// finalisation (btnSayimiGeriAl).
+    /// </summary>
+    public partial class frmSayimDuzeltme
+    {
+        /// <summary>
+        /// Net quantity of one barcode at one address in one depot. Exits ("C") count as negative
+        /// and entries as positive, over active rows only. Barcodes that ever appear on a
+        /// SATISIRSALIYESI exit are left out entirely.
+        /// </summary>
+        public float adrestekiMiktarTekBarkod(string kaynakAdres, string barkod, string kaynakDepo)
+        {
+            float toplamMiktar = 0;
+
+            var connectionC = new SqlConnection(frmServerGiris.connString);
+            try
+            {
+                connectionC.Open();
+
+                string[] sqlCommandArray = new string[] { "SELECT T1.BARKODTEK,T1.STOKKODU,T1.PARTIKODU,T1.LOTNO,T1.DEPONO,T1.ADRESKODU,SUM(T1.MIKTAR) AS MIKTAR FROM ",
+                                                           "( SELECT BARKODTEK,STOKKODU,PARTIKODU,LOTNO,DEPONO,ADRESKODU" ,
+                                                           " ,(CASE WHEN GIRISCIKISTIPI='C' THEN MIKTAR*-1 ELSE MIKTAR END) AS MIKTAR " ,
+                                                           " FROM MBTADRESYERLESIM WHERE BARKODTEK<>'' " ,
+                                                           " AND BARKODTEK NOT IN (SELECT BARKODTEK FROM MBTADRESYERLESIM WHERE GIRISCIKISTIPI='C' AND EVRAKTIPI='SATISIRSALIYESI' AND BARKODTEK<>'' AND NOT BARKODTEK IS NULL) ",
+                                                           " AND DEPONO=@DEPONO AND AKTIF=1" ,
+                                                           " GROUP BY BARKODTEK,STOKKODU,PARTIKODU,LOTNO,DEPONO,ADRESKODU,GIRISCIKISTIPI,MIKTAR) T1 " ,
+                                                           " WHERE BARKODTEK=@BARKODTEK AND ADRESKODU=@ADRESKODU GROUP BY T1.BARKODTEK,T1.STOKKODU,T1.PARTIKODU,T1.LOTNO,T1.DEPONO,T1.ADRESKODU,T1.MIKTAR HAVING T1.MIKTAR<>0" };
+                string sql = string.Concat(sqlCommandArray);
+                var sqlCommand = new SqlCommand(sql, connectionC);
+                sqlCommand.Parameters.AddWithValue("@DEPONO", kaynakDepo);
+                sqlCommand.Parameters.AddWithValue("@BARKODTEK", barkod);
+                sqlCommand.Parameters.AddWithValue("@ADRESKODU", kaynakAdres);
+                var sqlRead = sqlCommand.ExecuteReader();
+                int toplamMiktarKesin = 0;
+                // Only the first result row is read. If the total is not a whole number, int.Parse
+                // throws and the method returns 0.
+                if (sqlRead.Read())
+                {
+                    toplamMiktarKesin = int.Parse(sqlRead["MIKTAR"].ToString());
+                }
+                sqlRead.Close();
+                connectionC.Close();
+                toplamMiktar = toplamMiktarKesin;
+            }
+            catch
+            {
+                toplamMiktar = 0;
+                connectionC.Close();
+            }
+            return toplamMiktar;
+        }
+
+        /// <summary>
+        /// Posts one count row, by ID, into MBTADRESYERLESIM. For sto_detay_takip 0 and 3 the
+        /// counted quantity is posted as a full entry ("G"). For 1 and 2 only the difference from
+        /// what the address already holds is posted.
+        /// </summary>
+        private void sayimKesinlestirAlt(string ID)
+        {
+            
+
+
+                var connection = new SqlConnection(frmServerGiris.connString);
+                try
+                {
+                    connection.Open();
+
+                    // EVRAKSIRA is computed on the server as seconds since 1970-01-01. Each call
+                    // therefore gets a fresh document number, and rows processed within the same
+                    // second share one. The join to STOKLAR means a count row whose stock code is
+                    // not in STOKLAR yields nothing and stays active.
+                    string sqlCom = "SELECT AY.ADRESKODU,AY.DEPONO,AY.TARIH,DATEDIFF(SECOND,'1970-01-01 00:00:00',GETDATE()) AS EVRAKSIRA,S.sto_kod,S.sto_birim1_ad,S.sto_detay_takip,AY.PARTIKODU,AY.LOTNO,AY.SERINUMARASI,AY.MIKTAR AS DDPMIKTAR,AY.BARKODTEK FROM STOKLAR S,MBTSAYIMLAR AY WHERE AY.STOKKODU=S.sto_kod AND AY.ID=@ID AND AY.AKTIF=1";
+                    var sqlCommand = new SqlCommand(sqlCom, connection);
+                    sqlCommand.Parameters.AddWithValue("@ID", ID);
+                    var sqlRead = sqlCommand.ExecuteReader();
+                    // Starts at zero on every call. Since one ID normally returns one row, posted
+                    // rows carry SIRANO 0.
+                    int m_SIRANO = 0;
+                    lblMesaj.Text = "Bekleyiniz.....";
+                    while (sqlRead.Read())
+                    {
+                        int m_EVRAKSIRA = int.Parse(sqlRead["EVRAKSIRA"].ToString());
+                        string m_sth_cari_kodu = sqlRead["DEPONO"].ToString();
+                        string m_ADRESKODU = sqlRead["ADRESKODU"].ToString();
+                        DateTime tar = DateTime.Parse(sqlRead["TARIH"].ToString());
+                        lblMesaj.Text = sqlRead["sto_kod"].ToString() + " Kesinleştiriliyor... Bekleyiniz.....";
+                        // Untracked stock: the counted quantity is posted as an entry, with no
+                        // batch or lot, and the barcode goes both into OKUTULANBARKOD and into
+                        // BARKODTEK.
+                        if (sqlRead["sto_detay_takip"].ToString() == "0")
+                        {
+                            float DDPMIKTAR = 0;
+                            DDPMIKTAR = float.Parse(sqlRead["DDPMIKTAR"].ToString().Replace(".", ","));
+
+                            float FRKMIKTAR = 0;
+                            FRKMIKTAR = DDPMIKTAR;
+
+                            float SIRAVERILENMIKTAR = FRKMIKTAR;
+
+                            string GCTIPI = "G";
+                            string barkodTek = sqlRead["BARKODTEK"].ToString();
+
+                            AdresYerlesimKaydet("", "", "DINAMIK",
+                                         m_EVRAKSIRA,
+                                         tar,
+                                         DateTime.Now,
+                                         DateTime.Now,
+                                         int.Parse(m_sth_cari_kodu),
+                                         sqlRead["sto_kod"].ToString(),
+                                         "",
+                                         0,
+                                         "",
+                                         SIRAVERILENMIKTAR,
+                                         m_SIRANO, 0,
+                                         m_ADRESKODU, barkodTek, "000-000-00", "111-111-111", "ADRESLEME", GCTIPI, "NORMAL", 1, 0,barkodTek);
+                        }
+                        else
+                        if (sqlRead["sto_detay_takip"].ToString() == "2" || sqlRead["sto_detay_takip"].ToString() == "1")
+                        {
+                            try
+                            {
+                                string barkodTek = sqlRead["BARKODTEK"].ToString();
+
+                                float DDPMIKTAR = 0;
+                                // Current net quantity of this single barcode at this address and
+                                // depot. It is 0 when no active movement exists or when the query
+                                // fails.
+                                float adrestekiMiktarMevcut = adrestekiMiktarTekBarkod(m_ADRESKODU, barkodTek, m_sth_cari_kodu);
+                                DDPMIKTAR = float.Parse(sqlRead["DDPMIKTAR"].ToString().Replace(".", ","));
+
+                                float FRKMIKTAR = 0;
+                                // Worked example: counted 10, at address 7 gives 3, posted as
+                                // entry "G". Counted 4, at address 7 gives -3, posted as exit "C"
+                                // with quantity 3.
+                                FRKMIKTAR = DDPMIKTAR - adrestekiMiktarMevcut;
+
+                                float SIRAVERILENMIKTAR = FRKMIKTAR;
+
+                                string GCTIPI = "G";
+                                if (FRKMIKTAR > 0) GCTIPI = "G";
+                                else
+                                    GCTIPI = "C";
+
+                                {
+                                    // When the count equals the stock at the address, nothing is
+                                    // posted, but the count row is still deactivated below.
+                                    if (FRKMIKTAR == 0)
+                                    {
+
+                                    }
+                                    else
+                                    {
+                                        // A positive difference with a barcode is an entry. With
+                                        // no barcode, or with a negative difference, the else
+                                        // branch posts the absolute value.
+                                        if (barkodTek != "" && FRKMIKTAR > 0)
+                                        {
+                                            // A value holding ";" carries several barcodes. It is
+                                            // posted without the already-counted check, since that
+                                            // check matches the whole BARKODTEK text.
+                                            if (!barkodTek.Contains(";"))
+                                            {
+                                                // A single barcode is posted as an entry only once
+                                                // per DINAMIK document number and depot. A second
+                                                // count row for the same barcode within the same
+                                                // EVRAKSIRA adds nothing.
+                                                if (BarkodTekSayilmismi(m_sth_cari_kodu, "DINAMIK",
+                                                        m_EVRAKSIRA, barkodTek) == 0)
+                                                {
+                                                    AdresYerlesimKaydet("", "", "DINAMIK",
+                                                           m_EVRAKSIRA,
+                                                           tar,
+                                                           DateTime.Now,
+                                                           DateTime.Now,
+                                                           int.Parse(m_sth_cari_kodu),
+                                                           sqlRead["sto_kod"].ToString(),
+                                                           sqlRead["PARTIKODU"].ToString(),
+                                                           int.Parse(sqlRead["LOTNO"].ToString()),
+                                                           "",
+                                                           FRKMIKTAR,
+                                                           m_SIRANO, 0,
+                                                           m_ADRESKODU, barkodTek, "000-000-00", "111-111-111", "ADRESLEME", GCTIPI, "NORMAL", 1, 0, barkodTek);
+                                                }
+                                            }
+                                            else
+                                            {
+                                                AdresYerlesimKaydet("", "", "DINAMIK",
+                                                    m_EVRAKSIRA,
+                                                    tar,
+                                                    DateTime.Now,
+                                                    DateTime.Now,
+                                                    int.Parse(m_sth_cari_kodu),
+                                                    sqlRead["sto_kod"].ToString(),
+                                                    sqlRead["PARTIKODU"].ToString(),
+                                                    int.Parse(sqlRead["LOTNO"].ToString()),
+                                                    "",
+                                                    FRKMIKTAR,
+                                                    m_SIRANO, 0,
+                                                    m_ADRESKODU, barkodTek, "000-000-00", "111-111-111", "ADRESLEME", GCTIPI, "NORMAL", 1, 0, barkodTek);
+                                            }
+                                        }
+                                        else
+                                        {
+                                            // MIKTAR is stored as a positive number. The direction
+                                            // is carried only by GIRISCIKISTIPI, which was set to
+                                            // "C" above for non-positive differences.
+                                            if (FRKMIKTAR < 0) FRKMIKTAR = -1 * FRKMIKTAR;
+
+                                            AdresYerlesimKaydet("", "", "DINAMIK",
+                                                   m_EVRAKSIRA,
+                                                   tar,
+                                                   DateTime.Now,
+                                                   DateTime.Now,
+                                                   int.Parse(m_sth_cari_kodu),
+                                                   sqlRead["sto_kod"].ToString(),
+                                                   sqlRead["PARTIKODU"].ToString(),
+                                                   int.Parse(sqlRead["LOTNO"].ToString()),
+                                                   "",
+                                                   FRKMIKTAR,
+                                                   m_SIRANO, 0,
+                                                   m_ADRESKODU, barkodTek, "000-000-00", "111-111-111", "ADRESLEME", GCTIPI, "NORMAL", 1, 0, barkodTek);
+                                        }
+                                    }
+                                }
+                            }
+                            catch
+                            {
+
+                            }
+                        }
+                        else if (sqlRead["sto_detay_takip"].ToString() == "3")
+                        {
+                            float DDPMIKTAR = 0;
+                            DDPMIKTAR = float.Parse(sqlRead["DDPMIKTAR"].ToString().Replace(".", ","));
+
+                            float FRKMIKTAR = 0;
+                            FRKMIKTAR = DDPMIKTAR;
+
+                            float SIRAVERILENMIKTAR = FRKMIKTAR;
+
+                            string GCTIPI = "G";
+
+                            AdresYerlesimKaydet("", "", "DINAMIK",
+                                   m_EVRAKSIRA,
+                                   tar,
+                                   DateTime.Now,
+                                   DateTime.Now,
+                                   int.Parse(m_sth_cari_kodu),
+                                   sqlRead["sto_kod"].ToString(),
+                                   "",
+                                   0,
+                                   sqlRead["SERINUMARASI"].ToString(),
+                                   FRKMIKTAR,
+                                   m_SIRANO, 0,
+                                   m_ADRESKODU, "", "000-000-00", "111-111-111", "ADRESLEME", GCTIPI, "NORMAL", 1, 0, "");
+                        }
+                        // Runs after whichever branch was taken, including the zero-difference
+                        // case and a failed post inside the 1/2 branch. That branch's catch
+                        // swallows the error, so the row is still deactivated. An unrecognised
+                        // sto_detay_takip value is also deactivated without posting.
+                        SistemIslemleri.sqlCalistir("UPDATE MBTSAYIMLAR SET AKTIF=0 WHERE ID=" + ID, false, "", "");
+
+                        m_SIRANO++;
+                    }
+                    sqlRead.Close();
+                    connection.Close();
+                }
+                catch
+                {
+                    connection.Close();
+                }
+            
+        }
+
+        /// <summary>
+        /// Inserts one placement movement. It returns true on success and false only on
+        /// SqlException. Any other exception propagates to the caller.
+        /// </summary>
+        public bool AdresYerlesimKaydet(string TERMINALNO, string KULLANICIADI, string EVRAKSERI,
+                                        int EVRAKSIRA, DateTime TARIH, DateTime KAYITZAMANI, DateTime GUNCELLEMEZAMANI, int DEPONO,
+                                        string STOKKODU, string PARTIKODU, int LOTNO, string SERINUMARASI, double MIKTAR,
+                                        int SIRANO, int BAGLISATIRID, string ADRESKODU, string OKUTULANBARKOD, string TAKIPNOANA,
+                                        string TAKIPNO, string EVRAKTIPI, string GIRISCIKISTIPI, string NORMALIADE,
+                                        int AKTIF, int KOLINO, string BARKODTEK)
+        {
+            bool retVal = false;
+
+            SqlConnection connection = new SqlConnection(frmServerGiris.connString);
+            try
+            {
+                connection.Open();
+
+                // SET DATEFORMAT ymd makes any date literal in the same batch read as
+                // year-month-day. The date values themselves are passed as typed parameters.
+                string sqlCom = "SET DATEFORMAT ymd INSERT INTO [dbo].[MBTADRESYERLESIM]" +
+                                        "([TERMINALNO]" +
+                                        ",[KULLANICIADI]" +
+                                        ",[EVRAKSERI]" +
+                                        ",[EVRAKSIRA]" +
+                                        ",[TARIH]" +
+                                        ",[KAYITZAMANI]" +
+                                        ",[GUNCELLEMEZAMANI]" +
+                                        ",[DEPONO]" +
+                                        ",[STOKKODU]" +
+                                        ",[PARTIKODU]" +
+                                        ",[LOTNO]" +
+                                        ",[SERINUMARASI]" +
+                                        ",[MIKTAR]" +
+                                        ",[SIRANO]" +
+                                        ",[BAGLISATIRID]" +
+                                        ",[ADRESKODU]" +
+                                        ",[OKUTULANBARKOD]" +
+                                        ",[TAKIPNOANA]" +
+                                        ",[TAKIPNO]" +
+                                        ",[EVRAKTIPI]" +
+                                        ",[GIRISCIKISTIPI]" +
+                                        ",[NORMALIADE]" +
+                                        ",[KOLINO]" +
+                                        ",[AKTIF],[BARKODTEK])" +
+                                  "VALUES" +
+                                        "(@TERMINALNO" +
+                                        ",@KULLANICIADI" +
+                                        ",@EVRAKSERI" +
+                                        ",@EVRAKSIRA" +
+                                        ",@TARIH" +
+                                        ",@KAYITZAMANI" +
+                                        ",@GUNCELLEMEZAMANI" +
+                                        ",@DEPONO" +
+                                        ",@STOKKODU" +
+                                        ",@PARTIKODU" +
+                                        ",@LOTNO" +
+                                        ",@SERINUMARASI" +
+                                        ",@MIKTAR" +
+                                        ",@SIRANO" +
+                                        ",@BAGLISATIRID" +
+                                        ",@ADRESKODU" +
+                                        ",@OKUTULANBARKOD" +
+                                        ",@TAKIPNOANA" +
+                                        ",@TAKIPNO" +
+                                        ",@EVRAKTIPI" +
+                                        ",@GIRISCIKISTIPI" +
+                                        ",@NORMALIADE" +
+                                        ",@KOLINO" +
+                                        ",@AKTIF,@BARKODTEK)";
+
+                var sqlCommand = new SqlCommand(sqlCom, connection);
+                sqlCommand.Parameters.AddWithValue("@TERMINALNO", TERMINALNO);
+                sqlCommand.Parameters.AddWithValue("@KULLANICIADI", KULLANICIADI);
+                sqlCommand.Parameters.AddWithValue("@EVRAKSERI", EVRAKSERI);
+                sqlCommand.Parameters.AddWithValue("@EVRAKSIRA", EVRAKSIRA);
+                sqlCommand.Parameters.AddWithValue("@TARIH", TARIH);
+                sqlCommand.Parameters.AddWithValue("@KAYITZAMANI", KAYITZAMANI);
+                sqlCommand.Parameters.AddWithValue("@GUNCELLEMEZAMANI", GUNCELLEMEZAMANI);
+                sqlCommand.Parameters.AddWithValue("@DEPONO", DEPONO);
+
+                sqlCommand.Parameters.AddWithValue("@STOKKODU", STOKKODU);
+                sqlCommand.Parameters.AddWithValue("@PARTIKODU", PARTIKODU);
+                sqlCommand.Parameters.AddWithValue("@LOTNO", LOTNO);
+                sqlCommand.Parameters.AddWithValue("@SERINUMARASI", SERINUMARASI);
+                sqlCommand.Parameters.AddWithValue("@MIKTAR", MIKTAR);
+                sqlCommand.Parameters.AddWithValue("@SIRANO", SIRANO);
+                sqlCommand.Parameters.AddWithValue("@BAGLISATIRID", BAGLISATIRID);
+                sqlCommand.Parameters.AddWithValue("@ADRESKODU", ADRESKODU);
+
+                sqlCommand.Parameters.AddWithValue("@OKUTULANBARKOD", OKUTULANBARKOD);
+                sqlCommand.Parameters.AddWithValue("@TAKIPNOANA", TAKIPNOANA);
+                sqlCommand.Parameters.AddWithValue("@TAKIPNO", TAKIPNO);
+                sqlCommand.Parameters.AddWithValue("@EVRAKTIPI", EVRAKTIPI);
+                sqlCommand.Parameters.AddWithValue("@GIRISCIKISTIPI", GIRISCIKISTIPI);
+                sqlCommand.Parameters.AddWithValue("@NORMALIADE", NORMALIADE);
+                sqlCommand.Parameters.AddWithValue("@KOLINO", KOLINO);
+                sqlCommand.Parameters.AddWithValue("@AKTIF", AKTIF);
+                sqlCommand.Parameters.AddWithValue("@BARKODTEK", BARKODTEK);
+                sqlCommand.ExecuteNonQuery();
+                connection.Close();
+                retVal = true;
+
+            }
+            catch (SqlException)
+            {
+                connection.Close();
+                retVal = false;
+            }
+
+            return retVal;
+        }
+
+        /// <summary>
+        /// Next line number for an ADRESLEME document: MAX(SIRANO)+1. It returns 0 both when the
+        /// document has no rows yet and when the query fails.
+        /// </summary>
+        public int AdresYerlesimSatirNo(string sth_evrakno_seri, int sth_evrakno_sira)
+        {
+            int SONUC = 0;
+
+            SqlConnection connection = new SqlConnection(frmServerGiris.connString);
+            try
+            {
+                connection.Open();
+                // NOLOCK reads uncommitted rows, so two callers working at the same time can get
+                // the same number.
+                string selectSQL = "SELECT MAX(SIRANO) as SIRANO FROM MBTADRESYERLESIM WITH (NOLOCK) WHERE EVRAKSERI=@EVRAKSERI and EVRAKSIRA=@EVRAKSIRA and EVRAKTIPI='ADRESLEME'";
+                var sqlCmd = new SqlCommand(selectSQL, connection);
+                sqlCmd.Parameters.AddWithValue("@EVRAKSERI", sth_evrakno_seri);
+                sqlCmd.Parameters.AddWithValue("@EVRAKSIRA", sth_evrakno_sira.ToString());
+                var sqlDataReader = sqlCmd.ExecuteReader();
+                if (sqlDataReader.Read())
+                {
+                    if (sqlDataReader["SIRANO"].ToString() != "")
+                    {
+                        SONUC = int.Parse(sqlDataReader["SIRANO"].ToString());
+                        SONUC++;
+                    }
+                    else
+                    {
+                        SONUC = 0;
+                    }
+                }
+                sqlDataReader.Close();
+                connection.Close();
+            }
+            catch
+            {
+                SONUC = 0;
+                connection.Close();
+            }
+            return SONUC;
+        }
+        /// <summary>
+        /// Number of ADRESLEME movements already written for this barcode, depot and document
+        /// series and number. Callers treat 0 as not yet counted. A failed query also returns 0.
+        /// </summary>
+        public int BarkodTekSayilmismi(string DEPONO, string sth_evrakno_seri, int sth_evrakno_sira, string BARKODTEK)
+        {
+            int SONUC = 0;
+
+            SqlConnection connection = new SqlConnection(frmServerGiris.connString);
+            try
+            {
+                connection.Open();
+                string selectSQL = "SELECT COUNT(*) as SONUC FROM MBTADRESYERLESIM WITH (NOLOCK) WHERE EVRAKSERI=@EVRAKSERI and EVRAKSIRA=@EVRAKSIRA AND EVRAKTIPI='ADRESLEME' AND BARKODTEK=@BARKODTEK AND DEPONO=@DEPONO";
+
+                var sqlCmd = new SqlCommand(selectSQL, connection);
+                sqlCmd.Parameters.AddWithValue("@EVRAKSERI", sth_evrakno_seri);
+                sqlCmd.Parameters.AddWithValue("@EVRAKSIRA", sth_evrakno_sira.ToString());
+                sqlCmd.Parameters.AddWithValue("@BARKODTEK", BARKODTEK);
+                sqlCmd.Parameters.AddWithValue("@DEPONO", DEPONO);
+                var sqlDataReader = sqlCmd.ExecuteReader();
+                if (sqlDataReader.Read())
+                {
+                    if (sqlDataReader["SONUC"].ToString() != "")
+                    {
+                        SONUC = int.Parse(sqlDataReader["SONUC"].ToString());
+                    }
+                    else
+                    {
+                        SONUC = 0;
+                    }
+                }
+                sqlDataReader.Close();
+                connection.Close();
+            }
+            catch
+            {
+                SONUC = 0;
+                connection.Close();
+            }
+            return SONUC;
+        }
+
+        /// <summary>
+        /// Undoes a finalisation. It deletes the DINAMIK ADRESLEME movements of the depot dated
+        /// exactly at midnight of the chosen date, then reactivates the count rows of this count
+        /// number with that same date. Both steps match TARIH exactly, so rows whose date carries a
+        /// time of day are not affected.
+        /// </summary>
+        private void btnSayimiGeriAl_Click(object sender, EventArgs e)
+        {
+            if (cmbDepo.SelectedIndex < 0) return;
+            string depoNo = cmbDepo.Items[cmbDepo.SelectedIndex].ToString();
+            if (depoNo == null) return;
+            if (depoNo == "") return;
+
+            // Cancel is the default button, so pressing Enter does not start the deletion.
+            if (MessageBox.Show("Dikkat Kaydedilen Sayım Verileri Silinecek ve Sayım Tekrar Aktarılmamış Yaplacaktır.\nOnaylıyor msunuz?", "DİKKAT", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2).ToString().ToUpper() == "OK")
+            {
+                // Quotes are doubled because the count number is concatenated into the SQL text.
+                string sayimNo = txtSayimNo.Text.Replace("'", "''");
+                string sql = "DELETE FROM MBTADRESYERLESIM WHERE EVRAKSERI='DINAMIK' AND DEPONO='" + depoNo + "' AND EVRAKTIPI='ADRESLEME' AND TARIH='"+ string.Format("{0:yyyy-MM-dd 00:00:00}", dtKesinlestirmTarihi.Value) + "'";
+                // The delete runs before the reactivation. If the UPDATE fails, the count stays
+                // inactive with its movements already removed.
+                Islemler.SQLCalistir(sql, false);
+                sql = "UPDATE MBTSAYIMLAR SET AKTIF=1 WHERE DEPONO='" + depoNo + "' AND EVRAKSIRA='" + sayimNo + "' AND TARIH='" + string.Format("{0:yyyy-MM-dd 00:00:00}", dtKesinlestirmTarihi.Value) + "'";
+                Islemler.SQLCalistir(sql, false);
+                MessageBox.Show("İşlemler Tamamlandı");
+                raporla("SELECT * FROM MBTSAYIMLAR WHERE EVRAKSIRA=@EVRAKSIRA AND DEPONO=@DEPONO ORDER BY ID DESC",
+                        new SqlParameter("@EVRAKSIRA", txtSayimNo.Text),
+                        new SqlParameter("@DEPONO", depoNo));
+            }
+        }
+    }
+}

@@ -1,0 +1,308 @@
+// Stand-in for SQL Server (TDS on loopback, statements run on SQLite): T-SQL built-in functions that SQLite
+// lacks, registered with Mono.Data.Sqlite (LEN, YEAR, MONTH, DAY, DATEDIFF, DATEADD, DATEPART, CHARINDEX,
+// LEFT, RIGHT, NEWID, CONCAT, SPACE, REPLICATE, FLOOR, CEILING, STR, TSQL_CONVERT for CONVERT/CAST).
+using System;
+using System.Globalization;
+using Mono.Data.Sqlite;
+
+namespace SqlServerStandIn
+{
+    public static class SqliteFonksiyonlari
+    {
+        public static void Kaydet()
+        {
+            foreach (var t in typeof(SqliteFonksiyonlari).GetNestedTypes())
+                if (typeof(SqliteFunction).IsAssignableFrom(t)) SqliteFunction.RegisterFunction(t);
+        }
+
+        static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
+
+        static bool Bos(object o) => o == null || o is DBNull;
+
+        public static bool Tarih(object o, out DateTime dt)
+        {
+            dt = default(DateTime);
+            if (Bos(o)) return false;
+            if (o is DateTime d) { dt = d; return true; }
+            if (o is long || o is double || o is int)
+            {
+                // SQL Server treats numbers as days after 1900-01-01
+                dt = new DateTime(1900, 1, 1).AddDays(Convert.ToDouble(o, Inv));
+                return true;
+            }
+            return SonucKumesi.TarihCoz(Convert.ToString(o, Inv), out dt);
+        }
+
+        static string TarihMetni(DateTime dt) => dt.ToString("yyyy-MM-dd HH:mm:ss.fff", Inv);
+
+        [SqliteFunction(Name = "LEN", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class Len : SqliteFunction
+        {
+            public override object Invoke(object[] a) => Bos(a[0]) ? null : (object)(long)Convert.ToString(a[0], Inv).TrimEnd(' ').Length;
+        }
+
+        [SqliteFunction(Name = "DATALENGTH", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class DataLength : SqliteFunction
+        {
+            public override object Invoke(object[] a) => Bos(a[0]) ? null : a[0] is byte[] b ? b.Length : (object)(long)(Convert.ToString(a[0], Inv).Length * 2);
+        }
+
+        [SqliteFunction(Name = "YEAR", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class Year : SqliteFunction
+        {
+            public override object Invoke(object[] a) => Tarih(a[0], out DateTime d) ? (object)(long)d.Year : null;
+        }
+
+        [SqliteFunction(Name = "MONTH", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class Month : SqliteFunction
+        {
+            public override object Invoke(object[] a) => Tarih(a[0], out DateTime d) ? (object)(long)d.Month : null;
+        }
+
+        [SqliteFunction(Name = "DAY", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class Day : SqliteFunction
+        {
+            public override object Invoke(object[] a) => Tarih(a[0], out DateTime d) ? (object)(long)d.Day : null;
+        }
+
+        static string Parca(object o)
+        {
+            string p = Convert.ToString(o, Inv).ToUpperInvariant();
+            switch (p)
+            {
+                case "YY": case "YYYY": return "YEAR";
+                case "QQ": case "Q": return "QUARTER";
+                case "MM": case "M": return "MONTH";
+                case "DY": case "Y": return "DAYOFYEAR";
+                case "DD": case "D": return "DAY";
+                case "WK": case "WW": return "WEEK";
+                case "DW": case "W": return "WEEKDAY";
+                case "HH": return "HOUR";
+                case "MI": case "N": return "MINUTE";
+                case "SS": case "S": return "SECOND";
+                case "MS": return "MILLISECOND";
+                default: return p;
+            }
+        }
+
+        [SqliteFunction(Name = "DATEDIFF", Arguments = 3, FuncType = FunctionType.Scalar)]
+        public class DateDiff : SqliteFunction
+        {
+            public override object Invoke(object[] a)
+            {
+                if (!Tarih(a[1], out DateTime x) || !Tarih(a[2], out DateTime y)) return null;
+                switch (Parca(a[0]))
+                {
+                    case "YEAR": return (long)(y.Year - x.Year);
+                    case "QUARTER": return (long)((y.Year * 4 + (y.Month - 1) / 3) - (x.Year * 4 + (x.Month - 1) / 3));
+                    case "MONTH": return (long)((y.Year * 12 + y.Month) - (x.Year * 12 + x.Month));
+                    case "WEEK": return (long)Math.Floor(((y.Date - x.Date).TotalDays + (int)x.DayOfWeek) / 7);
+                    case "HOUR": return (long)Math.Floor((new DateTime(y.Year, y.Month, y.Day, y.Hour, 0, 0) - new DateTime(x.Year, x.Month, x.Day, x.Hour, 0, 0)).TotalHours);
+                    case "MINUTE": return (long)Math.Floor((new DateTime(y.Year, y.Month, y.Day, y.Hour, y.Minute, 0) - new DateTime(x.Year, x.Month, x.Day, x.Hour, x.Minute, 0)).TotalMinutes);
+                    case "SECOND": return (long)Math.Floor((new DateTime(y.Year, y.Month, y.Day, y.Hour, y.Minute, y.Second) - new DateTime(x.Year, x.Month, x.Day, x.Hour, x.Minute, x.Second)).TotalSeconds);
+                    case "MILLISECOND": return (long)(y - x).TotalMilliseconds;
+                    default: return (long)(y.Date - x.Date).TotalDays;
+                }
+            }
+        }
+
+        [SqliteFunction(Name = "DATEADD", Arguments = 3, FuncType = FunctionType.Scalar)]
+        public class DateAdd : SqliteFunction
+        {
+            public override object Invoke(object[] a)
+            {
+                if (Bos(a[1]) || !Tarih(a[2], out DateTime d)) return null;
+                double n = Convert.ToDouble(a[1], Inv);
+                switch (Parca(a[0]))
+                {
+                    case "YEAR": d = d.AddYears((int)n); break;
+                    case "QUARTER": d = d.AddMonths((int)n * 3); break;
+                    case "MONTH": d = d.AddMonths((int)n); break;
+                    case "WEEK": d = d.AddDays(7 * (int)n); break;
+                    case "HOUR": d = d.AddHours((int)n); break;
+                    case "MINUTE": d = d.AddMinutes((int)n); break;
+                    case "SECOND": d = d.AddSeconds((int)n); break;
+                    case "MILLISECOND": d = d.AddMilliseconds((int)n); break;
+                    default: d = d.AddDays((int)n); break;
+                }
+                return TarihMetni(d);
+            }
+        }
+
+        [SqliteFunction(Name = "DATEPART", Arguments = 2, FuncType = FunctionType.Scalar)]
+        public class DatePart : SqliteFunction
+        {
+            public override object Invoke(object[] a)
+            {
+                if (!Tarih(a[1], out DateTime d)) return null;
+                switch (Parca(a[0]))
+                {
+                    case "YEAR": return (long)d.Year;
+                    case "QUARTER": return (long)((d.Month - 1) / 3 + 1);
+                    case "MONTH": return (long)d.Month;
+                    case "DAYOFYEAR": return (long)d.DayOfYear;
+                    case "WEEK": return (long)Inv.Calendar.GetWeekOfYear(d, CalendarWeekRule.FirstDay, DayOfWeek.Sunday);
+                    case "WEEKDAY": return (long)d.DayOfWeek + 1;
+                    case "HOUR": return (long)d.Hour;
+                    case "MINUTE": return (long)d.Minute;
+                    case "SECOND": return (long)d.Second;
+                    case "MILLISECOND": return (long)d.Millisecond;
+                    default: return (long)d.Day;
+                }
+            }
+        }
+
+        [SqliteFunction(Name = "CHARINDEX", Arguments = -1, FuncType = FunctionType.Scalar)]
+        public class CharIndex : SqliteFunction
+        {
+            public override object Invoke(object[] a)
+            {
+                if (a.Length < 2 || Bos(a[0]) || Bos(a[1])) return null;
+                int bas = a.Length > 2 && !Bos(a[2]) ? Math.Max(1, Convert.ToInt32(a[2], Inv)) : 1;
+                string s = Convert.ToString(a[1], Inv);
+                if (bas > s.Length) return 0L;
+                return (long)(s.IndexOf(Convert.ToString(a[0], Inv), bas - 1, StringComparison.OrdinalIgnoreCase) + 1);
+            }
+        }
+
+        [SqliteFunction(Name = "LEFT", Arguments = 2, FuncType = FunctionType.Scalar)]
+        public class Left : SqliteFunction
+        {
+            public override object Invoke(object[] a)
+            {
+                if (Bos(a[0]) || Bos(a[1])) return null;
+                string s = Convert.ToString(a[0], Inv); int n = Math.Max(0, Convert.ToInt32(a[1], Inv));
+                return n >= s.Length ? s : s.Substring(0, n);
+            }
+        }
+
+        [SqliteFunction(Name = "RIGHT", Arguments = 2, FuncType = FunctionType.Scalar)]
+        public class Right : SqliteFunction
+        {
+            public override object Invoke(object[] a)
+            {
+                if (Bos(a[0]) || Bos(a[1])) return null;
+                string s = Convert.ToString(a[0], Inv); int n = Math.Max(0, Convert.ToInt32(a[1], Inv));
+                return n >= s.Length ? s : s.Substring(s.Length - n);
+            }
+        }
+
+        [SqliteFunction(Name = "NEWID", Arguments = 0, FuncType = FunctionType.Scalar)]
+        public class NewId : SqliteFunction
+        {
+            public override object Invoke(object[] a) => Guid.NewGuid().ToString().ToUpperInvariant();
+        }
+
+        [SqliteFunction(Name = "CONCAT", Arguments = -1, FuncType = FunctionType.Scalar)]
+        public class Concat : SqliteFunction
+        {
+            public override object Invoke(object[] a)
+            {
+                var sb = new System.Text.StringBuilder();
+                foreach (var o in a) if (!Bos(o)) sb.Append(Convert.ToString(o, Inv));
+                return sb.ToString();
+            }
+        }
+
+        [SqliteFunction(Name = "SPACE", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class Space : SqliteFunction
+        {
+            public override object Invoke(object[] a) => Bos(a[0]) ? null : new string(' ', Math.Max(0, Convert.ToInt32(a[0], Inv)));
+        }
+
+        [SqliteFunction(Name = "REPLICATE", Arguments = 2, FuncType = FunctionType.Scalar)]
+        public class Replicate : SqliteFunction
+        {
+            public override object Invoke(object[] a)
+            {
+                if (Bos(a[0]) || Bos(a[1])) return null;
+                var sb = new System.Text.StringBuilder();
+                for (int i = 0; i < Convert.ToInt32(a[1], Inv); i++) sb.Append(Convert.ToString(a[0], Inv));
+                return sb.ToString();
+            }
+        }
+
+        [SqliteFunction(Name = "FLOOR", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class Floor : SqliteFunction
+        {
+            public override object Invoke(object[] a) => Bos(a[0]) ? null : (object)Math.Floor(Convert.ToDouble(a[0], Inv));
+        }
+
+        [SqliteFunction(Name = "CEILING", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class Ceiling : SqliteFunction
+        {
+            public override object Invoke(object[] a) => Bos(a[0]) ? null : (object)Math.Ceiling(Convert.ToDouble(a[0], Inv));
+        }
+
+        [SqliteFunction(Name = "STR", Arguments = -1, FuncType = FunctionType.Scalar)]
+        public class Str : SqliteFunction
+        {
+            public override object Invoke(object[] a)
+            {
+                if (a.Length == 0 || Bos(a[0])) return null;
+                int uz = a.Length > 1 ? Convert.ToInt32(a[1], Inv) : 10;
+                int ondalik = a.Length > 2 ? Convert.ToInt32(a[2], Inv) : 0;
+                return Convert.ToDouble(a[0], Inv).ToString("F" + ondalik, Inv).PadLeft(uz);
+            }
+        }
+
+        /// <summary>CONVERT(type, value, style) and CAST(value AS date/char type).</summary>
+        [SqliteFunction(Name = "TSQL_CONVERT", Arguments = 3, FuncType = FunctionType.Scalar)]
+        public class TsqlConvert : SqliteFunction
+        {
+            public override object Invoke(object[] a)
+            {
+                string tip = Convert.ToString(a[0], Inv).ToUpperInvariant();
+                object v = a[1];
+                int stil = Bos(a[2]) ? 0 : Convert.ToInt32(a[2], Inv);
+                if (Bos(v)) return null;
+                int uz = -1;
+                int ac = tip.IndexOf('(');
+                if (ac > 0) { int.TryParse(tip.Substring(ac + 1).TrimEnd(')').Split(',')[0].Trim(), out uz); tip = tip.Substring(0, ac).Trim(); }
+                if (tip == "DATE" || tip.StartsWith("DATETIME") || tip == "SMALLDATETIME")
+                {
+                    if (!(v is string) || !Tarih(v, out DateTime d))
+                    {
+                        if (v is string sv && stil == 104 && DateTime.TryParseExact(sv, "dd.MM.yyyy", Inv, DateTimeStyles.None, out d)) { }
+                        else if (v is string sv2 && stil == 103 && DateTime.TryParseExact(sv2, "dd/MM/yyyy", Inv, DateTimeStyles.None, out d)) { }
+                        else if (!Tarih(v, out d)) throw new FormatException("Conversion failed when converting date and/or time from character string.");
+                    }
+                    return tip == "DATE" ? d.ToString("yyyy-MM-dd", Inv) : TarihMetni(d);
+                }
+                if (tip == "TIME") { if (Tarih(v, out DateTime d)) return d.ToString("HH:mm:ss", Inv); return null; }
+                if (tip.Contains("CHAR") || tip.Contains("TEXT"))
+                {
+                    string s;
+                    if (v is string vs && stil != 0 && SonucKumesi.TarihCoz(vs, out DateTime d) && vs.Length >= 10)
+                    {
+                        switch (stil)
+                        {
+                            case 104: s = d.ToString("dd.MM.yyyy", Inv); break;
+                            case 103: s = d.ToString("dd/MM/yyyy", Inv); break;
+                            case 101: s = d.ToString("MM/dd/yyyy", Inv); break;
+                            case 112: s = d.ToString("yyyyMMdd", Inv); break;
+                            case 108: s = d.ToString("HH:mm:ss", Inv); break;
+                            case 102: s = d.ToString("yyyy.MM.dd", Inv); break;
+                            case 120: s = d.ToString("yyyy-MM-dd HH:mm:ss", Inv); break;
+                            case 23: s = d.ToString("yyyy-MM-dd", Inv); break;
+                            default: s = TarihMetni(d); break;
+                        }
+                    }
+                    else if (v is double dv) s = dv.ToString("0.############", Inv);
+                    else if (v is byte[] bb) s = System.Text.Encoding.UTF8.GetString(bb);
+                    else s = Convert.ToString(v, Inv);
+                    if (uz > 0 && s.Length > uz) s = s.Substring(0, uz);
+                    return s;
+                }
+                if (tip == "BIT") return Convert.ToDouble(v, Inv) != 0 ? 1L : 0L;
+                if (tip.Contains("INT")) return (long)Math.Truncate(Convert.ToDouble(v, Inv));
+                if (tip == "FLOAT" || tip == "REAL" || tip == "DECIMAL" || tip == "NUMERIC" || tip.Contains("MONEY"))
+                {
+                    double d = Convert.ToDouble(v is string s ? s.Trim() : v, Inv);
+                    return d;
+                }
+                return v;
+            }
+        }
+    }
+}

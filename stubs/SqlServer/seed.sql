@@ -1,0 +1,90 @@
+-- Stand-in for SQL Server (TDS on loopback, statements run on SQLite): a small seed made for trying the jobs.
+--
+-- Seeded logins (server program and terminal; SistemIslemleri.kullaniciGirisKontrol compares SIFRE as plain text,
+-- AKTIF=1 required; supervisor rights come from MBTYETKILER MODULKODU='SUPERVISOR' IZIN=1):
+--   admin / 1234   supervisor, depot 1
+--   depo  / 1234   plain user, depot 1
+-- Company: NORVELIA_DEMO (MBTPARAMETRELER row; SIRKETKODU 'DEMO', so LisansDemomu answers demo; no licence key).
+-- Depots 1 (MERKEZ DEPO) and 2 (SATIS DEPO); stock cards with barcodes and units; customers; open orders with lines;
+-- stock movements. Dates are relative to the day the database is made, so frmAna's dashboard totals are non-zero.
+
+-- ---- company / system ----
+INSERT INTO MBTPARAMETRELER (SIRKETKODU, UNVAN, ETIKETUNVAN, TARIH, LISANSNO, DINAMIKDEPO)
+VALUES ('DEMO', 'NORVELIA DEMO A.S.', 'NORVELIA DEMO', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), '', '0');
+INSERT INTO MBTVERSIYON (VERSIYON) VALUES ('1');
+
+INSERT INTO MBTKULLANICILAR (TERMINALNO, KULLANICIADI, SIFRE, DEPONO, REYONKODU, AKTIF, ACILISFORMU, VARSAYILANETIKETYAZICISI, VARSAYILANEVRAKYAZICISI,
+  NAKITKASA, POSKASA, CEKKASA, SENETKASA, BANKAKASA, TOPTANFATURASABLON, TOPTANIRSALIYESABLON, PERAKENDEFATURASABLON, PERAKENDEIRSALIYESABLON,
+  NAKITKASAUSD, NAKITKASAEUR, SORUMLULUKMERKEZI, EVRAKSERIONEK, PLASIYERKODU)
+VALUES ('0', 'admin', '1234', '1', '', 1, 'SERVER', '', '', '', '', '', '', '', '', '', '', '', '', '', '', '', ''),
+       ('0', 'depo',  '1234', '1', '', 1, 'TERMINAL', '', '', '', '', '', '', '', '', '', '', '', '', '', '', '', '');
+INSERT INTO MBTYETKILER (KULLANICIADI, MODULKODU, IZIN) VALUES
+  ('admin', 'SUPERVISOR', 1),
+  ('depo', 'SUPERVISOR', 0),
+  ('depo', 'ETIKET_YAZDIRMA', 1),
+  ('depo', 'SIPARIS_TOPLAMA', 1);
+
+INSERT INTO MBTSISTEMPARAMETRELERI (PARAMETREADI, DEGER, DEPOKODU) VALUES
+  ('DEPOADRESTAKIBI', '0', '1'),
+  ('DEPOADRESTAKIBI', '0', '2'),
+  ('VARSAYILANDEPO', '1', '0');
+
+INSERT INTO MBTTERMINALLER (TERMINALNO, LISANSNO, DEPONO, AKTIF, TARIH, PORTNO) VALUES ('1', '', '1', 1, strftime('%Y-%m-%d 00:00:00.000','now','localtime'), '');
+
+-- ---- depots ----
+INSERT INTO DEPOLAR (dep_no, dep_adi, dep_tipi) VALUES (1, 'MERKEZ DEPO', 0), (2, 'SATIS DEPO', 0);
+
+-- ---- stock cards, barcodes, lots ----
+INSERT INTO STOKLAR (sto_Guid, sto_kod, sto_isim, sto_kisa_ismi, sto_birim1_ad, sto_birim1_katsayi, sto_birim2_ad, sto_birim2_katsayi, sto_birim3_ad, sto_birim3_katsayi,
+  sto_birim4_ad, sto_birim4_katsayi, sto_detay_takip, sto_toptan_vergi, sto_yer_kod, sto_reyon_kodu, sto_birim1_agirlik) VALUES
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3301', 'STK001', 'CAY 1000 GR',      'CAY',    'ADET', 1, 'KOLI', -12, '', 0, '', 0, 0, 1, '', 'R1', 1.0),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3302', 'STK002', 'SEKER 5 KG',       'SEKER',  'ADET', 1, 'KOLI', -4,  '', 0, '', 0, 0, 1, '', 'R1', 5.0),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3303', 'STK003', 'ZEYTINYAGI 1 LT',  'ZYAG',   'ADET', 1, 'KOLI', -12, '', 0, '', 0, 1, 1, '', 'R2', 0.9),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3304', 'STK004', 'MAKARNA 500 GR',   'MAKARNA','ADET', 1, 'KOLI', -20, '', 0, '', 0, 0, 1, '', 'R2', 0.5),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3305', 'STK005', 'DETERJAN 3 KG',    'DETER',  'ADET', 1, 'KOLI', -6,  '', 0, '', 0, 0, 3, '', 'R3', 3.0);
+INSERT INTO BARKOD_TANIMLARI (bar_kodu, bar_stokkodu, bar_birimpntr, bar_partikodu, bar_lotno) VALUES
+  ('8690000000011', 'STK001', '1', '', '0'),
+  ('8690000000028', 'STK002', '1', '', '0'),
+  ('8690000000035', 'STK003', '1', 'P2024', '1'),
+  ('8690000000042', 'STK004', '1', '', '0'),
+  ('8690000000059', 'STK005', '1', '', '0'),
+  ('18690000000018', 'STK001', '2', '', '0');
+INSERT INTO PARTILOT (pl_Guid, pl_partikodu, pl_lotno, pl_stokkodu, pl_aciklama, pl_son_kullanim_tar, pl_uretim_tar) VALUES
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3401', 'P2024', '1', 'STK003', 'ILK PARTI', strftime('%Y-%m-%d 00:00:00.000','now','localtime','+20 days'), strftime('%Y-%m-%d 00:00:00.000','now','localtime','-60 days')),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3402', 'P2025', '1', 'STK003', 'IKINCI PARTI', strftime('%Y-%m-%d 00:00:00.000','now','localtime','+80 days'), strftime('%Y-%m-%d 00:00:00.000','now','localtime','-10 days'));
+
+-- ---- customers ----
+INSERT INTO CARI_HESAPLAR (cari_kod, cari_unvan1, cari_unvan2, cari_vdaire_adi, cari_vdaire_no, cari_doviz_cinsi, cari_bolge_kodu, cari_sektor_kodu) VALUES
+  ('120.01.001', 'ORNEK MARKET LTD', '', 'MERKEZ', 1234567890, 0, 'B1', 'S1'),
+  ('120.01.002', 'DENEME GIDA A.S.', '', 'MERKEZ', 2345678901, 0, 'B1', 'S1'),
+  ('320.01.001', 'TEDARIKCI TICARET', '', 'MERKEZ', 3456789012, 0, 'B2', 'S2');
+INSERT INTO CARI_HESAP_ADRESLERI (adr_cari_kod, adr_adres_no, adr_cadde, adr_sokak, adr_il, adr_ilce, adr_ulke, adr_tel_no1) VALUES
+  ('120.01.001', 1, 'ATATURK CAD.', '1. SOK.', 'ISTANBUL', 'KADIKOY', 'TURKIYE', '02160000000'),
+  ('120.01.002', 1, 'CUMHURIYET CAD.', '2. SOK.', 'ANKARA', 'CANKAYA', 'TURKIYE', '03120000000');
+INSERT INTO TESLIM_TURLERI (tslt_kod, tslt_ismi) VALUES ('1', 'KARGO'), ('2', 'ARAC');
+
+-- ---- orders (sip_tip 0 sales, 1 purchase; sip_OnaylayanKulNo > 0 approved; sip_kapat_fl 0 open) ----
+INSERT INTO SIPARISLER (sip_Guid, sip_tarih, sip_teslim_tarih, sip_tip, sip_cins, sip_evrakno_seri, sip_evrakno_sira, sip_satirno, sip_musteri_kod, sip_stok_kod,
+  sip_b_fiyat, sip_miktar, sip_teslim_miktar, sip_tutar, sip_doviz_kuru, sip_depono, sip_OnaylayanKulNo, sip_kapat_fl, sip_teslimturu, sip_aciklama) VALUES
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3501', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 0, 0, 'A', 1, 0, '120.01.001', 'STK001', 50, 10, 0, 500, 1, 1, 1, 0, '1', ''),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3502', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 0, 0, 'A', 1, 1, '120.01.001', 'STK003', 120, 6, 0, 720, 1, 1, 1, 0, '1', ''),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3503', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-1 days'), strftime('%Y-%m-%d 00:00:00.000','now','localtime','+2 days'), 0, 0, 'A', 2, 0, '120.01.002', 'STK002', 90, 4, 0, 360, 1, 1, 0, 0, '2', ''),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3504', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-1 days'), strftime('%Y-%m-%d 00:00:00.000','now','localtime','+2 days'), 0, 0, 'A', 2, 1, '120.01.002', 'STK004', 15, 20, 0, 300, 1, 1, 0, 0, '2', ''),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3505', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-2 days'), strftime('%Y-%m-%d 00:00:00.000','now','localtime','+5 days'), 1, 0, 'S', 1, 0, '320.01.001', 'STK005', 80, 30, 0, 2400, 1, 1, 1, 0, '2', '');
+
+-- ---- stock movements (sth_tip 0 in, 1 out, 2 transfer; evraktip 13 purchase dispatch, 1 sales dispatch) ----
+INSERT INTO STOK_HAREKETLERI (sth_Guid, sth_tarih, sth_tip, sth_cins, sth_normal_iade, sth_evraktip, sth_evrakno_seri, sth_evrakno_sira, sth_satirno, sth_stok_kod,
+  sth_cari_kodu, sth_miktar, sth_tutar, sth_vergi, sth_giris_depo_no, sth_cikis_depo_no, sth_parti_kodu, sth_lot_no, sth_create_date) VALUES
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3601', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-7 days'), 0, 0, 0, 13, 'G', 1, 0, 'STK001', '320.01.001', 200, 8000, 80, 1, 1, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-7 days')),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3602', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-7 days'), 0, 0, 0, 13, 'G', 1, 1, 'STK002', '320.01.001', 100, 7000, 70, 1, 1, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-7 days')),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3603', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-7 days'), 0, 0, 0, 13, 'G', 1, 2, 'STK003', '320.01.001', 60, 6000, 60, 1, 1, 'P2024', 1, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-7 days')),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3604', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-7 days'), 0, 0, 0, 13, 'G', 1, 3, 'STK004', '320.01.001', 300, 3000, 30, 1, 1, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-7 days')),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3605', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-7 days'), 0, 0, 0, 13, 'G', 1, 4, 'STK005', '320.01.001', 50, 4000, 120, 1, 1, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-7 days')),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3606', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-3 days'), 1, 0, 0, 1, 'A', 1, 0, 'STK001', '120.01.001', 20, 1000, 10, 1, 1, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-3 days')),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3607', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-1 days'), 1, 0, 0, 1, 'A', 2, 0, 'STK004', '120.01.002', 40, 600, 6, 1, 1, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-1 days')),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3608', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-1 days'), 2, 6, 0, 2, 'D', 1, 0, 'STK002', '', 10, 0, 0, 2, 1, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-1 days'));
+
+-- ---- depot address codes ----
+INSERT INTO MBTADRESKODLARI (DEPONO, ADRESKODU, EN, BOY, YUKSEKLIK, MAKSIMUMAGIRLIK, STOKKODU, ONCELIK, BOLGEKODU, ALTBOLGEKODU, TIPI) VALUES
+  ('1', 'A-01-01', 1, 1, 1, 500, '', '1', 'A', '01', 'RAF'),
+  ('1', 'A-01-02', 1, 1, 1, 500, '', '2', 'A', '01', 'RAF');

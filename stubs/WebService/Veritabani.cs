@@ -1,0 +1,266 @@
+// Stand-in for the automation web service: shared SQL helpers on the SQLite file of the SQL Server stand-in
+// ($NORVELIA_STUB_DIR/erp.db, default /tmp/norvelia/erp.db). Values always go in as parameters (@p0, @p1, …).
+// As the program's own SQL helpers do, a failing statement is logged and answers "nothing" (empty table, "", 0, false).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using Mono.Data.Sqlite;
+
+namespace OtomasyonServisi
+{
+    public static class Veritabani
+    {
+        public static string Yol
+        {
+            get
+            {
+                string klasor = Environment.GetEnvironmentVariable("NORVELIA_STUB_DIR");
+                if (string.IsNullOrEmpty(klasor)) klasor = "/tmp/norvelia";
+                return Path.Combine(klasor, "erp.db");
+            }
+        }
+
+        static readonly object kilit = new object();
+
+        public static SqliteConnection BaglantiAc()
+        {
+            var c = new SqliteConnection("Data Source=" + Yol + ";Version=3;DateTimeFormat=ISO8601;");
+            c.Open();
+            using (var k = c.CreateCommand()) { k.CommandText = "PRAGMA busy_timeout=10000"; k.ExecuteNonQuery(); }
+            return c;
+        }
+
+        /// <summary>A parameter value as SQLite stores it: dates as 'yyyy-MM-dd HH:mm:ss.fff' text, bools as 0/1.</summary>
+        public static object SqlDegeri(object v)
+        {
+            if (v == null) return DBNull.Value;
+            if (v is DateTime d) return d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
+            if (v is bool b) return b ? 1 : 0;
+            if (v is float f) return (double)f;
+            return v;
+        }
+
+        static SqliteCommand Komut(SqliteConnection c, string sql, object[] degerler)
+        {
+            var k = c.CreateCommand();
+            k.CommandText = sql;
+            for (int i = 0; i < degerler.Length; i++)
+                k.Parameters.Add(new SqliteParameter("@p" + i, SqlDegeri(degerler[i])));
+            return k;
+        }
+
+        static void Hata(string sql, Exception ex)
+        {
+            Console.Error.WriteLine("SQL error: " + ex.Message + "\n  in: " + sql);
+        }
+
+        /// <summary>Runs a query into a DataTable named tabloAdi (columns typed from their declared SQL types).</summary>
+        public static DataTable TabloOku(string sql, string tabloAdi, params object[] degerler)
+        {
+            var t = new DataTable(tabloAdi);
+            try
+            {
+                lock (kilit)
+                using (var c = BaglantiAc())
+                using (var k = Komut(c, sql, degerler))
+                using (var r = k.ExecuteReader())
+                {
+                    TabloDoldur(r, t);
+                }
+            }
+            catch (Exception ex) { Hata(sql, ex); }
+            return t;
+        }
+
+        public static void TabloDoldur(IDataReader r, DataTable t)
+        {
+            int n = r.FieldCount;
+            var tipler = new Type[n];
+            for (int i = 0; i < n; i++)
+            {
+                string ad = r.GetName(i);
+                string tipAdi = "";
+                try { tipAdi = (r.GetDataTypeName(i) ?? "").ToUpperInvariant(); } catch { }
+                tipler[i] = TipBul(tipAdi);
+                string benzersiz = ad; int s = 1;
+                while (t.Columns.Contains(benzersiz)) benzersiz = ad + (s++);
+                t.Columns.Add(benzersiz, tipler[i] ?? typeof(object));
+            }
+            var satirlar = new List<object[]>();
+            while (r.Read())
+            {
+                var a = new object[n];
+                for (int i = 0; i < n; i++)
+                {
+                    object v;
+                    try { v = r.IsDBNull(i) ? DBNull.Value : r.GetValue(i); }
+                    catch { try { v = r.GetString(i); } catch { v = DBNull.Value; } }
+                    a[i] = v;
+                }
+                satirlar.Add(a);
+            }
+            // a declared type that some stored value does not fit (SQLite keeps what it is given) falls back to text
+            for (int i = 0; i < n; i++)
+            {
+                if (tipler[i] == null || tipler[i] == typeof(string)) continue;
+                foreach (var a in satirlar)
+                    if (a[i] != DBNull.Value && Donustur(a[i], tipler[i]) == DBNull.Value && !(a[i] is string bos && bos.Trim() == "")) { tipler[i] = typeof(string); t.Columns[i].DataType = typeof(string); break; }
+            }
+            // columns without a declared type (expressions) take the type of their values
+            for (int i = 0; i < n; i++)
+            {
+                if (tipler[i] != null) continue;
+                Type tip = null;
+                foreach (var a in satirlar)
+                {
+                    if (a[i] == DBNull.Value) continue;
+                    Type vt = a[i] is long || a[i] is int ? typeof(int) : a[i] is double || a[i] is decimal || a[i] is float ? typeof(double) : a[i] is DateTime ? typeof(DateTime) : typeof(string);
+                    if (tip == null) tip = vt;
+                    else if (tip != vt) tip = (tip == typeof(int) && vt == typeof(double)) || (tip == typeof(double) && vt == typeof(int)) ? typeof(double) : typeof(string);
+                }
+                if (tip == typeof(int) && satirlar.Exists(a => a[i] is long l && (l > int.MaxValue || l < int.MinValue))) tip = typeof(long);
+                t.Columns[i].DataType = tip ?? typeof(string);
+            }
+            foreach (var a in satirlar)
+            {
+                var satir = t.NewRow();
+                for (int i = 0; i < n; i++) satir[i] = Donustur(a[i], t.Columns[i].DataType);
+                t.Rows.Add(satir);
+            }
+            t.AcceptChanges();
+        }
+
+        static Type TipBul(string d)
+        {
+            if (d == "") return null;
+            if (d.Contains("BIGINT")) return typeof(long);
+            if (d.Contains("INT")) return typeof(int);
+            if (d.Contains("BIT") || d.Contains("BOOL")) return typeof(bool);
+            if (d.Contains("FLOAT") || d.Contains("REAL") || d.Contains("DOUB") || d.Contains("MONEY") || d.Contains("NUMERIC") || d.Contains("DECIMAL")) return typeof(double);
+            if (d.Contains("DATE") || d.Contains("TIME")) return typeof(DateTime);
+            if (d.Contains("UNIQUEIDENTIFIER")) return typeof(string);
+            if (d.Contains("CHAR") || d.Contains("TEXT") || d.Contains("CLOB")) return typeof(string);
+            return null;
+        }
+
+        public static object Donustur(object v, Type tip)
+        {
+            if (v == null || v == DBNull.Value) return DBNull.Value;
+            try
+            {
+                if (tip == typeof(string)) return v is DateTime dt ? dt.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture) : Convert.ToString(v, CultureInfo.InvariantCulture);
+                if (tip == typeof(DateTime)) return v is DateTime ? v : (object)TarihCoz(Convert.ToString(v, CultureInfo.InvariantCulture));
+                if (tip == typeof(bool)) return v is string s ? (s == "1" || s.Equals("true", StringComparison.OrdinalIgnoreCase)) : Convert.ToInt64(v) != 0;
+                if (v is string str && str.Trim() == "") return DBNull.Value;
+                return Convert.ChangeType(v, tip, CultureInfo.InvariantCulture);
+            }
+            catch { return DBNull.Value; }
+        }
+
+        public static object TarihCoz(string s)
+        {
+            DateTime d;
+            if (DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)) return d;
+            return DBNull.Value;
+        }
+
+        public static DataSet Kume(string sql, string tabloAdi, params object[] degerler)
+        {
+            var ds = new DataSet("NewDataSet");
+            ds.Tables.Add(TabloOku(sql, tabloAdi, degerler));
+            return ds;
+        }
+
+        /// <summary>First column of the first row, or null when there is none.</summary>
+        public static object Deger(string sql, params object[] degerler)
+        {
+            try
+            {
+                lock (kilit)
+                using (var c = BaglantiAc())
+                using (var k = Komut(c, sql, degerler))
+                {
+                    object v = k.ExecuteScalar();
+                    return v == DBNull.Value ? null : v;
+                }
+            }
+            catch (Exception ex) { Hata(sql, ex); return null; }
+        }
+
+        public static string Metin(string sql, params object[] degerler)
+        {
+            object v = Deger(sql, degerler);
+            if (v == null) return "";
+            if (v is double d) return d.ToString(CultureInfo.InvariantCulture);
+            return Convert.ToString(v, CultureInfo.InvariantCulture);
+        }
+
+        public static double Sayi(string sql, params object[] degerler)
+        {
+            object v = Deger(sql, degerler);
+            return SayiyaCevir(v);
+        }
+
+        public static double SayiyaCevir(object v)
+        {
+            if (v == null || v == DBNull.Value) return 0;
+            if (v is string s) { double d; return double.TryParse(s.Replace(',', '.'), NumberStyles.Any, CultureInfo.InvariantCulture, out d) ? d : 0; }
+            try { return Convert.ToDouble(v, CultureInfo.InvariantCulture); } catch { return 0; }
+        }
+
+        public static int Tamsayi(string sql, params object[] degerler)
+        {
+            return (int)Math.Round(Sayi(sql, degerler));
+        }
+
+        public static bool Varmi(string sql, params object[] degerler)
+        {
+            return Deger(sql, degerler) != null;
+        }
+
+        /// <summary>Runs a statement; answers the number of rows changed, or -1 when it failed.</summary>
+        public static int Calistir(string sql, params object[] degerler)
+        {
+            try
+            {
+                lock (kilit)
+                using (var c = BaglantiAc())
+                using (var k = Komut(c, sql, degerler))
+                    return k.ExecuteNonQuery();
+            }
+            catch (Exception ex) { Hata(sql, ex); return -1; }
+        }
+
+        /// <summary>Inserts one row: column names and values side by side (values as parameters). Answers the new rowid, or -1.</summary>
+        public static long Ekle(string tablo, string[] kolonlar, object[] degerler)
+        {
+            var p = new string[kolonlar.Length];
+            for (int i = 0; i < p.Length; i++) p[i] = "@p" + i;
+            string sql = "INSERT INTO " + tablo + " (" + string.Join(",", kolonlar) + ") VALUES (" + string.Join(",", p) + ")";
+            try
+            {
+                lock (kilit)
+                using (var c = BaglantiAc())
+                using (var k = Komut(c, sql, degerler))
+                {
+                    k.ExecuteNonQuery();
+                    using (var k2 = c.CreateCommand()) { k2.CommandText = "SELECT last_insert_rowid()"; return Convert.ToInt64(k2.ExecuteScalar()); }
+                }
+            }
+            catch (Exception ex) { Hata(sql, ex); return -1; }
+        }
+
+        /// <summary>A DataSet whose one table has the given columns and no rows (for answers that carry no rows).</summary>
+        public static DataSet BosKume(string tabloAdi, params string[] kolonlar)
+        {
+            var ds = new DataSet("NewDataSet");
+            var t = ds.Tables.Add(tabloAdi);
+            foreach (var k in kolonlar) t.Columns.Add(k);
+            return ds;
+        }
+
+        public static string Yeni() { return Guid.NewGuid().ToString(); }
+    }
+}

@@ -1,0 +1,53 @@
+#!/usr/bin/env bash
+# Starts every stand-in of the project (see stubs/*/): builds them if not built, creates the SQLite database
+# $NORVELIA_STUB_DIR/erp.db from stubs/SqlServer/schema.sql + seed.sql when it is missing, starts each stand-in in
+# the background (pid files in $NORVELIA_STUB_DIR), waits until its port answers, and prints what it started.
+# stubs/stop.sh stops them. Needs: dotnet SDK, mono. NORVELIA_STUB_DIR defaults to /tmp/norvelia.
+set -euo pipefail
+STUBS="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
+export NORVELIA_STUB_DIR="${NORVELIA_STUB_DIR:-/tmp/norvelia}"
+mkdir -p "$NORVELIA_STUB_DIR"
+
+# ---- build every exe project under stubs/ that is not built yet ----
+for proj in "$STUBS"/*/*.csproj; do
+  [ -f "$proj" ] || continue
+  grep -q '<OutputType>Exe</OutputType>' "$proj" || continue
+  dir="$(dirname "$proj")"
+  if ! ls "$dir"/bin/Debug/net48/*.exe >/dev/null 2>&1; then
+    echo "building $(basename "$dir") ..."
+    dotnet build "$proj" -nologo -v q >"$NORVELIA_STUB_DIR/build-$(basename "$dir").log" 2>&1 \
+      || { echo "build of $proj failed, see $NORVELIA_STUB_DIR/build-$(basename "$dir").log"; exit 1; }
+  fi
+done
+
+# wait_port PORT NAME: waits up to 30 s until 127.0.0.1:PORT accepts connections
+wait_port() {
+  for _ in $(seq 1 60); do
+    if (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; then return 0; fi
+    sleep 0.5
+  done
+  echo "$2 did not answer on 127.0.0.1:$1"; return 1
+}
+
+# start_bg NAME PORT COMMAND...: starts COMMAND in the background unless NAME already runs
+start_bg() {
+  local name="$1" port="$2"; shift 2
+  local pidf="$NORVELIA_STUB_DIR/$name.pid"
+  if [ -f "$pidf" ] && kill -0 "$(cat "$pidf")" 2>/dev/null; then
+    echo "$name already running (pid $(cat "$pidf"))"; return 0
+  fi
+  nohup "$@" >"$NORVELIA_STUB_DIR/$name.log" 2>&1 &
+  echo $! >"$pidf"
+  wait_port "$port" "$name"
+  echo "started $name (pid $(cat "$pidf")) on 127.0.0.1:$port, log $NORVELIA_STUB_DIR/$name.log"
+}
+
+# ---- SQL Server stand-in (TDS on 127.0.0.1:14330, SQLite file erp.db) ----
+SQLEXE="$STUBS/SqlServer/bin/Debug/net48/SqlServerStandIn.exe"
+if [ ! -f "$NORVELIA_STUB_DIR/erp.db" ]; then
+  mono "$SQLEXE" --db "$NORVELIA_STUB_DIR/erp.db" --init "$STUBS/SqlServer/schema.sql" "$STUBS/SqlServer/seed.sql" >/dev/null
+  echo "created $NORVELIA_STUB_DIR/erp.db from schema.sql + seed.sql"
+fi
+start_bg sqlserver 14330 mono "$SQLEXE" --port 14330 --db "$NORVELIA_STUB_DIR/erp.db"
+
+# ---- web service stand-in (helper "wsvc" adds its start here, one start_bg block) ----
