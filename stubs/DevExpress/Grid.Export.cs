@@ -259,7 +259,7 @@ namespace DevExpress.XtraGrid
             var ps = new PrintingSystemBase();
             grid.View?.OnPrintInitialize(ps);
             RenderPages(grid, ps.PageSettings.Landscape, pages, items);
-            short copies = ps.RaiseStartPrint(printerName);
+            short copies = ps.RaiseStartPrint(grid.FindForm()?.Text ?? grid.Name);
             PrinterStandIn.Print(printerName, grid.FindForm()?.Text ?? grid.Name, pages, items, copies);
             foreach (var p in pages) p.Dispose();
         }

@@ -159,7 +159,9 @@ namespace DevExpress.XtraGrid
             var view = View;
             if (src != null && view != null)
             {
-                if (view.Columns.Count == 0) view.PopulateColumns();
+                // columns made by PopulateColumns follow the data: a new schema makes new columns
+                if (view.Columns.Count == 0 || (view.AutoColumns && !Fields().Select(f => f.Key).SequenceEqual(view.Columns.Select(c => c.FieldName))))
+                    view.PopulateColumns();
                 foreach (var col in view.Columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList()
                                       .Concat(view.Columns.Where(c => c.Visible && c.VisibleIndex < 0)))
                 {
@@ -536,9 +538,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl.UpdateFooter();
         }
 
+        /// <summary>True while the columns are the ones PopulateColumns made from the data.</summary>
+        internal bool AutoColumns;
+
         public override void PopulateColumns()
         {
             Columns.Clear();
+            AutoColumns = true;
             if (GridControl == null) return;
             int i = 0;
             foreach (var f in GridControl.Fields())

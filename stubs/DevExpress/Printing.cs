@@ -58,13 +58,13 @@ namespace DevExpress.XtraPrinting
 
         public event PrintDocumentEventHandler StartPrint;
 
-        /// <summary>Raises StartPrint for a job to the given printer and returns the copies asked for.</summary>
-        internal short RaiseStartPrint(string printerName)
+        /// <summary>Raises StartPrint for a print job and returns the copies the handlers asked for.</summary>
+        internal short RaiseStartPrint(string documentName)
         {
             PrintDocument doc;
             try { doc = new PrintDocument(); }
             catch (Exception) { return 1; }
-            try { doc.DocumentName = printerName ?? ""; } catch (Exception) { }
+            try { doc.DocumentName = documentName ?? ""; } catch (Exception) { }
             StartPrint?.Invoke(this, new PrintDocumentEventArgs(doc));
             short copies = 1;
             try { copies = doc.PrinterSettings.Copies; } catch (Exception) { }

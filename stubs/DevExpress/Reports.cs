@@ -3,6 +3,8 @@
 // (report header once, the detail band once per DataSource item, margin bands on every page), draws
 // labels, lines, pictures and barcodes with System.Drawing, and hands the pages to the printer
 // stand-in (DevExpress.XtraPrinting.PrinterStandIn) on Print, or to a plain window on ShowPreview.
+// LoadLayout is a stand-in too: users' .repx layouts are not read, the report keeps the layout its
+// class builds (a report with no controls at all prints its data rows as plain FIELD=value lines).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -260,7 +262,7 @@ namespace DevExpress.XtraReports.UI
             if (string.IsNullOrEmpty(printerName)) printerName = string.IsNullOrEmpty(PrinterName) ? PrinterStandIn.DefaultPrinterName : PrinterName;
             using (var pages = RenderPages())
             {
-                short copies = PrintingSystem.RaiseStartPrint(printerName);
+                short copies = PrintingSystem.RaiseStartPrint(DocumentName);
                 PrinterStandIn.Print(printerName, DocumentName, pages.Images, pages.Items, copies);
             }
         }

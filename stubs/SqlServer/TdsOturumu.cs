@@ -33,10 +33,6 @@ namespace SqlServerStandIn
         {
             try
             {
-                // The pre-login answer does not depend on the request, so it is sent at once: Mono's SqlClient may
-                // read it on a socket it left non-blocking, and then the answer must already be there.
-                PreloginCevapla(null);
-                bool preloginCevaplandi = true;
                 while (true)
                 {
                     byte tip;
@@ -44,7 +40,7 @@ namespace SqlServerStandIn
                     if (mesaj == null) return;
                     switch (tip)
                     {
-                        case PKT_PRELOGIN: if (!preloginCevaplandi) PreloginCevapla(mesaj); preloginCevaplandi = false; break;
+                        case PKT_PRELOGIN: PreloginCevapla(mesaj); break;
                         case PKT_LOGIN7: Login(mesaj); break;
                         case PKT_SQLBATCH: Batch(mesaj); break;
                         case PKT_RPC: Rpc(mesaj); break;

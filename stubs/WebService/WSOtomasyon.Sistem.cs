@@ -129,7 +129,7 @@ namespace OtomasyonServisi.WSOtomasyon
         [WebMethod]
         public bool RampaKoduVarmi(string rampaNo, string islemYapilanDepoNo)
         {
-            return Varmi("SELECT 1 FROM MBTRAMPAKODLARI WHERE RAMPAKODU=@p0 AND DEPONO=@p1", rampaNo ?? "", islemYapilanDepoNo ?? "");
+            return Varmi("SELECT 1 FROM MBTRAMPAKODLARI WHERE RAMPAKODU=@p0 AND DEPOKODU=@p1", rampaNo ?? "", islemYapilanDepoNo ?? "");
         }
 
         [WebMethod]
@@ -141,7 +141,7 @@ namespace OtomasyonServisi.WSOtomasyon
         [WebMethod]
         public DataSet CariPersonelleri()
         {
-            return Kume("SELECT * FROM CARI_PERSONEL_TANIMLARI ORDER BY cari_per_kod", "CARI_PERSONEL_TANIMLARI");
+            return Kume("SELECT *,TRIM(IFNULL(cari_per_adi,'') || ' ' || IFNULL(cari_per_soyadi,'')) AS cari_per_tam_adi FROM CARI_PERSONEL_TANIMLARI ORDER BY cari_per_kod", "CARI_PERSONEL_TANIMLARI");
         }
 
         // ---------------------------------------------------------------- templates and printers

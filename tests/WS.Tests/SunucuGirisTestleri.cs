@@ -1,0 +1,101 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace WS.Tests
+{
+    /// <summary>
+    /// Server login (frmServerGiris.btnGiris_Click) against the SQL stand-in's seeded users, and the
+    /// version the web service stand-in answers to the login's check.
+    /// </summary>
+    public class SunucuGirisTestleri
+    {
+        public SunucuGirisTestleri()
+        {
+            Ortam.SunucuAyarlari();
+        }
+
+        [Fact]
+        public void SeededAdminIsAcceptedAndMainWindowOpens()
+        {
+            frmServerGiris giris = new frmServerGiris();
+            try
+            {
+                giris.Show();
+                giris.txtKullaniciAdi.Text = "admin";
+                giris.txtSifre.Text = "1234";
+                giris.btnGiris_Click(giris.btnGiris, System.EventArgs.Empty);
+
+                Assert.Equal("admin", frmServerGiris.kullaniciAdi);
+                Assert.Equal(1, KullaniciYetkileri.SUPERVISOR);
+                Assert.False(giris.Visible);
+                Assert.Equal("", giris.lblOturumAcmaMesaji.Text);
+                frmAna ana = Application.OpenForms.OfType<frmAna>().LastOrDefault();
+                Assert.NotNull(ana);
+                Assert.True(ana.Visible);
+                ana.Hide();
+                ana.Dispose();
+            }
+            finally
+            {
+                giris.Dispose();
+            }
+        }
+
+        [Fact]
+        public void WrongPasswordIsRefusedWithTheFormsMessage()
+        {
+            using (frmServerGiris giris = new frmServerGiris())
+            {
+                giris.txtKullaniciAdi.Text = "admin";
+                giris.txtSifre.Text = "yanlis";
+                giris.btnGiris_Click(giris.btnGiris, System.EventArgs.Empty);
+
+                Assert.Equal("Kullanıcı Adı ve Şifre Hatası!!!!", giris.lblOturumAcmaMesaji.Text);
+                Assert.Empty(Application.OpenForms.OfType<frmAna>());
+            }
+        }
+
+        [Fact]
+        public void EmptyUserIsRefusedWithoutAskingTheDatabase()
+        {
+            string onceki = frmServerGiris.kullaniciAdi;
+            frmServerGiris.connString = "Data Source=127.0.0.1,1;Initial Catalog=YOK;User ID=sa;Password=x;Connect Timeout=1";
+            using (frmServerGiris giris = new frmServerGiris())
+            {
+                giris.txtKullaniciAdi.Text = "";
+                giris.txtSifre.Text = "1234";
+                giris.btnGiris_Click(giris.btnGiris, System.EventArgs.Empty);
+
+                Assert.Equal("", giris.lblOturumAcmaMesaji.Text);
+                Assert.Equal(onceki, frmServerGiris.kullaniciAdi);
+                Assert.Empty(Application.OpenForms.OfType<frmAna>());
+            }
+        }
+
+        [Fact]
+        public void InactiveUserIsRefused()
+        {
+            // kullaniciGirisKontrol asks for AKTIF=1; a user written with AKTIF=0 must not get in.
+            SistemIslemleri.sqlCalistir("DELETE FROM MBTKULLANICILAR WHERE KULLANICIADI='tst_pasif'", false, "", "");
+            SistemIslemleri.sqlCalistir("INSERT INTO MBTKULLANICILAR (TERMINALNO,KULLANICIADI,SIFRE,DEPONO,REYONKODU,AKTIF,ACILISFORMU) VALUES ('0','tst_pasif','99','1','',0,'SERVER')", false, "", "");
+            try
+            {
+                Assert.True(SistemIslemleri.kullaniciVarmi("tst_pasif"));
+                Assert.False(SistemIslemleri.kullaniciGirisKontrol("tst_pasif", "99"));
+            }
+            finally
+            {
+                SistemIslemleri.sqlCalistir("DELETE FROM MBTKULLANICILAR WHERE KULLANICIADI='tst_pasif'", false, "", "");
+            }
+        }
+
+        [Fact]
+        public void WebServiceAnswersTheVersionsTheLoginComparesWith()
+        {
+            WSOtomasyon.WebService ws = new WSOtomasyon.WebService { Url = Ortam.WebServiceUrl };
+            Assert.Equal(frmServerGiris.WebServiceVersion, ws.WebServiceVersion());
+            Assert.Equal(frmServerGiris.programVersiyonu, ws.NorveliaDepoOtomasyonuVersiyonu());
+        }
+    }
+}
