@@ -50,4 +50,13 @@ if [ ! -f "$NORVELIA_STUB_DIR/erp.db" ]; then
 fi
 start_bg sqlserver 14330 mono "$SQLEXE" --port 14330 --db "$NORVELIA_STUB_DIR/erp.db"
 
-# ---- web service stand-in (helper "wsvc" adds its start here, one start_bg block) ----
+# ---- web service stand-in ----
+# ASMX services WSOtomasyon/WebService.asmx, WSOtomasyonOffline/WebService.asmx, LisansKontrol/lisans.asmx (always refuses)
+# on http://127.0.0.1:8085/, same erp.db; raw T-SQL of the clients goes through the SQL Server stand-in above.
+start_bg webservice 8085 mono "$STUBS/WebService/bin/Debug/net48/OtomasyonServisi.exe" 8085
+
+# ---- serial (Bluetooth) printer of frmTerminalStokGorBT: a pseudo-terminal written to serial/bt0.txt ----
+if command -v socat >/dev/null && command -v gcc >/dev/null; then
+  bash "$STUBS/Serial/seri-yazici.sh" >"$NORVELIA_STUB_DIR/serial.pid"
+  echo "started serial printer at $NORVELIA_STUB_DIR/serial/bt0 (run the terminal with LD_PRELOAD=$NORVELIA_STUB_DIR/serial/libptysinyal.so)"
+fi

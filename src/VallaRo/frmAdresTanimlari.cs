@@ -126,7 +126,7 @@ namespace VallaRo
         private static double Sayi(TextBox kutu)
         {
             double deger;
-            double.TryParse(kutu.Text.Replace(".", ","), out deger);
+            double.TryParse(kutu.Text.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out deger);
             return deger;
         }
 

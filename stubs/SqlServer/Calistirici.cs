@@ -21,7 +21,8 @@ namespace SqlServerStandIn
 
         public static SqliteConnection BaglantiAc(string yol)
         {
-            var c = new SqliteConnection("Data Source=" + yol + ";Version=3;Default Timeout=30;");
+            // Journal Mode=WAL: without it Open() switches the file back to DELETE mode, which waits for every other open session.
+            var c = new SqliteConnection("Data Source=" + yol + ";Version=3;Journal Mode=WAL;Default Timeout=30;");
             c.Open();
             using (var cmd = c.CreateCommand())
             {

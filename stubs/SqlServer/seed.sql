@@ -29,7 +29,7 @@ INSERT INTO MBTSISTEMPARAMETRELERI (PARAMETREADI, DEGER, DEPOKODU) VALUES
   ('DEPOADRESTAKIBI', '0', '2'),
   ('VARSAYILANDEPO', '1', '0');
 
-INSERT INTO MBTTERMINALLER (TERMINALNO, LISANSNO, DEPONO, AKTIF, TARIH, PORTNO) VALUES ('1', '', '1', 1, strftime('%Y-%m-%d 00:00:00.000','now','localtime'), '');
+INSERT INTO MBTTERMINALLER (TERMINALNO, LISANSNO, DEPONO, AKTIF, TARIH, PORTNO) VALUES ('1', '', '1', 1, strftime('%Y-%m-%d 00:00:00.000','now','localtime'), '/tmp/norvelia/serial/bt0');
 
 -- ---- depots ----
 INSERT INTO DEPOLAR (dep_no, dep_adi, dep_tipi) VALUES (1, 'MERKEZ DEPO', 0), (2, 'SATIS DEPO', 0);

@@ -19,14 +19,25 @@ namespace OtomasyonServisi
             }
         }
 
+        /// <summary>Opens a connection, trying again a few times when the login fails.</summary>
+        static SqlConnection Ac()
+        {
+            for (int deneme = 1; ; deneme++)
+            {
+                var c = new SqlConnection(BaglantiCumlesi);
+                try { c.Open(); return c; }
+                catch (SqlException) when (deneme < 4) { c.Dispose(); System.Threading.Thread.Sleep(200 * deneme); }
+            }
+        }
+
         public static DataTable Tablo(string sql, string tabloAdi)
         {
             var t = new DataTable(string.IsNullOrEmpty(tabloAdi) ? "Table" : tabloAdi);
+            if (string.IsNullOrWhiteSpace(sql)) return t;
             try
             {
-                using (var c = new SqlConnection(BaglantiCumlesi))
+                using (var c = Ac())
                 {
-                    c.Open();
                     using (var k = new SqlCommand(sql, c) { CommandTimeout = 600 })
                     using (var r = k.ExecuteReader())
                         t.Load(r);
@@ -38,11 +49,11 @@ namespace OtomasyonServisi
 
         public static bool Calistir(string sql)
         {
+            if (string.IsNullOrWhiteSpace(sql)) return false;
             try
             {
-                using (var c = new SqlConnection(BaglantiCumlesi))
+                using (var c = Ac())
                 {
-                    c.Open();
                     using (var k = new SqlCommand(sql, c) { CommandTimeout = 600 })
                         k.ExecuteNonQuery();
                 }

@@ -26,7 +26,7 @@ namespace OtomasyonServisi
 
         public static SqliteConnection BaglantiAc()
         {
-            var c = new SqliteConnection("Data Source=" + Yol + ";Version=3;DateTimeFormat=ISO8601;");
+            var c = new SqliteConnection("Data Source=" + Yol + ";Version=3;DateTimeFormat=ISO8601;Journal Mode=WAL;");
             c.Open();
             using (var k = c.CreateCommand()) { k.CommandText = "PRAGMA busy_timeout=10000"; k.ExecuteNonQuery(); }
             return c;
@@ -88,6 +88,8 @@ namespace OtomasyonServisi
                 while (t.Columns.Contains(benzersiz)) benzersiz = ad + (s++);
                 t.Columns.Add(benzersiz, tipler[i] ?? typeof(object));
             }
+            var sayisal = new bool[n];
+            for (int i = 0; i < n; i++) sayisal[i] = tipler[i] == typeof(int) || tipler[i] == typeof(long) || tipler[i] == typeof(double) || tipler[i] == typeof(bool);
             var satirlar = new List<object[]>();
             while (r.Read())
             {
@@ -95,8 +97,10 @@ namespace OtomasyonServisi
                 for (int i = 0; i < n; i++)
                 {
                     object v;
-                    try { v = r.IsDBNull(i) ? DBNull.Value : r.GetValue(i); }
-                    catch { try { v = r.GetString(i); } catch { v = DBNull.Value; } }
+                    // a numeric column may hold text (SQLite keeps what it is given): GetString succeeds only for text
+                    if (r.IsDBNull(i)) v = DBNull.Value;
+                    else if (sayisal[i]) { try { v = r.GetString(i); } catch { try { v = r.GetValue(i); } catch { v = DBNull.Value; } } }
+                    else { try { v = r.GetValue(i); } catch { try { v = r.GetString(i); } catch { v = DBNull.Value; } } }
                     a[i] = v;
                 }
                 satirlar.Add(a);
@@ -181,9 +185,11 @@ namespace OtomasyonServisi
                 lock (kilit)
                 using (var c = BaglantiAc())
                 using (var k = Komut(c, sql, degerler))
+                using (var r = k.ExecuteReader())
                 {
-                    object v = k.ExecuteScalar();
-                    return v == DBNull.Value ? null : v;
+                    if (!r.Read() || r.FieldCount == 0 || r.IsDBNull(0)) return null;
+                    // text as stored (also in a numeric column); numbers as numbers
+                    try { return r.GetString(0); } catch { return r.GetValue(0); }
                 }
             }
             catch (Exception ex) { Hata(sql, ex); return null; }

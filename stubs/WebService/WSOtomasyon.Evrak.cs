@@ -452,7 +452,7 @@ namespace OtomasyonServisi.WSOtomasyon
         /// <summary>Lines of an address document (moves between addresses, picking) with the stock name.</summary>
         static DataSet AdresEvragi(string evrakSeri, string evrakSira, string ekKosul)
         {
-            return Kume("SELECT A.*,S.sto_isim FROM MBTADRESYERLESIM A LEFT JOIN STOKLAR S ON S.sto_kod=A.STOKKODU WHERE A.EVRAKSERI=@p0 AND A.EVRAKSIRA=@p1 " + ekKosul + " ORDER BY A.SIRANO,A.ID",
+            return Kume("SELECT A.*,S.sto_isim,D.dep_no,D.dep_adi FROM MBTADRESYERLESIM A LEFT JOIN STOKLAR S ON S.sto_kod=A.STOKKODU LEFT JOIN DEPOLAR D ON D.dep_no=A.DEPONO WHERE A.EVRAKSERI=@p0 AND A.EVRAKSIRA=@p1 " + ekKosul + " ORDER BY A.SIRANO,A.ID",
                         "MBTADRESYERLESIM", evrakSeri ?? "", evrakSira ?? "");
         }
 

@@ -57,7 +57,7 @@ namespace OtomasyonServisi.WSOtomasyon
         [WebMethod]
         public DataSet SiparisGetirSevkEdilmeyenlerListesi(string evrakSeri, string evrakSira, int sip_tip, int sip_cins, int sip_aciklamainda, int sip_onaylimi, string secilenMusteriKodu)
         {
-            return Kume(SiparisSatirlari + "WHERE P.sip_evrakno_seri=@p0 AND P.sip_evrakno_sira=@p1 AND P.sip_tip=@p2 AND P.sip_cins=@p3 AND (@p4='' OR P.sip_musteri_kod=@p4)" + AcikSatir + "ORDER BY P.sip_satirno",
+            return Kume(SiparisSatirlari + "WHERE P.sip_evrakno_seri=@p0 AND P.sip_evrakno_sira=@p1 AND P.sip_tip=@p2 AND P.sip_cins=@p3 AND (@p4='' OR P.sip_musteri_kod=@p4)" + SiparisSecimi(sip_aciklamainda, sip_onaylimi) + "ORDER BY P.sip_satirno",
                         "SIPARISLER", evrakSeri ?? "", Tam(evrakSira), sip_tip, sip_cins, secilenMusteriKodu ?? "");
         }
 
@@ -65,18 +65,17 @@ namespace OtomasyonServisi.WSOtomasyon
         [WebMethod]
         public DataSet SiparisGetirSevkEdilmeyenlerToplu(string secilenEvrakListesiToplu, int sip_tip, int sip_cins)
         {
-            var ds = new DataSet("NewDataSet");
-            DataTable hepsi = null;
+            var degerler = new System.Collections.Generic.List<object> { sip_tip, sip_cins };
+            string kosul = "";
             foreach (string parca in (secilenEvrakListesiToplu ?? "").Split(new[] { ',', '|' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 var p = parca.Split(';', '-');
                 if (p.Length < 2) continue;
-                var t = TabloOku(SiparisSatirlari + "WHERE P.sip_evrakno_seri=@p0 AND P.sip_evrakno_sira=@p1 AND P.sip_tip=@p2 AND P.sip_cins=@p3" + AcikSatir + "ORDER BY P.sip_satirno", "SIPARISLER",
-                                 p[0].Trim(), Tam(p[1]), sip_tip, sip_cins);
-                if (hepsi == null) hepsi = t; else hepsi.Merge(t);
+                kosul += (kosul == "" ? "" : " OR ") + "(P.sip_evrakno_seri=@p" + degerler.Count + " AND P.sip_evrakno_sira=@p" + (degerler.Count + 1) + ")";
+                degerler.Add(p[0].Trim()); degerler.Add(Tam(p[1]));
             }
-            ds.Tables.Add(hepsi ?? TabloOku(SiparisSatirlari + "WHERE 1=0", "SIPARISLER"));
-            return ds;
+            return Kume(SiparisSatirlari + "WHERE P.sip_tip=@p0 AND P.sip_cins=@p1 AND (" + (kosul == "" ? "1=0" : kosul) + ")" + AcikSatir + "ORDER BY P.sip_evrakno_seri,P.sip_evrakno_sira,P.sip_satirno",
+                        "SIPARISLER", degerler.ToArray());
         }
 
         /// <summary>One order line by its guid (the line a movement delivers).</summary>
@@ -104,9 +103,15 @@ namespace OtomasyonServisi.WSOtomasyon
         {
             return Kume("SELECT P.sip_evrakno_seri,P.sip_evrakno_sira,MIN(P.sip_teslim_tarih) AS sip_teslim_tarih,P.sip_musteri_kod,C.cari_unvan1,P.sip_cins,P.sip_tip," +
                         "CASE WHEN SUM(IFNULL(P.sip_teslim_miktar,0))>0 THEN 1 ELSE 0 END AS ISLEMDURUMU FROM SIPARISLER P LEFT JOIN CARI_HESAPLAR C ON C.cari_kod=P.sip_musteri_kod " +
-                        "WHERE P.sip_depono=@p0 AND (@p1='' OR P.sip_musteri_kod=@p1) AND P.sip_tip=@p2 AND P.sip_cins=@p3 AND P.sip_tarih>=@p4 AND P.sip_tarih<@p5" + AcikSatir +
+                        "WHERE P.sip_depono=@p0 AND (@p1='' OR P.sip_musteri_kod=@p1) AND P.sip_tip=@p2 AND P.sip_cins=@p3 AND P.sip_tarih>=@p4 AND P.sip_tarih<@p5 " + SiparisSecimi(sip_aciklamainda, sip_onaylimi) +
                         "GROUP BY P.sip_evrakno_seri,P.sip_evrakno_sira,P.sip_musteri_kod,C.cari_unvan1,P.sip_cins,P.sip_tip ORDER BY sip_teslim_tarih,P.sip_evrakno_seri,P.sip_evrakno_sira",
                         "SIPARISLER", Tam(islemYapilanDepoNo), musteriKodu ?? "", sipTip, sipCins, Gun(baslangicTarihi), Gun(bitisTarihi.Date.AddDays(1)));
+        }
+
+        /// <summary>sip_aciklamainda 0: only open lines (the "Açık" box), 1: closed ones too; sip_onaylimi 1: only approved orders (sip_OnaylayanKulNo set).</summary>
+        static string SiparisSecimi(int sip_aciklamainda, int sip_onaylimi)
+        {
+            return (sip_aciklamainda == 0 ? AcikSatir : " ") + (sip_onaylimi == 1 ? "AND IFNULL(P.sip_OnaylayanKulNo,0)>0 " : "");
         }
 
         [WebMethod]
@@ -210,12 +215,12 @@ namespace OtomasyonServisi.WSOtomasyon
         }
 
         // ---------------------------------------------------------------- where are the order's goods
-        const string NeredeKolonlari = "SELECT P.sip_stok_kod AS STOKKODU,S.sto_isim AS STOKADI,SUM(P.sip_miktar-IFNULL(P.sip_teslim_miktar,0)) AS SIPMIKTAR,A.PARTIKODU,A.LOTNO,A.ADRESKODU," +
+        const string NeredeKolonlari = "SELECT * FROM (SELECT P.sip_stok_kod AS STOKKODU,S.sto_isim AS STOKADI,SUM(P.sip_miktar-IFNULL(P.sip_teslim_miktar,0)) AS SIPMIKTAR,A.PARTIKODU,A.LOTNO,A.ADRESKODU," +
             "(SELECT IFNULL(SUM(CASE WHEN X.GIRISCIKISTIPI='G' THEN X.MIKTAR ELSE -X.MIKTAR END),0) FROM MBTADRESYERLESIM X WHERE X.AKTIF=1 AND X.STOKKODU=A.STOKKODU AND X.ADRESKODU=A.ADRESKODU AND X.DEPONO=A.DEPONO AND IFNULL(X.PARTIKODU,'')=IFNULL(A.PARTIKODU,'') AND IFNULL(X.LOTNO,'')=IFNULL(A.LOTNO,'')) AS ADRESTEKIMIKTAR," +
             "(SELECT pl_son_kullanim_tar FROM PARTILOT WHERE pl_stokkodu=A.STOKKODU AND pl_partikodu=A.PARTIKODU AND pl_lotno=A.LOTNO LIMIT 1) AS SKT,A.BEDENKODU,A.BEDENNUMARASI,A.BEDENNUMARASI AS BEDENNUMARASIORJ,P.sip_evrakno_sira AS EVRAKSIRA,C.cari_unvan1 AS UNVAN " +
             "FROM SIPARISLER P LEFT JOIN STOKLAR S ON S.sto_kod=P.sip_stok_kod LEFT JOIN CARI_HESAPLAR C ON C.cari_kod=P.sip_musteri_kod " +
             "LEFT JOIN (SELECT DISTINCT STOKKODU,DEPONO,ADRESKODU,PARTIKODU,LOTNO,BEDENKODU,BEDENNUMARASI FROM MBTADRESYERLESIM WHERE AKTIF=1) A ON A.STOKKODU=P.sip_stok_kod AND A.DEPONO=P.sip_depono ";
-        const string NeredeGrup = " GROUP BY P.sip_stok_kod,S.sto_isim,A.PARTIKODU,A.LOTNO,A.ADRESKODU,A.BEDENKODU,A.BEDENNUMARASI,P.sip_evrakno_sira,C.cari_unvan1 HAVING SIPMIKTAR>0 AND (A.ADRESKODU IS NULL OR ADRESTEKIMIKTAR>0) ORDER BY P.sip_stok_kod,SKT,A.ADRESKODU";
+        const string NeredeGrup = " GROUP BY P.sip_stok_kod,S.sto_isim,A.PARTIKODU,A.LOTNO,A.ADRESKODU,A.BEDENKODU,A.BEDENNUMARASI,P.sip_evrakno_sira,C.cari_unvan1) X WHERE X.SIPMIKTAR>0 AND (X.ADRESKODU IS NULL OR X.ADRESTEKIMIKTAR>0) ORDER BY X.STOKKODU,X.SKT,X.ADRESKODU";
 
         [WebMethod] public DataSet SiparisNerede(string gelenEvrakSeri, string gelenEvrakSira) { return Kume(NeredeKolonlari + "WHERE P.sip_evrakno_seri=@p0 AND P.sip_evrakno_sira=@p1" + NeredeGrup, "SIPARISNEREDE", gelenEvrakSeri ?? "", Tam(gelenEvrakSira)); }
         [WebMethod] public DataSet SiparisNeredePartiLot(string evrakSeri, string evrakSira) { return SiparisNerede(evrakSeri, evrakSira); }
@@ -225,15 +230,11 @@ namespace OtomasyonServisi.WSOtomasyon
         [WebMethod]
         public DataSet SiparisNeredeToplu(string evrakListesi)
         {
-            var ds = new DataSet("NewDataSet");
-            DataTable hepsi = null;
-            foreach (string sira in (evrakListesi ?? "").Split(new[] { ',', ';', '|' }, StringSplitOptions.RemoveEmptyEntries))
-            {
-                var t = TabloOku(NeredeKolonlari + "WHERE P.sip_evrakno_sira=@p0" + NeredeGrup, "SIPARISNEREDE", Tam(sira));
-                if (hepsi == null) hepsi = t; else hepsi.Merge(t);
-            }
-            ds.Tables.Add(hepsi ?? TabloOku(NeredeKolonlari + "WHERE 1=0" + NeredeGrup, "SIPARISNEREDE"));
-            return ds;
+            var degerler = new System.Collections.Generic.List<object>();
+            foreach (string sira in (evrakListesi ?? "").Split(new[] { ',', ';', '|' }, StringSplitOptions.RemoveEmptyEntries)) degerler.Add(Tam(sira));
+            string liste = "";
+            for (int i = 0; i < degerler.Count; i++) liste += (i > 0 ? "," : "") + "@p" + i;
+            return Kume(NeredeKolonlari + "WHERE P.sip_evrakno_sira IN (" + (liste == "" ? "NULL" : liste) + ")" + NeredeGrup, "SIPARISNEREDE", degerler.ToArray());
         }
 
         /// <summary>Where the goods of a depot order lie in its exit depot.</summary>

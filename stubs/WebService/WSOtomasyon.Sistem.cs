@@ -144,17 +144,17 @@ namespace OtomasyonServisi.WSOtomasyon
             return Kume("SELECT *,TRIM(IFNULL(cari_per_adi,'') || ' ' || IFNULL(cari_per_soyadi,'')) AS cari_per_tam_adi FROM CARI_PERSONEL_TANIMLARI ORDER BY cari_per_kod", "CARI_PERSONEL_TANIMLARI");
         }
 
-        // ---------------------------------------------------------------- templates and printers
+        // ---------------------------------------------------------------- templates (MBTEVRAKSABLONLAR: SABLONTIPI STOK = stock labels, EVRAKTIPI = document kind) and printers
         [WebMethod]
         public DataSet EtiketSablonlari()
         {
-            return Kume("SELECT * FROM MBTEVRAKSABLONLAR WHERE SABLONTIPI='ETIKET' ORDER BY DOSYAADI", "MBTEVRAKSABLONLAR");
+            return Kume("SELECT * FROM MBTEVRAKSABLONLAR WHERE SABLONTIPI='STOK' ORDER BY DOSYAADI", "MBTEVRAKSABLONLAR");
         }
 
         [WebMethod]
         public DataSet SablonlarTipineGore(string sablonTipi)
         {
-            return Kume("SELECT * FROM MBTEVRAKSABLONLAR WHERE SABLONTIPI=@p0 ORDER BY DOSYAADI", "MBTEVRAKSABLONLAR", sablonTipi ?? "");
+            return Kume("SELECT * FROM MBTEVRAKSABLONLAR WHERE EVRAKTIPI=@p0 OR EVRAKTIPI LIKE @p1 ORDER BY DOSYAADI", "MBTEVRAKSABLONLAR", sablonTipi ?? "", (sablonTipi ?? "") + "%");
         }
 
         [WebMethod]

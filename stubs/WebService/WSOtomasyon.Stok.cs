@@ -39,7 +39,7 @@ namespace OtomasyonServisi.WSOtomasyon
             return Metin("SELECT STOKKODU FROM ZZZ_MBTETIKETLERIMIZ WHERE BARKODTEK=@p0 ORDER BY ID DESC LIMIT 1", k);
         }
 
-        const string StokSatirKolonlari = "0 AS UNIQUEETIKET,'' AS ETIKETBARKODU,0 AS KUTUMIKTARI,'' AS DEPONO,'' AS ADRESKODU,0 AS ADRESTEKIMIKTAR,'' AS PALETNO,'' AS PARTIKODU,0 AS LOTNO,NULL AS SKT,0 AS AdrestekiMiktar";
+        const string StokSatirKolonlari = "0 AS UNIQUEETIKET,'' AS ETIKETBARKODU,0 AS KUTUMIKTARI,'' AS DEPONO,'' AS ADRESKODU,0 AS ADRESTEKIMIKTAR,'' AS PALETNO,'' AS PARTIKODU,0 AS LOTNO,NULL AS SKT";
 
         // ---------------------------------------------------------------- stock cards
         [WebMethod]
@@ -89,7 +89,7 @@ namespace OtomasyonServisi.WSOtomasyon
         [WebMethod]
         public DataSet StokGetir(string stokKoduYadaBarkodu)
         {
-            return Kume("SELECT S.*,'1' AS bar_birimpntr,'0' AS bar_bedenpntr," + StokSatirKolonlari + " FROM STOKLAR S WHERE S.sto_kod=@p0 LIMIT 1", "STOKLAR", Kes(stokKoduYadaBarkodu));
+            return Kume("SELECT S.*,'1' AS bar_birimpntr,'0' AS bar_bedenpntr," + StokSatirKolonlari + " FROM STOKLAR S WHERE S.sto_kod=@p0 LIMIT 1", "STOKLAR", StokKoduBul(stokKoduYadaBarkodu));
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace OtomasyonServisi.WSOtomasyon
                                "WHERE AKTIF=1 AND BARKODTEK=@p0 AND DEPONO=@p1 GROUP BY ADRESKODU HAVING M>0 ORDER BY M DESC LIMIT 1", "Y", k, depo);
             return Kume("SELECT S.*,@p1 AS bar_kodu,S.sto_kod AS bar_stokkodu,'1' AS bar_birimpntr,'0' AS bar_bedenpntr,@p2 AS bar_partikodu,@p3 AS bar_lotno," +
                         "1 AS UNIQUEETIKET,@p1 AS ETIKETBARKODU,@p4 AS KUTUMIKTARI,@p5 AS DEPONO,@p6 AS ADRESKODU,@p7 AS ADRESTEKIMIKTAR,@p8 AS PALETNO," +
-                        "@p2 AS PARTIKODU,@p3 AS LOTNO,(SELECT pl_son_kullanim_tar FROM PARTILOT WHERE pl_stokkodu=S.sto_kod AND pl_partikodu=@p2 AND pl_lotno=@p3 LIMIT 1) AS SKT,@p7 AS AdrestekiMiktar " +
+                        "@p2 AS PARTIKODU,@p3 AS LOTNO,(SELECT pl_son_kullanim_tar FROM PARTILOT WHERE pl_stokkodu=S.sto_kod AND pl_partikodu=@p2 AND pl_lotno=@p3 LIMIT 1) AS SKT " +
                         "FROM STOKLAR S WHERE S.sto_kod=@p0", "BARKOD_TANIMLARI",
                         e["STOKKODU"].ToString(), k, e["PARTIKODU"].ToString(), e["LOTNO"].ToString(), SayiyaCevir(e["KUTUMIKTARI"]), depo,
                         yer.Rows.Count > 0 ? yer.Rows[0]["ADRESKODU"].ToString() : "", yer.Rows.Count > 0 ? SayiyaCevir(yer.Rows[0]["M"]) : 0, e["PALETNO"].ToString());
@@ -247,8 +247,8 @@ namespace OtomasyonServisi.WSOtomasyon
             "(SELECT pl_uretim_tar FROM PARTILOT WHERE pl_stokkodu=A.STOKKODU AND pl_partikodu=A.PARTIKODU AND pl_lotno=A.LOTNO LIMIT 1) AS URETIMTARIHI," +
             "A.ADRESKODU,SUM(CASE WHEN A.GIRISCIKISTIPI='G' THEN A.MIKTAR ELSE -A.MIKTAR END) AS AdrestekiMiktar,IFNULL(A.BARKODTEK,'') AS BARKODTEK,IFNULL(A.BEDENKODU,'') AS BEDENKODU,IFNULL(A.BEDENNUMARASI,'') AS BEDENNUMARASI " +
             "FROM MBTADRESYERLESIM A LEFT JOIN STOKLAR S ON S.sto_kod=A.STOKKODU WHERE A.AKTIF=1 ";
-        const string AdresListeGrup = " GROUP BY A.STOKKODU,S.sto_isim,A.PARTIKODU,A.LOTNO,A.ADRESKODU,A.BARKODTEK,A.BEDENKODU,A.BEDENNUMARASI HAVING AdrestekiMiktar>0 ORDER BY A.ADRESKODU,A.PARTIKODU,A.LOTNO";
-        const string AdresListeGrupKumulatif = " GROUP BY A.STOKKODU,S.sto_isim,A.PARTIKODU,A.LOTNO,A.ADRESKODU HAVING AdrestekiMiktar>0 ORDER BY A.ADRESKODU,A.PARTIKODU,A.LOTNO";
+        const string AdresListeGrup = " GROUP BY A.STOKKODU,S.sto_isim,A.PARTIKODU,A.LOTNO,A.ADRESKODU,A.BARKODTEK,A.BEDENKODU,A.BEDENNUMARASI HAVING SUM(CASE WHEN A.GIRISCIKISTIPI='G' THEN A.MIKTAR ELSE -A.MIKTAR END)>0 ORDER BY A.ADRESKODU,A.PARTIKODU,A.LOTNO";
+        const string AdresListeGrupKumulatif = " GROUP BY A.STOKKODU,S.sto_isim,A.PARTIKODU,A.LOTNO,A.ADRESKODU HAVING SUM(CASE WHEN A.GIRISCIKISTIPI='G' THEN A.MIKTAR ELSE -A.MIKTAR END)>0 ORDER BY A.ADRESKODU,A.PARTIKODU,A.LOTNO";
 
         [WebMethod]
         public DataSet StokDinamikDepoAdresteNelerVar(string AdresKodu, string depoNo)

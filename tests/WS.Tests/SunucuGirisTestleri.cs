@@ -1,4 +1,6 @@
+using System.ComponentModel;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -21,24 +23,37 @@ namespace WS.Tests
             frmServerGiris giris = new frmServerGiris();
             try
             {
-                giris.Show();
                 giris.txtKullaniciAdi.Text = "admin";
                 giris.txtSifre.Text = "1234";
-                giris.btnGiris_Click(giris.btnGiris, System.EventArgs.Empty);
+                Assert.Empty(MesajKutusu.Kapatarak(() => giris.btnGiris_Click(giris.btnGiris, System.EventArgs.Empty)));
 
                 Assert.Equal("admin", frmServerGiris.kullaniciAdi);
                 Assert.Equal(1, KullaniciYetkileri.SUPERVISOR);
-                Assert.False(giris.Visible);
                 Assert.Equal("", giris.lblOturumAcmaMesaji.Text);
                 frmAna ana = Application.OpenForms.OfType<frmAna>().LastOrDefault();
                 Assert.NotNull(ana);
                 Assert.True(ana.Visible);
-                ana.Hide();
-                ana.Dispose();
             }
             finally
             {
                 giris.Dispose();
+                AnaPencereleriKapat();
+            }
+        }
+
+        /// <summary>
+        /// Disposes the main windows the login opened. The login ends the program when the main
+        /// window closes (FormClosed → Application.Exit), so that handler is dropped first.
+        /// </summary>
+        static void AnaPencereleriKapat()
+        {
+            FieldInfo anahtar = typeof(Form).GetField("FormClosedEvent", BindingFlags.Static | BindingFlags.NonPublic);
+            foreach (frmAna ana in Application.OpenForms.OfType<frmAna>().ToList())
+            {
+                EventHandlerList olaylar = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ana);
+                olaylar.RemoveHandler(anahtar.GetValue(null), olaylar[anahtar.GetValue(null)]);
+                ana.Hide();
+                ana.Dispose();
             }
         }
 

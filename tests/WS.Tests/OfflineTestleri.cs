@@ -1,0 +1,111 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Xunit;
+
+namespace WS.Tests
+{
+    /// <summary>
+    /// The terminal's offline database (SQL Server Compact stand-in) made and used through
+    /// IslemlerOflline: the main and company databases with their tables, then counting, barcode
+    /// look-up and login on what was written. Each test has its own folder.
+    /// </summary>
+    public class OfflineTestleri : IDisposable
+    {
+        readonly string klasor;
+        readonly Oflline isl;
+
+        /// <summary>IslemlerOflline is internal to the program; its public methods are called by name.</summary>
+        class Oflline
+        {
+            static readonly Type tip = typeof(frmServerGiris).Assembly.GetType("WS.IslemlerOflline", true);
+            readonly object nesne = Activator.CreateInstance(tip, true);
+
+            public static object Cagir(object nesne, string ad, params object[] arg)
+            {
+                MethodInfo m = tip.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
+                    .Single(x => x.Name == ad && x.GetParameters().Length == arg.Length);
+                try { return m.Invoke(nesne, arg); }
+                catch (TargetInvocationException e) { throw e.InnerException; }
+            }
+
+            object C(string ad, params object[] arg) { return Cagir(nesne, ad, arg); }
+
+            public void anaDatabaseKur() { C("anaDatabaseKur"); }
+            public void AnaTablolariOlustur() { C("AnaTablolariOlustur"); }
+            public void sirketDatabaseKur(string s) { C("sirketDatabaseKur", s); }
+            public void SirketTablolariOlustur(string s) { C("SirketTablolariOlustur", s); }
+            public void GuncellemeleriYap(string s) { C("GuncellemeleriYap", s); }
+            public static bool sqlCalistirVeriAlirkenArray(string[] sql, bool mesaj, string cs) { return (bool)Cagir(null, "sqlCalistirVeriAlirkenArray", sql, mesaj, cs); }
+            public bool SayimKaydet(params object[] a) { return (bool)C("SayimKaydet", a); }
+            public DataSet SayimEvragiGetir(string a, string b, string c) { return (DataSet)C("SayimEvragiGetir", a, b, c); }
+            public DataSet BarkodtanStokGetir(string a) { return (DataSet)C("BarkodtanStokGetir", a); }
+            public bool KullaniciGirisKontrol(string a, string b) { return (bool)C("KullaniciGirisKontrol", a, b); }
+        }
+
+        public OfflineTestleri()
+        {
+            Ortam.SunucuAyarlari();
+            klasor = Ortam.YeniKlasor();
+            frmServerGiris.dbKlasorYolu = klasor + "/";
+            frmServerGiris.connectionStringCEAna = "Data Source=" + klasor + "/MikroDesktop.sdf";
+            frmServerGiris.connectionStringCESirket = "Data Source=" + klasor + "/TSTSRV.sdf";
+            isl = new Oflline();
+            // The table scripts' error paths show a message box: none may appear.
+            Assert.Empty(MesajKutusu.Kapatarak(() =>
+            {
+                isl.anaDatabaseKur();
+                isl.AnaTablolariOlustur();
+                isl.sirketDatabaseKur("TSTSRV");
+                isl.SirketTablolariOlustur("TSTSRV");
+                isl.GuncellemeleriYap("TSTSRV");
+            }));
+            Assert.True(Oflline.sqlCalistirVeriAlirkenArray(new[]
+            {
+                "INSERT INTO STOKLAR (sto_kod,sto_isim,sto_toptan_vergi,sto_birim1_ad,sto_birim1_katsayi) VALUES ('S1','Stok Bir',18,'ADET',1)",
+                "INSERT INTO BARKOD_TANIMLARI (bar_kodu,bar_stokkodu,bar_birimpntr,bar_lotno) VALUES ('8690001','S1',1,0)",
+                "INSERT INTO MBTKULLANICILAR (TERMINALNO,KULLANICIADI,SIFRE,DEPONO,REYONKODU,AKTIF) VALUES (1,'ali','1','1','',1)",
+                "INSERT INTO MBTKULLANICILAR (TERMINALNO,KULLANICIADI,SIFRE,DEPONO,REYONKODU,AKTIF) VALUES (1,'veli','1','1','',0)"
+            }, false, "Data Source=" + klasor + "/TSTSRV"));
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(klasor, true); } catch (IOException) { }
+        }
+
+        [Fact]
+        public void DatabasesAreCreatedAsFilesWithTheirTables()
+        {
+            Assert.True(File.Exists(Path.Combine(klasor, "MikroDesktop.sdf")));
+            Assert.True(File.Exists(Path.Combine(klasor, "TSTSRV.sdf")));
+
+            DataRow satir = isl.BarkodtanStokGetir("8690001").Tables["BARKOD_TANIMLARI"].Rows[0];
+            Assert.Equal("S1", satir["sto_kod"].ToString());
+            Assert.Equal("Stok Bir", satir["sto_isim"].ToString());
+            Assert.Equal(0, isl.BarkodtanStokGetir("yok").Tables["BARKOD_TANIMLARI"].Rows.Count);
+        }
+
+        [Fact]
+        public void RepeatedCountOfTheSameStockAddsToOneRow()
+        {
+            Assert.True(isl.SayimKaydet("S", "1", "B1", "T1", DateTime.Today, "1", "S1", "", 0, "", 2.5, "ADET", "8690001", "1", "1", 0));
+            Assert.True(isl.SayimKaydet("S", "1", "B1", "T1", DateTime.Today, "1", "S1", "", 0, "", 1.5, "ADET", "8690001", "1", "1", 0));
+
+            DataTable sayim = isl.SayimEvragiGetir("1", "2", "1").Tables["SAYIM_SONUCLARI"];
+            Assert.Equal(1, sayim.Rows.Count);
+            Assert.Equal(4.0, Convert.ToDouble(sayim.Rows[0]["sym_miktar2"]));
+            Assert.Equal("S1", sayim.Rows[0]["sym_Stokkodu"].ToString());
+        }
+
+        [Fact]
+        public void OfflineLoginNeedsTheRightPasswordAndAnActiveUser()
+        {
+            Assert.True(isl.KullaniciGirisKontrol("ali", "1"));
+            Assert.False(isl.KullaniciGirisKontrol("ali", "2"));
+            Assert.False(isl.KullaniciGirisKontrol("veli", "1"));
+        }
+    }
+}

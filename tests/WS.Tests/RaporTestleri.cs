@@ -1,0 +1,163 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Xunit;
+
+namespace WS.Tests
+{
+    /// <summary>
+    /// Label printing: the queue pass of frmAna (timerYazdirma → EtiketYazDevexSistemeTanimliOlanlar)
+    /// prints a queued MBTETIKETLER row through its report to the printer stand-in, and the small
+    /// label (KucukEtiket) prints what its printing code puts in it. Each test uses its own printer
+    /// name and computer name, so only its own queue rows match.
+    /// </summary>
+    public class RaporTestleri : IDisposable
+    {
+        const string Bilgisayar = "TST-SRV-PC";
+
+        public RaporTestleri()
+        {
+            Ortam.SunucuAyarlari();
+            Temizle();
+        }
+
+        public void Dispose()
+        {
+            Temizle();
+        }
+
+        static void Temizle()
+        {
+            SistemIslemleri.sqlCalistir("DELETE FROM MBTETIKETLER WHERE YAZICIADI LIKE 'TST_SRV_%'", false, "", "");
+            SistemIslemleri.sqlCalistir("DELETE FROM MBTYAZICITANIMLARI WHERE YAZICI LIKE 'TST_SRV_%'", false, "", "");
+        }
+
+        /// <summary>The printer stand-in's text file for one printer, emptied before a test prints to it.</summary>
+        static string YaziciDosyasi(string yazici)
+        {
+            string dosya = Path.Combine(Ortam.StubDir, "printer", yazici + ".txt");
+            if (File.Exists(dosya)) File.Delete(dosya);
+            return dosya;
+        }
+
+        /// <summary>Printed lines of the stand-in's file: job headers ("# job …") and "page, control, kind, text" rows.</summary>
+        static List<string[]> Basilanlar(string dosya)
+        {
+            Assert.True(File.Exists(dosya), "nothing was printed to " + dosya);
+            return File.ReadAllLines(dosya).Select(l => l.Split('\t')).ToList();
+        }
+
+        static int IsSayisi(List<string[]> satirlar)
+        {
+            return satirlar.Count(s => s[0] == "# job");
+        }
+
+        static string Yazilan(List<string[]> satirlar, string kontrol)
+        {
+            string[] s = satirlar.FirstOrDefault(x => x.Length >= 4 && x[1] == kontrol);
+            Assert.True(s != null, kontrol + " was not printed");
+            return s[3];
+        }
+
+        static void YaziciTanimla(string yazici)
+        {
+            SistemIslemleri.sqlCalistir("INSERT INTO MBTYAZICITANIMLARI (AKTIF,BILGISAYARADI,DEPONO,SIRANO,TERMINALNO,TIPI,YAZDIRMATIPI,YAZICI) VALUES (1,'" + Bilgisayar + "',1,1,'0','ETIKET','SERVER','" + yazici + "')", false, "", "");
+        }
+
+        static void EtiketKuyrugaEkle(string yazici, string sablon, string stokKodu, string okutulanBarkod, int adet)
+        {
+            SistemIslemleri.sqlCalistir("INSERT INTO MBTETIKETLER (AKTIF,DEPONO,ETIKETMIKTARI,STOKKODU,SABLONADI,YAZICIADI,TERMINALNO,OKUTULANBARKOD,PARTIKODU,LOTNO,MIKTAR,SERINUMARASI) VALUES (1,1," + adet + ",'" + stokKodu + "','" + sablon + "','" + yazici + "','0','" + okutulanBarkod + "','','0',1,'')", false, "", "");
+        }
+
+        static int AktifSatir(string yazici)
+        {
+            using (SqlConnection baglan = new SqlConnection(Ortam.ConnString))
+            {
+                baglan.Open();
+                SqlCommand cmd = new SqlCommand("SELECT COUNT(*) FROM MBTETIKETLER WHERE AKTIF=1 AND YAZICIADI=@Y", baglan);
+                cmd.Parameters.AddWithValue("@Y", yazici);
+                return Convert.ToInt32(cmd.ExecuteScalar());
+            }
+        }
+
+        /// <summary>One pass of frmAna's label queue, as timerYazdirma_Tick runs it in SERVER print mode.</summary>
+        static void KuyrukGecisi()
+        {
+            frmServerGiris.yazdirmaTipiSunucumuLokalmi = "SERVER";
+            frmServerGiris.bilgisayarAdi = Bilgisayar;
+            frmServerGiris.etiketUnvan = "TST ETIKET UNVAN";
+            using (frmAna ana = new frmAna())
+            {
+                typeof(frmAna).GetMethod("EtiketYazDevexSistemeTanimliOlanlar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ana, null);
+            }
+        }
+
+        [Fact]
+        public void QueuedShelfLabelIsPrintedWithTheStocksDataAndLeavesTheQueue()
+        {
+            string dosya = YaziciDosyasi("TST_SRV_RAF");
+            YaziciTanimla("TST_SRV_RAF");
+            EtiketKuyrugaEkle("TST_SRV_RAF", "RafEtiketi", "STK001", "", 1);
+
+            KuyrukGecisi();
+
+            List<string[]> basilan = Basilanlar(dosya);
+            Assert.Equal(1, IsSayisi(basilan));
+            Assert.Equal("CAY 1000 GR", Yazilan(basilan, "lblUrunAdi1"));
+            Assert.Equal("TST ETIKET UNVAN", Yazilan(basilan, "lblFirmaAdi"));
+            // No scanned barcode: the stock's own barcode is printed.
+            Assert.Equal("8690000000011", Yazilan(basilan, "lblBarkodEAN13"));
+            Assert.Equal("ADET", Yazilan(basilan, "lblBirimKodu"));
+            Assert.Equal(0, AktifSatir("TST_SRV_RAF"));
+        }
+
+        [Fact]
+        public void ScannedBarcodeIsPrintedAndAnOversizedCountPrintsOnce()
+        {
+            string dosya = YaziciDosyasi("TST_SRV_RAF_DIK");
+            YaziciTanimla("TST_SRV_RAF_DIK");
+            EtiketKuyrugaEkle("TST_SRV_RAF_DIK", "RafEtiketiDik", "STK002", "TST123456", 250);
+
+            KuyrukGecisi();
+
+            List<string[]> basilan = Basilanlar(dosya);
+            Assert.Equal(1, IsSayisi(basilan));
+            Assert.Equal("TST123456", Yazilan(basilan, "lblBarkodEAN13"));
+            Assert.Equal("SEKER 5 KG", Yazilan(basilan, "lblUrunAdi1"));
+            Assert.Equal(0, AktifSatir("TST_SRV_RAF_DIK"));
+        }
+
+        [Fact]
+        public void SmallLabelPrintsItsStockTextAndBarcode()
+        {
+            // Filled as frmAna's small-label run (EtiketYazDevexTortabex) fills it for stock
+            // STK003, batch P2024, lot 1, quantity 6.
+            string dosya = YaziciDosyasi("TST_SRV_KUCUK");
+            string stoKod = "STK003", parti = "P2024", lot = "1";
+            string skt = Stoklar.partiLotKartiSKT(parti, lot, stoKod);
+            KucukEtiket kucukEtiket = new KucukEtiket();
+            kucukEtiket.lblStokAdi.Text = Stoklar.stokAdiNe(stoKod);
+            kucukEtiket.lblQRBarcode.Text = stoKod + ";" + parti + ";" + lot + ";" + skt + ";" + Math.Round(6.0, 3).ToString();
+            kucukEtiket.lblBarkod.Text = stoKod + ";" + parti + ";" + lot;
+            kucukEtiket.lblLotNo.Text = "L:" + lot;
+            kucukEtiket.lblPartiKodu.Text = "P:" + parti;
+            kucukEtiket.lblStokKodu.Text = "Kodu:" + stoKod;
+            kucukEtiket.lblMiktar.Text = "Miktar: 6-" + Stoklar.stokBirimNe(stoKod);
+            kucukEtiket.lblSKT.Text = "T.E.Tük.Tarihi:" + skt;
+
+            kucukEtiket.Print("TST_SRV_KUCUK");
+
+            List<string[]> basilan = Basilanlar(dosya);
+            Assert.Equal(1, IsSayisi(basilan));
+            Assert.Equal("ZEYTINYAGI 1 LT", Yazilan(basilan, "lblStokAdi"));
+            Assert.Equal("STK003;P2024;1", Yazilan(basilan, "lblBarkod"));
+            Assert.StartsWith("barcode", basilan.First(s => s.Length >= 4 && s[1] == "lblBarkod")[2]);
+            Assert.Equal("Miktar: 6-ADET", Yazilan(basilan, "lblMiktar"));
+            Assert.NotEqual("", skt);
+            Assert.Equal("T.E.Tük.Tarihi:" + skt, Yazilan(basilan, "lblSKT"));
+        }
+    }
+}

@@ -1,0 +1,375 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace WS.Tests
+{
+    /// <summary>
+    /// The terminal screens frmTerminalAnaMenu opens, each through its own code: the statics the menu sets, the screen
+    /// created and shown (not modally), input typed into it and its handler run; then what it wrote or listed.
+    /// Paths that end in a modal message are left out (they block under Mono).
+    /// </summary>
+    public class TerminalEkranTestleri
+    {
+        static void Kapat(Form f)
+        {
+            f.Hide();
+            f.Dispose();
+        }
+
+        [Fact]
+        public void MenuWiresEveryClickHandlerItDeclares()
+        {
+            using (frmTerminalAnaMenu menu = new frmTerminalAnaMenu())
+            {
+                FieldInfo anahtarAlani = typeof(Control).GetField("ClickEvent", BindingFlags.Static | BindingFlags.NonPublic)
+                                         ?? typeof(Control).GetField("EventClick", BindingFlags.Static | BindingFlags.NonPublic);
+                object anahtar = anahtarAlani.GetValue(null);
+                PropertyInfo olaylar = typeof(Component).GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic);
+                var eksik = new System.Collections.Generic.List<string>();
+                int sayi = 0;
+                foreach (MethodInfo m in typeof(frmTerminalAnaMenu).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                                                                   .Where(x => x.Name.EndsWith("_Click")))
+                {
+                    FieldInfo alan = typeof(frmTerminalAnaMenu).GetField(m.Name.Substring(0, m.Name.Length - "_Click".Length), BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (alan == null || !(alan.GetValue(menu) is Control)) continue;
+                    sayi++;
+                    Delegate d = ((EventHandlerList)olaylar.GetValue(alan.GetValue(menu)))[anahtar];
+                    if (d == null || !d.GetInvocationList().Any(x => x.Method == m)) eksik.Add(m.Name);
+                }
+                Assert.True(sayi > 40, "buttons found: " + sayi);
+                Assert.Empty(eksik);
+            }
+        }
+
+        [Fact]
+        public void DepotEntrySlipWritesTheScannedLine()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                // as btnDepoGiris_Click
+                TerminalOrtami.GirisYapilmis("depo", "DEPOGIRIS");
+                frmTerminalDepoGirisCikis.gelenTip = 0;
+                frmTerminalDepoGirisCikis.gelenCins = 10;
+                frmTerminalDepoGirisCikis.gelenNormalIade = 0;
+                frmTerminalDepoGirisCikis.gelenEvrakTip = 12;
+                frmTerminalDepoGirisCikis.gelenDisTicaretTuru = 0;
+                frmTerminalDepoGirisCikis.evrakTipi = "DEPOGIRIS";
+                frmTerminalDepoGirisCikis.normalIade = "NORMAL";
+                frmTerminalDepoGirisCikis.girisCikisTipi = "G";
+                frmTerminalDepoGirisCikis frm = new frmTerminalDepoGirisCikis();
+                try
+                {
+                    frm.Show();
+                    Assert.Equal("DEPOGIRIS", frm.Text);
+                    Assert.StartsWith("1;", TerminalOrtami.Kontrol<ComboBox>(frm, "cmbDepo").Text);
+
+                    string seri = "TG" + stok.Kod.Substring(2, 4);
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text = "1";
+                    TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkod");
+                    barkod.Text = stok.Barkod;
+                    TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod);
+                    Assert.True(frm.stokBulundumu);
+                    TextBox miktar = TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar");
+                    miktar.Text = "3";
+                    TerminalOrtami.Enter(frm, "txtMiktar_KeyDown", miktar);
+
+                    var satirlar = TerminalOrtami.Satirlar("SELECT sth_tip,sth_cins,sth_evraktip,sth_miktar,sth_giris_depo_no FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0 AND sth_stok_kod=@p1", seri, stok.Kod);
+                    Assert.Single(satirlar);
+                    Assert.Equal(new[] { "0", "10", "12", "3", "1" }, satirlar[0].Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)).ToArray());
+                    Assert.Equal(3.0, Convert.ToDouble(TerminalOrtami.Deger("SELECT SUM(MIKTAR) FROM MBTADRESYERLESIM WHERE EVRAKSERI=@p0 AND STOKKODU=@p1 AND GIRISCIKISTIPI='G'", seri, stok.Kod)));
+                    Assert.Equal("", barkod.Text);
+                }
+                finally
+                {
+                    Kapat(frm);
+                }
+            }
+        }
+
+        [Fact]
+        public void DispatchNoteChosenFromTheListOpensWithItsLines()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                string seri = "TI" + stok.Kod.Substring(2, 4);
+                WSOtomasyon.WebService ws = TerminalOrtami.Servis();
+                Assert.NotEqual("-1", ws.StokHarKaydetIrsaliyeVeDAT("depo", "1234", seri, 1, DateTime.Today, "", 0, DateTime.Today, "", "320.01.001", stok.Kod,
+                    10, 6, 1, 60, 0, 0, 0, 0, 0, 0, 0, 0, "", "", 1, 1, "0", 0, "", 0, "", "", "", 0, 0, "", "", "", 0, 0, 13, 0, 0)[0]);
+
+                // as btnAlisIrsaliyesi_Click, with the note frmTerminalIrsaliyeListesi hands over
+                TerminalOrtami.GirisYapilmis("depo", "ALISIRSALIYESI");
+                frmTerminalIrsaliye.gelenTip = 0;
+                frmTerminalIrsaliye.gelenCins = 0;
+                frmTerminalIrsaliye.gelenNormalIade = 0;
+                frmTerminalIrsaliye.gelenEvrakTip = 13;
+                frmTerminalIrsaliye.gelenDisTicaretTuru = 0;
+                frmTerminalIrsaliye.evrakTipi = "ALISIRSALIYESI";
+                frmTerminalIrsaliye.normalIade = "NORMAL";
+                frmTerminalIrsaliye.girisCikisTipi = "G";
+                frmTerminalIrsaliye.sth_evrakno_seri = seri;
+                frmTerminalIrsaliye.sth_evrakno_sira = "1";
+                frmTerminalIrsaliye frm = new frmTerminalIrsaliye();
+                try
+                {
+                    frm.Show();
+                    ListView liste = TerminalOrtami.Kontrol<ListView>(frm, "lvListeUstBilgi");
+                    Assert.Single(liste.Items.Cast<ListViewItem>());
+                    Assert.Equal(stok.Kod, liste.Items[0].SubItems[1].Text);
+                    Assert.Equal("320.01.001", TerminalOrtami.Kontrol<TextBox>(frm, "txtMusteriKodu").Text);
+                    Assert.False(TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Enabled);
+                    Assert.False(frm.yeniEvrakmi);
+                }
+                finally
+                {
+                    Kapat(frm);
+                    frmTerminalIrsaliye.sth_evrakno_seri = "";
+                    frmTerminalIrsaliye.sth_evrakno_sira = "";
+                }
+            }
+        }
+
+        [Fact]
+        public void ControlledGoodsAcceptanceListsTheWaitingPurchaseOrdersApprovedOnesWhenAsked()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                string seri = "TK" + stok.Kod.Substring(2, 4);
+                WSOtomasyon.WebService ws = TerminalOrtami.Servis();
+                Assert.NotEqual("-1", ws.SiparisKaydet("depo", "1234", seri, 1, "320.01.001", DateTime.Today, stok.Kod, 8, 1, "", 1, 0)[0]);
+
+                // as btnKontrolluMalGirisi_Click
+                TerminalOrtami.GirisYapilmis("depo", "SIPARISKABUL");
+                frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+                frmTerminalKontrolluSiparisBaslangic.siparisToplama = false;
+                frmTerminalKontrolluSiparisBaslangic.sip_tip = 1;
+                frmTerminalKontrolluSiparisBaslangic.sip_cins = 0;
+                frmTerminalKontrolluSiparisBaslangic.sth_tip = 0;
+                frmTerminalKontrolluSiparisBaslangic.sth_cins = 0;
+                frmTerminalKontrolluSiparisBaslangic.sth_normalIade = 0;
+                frmTerminalKontrolluSiparisBaslangic.sth_evrakTip = 13;
+                frmTerminalKontrolluSiparisBaslangic frm = new frmTerminalKontrolluSiparisBaslangic();
+                try
+                {
+                    frm.Show();
+                    Assert.StartsWith("1;", TerminalOrtami.Kontrol<ComboBox>(frm, "cmbSip_tip").Text);
+                    Assert.StartsWith("0;", TerminalOrtami.Kontrol<ComboBox>(frm, "cmbSip_cins").Text);
+                    Assert.Equal("Seçili Evrağı Kabul Et", TerminalOrtami.Kontrol<Button>(frm, "btnSecveDevamEt").Text);
+
+                    TerminalOrtami.Kontrol<DateTimePicker>(frm, "dtPBaslangic").Value = DateTime.Today.AddDays(-1);
+                    TerminalOrtami.Kontrol<DateTimePicker>(frm, "dtpBitis").Value = DateTime.Today.AddDays(1);
+                    CheckBox onayli = TerminalOrtami.Kontrol<CheckBox>(frm, "chkOnayli");
+                    ListView liste = TerminalOrtami.Kontrol<ListView>(frm, "lvListeMaster");
+
+                    onayli.Checked = false;
+                    TerminalOrtami.Cagir(frm, "btnAra_Click", null, EventArgs.Empty);
+                    Assert.Contains(seri, liste.Items.Cast<ListViewItem>().Select(i => i.Text));
+
+                    // the new order has no approver: with "approved only" it must not be offered
+                    onayli.Checked = true;
+                    TerminalOrtami.Cagir(frm, "btnAra_Click", null, EventArgs.Empty);
+                    Assert.DoesNotContain(seri, liste.Items.Cast<ListViewItem>().Select(i => i.Text));
+                }
+                finally
+                {
+                    Kapat(frm);
+                }
+            }
+        }
+
+        [Fact]
+        public void LabelScreenQueuesTheScannedStockForPrinting()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                string sablon = "TTSABLON" + stok.Kod.Substring(2, 4);
+                string yazici = "TTYAZICI" + stok.Kod.Substring(2, 4);
+                TerminalOrtami.Sql("INSERT INTO MBTEVRAKSABLONLAR (DOSYAADI,DOSYAYOLU,RAPORKODU,SABLONTIPI) VALUES (@p0,'','','ETIKET')", sablon + ".repx");
+                TerminalOrtami.Sql("INSERT INTO MBTYAZICITANIMLARI (AKTIF,BILGISAYARADI,DEPONO,SIRANO,TERMINALNO,TIPI,YAZDIRMATIPI,YAZICI) VALUES (1,'',1,99,'1','ETIKET','',@p0)", yazici);
+                frmTerminalEtiketBasim frm = null;
+                try
+                {
+                    // as btnEtiketBasimIslemleri_Click
+                    TerminalOrtami.GirisYapilmis("depo", "ETIKET");
+                    frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+                    frmTerminalGiris.kullaniciVarsayilanEtiketYazici = yazici;
+                    frm = new frmTerminalEtiketBasim();
+                    frm.Show();
+                    Assert.Equal(yazici, TerminalOrtami.Kontrol<ComboBox>(frm, "cmbYazicilar").Text);
+                    TerminalOrtami.Kontrol<ComboBox>(frm, "cmbEtiketTipi").SelectedItem = sablon;
+                    string evrak = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text;
+
+                    TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkod");
+                    barkod.Text = stok.Barkod;
+                    TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod);
+                    Assert.Equal(stok.Adi, TerminalOrtami.Kontrol<Label>(frm, "lblStokAdi").Text);
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar").Text = "5";
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtEtiketMiktari").Text = "2";
+                    TerminalOrtami.Cagir(frm, "btnEkle_Click", null, EventArgs.Empty);
+
+                    var satir = TerminalOrtami.Satirlar("SELECT EVRAKSIRA,MIKTAR,ETIKETMIKTARI,SABLONADI,YAZICIADI,DEPONO FROM MBTETIKETLER WHERE STOKKODU=@p0", stok.Kod);
+                    Assert.Single(satir);
+                    Assert.Equal(new[] { evrak, "5", "2", sablon, yazici, "1" },
+                                 satir[0].Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)).ToArray());
+
+                    TerminalOrtami.Kontrol<TabControl>(frm, "tabControl1").SelectedIndex = 2;
+                    ListView liste = TerminalOrtami.Kontrol<ListView>(frm, "lvListe");
+                    Assert.Contains(stok.Kod, liste.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+
+                    // without a found stock nothing is queued
+                    TerminalOrtami.Cagir(frm, "btnEkle_Click", null, EventArgs.Empty);
+                    Assert.Single(TerminalOrtami.Satirlar("SELECT ID FROM MBTETIKETLER WHERE STOKKODU=@p0", stok.Kod));
+                }
+                finally
+                {
+                    if (frm != null) Kapat(frm);
+                    TerminalOrtami.Sql("DELETE FROM MBTEVRAKSABLONLAR WHERE DOSYAADI=@p0", sablon + ".repx");
+                    TerminalOrtami.Sql("DELETE FROM MBTYAZICITANIMLARI WHERE YAZICI=@p0", yazici);
+                    frmTerminalGiris.kullaniciVarsayilanEtiketYazici = "";
+                }
+            }
+        }
+
+        [Fact]
+        public void StockWhereScreenListsTheAddressesOfTheCallersBatch()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                foreach (var a in new[] { new { Adres = "A-01-01", Parti = "P1", Miktar = 5 }, new { Adres = "A-01-02", Parti = "P2", Miktar = 3 } })
+                    TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (ADRESKODU,AKTIF,DEPONO,EVRAKSERI,EVRAKSIRA,GIRISCIKISTIPI,LOTNO,MIKTAR,PARTIKODU,STOKKODU,TARIH) VALUES (@p0,1,1,'TTA','1','G','1',@p1,@p2,@p3,@p4)",
+                                       a.Adres, a.Miktar, a.Parti, stok.Kod, DateTime.Today);
+
+                TerminalOrtami.GirisYapilmis("depo", "DINAMIKDEPO");
+                // as a document screen opens it for its line
+                DinamikDepo.frmTerminalStokNerede.gelenStokKodu = stok.Kod;
+                DinamikDepo.frmTerminalStokNerede.gelenPartiKodu = "P1";
+                DinamikDepo.frmTerminalStokNerede.gelenLotNo = 1;
+                DinamikDepo.frmTerminalStokNerede.islemYapilanDepoNo = "1";
+                var frm = new DinamikDepo.frmTerminalStokNerede();
+                try
+                {
+                    frm.Show();
+                    ListView liste = TerminalOrtami.Kontrol<ListView>(frm, "lvListeAdres");
+                    Assert.Equal(new[] { "A-01-01" }, liste.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
+                    Assert.Equal("5", liste.Items[0].SubItems[4].Text);
+                }
+                finally
+                {
+                    Kapat(frm);
+                }
+
+                // as the menu opens it: the stock typed in (its barcode), every address
+                DinamikDepo.frmTerminalStokNerede.gelenStokKodu = "";
+                DinamikDepo.frmTerminalStokNerede.gelenPartiKodu = "";
+                DinamikDepo.frmTerminalStokNerede.gelenLotNo = 0;
+                DinamikDepo.frmTerminalStokNerede.islemYapilanDepoNo = "0";
+                frm = new DinamikDepo.frmTerminalStokNerede();
+                try
+                {
+                    frm.Show();
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtStokKodu").Text = stok.Barkod;
+                    TerminalOrtami.Cagir(frm, "Listele");
+                    Assert.Equal(stok.Kod, TerminalOrtami.Kontrol<TextBox>(frm, "txtStokKodu").Text);
+                    Assert.Equal(stok.Adi, TerminalOrtami.Kontrol<Label>(frm, "lblStokAdi").Text);
+                    Assert.Equal(new[] { "A-01-01", "A-01-02" }, TerminalOrtami.Kontrol<ListView>(frm, "lvListeAdres").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
+                }
+                finally
+                {
+                    Kapat(frm);
+                }
+            }
+        }
+
+        [Fact]
+        public void MessageSentIsListedAndMarkedReadWhenTheReceiverOpensIt()
+        {
+            string h = Guid.NewGuid().ToString("N").Substring(0, 6);
+            string gonderen = "tt_a_" + h, alici = "tt_b_" + h;
+            WSOtomasyon.WebService ws = TerminalOrtami.Servis();
+            try
+            {
+                frmTerminalGiris.WebServisUrl = Ortam.WebServiceUrl;
+                frmTerminalGiris.kullaniciAdi = gonderen;
+                using (frmTerminalMesajlasma frm = new frmTerminalMesajlasma())
+                {
+                    frm.Show();
+                    TerminalOrtami.Alan<TextBox>(frm, "txtKisi").Text = alici;
+                    TerminalOrtami.Alan<TextBox>(frm, "txtMesaj").Text = "Rampa 2 hazir";
+                    TerminalOrtami.Cagir(frm, "btnGonder_Click", null, EventArgs.Empty);
+                    ListView liste = TerminalOrtami.Alan<ListView>(frm, "lvMesajlar");
+                    Assert.Single(liste.Items.Cast<ListViewItem>());
+                    Assert.Equal(new[] { gonderen, "Rampa 2 hazir", "OKUNMADI" }, liste.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray());
+                    Assert.Equal("", TerminalOrtami.Alan<TextBox>(frm, "txtMesaj").Text);
+                    frm.Hide();
+                }
+                Assert.Equal(1, ws.YeniMesajVarmi(alici));
+
+                frmTerminalGiris.kullaniciAdi = alici;
+                using (frmTerminalMesajlasma frm = new frmTerminalMesajlasma())
+                {
+                    frm.Show();
+                    TerminalOrtami.Alan<TextBox>(frm, "txtKisi").Text = gonderen;
+                    TerminalOrtami.Cagir(frm, "Listele");
+                    Assert.Single(TerminalOrtami.Alan<ListView>(frm, "lvMesajlar").Items.Cast<ListViewItem>());
+                    frm.Hide();
+                }
+                Assert.Equal(0, ws.YeniMesajVarmi(alici));
+            }
+            finally
+            {
+                TerminalOrtami.Sql("DELETE FROM MBTMESAJLASMA WHERE GONDEREN=@p0 OR ALICI=@p0", gonderen);
+            }
+        }
+
+        [Fact]
+        public void SettingsScreenWritesTheIniTheLoginReads()
+        {
+            string klasor = Ortam.YeniKlasor();
+            string url = frmTerminalGiris.WebServisUrl, no = frmTerminalGiris.terminalNo;
+            try
+            {
+                TerminalOrtami.IniYaz(klasor, Ortam.WebServiceUrl, "1", "Norvelia Test Terminali");
+                frmTerminalGiris.programAdi = "Norvelia Test Terminali";
+                using (frmTerminalIni frm = new frmTerminalIni())
+                {
+                    frm.Show();
+                    TextBox adres = TerminalOrtami.Kontrol<TextBox>(frm, "txtWebServisUrl");
+                    TextBox terminal = TerminalOrtami.Kontrol<TextBox>(frm, "txtTerminalNo");
+                    Assert.Equal(Ortam.WebServiceUrl, adres.Text);
+                    Assert.Equal("1", terminal.Text);
+
+                    // an empty address is not saved
+                    adres.Text = "";
+                    TerminalOrtami.Cagir(frm, "btnKaydet_Click", null, EventArgs.Empty);
+                    Assert.StartsWith(Ortam.WebServiceUrl, File.ReadAllText(Path.Combine(klasor, "norveliaMobile.ini")));
+
+                    adres.Text = Ortam.WebServiceUrlOffline;
+                    terminal.Text = "9";
+                    TerminalOrtami.Cagir(frm, "btnKaydet_Click", null, EventArgs.Empty);
+                }
+                string[] satirlar = File.ReadAllLines(Path.Combine(klasor, "norveliaMobile.ini"));
+                Assert.Equal(new[] { Ortam.WebServiceUrlOffline, "9", "Norvelia Test Terminali" }, satirlar.Take(3).ToArray());
+                Assert.Equal("9", frmTerminalGiris.terminalNo);
+
+                using (frmTerminalGiris giris = new frmTerminalGiris())
+                {
+                    frmTerminalGiris.terminalNo = "";
+                    giris.iniOku();
+                    Assert.Equal("9", frmTerminalGiris.terminalNo);
+                    Assert.Equal(Ortam.WebServiceUrlOffline, frmTerminalGiris.WebServisUrl);
+                }
+            }
+            finally
+            {
+                frmTerminalGiris.WebServisUrl = url;
+                frmTerminalGiris.terminalNo = no;
+                try { Directory.Delete(klasor, true); } catch { }
+            }
+        }
+    }
+}
