@@ -224,6 +224,7 @@ namespace WS
             }
             else if (!SistemIslemleri.kullaniciGirisKontrol(txtKullaniciAdi.Text, txtSifre.Text))
             {
+                timerOtomatikAcilis.Enabled = false; // the countdown would hide the message
                 lblOturumAcmaMesaji.Text = "Kullanıcı Adı ve Şifre Hatası!!!!";
                 txtSifre.SelectAll();
                 txtSifre.Focus();

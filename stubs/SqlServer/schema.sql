@@ -323,7 +323,7 @@ CREATE TABLE IF NOT EXISTS STOK_HAREKETLERI (
   sth_ismerkezi_kodu NVARCHAR(50) DEFAULT '',
   sth_istisna NVARCHAR(50) DEFAULT '',
   sth_karsikons_uid UNIQUEIDENTIFIER COLLATE NOCASE,
-  sth_kilitli INTEGER DEFAULT 0,
+  sth_kilitli BIT DEFAULT 0,
   sth_lastup_date DATETIME DEFAULT '1899-12-30 00:00:00.000',
   sth_lastup_user INTEGER DEFAULT 0,
   sth_lot_no INTEGER DEFAULT 0,

@@ -5,7 +5,7 @@
 --   admin / 1234   supervisor, depot 1
 --   depo  / 1234   plain user, depot 1
 -- Company: NORVELIA_DEMO (MBTPARAMETRELER row; SIRKETKODU 'DEMO', so LisansDemomu answers demo; no licence key).
--- Depots 1 (MERKEZ DEPO) and 2 (SATIS DEPO); stock cards with barcodes and units; customers; open orders with lines;
+-- Depots 1 (MERKEZ DEPO) and 2 (SATIS DEPO), transit depot 9; stock cards with barcodes and units; customers; open orders with lines;
 -- stock movements. Dates are relative to the day the database is made, so frmAna's dashboard totals are non-zero.
 
 -- ---- company / system ----
@@ -23,6 +23,8 @@ INSERT INTO MBTYETKILER (KULLANICIADI, MODULKODU, IZIN) VALUES
   ('depo', 'SUPERVISOR', 0),
   ('depo', 'ETIKET_YAZDIRMA', 1),
   ('depo', 'SIPARIS_TOPLAMA', 1);
+-- The ERP's own users (frmYetkilendirmeler lists them as "User_no;User_LongName").
+INSERT INTO KULLANICILAR (User_no, User_LongName) VALUES (1, 'SUPERVISOR'), (2, 'DEPO');
 
 INSERT INTO MBTSISTEMPARAMETRELERI (PARAMETREADI, DEGER, DEPOKODU) VALUES
   ('DEPOADRESTAKIBI', '0', '1'),
@@ -33,6 +35,8 @@ INSERT INTO MBTTERMINALLER (TERMINALNO, LISANSNO, DEPONO, AKTIF, TARIH, PORTNO) 
 
 -- ---- depots ----
 INSERT INTO DEPOLAR (dep_no, dep_adi, dep_tipi) VALUES (1, 'MERKEZ DEPO', 0), (2, 'SATIS DEPO', 0);
+-- transit depot of the transfers (dep_tipi 15, as frmSistemParametreleri lists them): the transfer screens select one on opening
+INSERT INTO DEPOLAR (dep_no, dep_adi, dep_tipi) VALUES (9, 'YOLDAKI MAL DEPOSU', 15);
 
 -- ---- stock cards, barcodes, lots ----
 INSERT INTO STOKLAR (sto_Guid, sto_kod, sto_isim, sto_kisa_ismi, sto_birim1_ad, sto_birim1_katsayi, sto_birim2_ad, sto_birim2_katsayi, sto_birim3_ad, sto_birim3_katsayi,
@@ -62,6 +66,8 @@ INSERT INTO CARI_HESAP_ADRESLERI (adr_cari_kod, adr_adres_no, adr_cadde, adr_sok
   ('120.01.001', 1, 'ATATURK CAD.', '1. SOK.', 'ISTANBUL', 'KADIKOY', 'TURKIYE', '02160000000'),
   ('120.01.002', 1, 'CUMHURIYET CAD.', '2. SOK.', 'ANKARA', 'CANKAYA', 'TURKIYE', '03120000000');
 INSERT INTO TESLIM_TURLERI (tslt_kod, tslt_ismi) VALUES ('1', 'KARGO'), ('2', 'ARAC');
+-- a sales representative (the subcontract slips select one on opening)
+INSERT INTO CARI_PERSONEL_TANIMLARI (cari_per_Guid, cari_per_kod, cari_per_adi, cari_per_soyadi) VALUES ('3F2504E0-4F89-11D3-9A0C-0305E82C3701', 'P01', 'ALI', 'SATICI');
 
 -- ---- orders (sip_tip 0 sales, 1 purchase; sip_OnaylayanKulNo > 0 approved; sip_kapat_fl 0 open) ----
 INSERT INTO SIPARISLER (sip_Guid, sip_tarih, sip_teslim_tarih, sip_tip, sip_cins, sip_evrakno_seri, sip_evrakno_sira, sip_satirno, sip_musteri_kod, sip_stok_kod,
