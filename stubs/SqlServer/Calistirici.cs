@@ -36,6 +36,7 @@ namespace SqlServerStandIn
         {
             veriTabaniAdi = vtAdi;
             baglanti = BaglantiAc(yol);
+            SqliteFonksiyonlari.Oturum = baglanti;
             string dosya = Path.GetDirectoryName(Path.GetFullPath(yol)).Replace("'", "''");
             string ad = vtAdi.Replace("'", "''");
             Yurut(@"

@@ -1,6 +1,8 @@
 // Stand-in for SQL Server (TDS on loopback, statements run on SQLite): T-SQL built-in functions that SQLite
 // lacks, registered with Mono.Data.Sqlite (LEN, YEAR, MONTH, DAY, DATEDIFF, DATEADD, DATEPART, CHARINDEX,
-// LEFT, RIGHT, NEWID, CONCAT, SPACE, REPLICATE, FLOOR, CEILING, STR, TSQL_CONVERT for CONVERT/CAST).
+// LEFT, RIGHT, NEWID, CONCAT, SPACE, REPLICATE, FLOOR, CEILING, STR, TSQL_CONVERT for CONVERT/CAST), and the
+// ERP database's own functions that the program's SQL calls (fn_VergiYuzde, fn_DepodakiMiktar,
+// fn_DepodakiPartiliMiktar, fn_DepodakiSeriliMiktar), reading the stand-in's tables as the web service stand-in does.
 using System;
 using System.Globalization;
 using Mono.Data.Sqlite;
@@ -302,6 +304,91 @@ namespace SqlServerStandIn
                     return d;
                 }
                 return v;
+            }
+        }
+
+        // ---------------------------------------------------------------- the ERP database's functions
+        /// <summary>The SQLite connection of the session running on this thread (set by Calistirici), so that a
+        /// function reads what the session itself has written; without one the database file is opened.</summary>
+        [ThreadStatic] public static SqliteConnection Oturum;
+
+        static object Oku(string sql, params object[] degerler)
+        {
+            SqliteConnection c = Oturum;
+            bool kendi = c == null;
+            if (kendi) c = Calistirici.BaglantiAc(Program.VeriTabaniYolu);
+            try
+            {
+                using (var cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = sql;
+                    for (int i = 0; i < degerler.Length; i++) cmd.Parameters.AddWithValue("@p" + i, degerler[i] ?? DBNull.Value);
+                    object v = cmd.ExecuteScalar();
+                    return v is DBNull ? null : v;
+                }
+            }
+            finally { if (kendi) c.Dispose(); }
+        }
+
+        static double Sayi(object v)
+        {
+            if (Bos(v)) return 0;
+            double d;
+            return double.TryParse(Convert.ToString(v, Inv).Replace(',', '.'), NumberStyles.Any, Inv, out d) ? d : 0;
+        }
+
+        /// <summary>Net quantity of a stock in a depot up to the end of the date: entries (sth_tip 0/2 into it) minus
+        /// exits (sth_tip 1/2 out of it) in STOK_HAREKETLERI.</summary>
+        static object DepoMiktari(object[] a, string ekKosul)
+        {
+            if (Bos(a[0]) || !Tarih(a[2], out DateTime d)) return null;
+            var degerler = new object[a.Length];
+            degerler[0] = Convert.ToString(a[0], Inv); degerler[1] = Bos(a[1]) ? 0L : (object)(long)Sayi(a[1]);
+            degerler[2] = d.Date.AddDays(1).ToString("yyyy-MM-dd", Inv);
+            for (int i = 3; i < a.Length; i++) degerler[i] = Bos(a[i]) ? "" : Convert.ToString(a[i], Inv);
+            return Sayi(Oku("SELECT IFNULL(SUM(CASE WHEN sth_tip IN (0,2) AND sth_giris_depo_no=@p1 THEN sth_miktar ELSE 0 END)" +
+                            " - SUM(CASE WHEN sth_tip IN (1,2) AND sth_cikis_depo_no=@p1 THEN sth_miktar ELSE 0 END),0) FROM STOK_HAREKETLERI" +
+                            " WHERE sth_stok_kod=@p0 AND sth_tarih<@p2 " + ekKosul, degerler));
+        }
+
+        /// <summary>fn_VergiYuzde(pointer): the VAT percentage of a tax pointer, the KDVORANI&lt;n&gt; system parameter
+        /// (depot -1), the same source as the web service stand-in's kdvOraniOku; 0 when none is set.</summary>
+        [SqliteFunction(Name = "FN_VERGIYUZDE", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class VergiYuzde : SqliteFunction
+        {
+            public override object Invoke(object[] a)
+            {
+                if (Bos(a[0])) return 0.0;
+                string pntr = a[0] is string s ? s.Trim() : ((long)Math.Round(Sayi(a[0]))).ToString(Inv);
+                return Sayi(Oku("SELECT DEGER FROM MBTSISTEMPARAMETRELERI WHERE PARAMETREADI=@p0 AND DEPOKODU='-1'", "KDVORANI" + pntr));
+            }
+        }
+
+        /// <summary>fn_DepodakiMiktar(stock code, depot, date).</summary>
+        [SqliteFunction(Name = "FN_DEPODAKIMIKTAR", Arguments = 3, FuncType = FunctionType.Scalar)]
+        public class DepodakiMiktar : SqliteFunction
+        {
+            public override object Invoke(object[] a) => DepoMiktari(a, "");
+        }
+
+        /// <summary>fn_DepodakiPartiliMiktar(stock code, depot, date, lot code, lot number).</summary>
+        [SqliteFunction(Name = "FN_DEPODAKIPARTILIMIKTAR", Arguments = 5, FuncType = FunctionType.Scalar)]
+        public class DepodakiPartiliMiktar : SqliteFunction
+        {
+            public override object Invoke(object[] a) => DepoMiktari(a, "AND sth_parti_kodu=@p3 AND sth_lot_no=@p4");
+        }
+
+        /// <summary>fn_DepodakiSeriliMiktar(stock code, depot, date, serial): the net of the serial's active address rows
+        /// (MBTADRESYERLESIM, 'G' in, 'C' out), as the web service stand-in counts it.</summary>
+        [SqliteFunction(Name = "FN_DEPODAKISERILIMIKTAR", Arguments = 4, FuncType = FunctionType.Scalar)]
+        public class DepodakiSeriliMiktar : SqliteFunction
+        {
+            public override object Invoke(object[] a)
+            {
+                if (Bos(a[0])) return null;
+                return Sayi(Oku("SELECT IFNULL(SUM(CASE WHEN GIRISCIKISTIPI='G' THEN MIKTAR WHEN GIRISCIKISTIPI='C' THEN -MIKTAR ELSE 0 END),0) FROM MBTADRESYERLESIM" +
+                                " WHERE AKTIF=1 AND STOKKODU=@p0 AND DEPONO=@p1 AND SERINUMARASI=@p2",
+                                Convert.ToString(a[0], Inv), (long)Sayi(a[1]), Bos(a[3]) ? "" : Convert.ToString(a[3], Inv)));
             }
         }
     }

@@ -5,7 +5,7 @@
 --   admin / 1234   supervisor, depot 1
 --   depo  / 1234   plain user, depot 1
 -- Company: NORVELIA_DEMO (MBTPARAMETRELER row; SIRKETKODU 'DEMO', so LisansDemomu answers demo; no licence key).
--- Depots 1 (MERKEZ DEPO) and 2 (SATIS DEPO), transit depot 9; stock cards with barcodes and units; customers; open orders with lines;
+-- Depots 1 (MERKEZ DEPO) and 2 (SATIS DEPO), bonded depot 8, transit depot 9; stock cards with barcodes and units; customers; open orders with lines;
 -- stock movements. Dates are relative to the day the database is made, so frmAna's dashboard totals are non-zero.
 
 -- ---- company / system ----
@@ -30,13 +30,20 @@ INSERT INTO MBTSISTEMPARAMETRELERI (PARAMETREADI, DEGER, DEPOKODU) VALUES
   ('DEPOADRESTAKIBI', '0', '1'),
   ('DEPOADRESTAKIBI', '0', '2'),
   ('VARSAYILANDEPO', '1', '0');
+-- VAT rate of each tax pointer (sto_toptan_vergi / sth_vergi_pntr): kdvOraniOku and the SQL function fn_VergiYuzde read these
+INSERT INTO MBTSISTEMPARAMETRELERI (PARAMETREADI, DEGER, DEPOKODU) VALUES
+  ('KDVORANI0', '0', '-1'),
+  ('KDVORANI1', '8', '-1'),
+  ('KDVORANI2', '1', '-1'),
+  ('KDVORANI3', '18', '-1');
 
 INSERT INTO MBTTERMINALLER (TERMINALNO, LISANSNO, DEPONO, AKTIF, TARIH, PORTNO) VALUES ('1', '', '1', 1, strftime('%Y-%m-%d 00:00:00.000','now','localtime'), '/tmp/norvelia/serial/bt0');
 
 -- ---- depots ----
 INSERT INTO DEPOLAR (dep_no, dep_adi, dep_tipi) VALUES (1, 'MERKEZ DEPO', 0), (2, 'SATIS DEPO', 0);
--- transit depot of the transfers (dep_tipi 15, as frmSistemParametreleri lists them): the transfer screens select one on opening
-INSERT INTO DEPOLAR (dep_no, dep_adi, dep_tipi) VALUES (9, 'YOLDAKI MAL DEPOSU', 15);
+-- transit depot of the transfers (dep_tipi 15, as frmSistemParametreleri lists them) and a bonded depot (dep_tipi 3, the
+-- web service stand-in's DepoListesiAntrepo): the transfer and nationalisation screens select one on opening
+INSERT INTO DEPOLAR (dep_no, dep_adi, dep_tipi) VALUES (8, 'ANTREPO', 3), (9, 'YOLDAKI MAL DEPOSU', 15);
 
 -- ---- stock cards, barcodes, lots ----
 INSERT INTO STOKLAR (sto_Guid, sto_kod, sto_isim, sto_kisa_ismi, sto_birim1_ad, sto_birim1_katsayi, sto_birim2_ad, sto_birim2_katsayi, sto_birim3_ad, sto_birim3_katsayi,
@@ -66,8 +73,9 @@ INSERT INTO CARI_HESAP_ADRESLERI (adr_cari_kod, adr_adres_no, adr_cadde, adr_sok
   ('120.01.001', 1, 'ATATURK CAD.', '1. SOK.', 'ISTANBUL', 'KADIKOY', 'TURKIYE', '02160000000'),
   ('120.01.002', 1, 'CUMHURIYET CAD.', '2. SOK.', 'ANKARA', 'CANKAYA', 'TURKIYE', '03120000000');
 INSERT INTO TESLIM_TURLERI (tslt_kod, tslt_ismi) VALUES ('1', 'KARGO'), ('2', 'ARAC');
--- a sales representative (the subcontract slips select one on opening)
+-- a sales representative and a responsibility centre (the subcontract slips select one of each on opening)
 INSERT INTO CARI_PERSONEL_TANIMLARI (cari_per_Guid, cari_per_kod, cari_per_adi, cari_per_soyadi) VALUES ('3F2504E0-4F89-11D3-9A0C-0305E82C3701', 'P01', 'ALI', 'SATICI');
+INSERT INTO SORUMLULUK_MERKEZLERI (som_Guid, som_kod, som_isim) VALUES ('3F2504E0-4F89-11D3-9A0C-0305E82C3702', '1', 'MERKEZ');
 
 -- ---- orders (sip_tip 0 sales, 1 purchase; sip_OnaylayanKulNo > 0 approved; sip_kapat_fl 0 open) ----
 INSERT INTO SIPARISLER (sip_Guid, sip_tarih, sip_teslim_tarih, sip_tip, sip_cins, sip_evrakno_seri, sip_evrakno_sira, sip_satirno, sip_musteri_kod, sip_stok_kod,

@@ -189,7 +189,7 @@ namespace WS.Tests
             {
                 string sablon = "TTSABLON" + stok.Kod.Substring(2, 4);
                 string yazici = "TTYAZICI" + stok.Kod.Substring(2, 4);
-                TerminalOrtami.Sql("INSERT INTO MBTEVRAKSABLONLAR (DOSYAADI,DOSYAYOLU,RAPORKODU,SABLONTIPI) VALUES (@p0,'','','ETIKET')", sablon + ".repx");
+                TerminalOrtami.Sql("INSERT INTO MBTEVRAKSABLONLAR (DOSYAADI,DOSYAYOLU,RAPORKODU,SABLONTIPI) VALUES (@p0,'','','STOK')", sablon + ".repx"); // label templates are stored as type STOK
                 TerminalOrtami.Sql("INSERT INTO MBTYAZICITANIMLARI (AKTIF,BILGISAYARADI,DEPONO,SIRANO,TERMINALNO,TIPI,YAZDIRMATIPI,YAZICI) VALUES (1,'',1,99,'1','ETIKET','',@p0)", yazici);
                 frmTerminalEtiketBasim frm = null;
                 try
