@@ -250,6 +250,7 @@ namespace WS
                 partiNo = gridView1.GetRowCellValue(satir, gridColumnPARTIKODU).ToString();
                 lotNo = gridView1.GetRowCellValue(satir, gridColumnLOTNO).ToString();
                 serinumarasi = gridView1.GetRowCellValue(satir, gridColumnSERINUMARASI).ToString();
+                aktif = gridView1.GetRowCellValue(satir, gridColumnAKTIF).ToString();
 
                 bedenKodu = gridView1.GetRowCellValue(satir, gridColumnBedenKodu).ToString();
                 bedenNumara = gridView1.GetRowCellValue(satir, gridColumnBEDENNUMARASI).ToString();
@@ -295,8 +296,6 @@ namespace WS
                     // A comma decimal separator becomes a dot, so 12,5 is sent as "12.5" whatever
                     // the machine culture.
                     komut.Parameters.AddWithValue("@MIKTAR", miktar.ToString().Replace(",", "."));
-                    // aktif is never read from the row, so each save writes an empty string to
-                    // AKTIF.
                     komut.Parameters.AddWithValue("@AKTIF", aktif);
                     komut.Parameters.AddWithValue("@SERINUMARASI", serinumarasi);
                     komut.Parameters.AddWithValue("@BEDENKODU", bedenKodu);

@@ -24,7 +24,17 @@ INSERT INTO MBTYETKILER (KULLANICIADI, MODULKODU, IZIN) VALUES
   ('depo', 'ETIKET_YAZDIRMA', 1),
   ('depo', 'SIPARIS_TOPLAMA', 1);
 -- The ERP's own users (frmYetkilendirmeler lists them as "User_no;User_LongName").
-INSERT INTO KULLANICILAR (User_no, User_LongName) VALUES (1, 'SUPERVISOR'), (2, 'DEPO');
+INSERT INTO KULLANICILAR (User_Guid, User_no, User_LongName, User_name) VALUES ('3F2504E0-4F89-11D3-9A0C-0305E82C3101', 1, 'SUPERVISOR', 'SUPERVISOR'),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3102', 2, 'DEPO', 'DEPO');
+-- the company database, currencies and rates (the offline main database copies them)
+INSERT INTO VERI_TABANLARI (DB_Guid, DB_kod, DB_isim, DB_create_date) VALUES ('3F2504E0-4F89-11D3-9A0C-0305E82C3103', 'NORVELIA_DEMO', 'NORVELIA DEMO A.S.', strftime('%Y-01-01 00:00:00.000','now','localtime'));
+INSERT INTO KUR_ISIMLERI (Kur_Guid, Kur_No, Kur_sembol, Kur_adi, Kur_orjAdi) VALUES
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3104', 0, 'TL', 'TURK LIRASI', 'TURKISH LIRA'),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3105', 1, 'USD', 'AMERIKAN DOLARI', 'US DOLLAR'),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3106', 2, 'EUR', 'EURO', 'EURO');
+INSERT INTO DOVIZ_KURLARI (dov_Guid, dov_no, dov_tarih, dov_fiyat1, dov_fiyat2, dov_fiyat3, dov_fiyat4) VALUES
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3107', 1, strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 32.10, 32.25, 32.10, 32.25),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3108', 2, strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 34.80, 34.95, 34.80, 34.95);
 
 INSERT INTO MBTSISTEMPARAMETRELERI (PARAMETREADI, DEGER, DEPOKODU) VALUES
   ('DEPOADRESTAKIBI', '0', '1'),
@@ -102,3 +112,9 @@ INSERT INTO STOK_HAREKETLERI (sth_Guid, sth_tarih, sth_tip, sth_cins, sth_normal
 INSERT INTO MBTADRESKODLARI (DEPONO, ADRESKODU, EN, BOY, YUKSEKLIK, MAKSIMUMAGIRLIK, STOKKODU, ONCELIK, BOLGEKODU, ALTBOLGEKODU, TIPI) VALUES
   ('1', 'A-01-01', 1, 1, 1, 500, '', '1', 'A', '01', 'RAF'),
   ('1', 'A-01-02', 1, 1, 1, 500, '', '2', 'A', '01', 'RAF');
+
+-- ---- offline count lines waiting on the server (frmSayimOffline: count 5001, depot 1, approved, active) ----
+INSERT INTO MBTSAYIMLAROFFLINE (TERMINALNO, KULLANICIADI, EVRAKSIRA, TARIH, DEPONO, ADRESKODU, STOKKODU, PARTIKODU, LOTNO, SERINUMARASI, MIKTAR, OKUTULANBARKOD,
+  BEDENKODU, BEDENNUMARASI, BAGLISATIRID, ONAY, AKTIF) VALUES
+  ('1', 'depo', '5001', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 1, 'A-01-01', 'STK001', '', '0', '', 12, '8690000000011', '', '', '', '1', 1),
+  ('1', 'depo', '5001', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 1, 'A-01-02', 'STK002', '', '0', '', 3, '8690000000028', '', '', '', '1', 1);

@@ -91,6 +91,9 @@ namespace System.Data.SqlServerCe
                 string ad = p.ParameterName ?? "";
                 if (ad.Length > 0 && ad[0] != '@' && ad[0] != ':' && ad[0] != '$') ad = "@" + ad;
                 object deger = p.Value ?? DBNull.Value;
+                // A uniqueidentifier goes into the offline tables' nvarchar columns as its text, as SQL Server
+                // converts it (SQLite would store the 16 bytes).
+                if (deger is Guid) deger = ((Guid)deger).ToString().ToUpperInvariant();
                 cmd.Parameters.Add(new SqliteParameter(ad, deger));
             }
             return cmd;

@@ -1,7 +1,7 @@
 // Stand-in for the offline twin of the automation web service (WSOtomasyonOffline/WebService.asmx): what the terminal's
 // offline database (SQL Server Compact) pulls from and posts to the centre. The Pull* operations run the query they are
 // given on the ERP database (through the SQL Server stand-in) and answer one INSERT statement per row for the client's
-// table; the writes use the same work as WSOtomasyon/WebService.asmx, answering int[] { id, line no } ({ -1, -1 } on failure).
+// table ({ "-1" } when there is none); the writes use the same work as WSOtomasyon/WebService.asmx, answering int[] { id, line no } ({ -1, -1 } on failure).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -124,6 +124,9 @@ namespace OtomasyonServisi.WSOtomasyonOffline
                 }
                 l.Add(sb.Append(')').ToString());
             }
+            // No rows (or a query that failed) answer { "-1" }: the client checks its first element for that mark, and an
+            // empty array would throw there and make the client ask again without end.
+            if (l.Count == 0) l.Add("-1");
             return l.ToArray();
         }
 

@@ -110,7 +110,9 @@ namespace WS.Tests
             frmServerGiris.kullaniciAdi = "admin";
             frmServerGiris.sifre = "1234";
             frmServerGiris.veriTabaniAdi = "NORVELIA_DEMO";
+            // As the login (frmServerGiris.OturumAc) sets them before it opens frmAna.
             KullaniciYetkileri.KullaniciYetkileriniYukle();
+            frmServerGiris.ilkKurulusTarihi = SistemIslemleri.LisansTarihi();
             Assert.Equal(1, KullaniciYetkileri.SUPERVISOR);
 
             List<string> hatalar = new List<string>();
@@ -200,8 +202,8 @@ namespace WS.Tests
             {
                 lock (sonuc) sonuc.Hatalar.Add(Hata(e));
             }
-            Bekle(150);
-            List<Form> acilan = Application.OpenForms.Cast<Form>().Where(f => !onceki.Contains(f) && f.GetType().Name != "MessageBoxForm").ToList();
+            Bekle(100);
+            List<Form> acilan = Application.OpenForms.Cast<Form>().Where(f => !onceki.Contains(f) && !izleyici.BilinenMi(f) && f.GetType().Name != "MessageBoxForm").ToList();
             izleyici.Bitir();
             foreach (Form f in acilan)
             {
@@ -273,6 +275,7 @@ namespace WS.Tests
             }
 
             public void Bilinen(Form f) { lock (bilinen) bilinen.Add(f); }
+            public bool BilinenMi(Form f) { lock (bilinen) return bilinen.Contains(f); }
             public void Basla(Sonuc s) { Volatile.Write(ref sonuc, s); }
             public void Bitir() { Volatile.Write(ref sonuc, null); }
             public void Dur() { dur = true; is_.Join(); }

@@ -1,8 +1,10 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace WS.Tests
@@ -43,6 +45,10 @@ namespace WS.Tests
             public DataSet SayimEvragiGetir(string a, string b, string c) { return (DataSet)C("SayimEvragiGetir", a, b, c); }
             public DataSet BarkodtanStokGetir(string a) { return (DataSet)C("BarkodtanStokGetir", a); }
             public bool KullaniciGirisKontrol(string a, string b) { return (bool)C("KullaniciGirisKontrol", a, b); }
+            public void IlkVerileriAlSirket(string s, int ilk, DateTime t) { C("IlkVerileriAlSirket", s, ilk, t); }
+            public double StokKdvOrani(string s) { return (double)C("StokKdvOrani", s); }
+            public void SayimAktar(string a, string b, string c) { C("SayimAktar", a, b, c); }
+            public int SayimAktarilamamisKalemSayisi(string a, string b) { return (int)C("SayimAktarilamamisKalemSayisi", a, b); }
         }
 
         public OfflineTestleri()
@@ -106,6 +112,53 @@ namespace WS.Tests
             Assert.True(isl.KullaniciGirisKontrol("ali", "1"));
             Assert.False(isl.KullaniciGirisKontrol("ali", "2"));
             Assert.False(isl.KullaniciGirisKontrol("veli", "1"));
+        }
+
+        [Fact]
+        public void CompanyFillFromTheWebServiceBringsTheSeededStockCards()
+        {
+            // The pull asks again without end while the service fails, so it gets a time limit here.
+            Task doldur = Task.Run(() => isl.IlkVerileriAlSirket("TSTSRV", 1, DateTime.Now));
+            Assert.True(doldur.Wait(TimeSpan.FromMinutes(3)), "IlkVerileriAlSirket did not finish");
+
+            // The local stock table is emptied and filled with the ERP's cards, VAT pointer made a rate by fn_VergiYuzde.
+            Assert.Equal(0, isl.BarkodtanStokGetir("8690001").Tables["BARKOD_TANIMLARI"].Rows.Count);
+            DataRow satir = isl.BarkodtanStokGetir("8690000000059").Tables["BARKOD_TANIMLARI"].Rows[0];
+            Assert.Equal("STK005", satir["sto_kod"].ToString());
+            Assert.Equal("DETERJAN 3 KG", satir["sto_isim"].ToString());
+            Assert.Equal(18.0, isl.StokKdvOrani("STK005"));
+            Assert.Equal(8.0, isl.StokKdvOrani("STK001"));
+            // The users come from the server too: the seeded terminal user logs in offline.
+            Assert.True(isl.KullaniciGirisKontrol("depo", "1234"));
+        }
+
+        [Fact]
+        public void OfflineCountLinesAreSentToTheServerOnce()
+        {
+            frmServerGiris.kullaniciAdi = "depo";
+            frmServerGiris.sifre = "1234";
+            string evrak = new Random().Next(7000000, 7999999).ToString();
+            Assert.True(isl.SayimKaydet("S", evrak, "B1", "T1", DateTime.Today, "1", "STK001", "", 0, "", 2, "ADET", "8690000000011", "1", "depo", 0));
+            Assert.True(isl.SayimKaydet("S", evrak, "B1", "T1", DateTime.Today, "1", "STK001", "", 0, "", 3, "ADET", "8690000000011", "1", "depo", 0));
+            Assert.Equal(1, isl.SayimAktarilamamisKalemSayisi(evrak, "1"));
+
+            isl.SayimAktar(evrak, "1", "1");
+            Assert.Equal(0, isl.SayimAktarilamamisKalemSayisi(evrak, "1"));
+            // A second run finds nothing left to send.
+            isl.SayimAktar(evrak, "1", "1");
+
+            using (SqlConnection baglan = new SqlConnection(Ortam.ConnString))
+            {
+                baglan.Open();
+                SqlCommand komut = new SqlCommand("SELECT COUNT(*), SUM(sym_miktar1) FROM SAYIM_SONUCLARI WHERE sym_evrakno=@evrak AND sym_depono=1 AND sym_Stokkodu='STK001'", baglan);
+                komut.Parameters.AddWithValue("@evrak", evrak);
+                using (SqlDataReader oku = komut.ExecuteReader())
+                {
+                    Assert.True(oku.Read());
+                    Assert.Equal(1, Convert.ToInt32(oku[0]));
+                    Assert.Equal(5.0, Convert.ToDouble(oku[1]));
+                }
+            }
         }
     }
 }
