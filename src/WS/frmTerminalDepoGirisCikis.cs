@@ -6,8 +6,9 @@ namespace WS
     /// <summary>
     /// Depot entry/exit slips and consumption (sarf) slips. The menu sets the static block of
     /// frmTerminalIrsaliyeETicaret (gelenCins 10/11/5, gelenEvrakTip 12/0, "G"/"C"), which enters
-    /// the lines of a stock movement document of exactly that kind; the customer field may stay
-    /// empty. baslikYazisi gives the window title, as in frmTerminalStokVirman.
+    /// the lines of a stock movement document of exactly that kind; like every slip of that screen,
+    /// it is booked against the account typed into its customer field. baslikYazisi gives the
+    /// window title, as in frmTerminalStokVirman.
     /// </summary>
     public class frmTerminalDepoGirisCikis : frmTerminalIrsaliyeETicaret
     {

@@ -55,6 +55,7 @@ namespace WS.Tests
         {
             Ortam.SunucuAyarlari();
             klasor = Ortam.YeniKlasor();
+            oncekiAyarlar = new[] { frmServerGiris.dbKlasorYolu, frmServerGiris.connectionStringCEAna, frmServerGiris.connectionStringCESirket };
             frmServerGiris.dbKlasorYolu = klasor + "/";
             frmServerGiris.connectionStringCEAna = "Data Source=" + klasor + "/MikroDesktop.sdf";
             frmServerGiris.connectionStringCESirket = "Data Source=" + klasor + "/TSTSRV.sdf";
@@ -77,8 +78,14 @@ namespace WS.Tests
             }, false, "Data Source=" + klasor + "/TSTSRV"));
         }
 
+        readonly string[] oncekiAyarlar;
+
         public void Dispose()
         {
+            // The folder goes away: later tests must not find the session pointing into it.
+            frmServerGiris.dbKlasorYolu = oncekiAyarlar[0];
+            frmServerGiris.connectionStringCEAna = oncekiAyarlar[1];
+            frmServerGiris.connectionStringCESirket = oncekiAyarlar[2];
             try { Directory.Delete(klasor, true); } catch (IOException) { }
         }
 

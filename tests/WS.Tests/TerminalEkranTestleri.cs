@@ -71,6 +71,8 @@ namespace WS.Tests
                     string seri = "TG" + stok.Kod.Substring(2, 4);
                     TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
                     TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text = "1";
+                    // the screen it is joined to books every slip against an account
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtMusteriKodu").Text = "320.01.001";
                     TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkod");
                     barkod.Text = stok.Barkod;
                     TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod);
