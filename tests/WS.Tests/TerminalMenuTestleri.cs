@@ -256,7 +256,7 @@ namespace WS.Tests
                 frmServerGiris.bilgisayarAdi = bilgisayar;
                 frmTerminalGiris.kurulumPath = kurulum;
                 frmTerminalGiris.terminalDosyasi = terminalDosyasi;
-                Sql("DELETE FROM STOK_HAREKETLERI WHERE sth_Guid=@p0", hareketGuid);
+                try { Sql("DELETE FROM STOK_HAREKETLERI WHERE sth_Guid=@p0", hareketGuid); } catch { }
                 try { Directory.Delete(klasor, true); } catch { }
             }
         }
