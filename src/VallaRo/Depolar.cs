@@ -96,7 +96,7 @@ namespace VallaRo
         public static bool baglantiVarmi() // sunucuya (server) ulaşıp ulaşamama testi...
         {
             // Uses its own service object, since a static method cannot reach the instance field.
-            WebService ws = new WebService();
+            WS.WSOtomasyon.WebService ws = new WS.WSOtomasyon.WebService();
             ws.Url = WS.frmServerGiris.webServiceUrl;
             return ws.BaglantiTesti(); // web service üzerinden sunucu bağlantısı var mı testi...
         }

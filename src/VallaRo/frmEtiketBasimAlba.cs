@@ -10,7 +10,8 @@ namespace VallaRo
 {
     public partial class frmEtiketBasimAlba : Form
     {
-        WSOtomasyon.WebService ws = new WSOtomasyon.WebService();
+        WS.WSOtomasyon.WebService ws = new WS.WSOtomasyon.WebService();
+        WSOtomasyon.WebService wsVallaRo = new WSOtomasyon.WebService(); // Alba etiketleri ve bu formun DepoListesi/BarkodtanStokGetir/PartiLotListesi biçimi
 
         public int sto_detay_takip = 0;
         public int islemYapilanDepoNo = 0;
@@ -72,6 +73,7 @@ namespace VallaRo
             yeniEvrakmi = true;
             //Evrak SıraNo
             ws.Url = WS.frmServerGiris.webServiceUrl;
+            wsVallaRo.Url = WS.frmServerGiris.webServiceUrl;
             int sonEvrakNo = ws.SonEtiketEvrakNo() + 1;
             txtEvrakSira.Text = (sonEvrakNo).ToString();
             dtEvrakTarihi.Value = DateTime.Today;
@@ -119,7 +121,7 @@ namespace VallaRo
                 islemYapilanDepoNo = 1;
             }
 
-            ds = ws.EtiketEvragiGetirAlba(txtEvrakSira.Text);
+            ds = wsVallaRo.EtiketEvragiGetirAlba(txtEvrakSira.Text);
             DataTable table = ds.Tables[0];
             lvListeUstBilgi.Items.Clear();
 
@@ -176,7 +178,7 @@ namespace VallaRo
         private void DepolariYukle_()
         {
             DataSet ds = new DataSet();
-            ds = ws.DepoListesi(WS.frmServerGiris.kullaniciAdi, "SAYIM");
+            ds = wsVallaRo.DepoListesi(WS.frmServerGiris.kullaniciAdi, "SAYIM");
             DataTable table = ds.Tables["DEPOLAR"];
             cmbDepo.Items.Clear();
             if (table == null)
@@ -307,7 +309,7 @@ namespace VallaRo
                 DataSet ds = new DataSet();
                 if (Tipi == "BARKOD")
                 {
-                    ds = ws.BarkodtanStokGetir(StokKoduYadaBarkodu);
+                    ds = wsVallaRo.BarkodtanStokGetir(StokKoduYadaBarkodu);
                 }
                 else
                 {
@@ -652,7 +654,7 @@ namespace VallaRo
                     aciklama = aciklama.Replace(",", ".");
                     DateTime sonkullanmatarihi = dtpKontrolTarihi.Value;
 
-                    bool sonuc = ws.EtiketKaydetAlba("1", WS.frmServerGiris.kullaniciAdi, evrakSiraNo, dtEvrakTarihi.Value, dtEvrakTarihi.Value, dtEvrakTarihi.Value, islemYapilanDepoNo, stokKodu, partiKodu, lotno, serino, miktar, etiketmiktari, "", barkod, "", "", "", 1, sablonAdi, yaziciAdi, "", aciklama, sonkullanmatarihi, txtIrsaliyeNo.Text, txtTedarikci.Text, dtpGelisTarihi.Value, dtpKontrolTarihi.Value);
+                    bool sonuc = wsVallaRo.EtiketKaydetAlba("1", WS.frmServerGiris.kullaniciAdi, evrakSiraNo, dtEvrakTarihi.Value, dtEvrakTarihi.Value, dtEvrakTarihi.Value, islemYapilanDepoNo, stokKodu, partiKodu, lotno, serino, miktar, etiketmiktari, "", barkod, "", "", "", 1, sablonAdi, yaziciAdi, "", aciklama, sonkullanmatarihi, txtIrsaliyeNo.Text, txtTedarikci.Text, dtpGelisTarihi.Value, dtpKontrolTarihi.Value);
                     if (sonuc)
                     {
                         //Printer Seçip Ptint Yapmak
@@ -993,7 +995,7 @@ namespace VallaRo
         private void PartiLotListesi(string stokKodu)
         {
             DataSet ds = new DataSet();
-            ds = ws.PartiLotListesi(stokKodu);
+            ds = wsVallaRo.PartiLotListesi(stokKodu);
             DataTable table = ds.Tables["PARTILOT"];
             lvPartiLot.Items.Clear();
             if (table == null)

@@ -455,13 +455,6 @@ namespace VallaRo.WSOtomasyon {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/BaglantiTesti", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool BaglantiTesti() {
-            object[] results = this.Invoke("BaglantiTesti", new object[0]);
-            return ((bool)(results[0]));
-        }
-
-        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/BarkodtanStokGetir", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet BarkodtanStokGetir(string stokKoduYadaBarkodu) {
             object[] results = this.Invoke("BarkodtanStokGetir", new object[] {
@@ -522,73 +515,11 @@ namespace VallaRo.WSOtomasyon {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/parametreDegerOku", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string parametreDegerOku(string parametreAdi, string depoNo) {
-            object[] results = this.Invoke("parametreDegerOku", new object[] {
-                            parametreAdi,
-                            depoNo});
-            return ((string)(results[0]));
-        }
-
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/partiLotKaydet", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void partiLotKaydet(string stokKodu, string partiKodu, int lotNo) {
-            this.Invoke("partiLotKaydet", new object[] {
-                            stokKodu,
-                            partiKodu,
-                            lotNo});
-        }
-
-        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PartiLotListesi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet PartiLotListesi(string stokKodu) {
             object[] results = this.Invoke("PartiLotListesi", new object[] {
                             stokKodu});
             return ((System.Data.DataSet)(results[0]));
-        }
-
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SonEtiketEvrakNo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public int SonEtiketEvrakNo() {
-            object[] results = this.Invoke("SonEtiketEvrakNo", new object[0]);
-            return ((int)(results[0]));
-        }
-
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/sqlCalistir", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool sqlCalistir(string kullaniciAdi, string sifre, string sql) {
-            object[] results = this.Invoke("sqlCalistir", new object[] {
-                            kullaniciAdi,
-                            sifre,
-                            sql});
-            return ((bool)(results[0]));
-        }
-
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/StokAramasiYap", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet StokAramasiYap(string stokKoduArama, string stokAdiArama) {
-            object[] results = this.Invoke("StokAramasiYap", new object[] {
-                            stokKoduArama,
-                            stokAdiArama});
-            return ((System.Data.DataSet)(results[0]));
-        }
-
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/StokGetir", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet StokGetir(string stokKoduYadaBarkodu) {
-            object[] results = this.Invoke("StokGetir", new object[] {
-                            stokKoduYadaBarkodu});
-            return ((System.Data.DataSet)(results[0]));
-        }
-
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/StokPartiLotKartiVarmi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool StokPartiLotKartiVarmi(string stokKodu, string partiKodu, int lotNo) {
-            object[] results = this.Invoke("StokPartiLotKartiVarmi", new object[] {
-                            stokKodu,
-                            partiKodu,
-                            lotNo});
-            return ((bool)(results[0]));
         }
         /// <remarks/>
         public new void CancelAsync(object userState) {
