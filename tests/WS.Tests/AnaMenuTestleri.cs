@@ -107,6 +107,8 @@ namespace WS.Tests
         {
             Ortam.SunucuAyarlari();
             string kullanici = frmServerGiris.kullaniciAdi, sifre = frmServerGiris.sifre, veriTabani = frmServerGiris.veriTabaniAdi;
+            string dizin = frmServerGiris.bulunulanDirectory;
+            frmServerGiris.bulunulanDirectory = Ortam.YeniKlasor(); // the program's folder: some screens write files there
             frmServerGiris.kullaniciAdi = "admin";
             frmServerGiris.sifre = "1234";
             frmServerGiris.veriTabaniAdi = "NORVELIA_DEMO";
@@ -179,6 +181,7 @@ namespace WS.Tests
                 frmServerGiris.kullaniciAdi = kullanici;
                 frmServerGiris.sifre = sifre;
                 frmServerGiris.veriTabaniAdi = veriTabani;
+                frmServerGiris.bulunulanDirectory = dizin;
                 KullaniciYetkileri.KullaniciYetkileriniYukle();
             }
         }
