@@ -20,12 +20,12 @@ namespace WS
 
         #region Degiskenler
         private Panel panel1;
-        public Button btnGiris;
+        private Button btnGiris;
         private PictureBox pictureBox2;
-        public TextBox txtSifre;
+        private TextBox txtSifre;
         private Label lblSifre;
         private PictureBox pictureBox1;
-        public TextBox txtKullaniciAdi;
+        private TextBox txtKullaniciAdi;
         private Label lblKullanici;
         private PictureBox pictureBoxKapat;
         private Label label1;
@@ -33,8 +33,8 @@ namespace WS
         private Label label2;
         private Label lblVeriTabani;
         private Label lblMikroVersiyon;
-        public Timer timerOtomatikAcilis;
-        public Label lblOturumAcmaMesaji;
+        private Timer timerOtomatikAcilis;
+        private Label lblOturumAcmaMesaji;
         private Label lblSurumTarihi;
         private Label lblSQLSunucuAdi;
         private Button btnWebServiceExtract;

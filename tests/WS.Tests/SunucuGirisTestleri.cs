@@ -23,13 +23,13 @@ namespace WS.Tests
             frmServerGiris giris = new frmServerGiris();
             try
             {
-                giris.txtKullaniciAdi.Text = "admin";
-                giris.txtSifre.Text = "1234";
-                Assert.Empty(MesajKutusu.Kapatarak(() => giris.btnGiris_Click(giris.btnGiris, System.EventArgs.Empty)));
+                TerminalOrtami.Kontrol<TextBox>(giris, "txtKullaniciAdi").Text = "admin";
+                TerminalOrtami.Kontrol<TextBox>(giris, "txtSifre").Text = "1234";
+                Assert.Empty(MesajKutusu.Kapatarak(() => giris.btnGiris_Click(null, System.EventArgs.Empty)));
 
                 Assert.Equal("admin", frmServerGiris.kullaniciAdi);
                 Assert.Equal(1, KullaniciYetkileri.SUPERVISOR);
-                Assert.Equal("", giris.lblOturumAcmaMesaji.Text);
+                Assert.Equal("", TerminalOrtami.Kontrol<Label>(giris, "lblOturumAcmaMesaji").Text);
                 frmAna ana = Application.OpenForms.OfType<frmAna>().LastOrDefault();
                 Assert.NotNull(ana);
                 Assert.True(ana.Visible);
@@ -62,11 +62,11 @@ namespace WS.Tests
         {
             using (frmServerGiris giris = new frmServerGiris())
             {
-                giris.txtKullaniciAdi.Text = "admin";
-                giris.txtSifre.Text = "yanlis";
-                giris.btnGiris_Click(giris.btnGiris, System.EventArgs.Empty);
+                TerminalOrtami.Kontrol<TextBox>(giris, "txtKullaniciAdi").Text = "admin";
+                TerminalOrtami.Kontrol<TextBox>(giris, "txtSifre").Text = "yanlis";
+                giris.btnGiris_Click(null, System.EventArgs.Empty);
 
-                Assert.Equal("Kullanıcı Adı ve Şifre Hatası!!!!", giris.lblOturumAcmaMesaji.Text);
+                Assert.Equal("Kullanıcı Adı ve Şifre Hatası!!!!", TerminalOrtami.Kontrol<Label>(giris, "lblOturumAcmaMesaji").Text);
                 Assert.Empty(Application.OpenForms.OfType<frmAna>());
             }
         }
@@ -78,11 +78,11 @@ namespace WS.Tests
             frmServerGiris.connString = "Data Source=127.0.0.1,1;Initial Catalog=YOK;User ID=sa;Password=x;Connect Timeout=1";
             using (frmServerGiris giris = new frmServerGiris())
             {
-                giris.txtKullaniciAdi.Text = "";
-                giris.txtSifre.Text = "1234";
-                giris.btnGiris_Click(giris.btnGiris, System.EventArgs.Empty);
+                TerminalOrtami.Kontrol<TextBox>(giris, "txtKullaniciAdi").Text = "";
+                TerminalOrtami.Kontrol<TextBox>(giris, "txtSifre").Text = "1234";
+                giris.btnGiris_Click(null, System.EventArgs.Empty);
 
-                Assert.Equal("", giris.lblOturumAcmaMesaji.Text);
+                Assert.Equal("", TerminalOrtami.Kontrol<Label>(giris, "lblOturumAcmaMesaji").Text);
                 Assert.Equal(onceki, frmServerGiris.kullaniciAdi);
                 Assert.Empty(Application.OpenForms.OfType<frmAna>());
             }
