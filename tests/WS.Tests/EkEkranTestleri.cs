@@ -47,7 +47,7 @@ namespace WS.Tests
                     FrmTerminalFatura frm = new FrmTerminalFatura();
                     try
                     {
-                        frm.Show();
+                        Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
                         Assert.Equal("SATISFATURASI", frm.Text);
                         string seri = "TF" + stok.Kod.Substring(2, 4);
                         TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
@@ -55,7 +55,7 @@ namespace WS.Tests
                         TerminalOrtami.Kontrol<TextBox>(frm, "txtMusteriKodu").Text = "120.01.001";
                         TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkod");
                         barkod.Text = stok.Barkod;
-                        TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod);
+                        Assert.Empty(MesajKutusu.Kapatarak(() => TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod)));
                         Assert.Equal(stok.Kod, TerminalOrtami.Kontrol<TextBox>(frm, "txtStokKodu").Text);
                         TextBox miktar = TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar");
                         miktar.Text = "2";
@@ -99,7 +99,7 @@ namespace WS.Tests
                 frmTerminalDepolarArasiSevk frm = new frmTerminalDepolarArasiSevk();
                 try
                 {
-                    frm.Show();
+                    Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
                     Assert.StartsWith("1;", TerminalOrtami.Kontrol<ComboBox>(frm, "cmbKaynakDepo").Text);
                     Assert.StartsWith("9;", TerminalOrtami.Kontrol<ComboBox>(frm, "cmbNakliyeDepo").Text);
                     ComboBox hedef = TerminalOrtami.Kontrol<ComboBox>(frm, "cmbSonundaGidecegiDepo");
@@ -110,7 +110,8 @@ namespace WS.Tests
                     TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text = "1";
                     TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkod");
                     barkod.Text = stok.Barkod;
-                    TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod);
+                    // the screen tells what the source depot holds
+                    Assert.Contains("10", Assert.Single(MesajKutusu.Kapatarak(() => TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod))));
                     TextBox miktar = TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar");
                     miktar.Text = "4";
                     Assert.Empty(MesajKutusu.Kapatarak(() => TerminalOrtami.Enter(frm, "txtMiktar_KeyDown", miktar)));
@@ -152,7 +153,7 @@ namespace WS.Tests
                     DinamikDepo.frmTerminalFifoSevkiyat.fifoDepo = "1";
                     DinamikDepo.frmTerminalFifoSevkiyat.fifoStokKodu = stok.Kod;
                     var frm = new DinamikDepo.frmTerminalFifoSevkiyat();
-                    frm.Show();
+                    Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
                     ListView liste = TerminalOrtami.Alan<ListView>(frm, "lvListeAdres");
                     Assert.Equal(new[] { "A-02-03", "A-02-02", "A-02-01" }, liste.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
                     liste.Items[1].Selected = true;
@@ -183,7 +184,7 @@ namespace WS.Tests
                     DinamikDepo.frmTerminalFifoTedarikci.fifoStokKodu = stok.Kod;
                     DinamikDepo.frmTerminalFifoTedarikci.fifoMktar = "";
                     var frm = new DinamikDepo.frmTerminalFifoTedarikci();
-                    frm.Show();
+                    Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
                     ListView liste = TerminalOrtami.Alan<ListView>(frm, "lvListeAdres");
                     Assert.Equal(new[] { "P1", "P2", "P3" }, liste.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).ToArray());
                     frm.Close();
@@ -213,7 +214,7 @@ namespace WS.Tests
                 EvrakAciklamalari.frmTerminalEvrakAcikalama.gelenEvrakSira = "3";
                 using (var frm = new EvrakAciklamalari.frmTerminalEvrakAcikalama())
                 {
-                    frm.Show();
+                    Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
                     TextBox[] satir = TerminalOrtami.Alan<TextBox[]>(frm, "txtAciklama");
                     Assert.All(satir, t => Assert.Equal("", t.Text));
                     satir[0].Text = "Rampa 3";
@@ -222,7 +223,7 @@ namespace WS.Tests
                 }
                 using (var frm = new EvrakAciklamalari.frmTerminalEvrakAcikalama())
                 {
-                    frm.Show();
+                    Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
                     TextBox[] satir = TerminalOrtami.Alan<TextBox[]>(frm, "txtAciklama");
                     Assert.Equal("Rampa 3", satir[0].Text);
                     Assert.Equal("Sofor'e teslim", satir[9].Text);
@@ -231,7 +232,7 @@ namespace WS.Tests
                 EvrakAciklamalari.frmTerminalEvrakAcikalama.gelenEvrakSira = "4";
                 using (var frm = new EvrakAciklamalari.frmTerminalEvrakAcikalama())
                 {
-                    frm.Show();
+                    Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
                     Assert.Equal("", TerminalOrtami.Alan<TextBox[]>(frm, "txtAciklama")[0].Text);
                     frm.Hide();
                 }
@@ -257,7 +258,7 @@ namespace WS.Tests
                 frmTerminalSatirAciklamasiGir.tabloAdi = "STOK_HAREKETLERI";
                 using (var frm = new frmTerminalSatirAciklamasiGir())
                 {
-                    frm.Show();
+                    Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
                     TextBox aciklama = TerminalOrtami.Alan<TextBox>(frm, "txtAciklama");
                     Assert.Equal("", aciklama.Text);
                     aciklama.Text = "Kirik ambalaj";
@@ -283,7 +284,7 @@ namespace WS.Tests
                     frmTerminalSonAlisSatisFiyatListesi.sth_stok_kod = stok.Kod;
                     using (var frm = new frmTerminalSonAlisSatisFiyatListesi())
                     {
-                        frm.Show();
+                        Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
                         Assert.Equal(stok.Kod + "\n" + stok.Adi, TerminalOrtami.Alan<Label>(frm, "lblStok").Text);
                         Assert.Equal("Son Alış Fiyatı : " + 7.5.ToString("N2"), TerminalOrtami.Alan<Label>(frm, "lblSonAlis").Text);
                         Assert.Equal("Satış Fiyatı : " + 12.25.ToString("N2"), TerminalOrtami.Alan<Label>(frm, "lblSatis").Text);
@@ -319,6 +320,36 @@ namespace WS.Tests
             finally
             {
                 TerminalOrtami.Sql("DELETE FROM MBTRAPORYETKILERI WHERE KULLANICIADI=@p0", kullanici);
+            }
+        }
+
+        [Fact]
+        public void OrderPickerListsTheOpenSalesOrderAndHandsBackTheCheckedOne()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                string seri = "TR" + stok.Kod.Substring(2, 4);
+                // an open order of 10 with 3 delivered, and a closed one of the same series that must not be offered
+                TerminalOrtami.Sql("INSERT INTO SIPARISLER (sip_Guid,sip_tip,sip_cins,sip_evrakno_seri,sip_evrakno_sira,sip_satirno,sip_tarih,sip_musteri_kod,sip_stok_kod,sip_miktar,sip_teslim_miktar,sip_depono) VALUES (@p0,0,0,@p1,1,0,@p2,'120.01.002',@p3,10,3,1)",
+                                   Guid.NewGuid().ToString(), seri, DateTime.Today, stok.Kod);
+                TerminalOrtami.Sql("INSERT INTO SIPARISLER (sip_Guid,sip_tip,sip_cins,sip_evrakno_seri,sip_evrakno_sira,sip_satirno,sip_tarih,sip_musteri_kod,sip_stok_kod,sip_miktar,sip_teslim_miktar,sip_depono) VALUES (@p0,0,0,@p1,2,0,@p2,'120.01.002',@p3,5,5,1)",
+                                   Guid.NewGuid().ToString(), seri, DateTime.Today, stok.Kod);
+                Ortam.SunucuAyarlari();
+                // as frmBolgeliSKTRaporu opens it
+                frmRehberSiparis.donusRehberSiparis = null;
+                var frm = new frmRehberSiparis(null);
+                Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
+                TerminalOrtami.Alan<TextBox>(frm, "txtMusteriKodu").Text = "120.01.002";
+                TerminalOrtami.Alan<Button>(frm, "btnAra").PerformClick();
+                var bizim = TerminalOrtami.Alan<ListView>(frm, "lvSiparisler").Items.Cast<ListViewItem>().Where(i => i.Text == seri).ToList();
+                Assert.Single(bizim);
+                bizim[0].Checked = true;
+                TerminalOrtami.Cagir(frm, "btnSec_Click", null, EventArgs.Empty);
+                var donen = Assert.Single(frmRehberSiparis.donusRehberSiparis);
+                Assert.Equal(new[] { seri, "1", "120.01.002", "DENEME GIDA A.S.", "1" }, new[] { donen.EvrakSeri, donen.EvrakSira, donen.MusteriKodu, donen.Unvan, donen.DepoKodu });
+                Assert.Equal(new[] { 10.0, 3.0, 7.0 }, new[] { donen.Miktar, donen.TeslimMiktar, donen.KalanMiktar });
+                frm.Dispose();
+                frmRehberSiparis.donusRehberSiparis = null;
             }
         }
     }
