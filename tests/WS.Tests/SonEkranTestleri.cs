@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+using Xunit;
+
+namespace WS.Tests
+{
+    /// <summary>
+    /// The label reports the label job prints, filled as the job fills them and drawn through the report's own
+    /// layout; and the remaining terminal screens, one short test each through their own handlers.
+    /// </summary>
+    public class SonEkranTestleri
+    {
+        /// <summary>A label entry as frmAna's label job builds it from an MBTETIKETLER row.</summary>
+        static EtiketClass Etiket()
+        {
+            EtiketClass e = new EtiketClass();
+            e.Barkod1 = "8691234567890";
+            e.BasimTarihi = "13-12-2026 10:00:00";
+            e.Fiyat = "12,50";
+            e.BirimKodu = "ADET";
+            e.BirimFiyat = "1 KG: 25,00";
+            e.StokAdi1 = "MAKARNA 500 GR";
+            e.StokAdi2 = "MAKARNA 500 GR";
+            e.StokKodu = "STK001";
+            e.PartiKodu = "P7";
+            e.LotNo = "3";
+            e.Miktar = "24";
+            e.SonKullanmaTarihi = "31-01-2027";
+            return e;
+        }
+
+        static Dictionary<string, PrintedItem> Cizilen(XtraReport rapor)
+        {
+            using (ReportPages sayfalar = rapor.RenderPages())
+            {
+                Assert.Single(sayfalar.Images);
+                return sayfalar.Items.ToDictionary(i => i.Name);
+            }
+        }
+
+        [Fact]
+        public void ShelfLabelsDrawTheFieldsTheLabelJobSets()
+        {
+            EtiketClass eclist = Etiket();
+            EtiketClass ec = new EtiketClass();
+            ec.Lists.Add(eclist);
+            // as the label job's RafEtiketi and RafEtiketiDik branches (same fields, two layouts)
+            foreach (XtraReport rapor in new XtraReport[] { new RafEtiketi(), new RafEtiketiDik() })
+            {
+                rapor.DataSource = ec.Lists;
+                Func<string, XRControl> r = ad => TerminalOrtami.Alan<XRControl>(rapor, ad);
+                r("lblFirmaAdi").Text = "ORNEK TICARET";
+                r("lblBarkodEAN13").Text = eclist.Barkod1;
+                r("lblBirimFiyat").Text = eclist.BirimFiyat;
+                r("lblBirimKodu").Text = eclist.BirimKodu;
+                r("lblEtiketTarihi").Text = eclist.BasimTarihi;
+                r("lblFiyat").Text = eclist.Fiyat;
+                r("lblUrunAdi1").Text = eclist.StokAdi1;
+                r("lblUrunAdi2").Text = eclist.StokAdi2;
+                Dictionary<string, PrintedItem> c = Cizilen(rapor);
+                Assert.StartsWith("barcode", c["lblBarkodEAN13"].Kind);
+                Assert.Equal("8691234567890", c["lblBarkodEAN13"].Text);
+                Assert.Equal(new[] { "ORNEK TICARET", "MAKARNA 500 GR", "12,50", "ADET", "1 KG: 25,00", "13-12-2026 10:00:00" },
+                             new[] { "lblFirmaAdi", "lblUrunAdi1", "lblFiyat", "lblBirimKodu", "lblBirimFiyat", "lblEtiketTarihi" }.Select(a => c[a].Text).ToArray());
+                rapor.Dispose();
+            }
+        }
+
+        [Fact]
+        public void BatchLabelDrawsTheBatchLotAndExpiryTheLabelJobSets()
+        {
+            EtiketClass eclist = Etiket();
+            EtiketClass ec = new EtiketClass();
+            ec.Lists.Add(eclist);
+            // as the label job's UrunEtiketiPartiLotlu branch
+            using (UrunEtiketiPartiLotlu report = new UrunEtiketiPartiLotlu())
+            {
+                report.DataSource = ec.Lists;
+                report.lblBarkod.Text = eclist.Barkod1;
+                report.lblLotNo.Text = eclist.LotNo;
+                report.lblMiktar.Text = eclist.Miktar;
+                report.lblPartiKodu.Text = eclist.PartiKodu;
+                report.lblSKT.Text = eclist.SonKullanmaTarihi;
+                report.lblStokAdi.Text = eclist.StokAdi1;
+                report.lblStokKodu.Text = eclist.StokKodu;
+                Dictionary<string, PrintedItem> c = Cizilen(report);
+                Assert.StartsWith("barcode", c["lblBarkod"].Kind);
+                Assert.Equal("8691234567890", c["lblBarkod"].Text);
+                Assert.Equal(new[] { "STK001", "MAKARNA 500 GR", "P7", "3", "24", "31-01-2027" },
+                             new[] { "lblStokKodu", "lblStokAdi", "lblPartiKodu", "lblLotNo", "lblMiktar", "lblSKT" }.Select(a => c[a].Text).ToArray());
+            }
+        }
+
+        [Fact]
+        public void ExpiryFifoListsTheOrdersAddressesByExpiryAndMarksThoseWithinTheWarningDaysRed()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                string seri = "TS" + stok.Kod.Substring(2, 4);
+                TerminalOrtami.Sql("INSERT INTO SIPARISLER (sip_Guid,sip_tip,sip_cins,sip_evrakno_seri,sip_evrakno_sira,sip_satirno,sip_tarih,sip_musteri_kod,sip_stok_kod,sip_miktar,sip_teslim_miktar,sip_depono) VALUES (@p0,0,0,@p1,1,0,@p2,'120.01.002',@p3,10,0,1)",
+                                   Guid.NewGuid().ToString(), seri, DateTime.Today, stok.Kod);
+                foreach (var a in new[] { new { Adres = "A-03-01", Parti = "P2", Gun = 90, Miktar = 7 },
+                                          new { Adres = "A-03-02", Parti = "P1", Gun = 30, Miktar = 4 },
+                                          new { Adres = "A-03-03", Parti = "P3", Gun = 10, Miktar = 2 } })
+                {
+                    TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (ADRESKODU,AKTIF,DEPONO,EVRAKSERI,EVRAKSIRA,GIRISCIKISTIPI,LOTNO,MIKTAR,PARTIKODU,STOKKODU,TARIH) VALUES (@p0,1,1,'TTA','1','G','1',@p1,@p2,@p3,@p4)",
+                                       a.Adres, a.Miktar, a.Parti, stok.Kod, DateTime.Today);
+                    TerminalOrtami.Sql("INSERT INTO PARTILOT (pl_Guid,pl_stokkodu,pl_partikodu,pl_lotno,pl_son_kullanim_tar,pl_uretim_tar) VALUES (@p0,@p1,@p2,'1',@p3,@p4)",
+                                       Guid.NewGuid().ToString(), stok.Kod, a.Parti, DateTime.Today.AddDays(a.Gun), DateTime.Today);
+                }
+                try
+                {
+                    // as frmTerminalBekleyenSiparisler sets them for the chosen orders
+                    TerminalOrtami.GirisYapilmis("depo", "DINAMIKDEPO");
+                    DinamikDepo.frmTerminalFifoSKT.gelenEvrakSeriListesi = new[] { seri };
+                    DinamikDepo.frmTerminalFifoSKT.gelenEvrakSiraListesi = new[] { "1" };
+                    DinamikDepo.frmTerminalFifoSKT.gelenMusteriKodu = "120.01.002";
+                    DinamikDepo.frmTerminalFifoSKT.gelenDepoNo = 1;
+                    DinamikDepo.frmTerminalFifoSKT.gelenGunSayisi = "15";
+                    DinamikDepo.frmTerminalFifoSKT.gelenStokKodu = "";
+                    using (var frm = new DinamikDepo.frmTerminalFifoSKT())
+                    {
+                        Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
+                        ListViewItem[] satirlar = TerminalOrtami.Alan<ListView>(frm, "lvListe").Items.Cast<ListViewItem>().ToArray();
+                        Assert.Equal(new[] { "A-03-03", "A-03-02", "A-03-01" }, satirlar.Select(i => i.SubItems[5].Text).ToArray());
+                        Assert.Equal(new[] { "P3", "P1", "P2" }, satirlar.Select(i => i.SubItems[3].Text).ToArray());
+                        Assert.Equal(seri + "-1", satirlar[0].Text);
+                        Assert.Equal(DateTime.Today.AddDays(10).ToString("dd-MM-yyyy"), satirlar[0].SubItems[7].Text);
+                        Assert.Equal(new[] { true, false, false }, satirlar.Select(i => i.BackColor == Color.Red).ToArray());
+                        Assert.Contains("1 adreste SKT 15", TerminalOrtami.Alan<Label>(frm, "lblBilgi").Text);
+                        frm.Hide();
+                    }
+                }
+                finally
+                {
+                    TerminalOrtami.Sql("DELETE FROM PARTILOT WHERE pl_stokkodu=@p0", stok.Kod);
+                }
+            }
+        }
+
+        [Fact]
+        public void DepotCountInQuickModeSavesEachScanAsOneCountedOnTheDaysDocument()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                try
+                {
+                    // as btnDepoSayimIslemleri_Click
+                    TerminalOrtami.GirisYapilmis("depo", "SAYIM");
+                    frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+                    using (frmTerminalDepoSayim frm = new frmTerminalDepoSayim())
+                    {
+                        Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
+                        string evrak = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text;
+                        Assert.StartsWith(DateTime.Today.Year.ToString(), evrak);
+                        // the screen opens in quick mode: every scan is counted as one
+                        Assert.True(TerminalOrtami.Kontrol<CheckBox>(frm, "chkSeriOkuma").Checked);
+                        TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkod");
+                        for (int i = 0; i < 2; i++)
+                        {
+                            barkod.Text = stok.Barkod;
+                            Assert.Empty(MesajKutusu.Kapatarak(() => TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod)));
+                        }
+
+                        var satirlar = TerminalOrtami.Satirlar("SELECT sym_evrakno,sym_depono,SUM(sym_miktar) FROM SAYIM_SONUCLARI WHERE sym_Stokkodu=@p0 GROUP BY sym_evrakno,sym_depono", stok.Kod);
+                        Assert.Single(satirlar);
+                        Assert.Equal(new[] { evrak, "1", "2" }, satirlar[0].Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)).ToArray());
+                        Assert.Equal(2.0, Convert.ToDouble(TerminalOrtami.Deger("SELECT SUM(MIKTAR) FROM MBTSAYIMLAR WHERE STOKKODU=@p0 AND EVRAKSIRA=@p1", stok.Kod, evrak)));
+                        frm.Hide();
+                    }
+                }
+                finally
+                {
+                    TerminalOrtami.Sql("DELETE FROM MBTSAYIMLAR WHERE STOKKODU=@p0", stok.Kod);
+                }
+            }
+        }
+    }
+}
