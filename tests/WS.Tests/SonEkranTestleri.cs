@@ -180,5 +180,116 @@ namespace WS.Tests
                 }
             }
         }
+            [Fact]
+        public void AddressChangeQuickMoveWritesAnExitFromTheSourceAndAnEntryToTheTargetAddress()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                stok.Giris(1, 5);
+                TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (ADRESKODU,AKTIF,DEPONO,EVRAKSERI,EVRAKSIRA,GIRISCIKISTIPI,LOTNO,MIKTAR,PARTIKODU,STOKKODU,TARIH) VALUES ('A-01-01',1,1,'TTA','1','G','0',5,'',@p0,@p1)",
+                                   stok.Kod, DateTime.Today);
+                try
+                {
+                    // as btnAdresYerdegistirme_Click, which opens the screen only with the dynamic depot
+                    TerminalOrtami.GirisYapilmis("depo", "YERDEGISTIRME");
+                    frmTerminalGiris.dinamikDepoAktif = true;
+                    frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+                    using (frmTerminalYerDegistirme frm = new frmTerminalYerDegistirme())
+                    {
+                        Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
+                        string seri = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text;
+                        string sira = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text;
+                        TerminalOrtami.Cagir(frm, "btnHizliYerDegistirmeIslemi_Click", null, EventArgs.Empty);
+                        TerminalOrtami.Kontrol<TextBox>(frm, "txtHizliKaynakAdres").Text = "A-01-01";
+                        TerminalOrtami.Kontrol<TextBox>(frm, "txtHizliHedefAdres").Text = "A-01-02";
+                        TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtHizliBarkod");
+                        barkod.Text = stok.Barkod;
+                        MesajKutusu.Kapatarak(() => TerminalOrtami.Enter(frm, "txtHizliBarkod_KeyDown", barkod));
+
+                        var satirlar = TerminalOrtami.Satirlar("SELECT GIRISCIKISTIPI,ADRESKODU,MIKTAR,DEPONO,EVRAKSERI,EVRAKSIRA FROM MBTADRESYERLESIM WHERE STOKKODU=@p0 AND EVRAKTIPI='YERDEGISTIRME' ORDER BY GIRISCIKISTIPI", stok.Kod);
+                        Assert.Equal(new[] { "C;A-01-01;1;1;" + seri + ";" + sira, "G;A-01-02;1;1;" + seri + ";" + sira },
+                                     satirlar.Select(r => string.Join(";", r.Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)))).ToArray());
+                        Assert.Equal(4.0, Convert.ToDouble(TerminalOrtami.Deger("SELECT SUM(CASE WHEN GIRISCIKISTIPI='G' THEN MIKTAR ELSE -MIKTAR END) FROM MBTADRESYERLESIM WHERE STOKKODU=@p0 AND ADRESKODU='A-01-01'", stok.Kod)));
+                        frm.Hide();
+                    }
+                }
+                finally
+                {
+                    frmTerminalGiris.dinamikDepoAktif = false;
+                }
+            }
+        }
+
+        [Fact]
+        public void ShelfOrderSavesTheEnteredLineAsAShelfOrderOfTheCustomer()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                // as btnReyonSiparisleri_Click
+                TerminalOrtami.GirisYapilmis("depo", "REYON");
+                frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+                frmTerminalReyon.gelenTip = 1;
+                frmTerminalReyon.gelenCins = 2;
+                using (frmTerminalReyon frm = new frmTerminalReyon())
+                {
+                    Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
+                    // the user gives the series; leaving the box brings its next number
+                    string seri = "TR" + stok.Kod.Substring(2, 4);
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
+                    TerminalOrtami.Cagir(frm, "txtEvrakSeri_LostFocus", null, EventArgs.Empty);
+                    string sira = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text;
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtMusteriKodu").Text = "120.01.002";
+                    TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkod");
+                    barkod.Text = stok.Barkod;
+                    MesajKutusu.Kapatarak(() => TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod));
+                    TextBox miktar = TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar");
+                    miktar.Text = "3";
+                    Assert.Empty(MesajKutusu.Kapatarak(() => TerminalOrtami.Enter(frm, "txtMiktar_KeyDown", miktar)));
+
+                    var satirlar = TerminalOrtami.Satirlar("SELECT sip_tip,sip_cins,sip_evrakno_seri,sip_evrakno_sira,sip_musteri_kod,sip_miktar,sip_depono FROM SIPARISLER WHERE sip_stok_kod=@p0", stok.Kod);
+                    Assert.Single(satirlar);
+                    Assert.Equal(new[] { "1", "2", seri, sira, "120.01.002", "3", "1" },
+                                 satirlar[0].Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)).ToArray());
+                    frm.Hide();
+                }
+            }
+        }
+
+        [Fact]
+        public void ControlledTransportStartListsTheInterDepotOrderAndKeepsItsDepots()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                string seri = "TN" + stok.Kod.Substring(2, 4);
+                TerminalOrtami.Sql("INSERT INTO DEPOLAR_ARASI_SIPARISLER (ssip_Guid,ssip_evrakno_seri,ssip_evrakno_sira,ssip_satirno,ssip_tarih,ssip_stok_kod,ssip_miktar,ssip_teslim_miktar,ssip_cikdepo,ssip_girdepo) VALUES (@p0,@p1,1,0,@p2,@p3,8,2,1,2)",
+                                   Guid.NewGuid().ToString(), seri, DateTime.Today, stok.Kod);
+                try
+                {
+                    // as btnNakliyeKontrollu_Click
+                    TerminalOrtami.GirisYapilmis("depo", "DEPOSEVK");
+                    using (var frm = new Nakliye.Kontrollu.frmTerminalKontrolluNakliyeBaslangic())
+                    {
+                        Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
+                        TerminalOrtami.Alan<TextBox>(frm, "txtEvrakSeri").Text = seri;
+                        TerminalOrtami.Alan<TextBox>(frm, "txtEvrakSira").Text = "1";
+                        Assert.Empty(MesajKutusu.Kapatarak(() => TerminalOrtami.Alan<Button>(frm, "btnGetir").PerformClick()));
+                        ListViewItem[] satirlar = TerminalOrtami.Alan<ListView>(frm, "lvListe").Items.Cast<ListViewItem>().ToArray();
+                        Assert.Single(satirlar);
+                        Assert.Equal(new[] { stok.Kod, stok.Adi, "8", "2" }, satirlar[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(i => i.Text).ToArray());
+                        Assert.Equal("1", TerminalOrtami.Alan<string>(frm, "cikisDepo"));
+                        Assert.Equal("2", TerminalOrtami.Alan<string>(frm, "girisDepo"));
+                        // an order that does not exist empties the list and says so
+                        TerminalOrtami.Alan<TextBox>(frm, "txtEvrakSira").Text = "99";
+                        Assert.Equal(new[] { "Depolar arası sipariş bulunamadı." }, MesajKutusu.Kapatarak(() => TerminalOrtami.Alan<Button>(frm, "btnGetir").PerformClick()));
+                        Assert.Empty(TerminalOrtami.Alan<ListView>(frm, "lvListe").Items);
+                        frm.Hide();
+                    }
+                }
+                finally
+                {
+                    TerminalOrtami.Sql("DELETE FROM DEPOLAR_ARASI_SIPARISLER WHERE ssip_stok_kod=@p0", stok.Kod);
+                }
+            }
+        }
     }
 }
