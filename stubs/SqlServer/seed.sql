@@ -4,13 +4,15 @@
 -- AKTIF=1 required; supervisor rights come from MBTYETKILER MODULKODU='SUPERVISOR' IZIN=1):
 --   admin / 1234   supervisor, depot 1
 --   depo  / 1234   plain user, depot 1
--- Company: NORVELIA_DEMO (MBTPARAMETRELER row; SIRKETKODU 'DEMO', so LisansDemomu answers demo; no licence key).
+-- Company: NORVELIA_DEMO (MBTPARAMETRELER row; SIRKETKODU 'DEMO', so LisansDemomu answers demo; no licence key), installed
+-- (TARIH) 45 days before the day the database is made: its 30-day DEMO trial has run out, so the server login's main window
+-- (frmAna.LisansYukle) makes every user and terminal inactive and shows frmLisans.
 -- Depots 1 (MERKEZ DEPO) and 2 (SATIS DEPO), bonded depot 8, transit depot 9; stock cards with barcodes and units; customers; open orders with lines;
 -- stock movements. Dates are relative to the day the database is made, so frmAna's dashboard totals are non-zero.
 
 -- ---- company / system ----
 INSERT INTO MBTPARAMETRELER (SIRKETKODU, UNVAN, ETIKETUNVAN, TARIH, LISANSNO, DINAMIKDEPO)
-VALUES ('DEMO', 'NORVELIA DEMO A.S.', 'NORVELIA DEMO', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), '', '0');
+VALUES ('DEMO', 'NORVELIA DEMO A.S.', 'NORVELIA DEMO', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-45 days'), '', '0');
 INSERT INTO MBTVERSIYON (VERSIYON) VALUES ('1');
 
 INSERT INTO MBTKULLANICILAR (TERMINALNO, KULLANICIADI, SIFRE, DEPONO, REYONKODU, AKTIF, ACILISFORMU, VARSAYILANETIKETYAZICISI, VARSAYILANEVRAKYAZICISI,

@@ -11,8 +11,10 @@ using Xunit;
 namespace WS.Tests
 {
     /// <summary>
-    /// A walk through WS.frmAna as the admin login sees it: every menu item with a Click handler is
-    /// clicked in turn and must open its screen or show the code's own message (licence refused, no
+    /// A walk through WS.frmAna as the admin login sees it behind the DEMO trial check (the seeded
+    /// trial has run out: the Load's check shows frmLisans, and the test makes the seeded logins
+    /// active again): every menu item with a Click handler is clicked in turn and must open its
+    /// screen or show the code's own message (licence refused, no
     /// updater) without an exception; then frmAna's buttons are pressed on the shipments tab.
     /// Message boxes and modal windows are answered (closed) as they appear; the screens opened are
     /// closed again after each click.
@@ -105,16 +107,10 @@ namespace WS.Tests
         [Fact]
         public void EveryMenuItemOfTheMainWindowOpensItsScreenOrShowsTheCodesMessage()
         {
-            Ortam.SunucuAyarlari();
             string kullanici = frmServerGiris.kullaniciAdi, sifre = frmServerGiris.sifre, veriTabani = frmServerGiris.veriTabaniAdi;
             string dizin = frmServerGiris.bulunulanDirectory;
             frmServerGiris.bulunulanDirectory = Ortam.YeniKlasor(); // the program's folder: some screens write files there
-            frmServerGiris.kullaniciAdi = "admin";
-            frmServerGiris.sifre = "1234";
-            frmServerGiris.veriTabaniAdi = "NORVELIA_DEMO";
-            // As the login (frmServerGiris.OturumAc) sets them before it opens frmAna.
-            KullaniciYetkileri.KullaniciYetkileriniYukle();
-            frmServerGiris.ilkKurulusTarihi = SistemIslemleri.LisansTarihi();
+            Ortam.OturumAc("admin", "1234");
             Assert.Equal(1, KullaniciYetkileri.SUPERVISOR);
 
             List<string> hatalar = new List<string>();
@@ -126,7 +122,8 @@ namespace WS.Tests
             {
                 izleyici.Bilinen(ana);
                 Sonuc acilis = Tikla(izleyici, hatalar, () => ana.Show());
-                Assert.True(acilis.Hatalar.Count == 0, "frmAna's Load: " + acilis);
+                Ortam.KullanicilariGeriYukle();
+                Assert.True(acilis.Hatalar.Count == 0 && acilis.Acilan.SequenceEqual(new[] { "frmLisans" }), "frmAna's Load: " + acilis);
                 // The walk is about the menu: the print / dashboard timers are stopped.
                 foreach (System.Windows.Forms.Timer t in new[] { ana.timerYazdirma, ana.timerDashBoard, ana.timerEtiketleriSil, ana.timerSerilerdenIrsaliyeOlustur, ana.timerStokOzetGuncelleme })
                     t.Enabled = false;

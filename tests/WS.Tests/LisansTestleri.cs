@@ -15,32 +15,23 @@ namespace WS.Tests
     {
         public LisansTestleri()
         {
-            Ortam.SunucuAyarlari();
-            frmServerGiris.veriTabaniAdi = "NORVELIA_DEMO";
+            Ortam.OturumAc("admin", "1234");
         }
 
         [Fact]
         public void RefusedLicenceKeepsTheWebServiceUpdateClosed()
         {
             Assert.False(new LisansKontrol.DepologiLisans().Lisans(frmServerGiris.veriTabaniAdi));
+            Assert.Equal(1, KullaniciYetkileri.SUPERVISOR);
 
-            int supervisor = KullaniciYetkileri.SUPERVISOR;
-            KullaniciYetkileri.SUPERVISOR = 1;
-            try
+            List<string> mesajlar;
+            using (frmAna ana = new frmAna())
             {
-                List<string> mesajlar;
-                using (frmAna ana = new frmAna())
-                {
-                    MethodInfo tikla = typeof(frmAna).GetMethod("webServisiGüncelleToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic);
-                    mesajlar = MesajKutusu.Kapatarak(() => tikla.Invoke(ana, new object[] { ana, EventArgs.Empty }));
-                }
-                Assert.Equal(new[] { "Versiyon Guncelleme Lisansınız Yok" }, mesajlar);
-                Assert.Empty(Application.OpenForms.OfType<WebServiceGuncelleme>());
+                MethodInfo tikla = typeof(frmAna).GetMethod("webServisiGüncelleToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic);
+                mesajlar = MesajKutusu.Kapatarak(() => tikla.Invoke(ana, new object[] { ana, EventArgs.Empty }));
             }
-            finally
-            {
-                KullaniciYetkileri.SUPERVISOR = supervisor;
-            }
+            Assert.Equal(new[] { "Versiyon Guncelleme Lisansınız Yok" }, mesajlar);
+            Assert.Empty(Application.OpenForms.OfType<WebServiceGuncelleme>());
         }
 
         [Fact]

@@ -10,11 +10,12 @@ namespace WS.Tests
     /// <summary>
     /// Runs a piece of the program that may show MessageBox.Show (modal, it would block the test)
     /// and answers every box it shows: a watcher thread finds the box among the open forms, notes
-    /// its text and closes it. Returns the texts in the order shown.
+    /// its text and closes it. Returns the texts in the order shown. Given a list for them, the other modal windows
+    /// it shows are closed too and their type names noted there.
     /// </summary>
     internal static class MesajKutusu
     {
-        public static List<string> Kapatarak(Action islem)
+        public static List<string> Kapatarak(Action islem, List<string> pencereler = null)
         {
             List<string> mesajlar = new List<string>();
             bool bitti = false;
@@ -28,9 +29,11 @@ namespace WS.Tests
                     catch (InvalidOperationException) { acik = new Form[0]; }
                     foreach (Form f in acik)
                     {
-                        if (f.GetType().Name != "MessageBoxForm" || kapatilan.Contains(f) || !f.IsHandleCreated) continue;
+                        bool kutu = f.GetType().Name == "MessageBoxForm";
+                        if (!(kutu || (pencereler != null && f.Modal)) || kapatilan.Contains(f) || !f.IsHandleCreated) continue;
                         kapatilan.Add(f);
-                        lock (mesajlar) mesajlar.Add(Metin(f));
+                        if (kutu) lock (mesajlar) mesajlar.Add(Metin(f));
+                        else lock (pencereler) pencereler.Add(f.GetType().Name);
                         f.BeginInvoke((MethodInvoker)delegate { f.DialogResult = DialogResult.OK; f.Close(); });
                     }
                     Thread.Sleep(50);

@@ -26,6 +26,27 @@ namespace WS.Tests
             frmServerGiris.webServiceUrlOffline = WebServiceUrlOffline;
         }
 
+        /// <summary>
+        /// The session values frmServerGiris.OturumAc sets for a good login before it opens frmAna, whose Load then
+        /// runs the DEMO trial check (the seeded company's trial has run out): tests of frmAna's jobs start here.
+        /// </summary>
+        public static void OturumAc(string kullanici, string sifre)
+        {
+            SunucuAyarlari();
+            frmServerGiris.veriTabaniAdi = "NORVELIA_DEMO";
+            frmServerGiris.kullaniciAdi = kullanici;
+            frmServerGiris.sifre = sifre;
+            KullaniciYetkileri.KullaniciYetkileriniYukle();
+            frmServerGiris.ilkKurulusTarihi = SistemIslemleri.LisansTarihi();
+        }
+
+        /// <summary>The seeded logins (admin/1234, depo/1234, terminal 1) active again after the expired trial's check locked them.</summary>
+        public static void KullanicilariGeriYukle()
+        {
+            TerminalOrtami.Sql("UPDATE MBTKULLANICILAR SET SIFRE=@p0, AKTIF=1 WHERE KULLANICIADI IN (@p1, @p2)", "1234", "admin", "depo");
+            TerminalOrtami.Sql("UPDATE MBTTERMINALLER SET AKTIF=1 WHERE TERMINALNO=@p0", "1");
+        }
+
         /// <summary>A new empty folder for a test's files.</summary>
         public static string YeniKlasor()
         {

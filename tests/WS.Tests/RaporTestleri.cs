@@ -20,7 +20,7 @@ namespace WS.Tests
 
         public RaporTestleri()
         {
-            Ortam.SunucuAyarlari();
+            Ortam.OturumAc("admin", "1234");
             Temizle();
         }
 

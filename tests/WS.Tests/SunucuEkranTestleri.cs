@@ -20,7 +20,7 @@ namespace WS.Tests
     {
         public SunucuEkranTestleri()
         {
-            Ortam.SunucuAyarlari();
+            Ortam.OturumAc("admin", "1234");
             Temizle();
         }
 

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
@@ -8,28 +10,43 @@ namespace WS.Tests
 {
     /// <summary>
     /// Server login (frmServerGiris.btnGiris_Click) against the SQL stand-in's seeded users, and the
-    /// version the web service stand-in answers to the login's check.
+    /// version the web service stand-in answers to the login's check. The seeded logins are active again
+    /// before and after each test (the expired DEMO trial's check locks them).
     /// </summary>
-    public class SunucuGirisTestleri
+    public class SunucuGirisTestleri : IDisposable
     {
         public SunucuGirisTestleri()
         {
             Ortam.SunucuAyarlari();
+            Ortam.KullanicilariGeriYukle();
+        }
+
+        public void Dispose()
+        {
+            Ortam.KullanicilariGeriYukle();
         }
 
         [Fact]
-        public void SeededAdminIsAcceptedAndMainWindowOpens()
+        public void SeededAdminGetsInAndTheExpiredDemoTrialLocksUsersAndTerminals()
         {
             frmServerGiris giris = new frmServerGiris();
             try
             {
                 TerminalOrtami.Kontrol<TextBox>(giris, "txtKullaniciAdi").Text = "admin";
                 TerminalOrtami.Kontrol<TextBox>(giris, "txtSifre").Text = "1234";
-                Assert.Empty(MesajKutusu.Kapatarak(() => giris.btnGiris_Click(null, System.EventArgs.Empty)));
+                List<string> pencereler = new List<string>();
+                Assert.Empty(MesajKutusu.Kapatarak(() => giris.btnGiris_Click(null, System.EventArgs.Empty), pencereler));
 
                 Assert.Equal("admin", frmServerGiris.kullaniciAdi);
                 Assert.Equal(1, KullaniciYetkileri.SUPERVISOR);
                 Assert.Equal("", TerminalOrtami.Kontrol<Label>(giris, "lblOturumAcmaMesaji").Text);
+                // The seeded DEMO company was installed more than 30 days ago: frmAna's Load deactivates
+                // every user and terminal and shows the licence window, then the main window opens.
+                Assert.True(frmServerGiris.ilkKurulusTarihi < DateTime.Today.AddDays(-30));
+                Assert.Equal(new[] { "frmLisans" }, pencereler);
+                Assert.Equal(0, Convert.ToInt32(TerminalOrtami.Deger("SELECT COUNT(*) FROM MBTKULLANICILAR WHERE AKTIF=1")));
+                Assert.Equal(0, Convert.ToInt32(TerminalOrtami.Deger("SELECT COUNT(*) FROM MBTTERMINALLER WHERE AKTIF=1")));
+                Assert.False(SistemIslemleri.kullaniciGirisKontrol("admin", "1234"));
                 frmAna ana = Application.OpenForms.OfType<frmAna>().LastOrDefault();
                 Assert.NotNull(ana);
                 Assert.True(ana.Visible);
