@@ -2,7 +2,7 @@
 # Starts every stand-in of the project (see stubs/*/): builds them if not built, creates the SQLite database
 # $NORVELIA_STUB_DIR/erp.db from stubs/SqlServer/schema.sql + seed.sql when it is missing, starts each stand-in in
 # the background (pid files in $NORVELIA_STUB_DIR), waits until its port answers, and prints what it started.
-# stubs/stop.sh stops them. Needs: dotnet SDK, mono. NORVELIA_STUB_DIR defaults to /tmp/norvelia.
+# stubs/stop.sh stops them. Needs: dotnet SDK, mono (cups-daemon, cups-client for the printer queue). NORVELIA_STUB_DIR defaults to /tmp/norvelia.
 set -euo pipefail
 STUBS="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 export NORVELIA_STUB_DIR="${NORVELIA_STUB_DIR:-/tmp/norvelia}"
@@ -59,4 +59,18 @@ start_bg webservice 8085 mono "$STUBS/WebService/bin/Debug/net48/OtomasyonServis
 if command -v socat >/dev/null && command -v gcc >/dev/null; then
   bash "$STUBS/Serial/seri-yazici.sh" >"$NORVELIA_STUB_DIR/serial.pid"
   echo "started serial printer at $NORVELIA_STUB_DIR/serial/bt0 (run the terminal with LD_PRELOAD=$NORVELIA_STUB_DIR/serial/libptysinyal.so)"
+fi
+
+# ---- printer stand-in as one of the machine's printers: the CUPS queue NorveliaYazici (Debian's cups-daemon) ----
+# Mono's PrinterSettings.InstalledPrinters lists the CUPS queues; what the program prints to it still goes to
+# $NORVELIA_STUB_DIR/printer/ through stubs/DevExpress (the queue's own device is /dev/null). cupsd is started here unless
+# the machine's scheduler already runs; programs reach it on its socket /run/cups/cups.sock from any network namespace.
+if command -v cupsd >/dev/null && command -v lpadmin >/dev/null; then
+  if ! LC_ALL=C lpstat -r 2>/dev/null | grep -q "is running"; then
+    nohup cupsd -f >"$NORVELIA_STUB_DIR/cups.log" 2>&1 &
+    echo $! >"$NORVELIA_STUB_DIR/cups.pid"
+    for _ in $(seq 1 60); do LC_ALL=C lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 0.5; done
+  fi
+  lpadmin -p NorveliaYazici -E -v file:///dev/null
+  echo "printer NorveliaYazici ready (CUPS queue; printed pages under $NORVELIA_STUB_DIR/printer)"
 fi

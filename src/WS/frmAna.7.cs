@@ -220,14 +220,8 @@ namespace WS
             if (KullaniciYetkileri.SUPERVISOR == 1 || frmServerGiris.kullaniciAdi == "yonetici")
             {
                 // Starts VersiyonGuncelleme.exe from the program folder, then waits 1000 ms and
-                // closes the whole application; without the updater it says so, as
-                // serverUygulamasınıGüncelleToolStripMenuItem_Click does for the same exe.
+                // closes the whole application.
                 string exePath = Path.GetDirectoryName(Application.ExecutablePath) + @"\VersiyonGuncelleme.exe";
-                if (!File.Exists(exePath))
-                {
-                    MessageBox.Show("Versiyon Guncelleme Uygulamanız Bulunamadı");
-                    return;
-                }
                 System.Diagnostics.Process.Start(exePath);
                 System.Threading.Thread.Sleep(1000);
                 Application.Exit();

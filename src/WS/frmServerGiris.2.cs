@@ -248,6 +248,7 @@ namespace WS
             sifre = txtSifre.Text.ToString();
 
             KullaniciYetkileri.KullaniciYetkileriniYukle();
+            new Depolar().IListDepoListesiYukle();
             ilkKurulusTarihi = SistemIslemleri.LisansTarihi();
 
             try

@@ -109,7 +109,6 @@ namespace WS
             {
                 MessageBox.Show("norveliaV17.ini Dosyası Hatası \nKonfigürasyon Ayarlarını yapınız.", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 Application.Exit();
-                return;
             }
 
             demoVersiyonmu = SistemIslemleri.LisansDemomu();

@@ -1,8 +1,9 @@
 // Stand-in for SQL Server (TDS on loopback, statements run on SQLite): T-SQL built-in functions that SQLite
 // lacks, registered with Mono.Data.Sqlite (LEN, YEAR, MONTH, DAY, DATEDIFF, DATEADD, DATEPART, CHARINDEX,
 // LEFT, RIGHT, NEWID, CONCAT, SPACE, REPLICATE, FLOOR, CEILING, STR, TSQL_CONVERT for CONVERT/CAST), and the
-// ERP database's own functions that the program's SQL calls (fn_VergiYuzde, fn_DepodakiMiktar,
-// fn_DepodakiPartiliMiktar, fn_DepodakiSeriliMiktar), reading the stand-in's tables as the web service stand-in does.
+// ERP database's own functions that the program's SQL calls (fn_VergiYuzde, fn_StokHarEvrTip, fn_CarininIsminiBul,
+// fn_DepodakiMiktar, fn_DepodakiPartiliMiktar, fn_DepodakiSeriliMiktar), reading the stand-in's tables as the web
+// service stand-in does.
 using System;
 using System.Globalization;
 using Mono.Data.Sqlite;
@@ -362,6 +363,30 @@ namespace SqlServerStandIn
                 string pntr = a[0] is string s ? s.Trim() : ((long)Math.Round(Sayi(a[0]))).ToString(Inv);
                 return Sayi(Oku("SELECT DEGER FROM MBTSISTEMPARAMETRELERI WHERE PARAMETREADI=@p0 AND DEPOKODU='-1'", "KDVORANI" + pntr));
             }
+        }
+
+        /// <summary>fn_StokHarEvrTip(document type): the name of a stock movement's document type (sth_evraktip), as the
+        /// terminal menu names the screens that post each type; "" for a type that no screen posts.</summary>
+        [SqliteFunction(Name = "FN_STOKHAREVRTIP", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class StokHarEvrTip : SqliteFunction
+        {
+            static readonly string[] Adlar = { "Depo Çıkış", "Çıkış İrsaliyesi", "Depolar Arası Sevk", "", "Satış Faturası", "", "Stok Virman", "Üretim",
+                                               "", "", "Millileştirme", "", "Depo Giriş", "Giriş İrsaliyesi", "Fason", "", "", "Nakliye" };
+            public override object Invoke(object[] a)
+            {
+                if (Bos(a[0])) return null;
+                double t = Sayi(a[0]);
+                return t >= 0 && t < Adlar.Length ? Adlar[(int)t] : "";
+            }
+        }
+
+        /// <summary>fn_CarininIsminiBul(kind, account code): the account's title, cari_unvan1 of CARI_HESAPLAR for kind 0
+        /// (the only kind the program's SQL asks for).</summary>
+        [SqliteFunction(Name = "FN_CARININISMINIBUL", Arguments = 2, FuncType = FunctionType.Scalar)]
+        public class CarininIsminiBul : SqliteFunction
+        {
+            public override object Invoke(object[] a) =>
+                Bos(a[1]) || Sayi(a[0]) != 0 ? null : Oku("SELECT cari_unvan1 FROM CARI_HESAPLAR WHERE cari_kod=@p0", Convert.ToString(a[1], Inv));
         }
 
         /// <summary>fn_DepodakiMiktar(stock code, depot, date).</summary>

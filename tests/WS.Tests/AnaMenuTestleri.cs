@@ -12,8 +12,9 @@ namespace WS.Tests
 {
     /// <summary>
     /// A walk through WS.frmAna as the admin login sees it: every menu item with a Click handler is
-    /// clicked in turn and must open its screen or show the code's own message (licence refused, no
-    /// updater) without an exception; then frmAna's buttons are pressed on the shipments tab.
+    /// clicked in turn and must open its screen or show the code's own message (licence refused)
+    /// without an exception (but the updater's start, with no updater beside the tests); then
+    /// frmAna's buttons are pressed on the shipments tab.
     /// Message boxes and modal windows are answered (closed) as they appear; the screens opened are
     /// closed again after each click.
     /// </summary>
@@ -89,8 +90,12 @@ namespace WS.Tests
             { "serverUygulamasınıGüncelleToolStripMenuItem", "Versiyon Guncelleme Lisansınız Yok" },
             { "webServisiGüncelleToolStripMenuItem", "Versiyon Guncelleme Lisansınız Yok" },
             { "androidWebAPIGüncelleToolStripMenuItem", "Versiyon Guncelleme Lisansınız Yok" },
-            // No VersiyonGuncelleme.exe beside the tests.
-            { "sürümGüncellemeToolStripMenuItem", "Versiyon Guncelleme Uygulamanız Bulunamadı" },
+        };
+
+        /// <summary>The items whose handler fails here: no VersiyonGuncelleme.exe beside the tests for Process.Start.</summary>
+        static readonly Dictionary<string, string> Istisnalar = new Dictionary<string, string>
+        {
+            { "sürümGüncellemeToolStripMenuItem", "Win32Exception" },
         };
 
         /// <summary>
@@ -139,7 +144,11 @@ namespace WS.Tests
                     tiklanan.Add(oge.Name);
                     Sonuc sonuc = Tikla(izleyici, hatalar, () => oge.PerformClick());
                     string beklenen;
-                    if (sonuc.Hatalar.Count > 0)
+                    if (Istisnalar.TryGetValue(oge.Name, out beklenen))
+                    {
+                        if (sonuc.Hatalar.Count != 1 || !sonuc.Hatalar[0].StartsWith(beklenen + ":")) hatali.Add(oge.Name + " should fail with " + beklenen + ": " + sonuc);
+                    }
+                    else if (sonuc.Hatalar.Count > 0)
                         hatali.Add(oge.Name + ": " + sonuc);
                     else if (Ekranlar.TryGetValue(oge.Name, out beklenen))
                     {
@@ -156,7 +165,7 @@ namespace WS.Tests
                     else hatali.Add(oge.Name + " is not in the walk's lists: " + sonuc);
                 }
                 // Every listed item is in the menu and has its handler.
-                foreach (string ad in Ekranlar.Keys.Concat(Mesajlar.Keys).Concat(Sessizler))
+                foreach (string ad in Ekranlar.Keys.Concat(Mesajlar.Keys).Concat(Istisnalar.Keys).Concat(Sessizler))
                     if (!tiklanan.Contains(ad)) hatali.Add(ad + " is not a menu item with a Click handler");
 
                 // The buttons, on the shipments tab where the preview, print and export buttons act.

@@ -45,7 +45,7 @@ namespace WS.Tests
         /// Disposes the main windows the login opened. The login ends the program when the main
         /// window closes (FormClosed → Application.Exit), so that handler is dropped first.
         /// </summary>
-        static void AnaPencereleriKapat()
+        internal static void AnaPencereleriKapat()
         {
             FieldInfo anahtar = typeof(Form).GetField("FormClosedEvent", BindingFlags.Static | BindingFlags.NonPublic);
             foreach (frmAna ana in Application.OpenForms.OfType<frmAna>().ToList())
