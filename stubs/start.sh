@@ -65,11 +65,12 @@ fi
 # Mono's PrinterSettings.InstalledPrinters lists the CUPS queues; what the program prints to it still goes to
 # $NORVELIA_STUB_DIR/printer/ through stubs/DevExpress (the queue's own device is /dev/null). cupsd is started here unless
 # the machine's scheduler already runs; programs reach it on its socket /run/cups/cups.sock from any network namespace.
+cups_running() { [ "$(LC_ALL=C lpstat -r 2>/dev/null)" = "scheduler is running" ]; }
 if command -v cupsd >/dev/null && command -v lpadmin >/dev/null; then
-  if ! LC_ALL=C lpstat -r 2>/dev/null | grep -q "is running"; then
+  if ! cups_running; then
     nohup cupsd -f >"$NORVELIA_STUB_DIR/cups.log" 2>&1 &
     echo $! >"$NORVELIA_STUB_DIR/cups.pid"
-    for _ in $(seq 1 60); do LC_ALL=C lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 0.5; done
+    for _ in $(seq 1 60); do cups_running && break; sleep 0.5; done
   fi
   lpadmin -p NorveliaYazici -E -v file:///dev/null
   echo "printer NorveliaYazici ready (CUPS queue; printed pages under $NORVELIA_STUB_DIR/printer)"
