@@ -2,7 +2,8 @@
 # Starts every stand-in of the project (see stubs/*/): builds them if not built, creates the SQLite database
 # $NORVELIA_STUB_DIR/erp.db from stubs/SqlServer/schema.sql + seed.sql when it is missing, starts each stand-in in
 # the background (pid files in $NORVELIA_STUB_DIR), waits until its port answers, and prints what it started.
-# stubs/stop.sh stops them. Needs: dotnet SDK, mono (cups-daemon, cups-client for the printer queue). NORVELIA_STUB_DIR defaults to /tmp/norvelia.
+# stubs/stop.sh stops them. Needs: dotnet SDK, mono, cups-daemon and cups-client (the printer queue).
+# NORVELIA_STUB_DIR defaults to /tmp/norvelia.
 set -euo pipefail
 STUBS="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 export NORVELIA_STUB_DIR="${NORVELIA_STUB_DIR:-/tmp/norvelia}"
