@@ -1051,6 +1051,10 @@ namespace WS
             // 
             // cmbDovizTipi
             // 
+            this.cmbDovizTipi.Items.Add("SEÇİNİZ");
+            this.cmbDovizTipi.Items.Add("TL");
+            this.cmbDovizTipi.Items.Add("USD");
+            this.cmbDovizTipi.Items.Add("EUR");
             this.cmbDovizTipi.Location = new System.Drawing.Point(6, 249);
             this.cmbDovizTipi.Size = new System.Drawing.Size(300, 27);
             this.cmbDovizTipi.Name = "cmbDovizTipi";

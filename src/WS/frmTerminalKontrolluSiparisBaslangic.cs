@@ -12,37 +12,40 @@ namespace WS
     /// </summary>
     public class frmTerminalKontrolluSiparisBaslangic : frmTerminalBekleyenSiparisler
     {
-        private int istenenSipTip;
-        private int istenenSipCins;
-
         public frmTerminalKontrolluSiparisBaslangic()
             : base(null, null, null, null, null, null, null)
         {
-            istenenSipTip = sip_tip;
-            istenenSipCins = sip_cins;
-            // The base Load sets the order type/kind combos to their first item, and their change
-            // handlers write sip_tip/sip_cins. This runs after it and selects the items the menu
-            // asked for, so those values stay as set.
-            this.Load += new EventHandler(frmTerminalKontrolluSiparisBaslangic_Load);
+            // The base Load selects the first item of the order type/kind combos, whose change
+            // handlers write sip_tip/sip_cins, and then reads sip_cins to show the export code box:
+            // the items the menu asked for go first, so those values stay as set.
+            IlkSirayaAl("cmbSip_tip", sip_tip);
+            IlkSirayaAl("cmbSip_cins", sip_cins);
+
+            // The picker's "Seç ve Devam Et" (btnEvragiSec) only hands the choice back to a calling
+            // form, and this screen has none: the start's own button, which opens the controlled
+            // screen for the chosen order, takes its place, and the line list starts below the
+            // export code and dispatch type boxes it covered.
+            Control sec = Bul("btnEvragiSec"), devam = Bul("btnSecveDevamEt"), liste = Bul("lvListeUstBilgi");
+            devam.Bounds = sec.Bounds;
+            sec.Visible = false;
+            liste.SetBounds(liste.Left, 176, liste.Width, liste.Bottom - 176);
         }
 
-        private void frmTerminalKontrolluSiparisBaslangic_Load(object sender, EventArgs e)
+        private Control Bul(string kontrolAdi)
         {
-            KomboSec("cmbSip_tip", istenenSipTip);
-            KomboSec("cmbSip_cins", istenenSipCins);
+            return this.Controls.Find(kontrolAdi, true)[0];
         }
 
-        private void KomboSec(string kontrolAdi, int deger)
+        private void IlkSirayaAl(string kontrolAdi, int deger)
         {
-            Control[] bulunan = this.Controls.Find(kontrolAdi, true);
-            if (bulunan.Length == 0) return;
-            ComboBox cmb = bulunan[0] as ComboBox;
-            if (cmb == null) return;
+            ComboBox cmb = (ComboBox)Bul(kontrolAdi);
             for (int i = 0; i < cmb.Items.Count; i++)
             {
                 if (cmb.Items[i].ToString().StartsWith(deger.ToString() + ";"))
                 {
-                    cmb.SelectedIndex = i;
+                    object secilen = cmb.Items[i];
+                    cmb.Items.RemoveAt(i);
+                    cmb.Items.Insert(0, secilen);
                     break;
                 }
             }

@@ -85,14 +85,17 @@ namespace OtomasyonServisi.WSOtomasyon
             return Kume(SiparisSatirlari + "WHERE P.sip_Guid=@p0", "SIPARISLER", sth_sip_uid ?? "");
         }
 
-        /// <summary>{ delivered, ordered, remaining, unit price, amount, discount 1..5, VAT } of an order line.</summary>
+        /// <summary>{ delivered, ordered, remaining, unit price, amount, discount 1..6, VAT, VAT rate (of the stock's
+        /// VAT pointer), currency kind, address no } of an order line, as the dispatch screens read it.</summary>
         [WebMethod]
         public double[] siparisSatirBilgileri(string sip_Guid)
         {
-            var t = TabloOku("SELECT sip_teslim_miktar,sip_miktar,sip_miktar-IFNULL(sip_teslim_miktar,0),sip_b_fiyat,sip_tutar,sip_iskonto_1,sip_iskonto_2,sip_iskonto_3,sip_iskonto_4,sip_iskonto_5,sip_vergi FROM SIPARISLER WHERE sip_Guid=@p0",
+            var t = TabloOku("SELECT P.sip_teslim_miktar,P.sip_miktar,P.sip_miktar-IFNULL(P.sip_teslim_miktar,0),P.sip_b_fiyat,P.sip_tutar,P.sip_iskonto_1,P.sip_iskonto_2,P.sip_iskonto_3,P.sip_iskonto_4,P.sip_iskonto_5," +
+                             "P.sip_iskonto_6,P.sip_vergi,S.sto_toptan_vergi,P.sip_doviz_cinsi,P.sip_adresno FROM SIPARISLER P LEFT JOIN STOKLAR S ON S.sto_kod=P.sip_stok_kod WHERE P.sip_Guid=@p0",
                              "S", sip_Guid ?? "");
-            var d = new double[11];
-            if (t.Rows.Count > 0) for (int i = 0; i < 11; i++) d[i] = SayiyaCevir(t.Rows[0][i]);
+            var d = new double[15];
+            if (t.Rows.Count > 0) for (int i = 0; i < 15; i++) d[i] = SayiyaCevir(t.Rows[0][i]);
+            d[12] = kdvOraniOku(((long)d[12]).ToString());
             return d;
         }
 
@@ -148,14 +151,14 @@ namespace OtomasyonServisi.WSOtomasyon
             return Sayi("SELECT IFNULL(SUM(sip_miktar-IFNULL(sip_teslim_miktar,0)),0) FROM SIPARISLER WHERE sip_evrakno_seri=@p0 AND sip_evrakno_sira=@p1 AND IFNULL(sip_kapat_fl,0)=0", gelenEvrakSeri ?? "", Tam(gelenEvrakSira));
         }
 
-        /// <summary>{ remaining, ordered, delivered, guid of the first open line } of a stock in an order.</summary>
+        /// <summary>{ remaining, guid of the first open line ("-1" when none), ordered, series, number, customer } of a stock
+        /// in an order: the dispatch screens take [1] as the order line they deliver and [3]..[5] as its order.</summary>
         static string[] KalanBilgisi(string ekKosul, params object[] d)
         {
-            var t = TabloOku("SELECT IFNULL(SUM(sip_miktar-IFNULL(sip_teslim_miktar,0)),0),IFNULL(SUM(sip_miktar),0),IFNULL(SUM(sip_teslim_miktar),0)," +
-                             "(SELECT sip_Guid FROM SIPARISLER WHERE " + SiparisKosulu + ekKosul + " AND sip_miktar>IFNULL(sip_teslim_miktar,0) ORDER BY sip_satirno LIMIT 1) FROM SIPARISLER WHERE " + SiparisKosulu + ekKosul, "K", d);
-            if (t.Rows.Count == 0) return new[] { "0", "0", "0", "" };
+            var t = TabloOku("SELECT IFNULL(SUM(sip_miktar-IFNULL(sip_teslim_miktar,0)),0),IFNULL((SELECT sip_Guid FROM SIPARISLER WHERE " + SiparisKosulu + ekKosul +
+                             " AND sip_miktar>IFNULL(sip_teslim_miktar,0) ORDER BY sip_satirno LIMIT 1),'-1'),IFNULL(SUM(sip_miktar),0),MAX(sip_evrakno_seri),MAX(sip_evrakno_sira),MAX(sip_musteri_kod) FROM SIPARISLER WHERE " + SiparisKosulu + ekKosul, "K", d);
             var r = t.Rows[0];
-            return new[] { S(SayiyaCevir(r[0])), S(SayiyaCevir(r[1])), S(SayiyaCevir(r[2])), r[3].ToString() };
+            return new[] { S(SayiyaCevir(r[0])), r[1].ToString(), S(SayiyaCevir(r[2])), r[3].ToString(), r[4].ToString(), r[5].ToString() };
         }
 
         [WebMethod]

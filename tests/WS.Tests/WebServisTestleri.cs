@@ -69,8 +69,8 @@ namespace WS.Tests
                 Assert.Single(satirlar.Rows.Cast<DataRow>());
                 Assert.Equal(stok.Adi, satirlar.Rows[0]["sto_isim"].ToString());
                 string[] kalan = ws.SiparisStokKalanMiktar(seri, "1", stok.Kod, "0", "0");
-                Assert.Equal(new[] { "5", "5", "0" }, kalan.Take(3).ToArray());
-                string sipGuid = kalan[3];
+                Assert.Equal(new[] { "5", "5", seri, "1", "120.01.001" }, kalan.Where((v, i) => i != 1).ToArray());
+                string sipGuid = kalan[1];
 
                 // a sales dispatch line delivering 2 of the order
                 string[] sevk = ws.StokHarKaydetIrsaliyeVeDAT("depo", "1234", seri, 1, DateTime.Today, "", 0, DateTime.Today, "", "120.01.001", stok.Kod,
