@@ -34,6 +34,9 @@ namespace WS
             Control[] sekme = Controls.Find("tabControl1", true);
             if (seri.Length == 0 || sira.Length == 0) return;
 
+            // Focus leaves the series box (where the base Load put it) before the chosen note is written: its LostFocus
+            // proposes the series' next free number, which would replace the chosen one.
+            if (sekme.Length > 0) sekme[0].Focus();
             seri[0].Text = sth_evrakno_seri;
             sira[0].Text = sth_evrakno_sira;
             yeniEvrakmi = false;

@@ -2,11 +2,16 @@
 --
 -- Seeded logins (server program and terminal; SistemIslemleri.kullaniciGirisKontrol compares SIFRE as plain text,
 -- AKTIF=1 required; supervisor rights come from MBTYETKILER MODULKODU='SUPERVISOR' IZIN=1):
---   admin / 1234   supervisor, depot 1
+--   admin / 1234   supervisor, depot 1; also the invoice and collection permissions (TOPTAN_SATIS_FATURASI,
+--                  PERAKENDE_SATIS_FATURASI, TAHSILAT) that the terminal demands even of a supervisor
 --   depo  / 1234   plain user, depot 1
 -- Company: NORVELIA_DEMO (MBTPARAMETRELER row; SIRKETKODU 'DEMO', so LisansDemomu answers demo; no licence key).
 -- Depots 1 (MERKEZ DEPO) and 2 (SATIS DEPO), bonded depot 8, transit depot 9; stock cards with barcodes and units; customers; open orders with lines;
 -- stock movements. Dates are relative to the day the database is made, so frmAna's dashboard totals are non-zero.
+-- For the terminal jobs: printers (ETIKET, SEVKIYAT) of depot 1; sales price list 1 and price changes; e-commerce orders with
+-- store codes, consignment, export and import orders; work orders with material plan and box labels; a transport slip on its
+-- way through transit depot 9 (address code 9); an import into bonded depot 8 under exim code EX2024001. Barcodes are
+-- valid EAN-13 (8690000000012 ... 8690000000050; box barcode 18690000000019).
 
 -- ---- company / system ----
 INSERT INTO MBTPARAMETRELER (SIRKETKODU, UNVAN, ETIKETUNVAN, TARIH, LISANSNO, DINAMIKDEPO)
@@ -23,6 +28,11 @@ INSERT INTO MBTYETKILER (KULLANICIADI, MODULKODU, IZIN) VALUES
   ('depo', 'SUPERVISOR', 0),
   ('depo', 'ETIKET_YAZDIRMA', 1),
   ('depo', 'SIPARIS_TOPLAMA', 1);
+-- invoices and collection: the terminal demands these permissions even of a supervisor
+INSERT INTO MBTYETKILER (KULLANICIADI, MODULKODU, IZIN) VALUES
+  ('admin', 'TOPTAN_SATIS_FATURASI', 1),
+  ('admin', 'PERAKENDE_SATIS_FATURASI', 1),
+  ('admin', 'TAHSILAT', 1);
 -- The ERP's own users (frmYetkilendirmeler lists them as "User_no;User_LongName").
 INSERT INTO KULLANICILAR (User_Guid, User_no, User_LongName, User_name) VALUES ('3F2504E0-4F89-11D3-9A0C-0305E82C3101', 1, 'SUPERVISOR', 'SUPERVISOR'),
   ('3F2504E0-4F89-11D3-9A0C-0305E82C3102', 2, 'DEPO', 'DEPO');
@@ -48,6 +58,15 @@ INSERT INTO MBTSISTEMPARAMETRELERI (PARAMETREADI, DEGER, DEPOKODU) VALUES
   ('KDVORANI3', '18', '-1');
 
 INSERT INTO MBTTERMINALLER (TERMINALNO, LISANSNO, DEPONO, AKTIF, TARIH, PORTNO) VALUES ('1', '', '1', 1, strftime('%Y-%m-%d 00:00:00.000','now','localtime'), '/tmp/norvelia/serial/bt0');
+-- transport: transit depot of the controlled shipment's transport slip; shipment labels: the built-in SevkiyatEtiketi label
+INSERT INTO MBTSISTEMPARAMETRELERI (PARAMETREADI, DEGER, DEPOKODU) VALUES
+  ('VARSAYILANNAKLIYEDEPO', '9', '-1'),
+  ('SevkiyatEtiketi', 'E', '-1');
+-- printers that the terminal screens list (YazicilariListele: depot and kind); BILGISAYARADI, the machine of the server
+-- program that prints for them, is filled in under "Terminal Tanımları"
+INSERT INTO MBTYAZICITANIMLARI (TERMINALNO, YAZICI, TIPI, DEPONO, AKTIF, YAZDIRMATIPI, BILGISAYARADI, SIRANO) VALUES
+  ('1', 'ETIKET1', 'ETIKET', 1, 1, 'SERVER', '', 1),
+  ('1', 'SEVKIYAT1', 'SEVKIYAT', 1, 1, 'SERVER', '', 1);
 
 -- ---- depots ----
 INSERT INTO DEPOLAR (dep_no, dep_adi, dep_tipi) VALUES (1, 'MERKEZ DEPO', 0), (2, 'SATIS DEPO', 0);
@@ -64,15 +83,27 @@ INSERT INTO STOKLAR (sto_Guid, sto_kod, sto_isim, sto_kisa_ismi, sto_birim1_ad, 
   ('3F2504E0-4F89-11D3-9A0C-0305E82C3304', 'STK004', 'MAKARNA 500 GR',   'MAKARNA','ADET', 1, 'KOLI', -20, '', 0, '', 0, 0, 1, '', 'R2', 0.5),
   ('3F2504E0-4F89-11D3-9A0C-0305E82C3305', 'STK005', 'DETERJAN 3 KG',    'DETER',  'ADET', 1, 'KOLI', -6,  '', 0, '', 0, 0, 3, '', 'R3', 3.0);
 INSERT INTO BARKOD_TANIMLARI (bar_kodu, bar_stokkodu, bar_birimpntr, bar_partikodu, bar_lotno) VALUES
-  ('8690000000011', 'STK001', '1', '', '0'),
-  ('8690000000028', 'STK002', '1', '', '0'),
-  ('8690000000035', 'STK003', '1', 'P2024', '1'),
-  ('8690000000042', 'STK004', '1', '', '0'),
-  ('8690000000059', 'STK005', '1', '', '0'),
-  ('18690000000018', 'STK001', '2', '', '0');
+  ('8690000000012', 'STK001', '1', '', '0'),
+  ('8690000000029', 'STK002', '1', '', '0'),
+  ('8690000000036', 'STK003', '1', 'P2024', '1'),
+  ('8690000000043', 'STK004', '1', '', '0'),
+  ('8690000000050', 'STK005', '1', '', '0'),
+  ('18690000000019', 'STK001', '2', '', '0');
 INSERT INTO PARTILOT (pl_Guid, pl_partikodu, pl_lotno, pl_stokkodu, pl_aciklama, pl_son_kullanim_tar, pl_uretim_tar) VALUES
   ('3F2504E0-4F89-11D3-9A0C-0305E82C3401', 'P2024', '1', 'STK003', 'ILK PARTI', strftime('%Y-%m-%d 00:00:00.000','now','localtime','+20 days'), strftime('%Y-%m-%d 00:00:00.000','now','localtime','-60 days')),
   ('3F2504E0-4F89-11D3-9A0C-0305E82C3402', 'P2025', '1', 'STK003', 'IKINCI PARTI', strftime('%Y-%m-%d 00:00:00.000','now','localtime','+80 days'), strftime('%Y-%m-%d 00:00:00.000','now','localtime','-10 days'));
+-- sales price list 1 for all depots (sfiyat_deposirano 0), as the terminal's new stock card writes one; price changes of
+-- today (STOK_FIYAT_DEGISIKLIKLERI) for the price change labels
+INSERT INTO STOK_SATIS_FIYAT_LISTELERI (sfiyat_Guid, sfiyat_stokkod, sfiyat_listesirano, sfiyat_deposirano, sfiyat_odemeplan, sfiyat_birim_pntr, sfiyat_fiyati, sfiyat_doviz,
+  sfiyat_create_date, sfiyat_lastup_date) VALUES
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1601', 'STK001', 1, 0, 0, 1, 55, 0, strftime('%Y-%m-%d 00:00:00.000','now','localtime','-30 days'), strftime('%Y-%m-%d 00:00:00.000','now','localtime')),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1602', 'STK002', 1, 0, 0, 1, 95, 0, strftime('%Y-%m-%d 00:00:00.000','now','localtime','-30 days'), strftime('%Y-%m-%d 00:00:00.000','now','localtime','-30 days')),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1603', 'STK003', 1, 0, 0, 1, 130, 0, strftime('%Y-%m-%d 00:00:00.000','now','localtime','-30 days'), strftime('%Y-%m-%d 00:00:00.000','now','localtime','-30 days')),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1604', 'STK004', 1, 0, 0, 1, 17.5, 0, strftime('%Y-%m-%d 00:00:00.000','now','localtime','-30 days'), strftime('%Y-%m-%d 00:00:00.000','now','localtime')),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1605', 'STK005', 1, 0, 0, 1, 110, 0, strftime('%Y-%m-%d 00:00:00.000','now','localtime','-30 days'), strftime('%Y-%m-%d 00:00:00.000','now','localtime','-30 days'));
+INSERT INTO STOK_FIYAT_DEGISIKLIKLERI (fid_stok_kod, fid_depo_no, fid_create_date, fid_lastup_date) VALUES
+  ('STK001', 0, strftime('%Y-%m-%d 09:00:00.000','now','localtime'), strftime('%Y-%m-%d 09:00:00.000','now','localtime')),
+  ('STK004', 1, strftime('%Y-%m-%d 09:30:00.000','now','localtime'), strftime('%Y-%m-%d 09:30:00.000','now','localtime'));
 
 -- ---- customers ----
 INSERT INTO CARI_HESAPLAR (cari_kod, cari_unvan1, cari_unvan2, cari_vdaire_adi, cari_vdaire_no, cari_doviz_cinsi, cari_bolge_kodu, cari_sektor_kodu) VALUES
@@ -95,6 +126,31 @@ INSERT INTO SIPARISLER (sip_Guid, sip_tarih, sip_teslim_tarih, sip_tip, sip_cins
   ('3F2504E0-4F89-11D3-9A0C-0305E82C3503', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-1 days'), strftime('%Y-%m-%d 00:00:00.000','now','localtime','+2 days'), 0, 0, 'A', 2, 0, '120.01.002', 'STK002', 90, 4, 0, 360, 1, 1, 0, 0, '2', ''),
   ('3F2504E0-4F89-11D3-9A0C-0305E82C3504', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-1 days'), strftime('%Y-%m-%d 00:00:00.000','now','localtime','+2 days'), 0, 0, 'A', 2, 1, '120.01.002', 'STK004', 15, 20, 0, 300, 1, 1, 0, 0, '2', ''),
   ('3F2504E0-4F89-11D3-9A0C-0305E82C3505', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-2 days'), strftime('%Y-%m-%d 00:00:00.000','now','localtime','+5 days'), 1, 0, 'S', 1, 0, '320.01.001', 'STK005', 80, 30, 0, 2400, 1, 1, 1, 0, '2', '');
+-- e-commerce orders with their store code (sip_HareketGrupKodu3, the names of Terminal_MagazaKodlari); a consignment order
+-- (sip_cins 1); an export sales order and an import purchase order (sip_cins 3); order A/3, shipped today by dispatch A/3
+INSERT INTO SIPARISLER (sip_Guid, sip_tarih, sip_teslim_tarih, sip_tip, sip_cins, sip_evrakno_seri, sip_evrakno_sira, sip_satirno, sip_musteri_kod, sip_stok_kod,
+  sip_b_fiyat, sip_miktar, sip_teslim_miktar, sip_tutar, sip_doviz_kuru, sip_depono, sip_OnaylayanKulNo, sip_kapat_fl, sip_teslimturu, sip_aciklama, sip_HareketGrupKodu3) VALUES
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1611', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 0, 0, 'W', 1, 0, '120.01.001', 'STK001', 55, 3, 0, 165, 1, 1, 1, 0, '1', '', 'KENDIMAGAZAMIZ'),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1612', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 0, 0, 'W', 1, 1, '120.01.001', 'STK004', 17.5, 4, 0, 70, 1, 1, 1, 0, '1', '', 'KENDIMAGAZAMIZ'),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1613', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 0, 0, 'W', 2, 0, '120.01.002', 'STK002', 95, 2, 0, 190, 1, 1, 1, 0, '1', '', 'TRENDYOL'),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1614', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), strftime('%Y-%m-%d 00:00:00.000','now','localtime','+3 days'), 0, 1, 'K', 1, 0, '120.01.001', 'STK002', 90, 8, 0, 720, 1, 1, 1, 0, '2', '', ''),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1615', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), strftime('%Y-%m-%d 00:00:00.000','now','localtime','+10 days'), 0, 3, 'E', 1, 0, '120.01.002', 'STK004', 15, 30, 0, 450, 1, 1, 1, 0, '2', '', ''),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1616', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), strftime('%Y-%m-%d 00:00:00.000','now','localtime','+20 days'), 1, 3, 'I', 1, 0, '320.01.001', 'STK005', 80, 40, 0, 3200, 1, 1, 1, 0, '2', '', ''),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1617', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 0, 0, 'A', 3, 0, '120.01.002', 'STK005', 110, 5, 5, 550, 1, 1, 1, 0, '1', '', '');
+-- work orders (production, scrap, controlled issue to production, subcontract slips): IE0001 makes STK001 in depot 2 from
+-- STK002 and STK004 sent from depot 1 (material plan: line 0 the product and its production depot, as IsEmriDepoNoGetir*
+-- read it, then the materials) and has three box labels of 12 (ZZZ_MBTETIKETLERIMIZ, ISEMRINO); IE0002 is subcontracted
+INSERT INTO ISEMIRLERI (is_kod, is_Ismi, is_stok_kod, is_Emri_PlanBaslamaTarihi, is_ProjeKodu, is_SiparisNo_Seri, is_SiparisNo_Sira) VALUES
+  ('IE0001', 'CAY PAKETLEME', 'STK001', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), '', '', 0),
+  ('IE0002', 'MAKARNA FASON PAKETLEME', 'STK004', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), '', '', 0);
+INSERT INTO URETIM_MALZEME_PLANLAMA (upl_Guid, upl_isemri, upl_satirno, upl_kodu, upl_depno, upl_miktar, upl_teslim_miktar, upl_har_tarih) VALUES
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1620', 'IE0001', 0, 'STK001', 2, 36, 0, strftime('%Y-%m-%d 00:00:00.000','now','localtime')),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1621', 'IE0001', 1, 'STK002', 1, 10, 0, strftime('%Y-%m-%d 00:00:00.000','now','localtime')),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1622', 'IE0001', 2, 'STK004', 1, 20, 0, strftime('%Y-%m-%d 00:00:00.000','now','localtime'));
+INSERT INTO ZZZ_MBTETIKETLERIMIZ (EVRAKSERI, EVRAKSIRA, STOKKODU, STOKADI, ISEMRINO, PARTIKODU, LOTNO, KUTUMIKTARI, MIKTAR, DEPOKODU, TARIH, BARKOD, BARKODTEK, YAZDIRILDIMI, YAZDIRMASAYISI) VALUES
+  ('URETIM', '1', 'STK001', 'CAY 1000 GR', 'IE0001', '', '0', 12, 12, '2', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), '8690000000012', 'U0000101', '1', '1'),
+  ('URETIM', '1', 'STK001', 'CAY 1000 GR', 'IE0001', '', '0', 12, 12, '2', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), '8690000000012', 'U0000102', '1', '1'),
+  ('URETIM', '1', 'STK001', 'CAY 1000 GR', 'IE0001', '', '0', 12, 12, '2', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), '8690000000012', 'U0000103', '1', '1');
 
 -- ---- stock movements (sth_tip 0 in, 1 out, 2 transfer; evraktip 13 purchase dispatch, 1 sales dispatch) ----
 INSERT INTO STOK_HAREKETLERI (sth_Guid, sth_tarih, sth_tip, sth_cins, sth_normal_iade, sth_evraktip, sth_evrakno_seri, sth_evrakno_sira, sth_satirno, sth_stok_kod,
@@ -107,14 +163,26 @@ INSERT INTO STOK_HAREKETLERI (sth_Guid, sth_tarih, sth_tip, sth_cins, sth_normal
   ('3F2504E0-4F89-11D3-9A0C-0305E82C3606', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-3 days'), 1, 0, 0, 1, 'A', 1, 0, 'STK001', '120.01.001', 20, 1000, 10, 1, 1, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-3 days')),
   ('3F2504E0-4F89-11D3-9A0C-0305E82C3607', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-1 days'), 1, 0, 0, 1, 'A', 2, 0, 'STK004', '120.01.002', 40, 600, 6, 1, 1, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-1 days')),
   ('3F2504E0-4F89-11D3-9A0C-0305E82C3608', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-1 days'), 2, 6, 0, 2, 'D', 1, 0, 'STK002', '', 10, 0, 0, 2, 1, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-1 days'));
+-- transport slip N/1 on its way from depot 1 through transit depot 9 to depot 2, as the transport screens write it (tip 2,
+-- cins 6, evraktip 17: entry depot the transit depot, sth_nakliyedeposu the final depot, durumu 0 until accepted); an import
+-- into bonded depot 8 under exim code EX2024001 (in USD) for nationalisation; dispatch A/3 of order A/3, today
+INSERT INTO STOK_HAREKETLERI (sth_Guid, sth_tarih, sth_tip, sth_cins, sth_normal_iade, sth_evraktip, sth_evrakno_seri, sth_evrakno_sira, sth_satirno, sth_stok_kod,
+  sth_cari_kodu, sth_miktar, sth_tutar, sth_vergi, sth_giris_depo_no, sth_cikis_depo_no, sth_parti_kodu, sth_lot_no, sth_create_date,
+  sth_nakliyedeposu, sth_nakliyedurumu, sth_exim_kodu, sth_har_doviz_cinsi, sth_sip_uid) VALUES
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1631', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-1 days'), 2, 6, 0, 17, 'N', 1, 0, 'STK005', '', 6, 0, 0, 9, 1, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-1 days'), '2', '0', '', 0, ''),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1632', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-5 days'), 0, 12, 0, 13, 'I', 1, 0, 'STK004', '320.01.001', 100, 50, 0, 8, 8, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-5 days'), '', '', 'EX2024001', 1, ''),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1633', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 1, 0, 0, 1, 'A', 3, 0, 'STK005', '120.01.002', 5, 550, 99, 1, 1, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime'), '', '', '', 0, '3F2504E0-4F89-11D3-9A0C-0305E82C1617');
 
 -- ---- depot address codes ----
 INSERT INTO MBTADRESKODLARI (DEPONO, ADRESKODU, EN, BOY, YUKSEKLIK, MAKSIMUMAGIRLIK, STOKKODU, ONCELIK, BOLGEKODU, ALTBOLGEKODU, TIPI) VALUES
   ('1', 'A-01-01', 1, 1, 1, 500, '', '1', 'A', '01', 'RAF'),
   ('1', 'A-01-02', 1, 1, 1, 500, '', '2', 'A', '01', 'RAF');
+-- transit depot 9: the transport screens take the depot number as its address code (varsayilanAdresDepoNoOlsun)
+INSERT INTO MBTADRESKODLARI (DEPONO, ADRESKODU, EN, BOY, YUKSEKLIK, MAKSIMUMAGIRLIK, STOKKODU, ONCELIK, BOLGEKODU, ALTBOLGEKODU, TIPI) VALUES
+  ('9', '9', 1, 1, 1, 5000, '', '1', 'Y', '01', 'RAF');
 
 -- ---- offline count lines waiting on the server (frmSayimOffline: count 5001, depot 1, approved, active) ----
 INSERT INTO MBTSAYIMLAROFFLINE (TERMINALNO, KULLANICIADI, EVRAKSIRA, TARIH, DEPONO, ADRESKODU, STOKKODU, PARTIKODU, LOTNO, SERINUMARASI, MIKTAR, OKUTULANBARKOD,
   BEDENKODU, BEDENNUMARASI, BAGLISATIRID, ONAY, AKTIF) VALUES
-  ('1', 'depo', '5001', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 1, 'A-01-01', 'STK001', '', '0', '', 12, '8690000000011', '', '', '', '1', 1),
-  ('1', 'depo', '5001', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 1, 'A-01-02', 'STK002', '', '0', '', 3, '8690000000028', '', '', '', '1', 1);
+  ('1', 'depo', '5001', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 1, 'A-01-01', 'STK001', '', '0', '', 12, '8690000000012', '', '', '', '1', 1),
+  ('1', 'depo', '5001', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 1, 'A-01-02', 'STK002', '', '0', '', 3, '8690000000029', '', '', '', '1', 1);

@@ -82,6 +82,7 @@ namespace OtomasyonServisi.WSOtomasyon
 
         [WebMethod] public DataSet EtiketEvragiGetirAlba(string evrakSira) { return EtiketEvragiGetir(evrakSira); }
 
+        /// <summary>Highest label document number used (0 when none): its callers add 1 themselves for a new one.</summary>
         [WebMethod]
         public int SonEtiketEvrakNo()
         {
@@ -106,7 +107,7 @@ namespace OtomasyonServisi.WSOtomasyon
         [WebMethod]
         public int SonUniqueEtiketEvrakNo(string evrakSeri)
         {
-            return Tamsayi("SELECT IFNULL(MAX(CAST(EVRAKSIRA AS INTEGER)),0) FROM ZZZ_MBTETIKETLERIMIZ WHERE EVRAKSERI=@p0", evrakSeri ?? "");
+            return Tamsayi("SELECT IFNULL(MAX(CAST(EVRAKSIRA AS INTEGER)),0)+1 FROM ZZZ_MBTETIKETLERIMIZ WHERE EVRAKSERI=@p0", evrakSeri ?? "");
         }
 
         // ---------------------------------------------------------------- shipment labels (MBTSEVKIYATETIKETLERI)
@@ -182,11 +183,13 @@ namespace OtomasyonServisi.WSOtomasyon
             return SayimSatiriYaz(sayimEvakNo, depoNo, sayimNo, sayimTarihi, barkod, stokKodu, partiKodu, LotNo, seriNumarasi, miktar, "", "", 0, "");
         }
 
-        /// <summary>A count line with size and address; guncellenecekSatir &gt; 0 corrects that line's quantity instead.</summary>
+        /// <summary>A count line with size and address, in count document guncellenecekSatir. bedenKodu and satirNo are kept as the
+        /// line's batch code and lot: frmSayimOffline passes PARTIKODU and LOTNO there, frmTerminalSayimETicaret the same values it
+        /// passes to AdresSayimKaydet as partiKodu and lotNo.</summary>
         [WebMethod]
         public string[] SayimKaydetBedenli(string kullaniciAdi, string sifre, int guncellenecekSatir, int islemYapilanDepoNo, int sayimNo, DateTime evrakTarihi, string barkod, string stokKodu, string bedenKodu, int satirNo, string seriNumarasi, double miktar, string aciklama, string adresKodu, string bedenNumarasi, int paletNo)
         {
-            return SayimSatiriYaz(guncellenecekSatir, islemYapilanDepoNo, sayimNo, evrakTarihi, barkod, stokKodu, "", 0, seriNumarasi, miktar, adresKodu, bedenNumarasi, paletNo, aciklama);
+            return SayimSatiriYaz(guncellenecekSatir, islemYapilanDepoNo, sayimNo, evrakTarihi, barkod, stokKodu, bedenKodu, satirNo, seriNumarasi, miktar, adresKodu, bedenNumarasi, paletNo, aciklama);
         }
 
         [WebMethod]
@@ -202,13 +205,15 @@ namespace OtomasyonServisi.WSOtomasyon
                         "SAYIM_SONUCLARI", evrakSira ?? "", Tam(depoNo), "%" + (adresKoduArama ?? "") + "%");
         }
 
+        /// <summary>One address count line (not approved yet, ONAY 0). TARIH is the count's day at midnight, as "Sayımı Geri Al" of
+        /// frmSayimDuzeltme matches it (TARIH='yyyy-MM-dd 00:00:00').</summary>
         static bool AdresSayimiYaz(string terminalNo, string kullaniciAdi, int evrakSira, DateTime evrakTarihi, int depoNo, string stokKodu, string partiKodu, int lotNo, string seriNo, double miktar,
-                                   string adresKodu, string barkod, string koliNo, string uniqueEtiketBarkodu, int paletNo, string offlineId)
+                                   string adresKodu, string barkod, string koliNo, string uniqueEtiketBarkodu, int paletNo, string offlineId, string bedenKodu = "", string bedenNumarasi = "")
         {
             if (string.IsNullOrEmpty(stokKodu)) return false;
-            return Ekle("MBTSAYIMLAR", new[] { "TERMINALNO", "KULLANICIADI", "EVRAKSIRA", "TARIH", "DEPONO", "STOKKODU", "PARTIKODU", "LOTNO", "SERINUMARASI", "MIKTAR", "ADRESKODU", "OKUTULANBARKOD", "KOLINO", "BARKODTEK", "PALETNO", "ONAY", "AKTIF", "OFFLINEID" },
-                new object[] { terminalNo ?? "", kullaniciAdi ?? "", evrakSira.ToString(), evrakTarihi, depoNo, stokKodu, partiKodu ?? "", lotNo.ToString(), seriNo ?? "", miktar, adresKodu ?? "", barkod ?? "", koliNo ?? "",
-                               uniqueEtiketBarkodu ?? "", paletNo, 0, 1, offlineId ?? "" }) > 0;
+            return Ekle("MBTSAYIMLAR", new[] { "TERMINALNO", "KULLANICIADI", "EVRAKSIRA", "TARIH", "DEPONO", "STOKKODU", "PARTIKODU", "LOTNO", "SERINUMARASI", "MIKTAR", "ADRESKODU", "OKUTULANBARKOD", "KOLINO", "BARKODTEK", "PALETNO", "ONAY", "AKTIF", "OFFLINEID", "BEDENKODU", "BEDENNUMARASI" },
+                new object[] { terminalNo ?? "", kullaniciAdi ?? "", evrakSira.ToString(), Gun(evrakTarihi) + " 00:00:00", depoNo, stokKodu, partiKodu ?? "", lotNo.ToString(), seriNo ?? "", miktar, adresKodu ?? "", barkod ?? "", koliNo ?? "",
+                               uniqueEtiketBarkodu ?? "", paletNo, 0, 1, offlineId ?? "", bedenKodu ?? "", bedenNumarasi ?? "" }) > 0;
         }
 
         [WebMethod]
@@ -217,10 +222,12 @@ namespace OtomasyonServisi.WSOtomasyon
             return AdresSayimiYaz(terminalNo, kullaniciAdi, evrakSira, evrakTarihi, depoNo, stokKodu, partiKodu, lotNo, seriNo, miktar, adresKodu, barkod, koliNo.ToString(), uniqueEtiketBarkodu, paletno, "");
         }
 
+        /// <summary>An address count line with size: its callers (frmTerminalSayimETicaret, frmSayimOffline) pass the size code and
+        /// number in koliNo and uniqueEtiketBarkodu, and frmSayimDuzeltme reads them back as BEDENKODU and BEDENNUMARASI.</summary>
         [WebMethod]
         public bool AdresSayimKaydetBedenMiktar(string terminalNo, string kullaniciAdi, string evrakSeri, int evrakSira, DateTime evrakTarihi, DateTime kayitTarihi, DateTime guncellemeTarihi, int depoNo, string stokKodu, string partiKodu, int lotNo, string seriNo, double miktar, string satirSiraNo, string bagliSatirId, string adresKodu, string barkod, string miroliaTakipNoAna, string miroliaTakipNo, string evrakTipi, string girisCikisTipi, string normalIade, int islemDurumu, string koliNo, string uniqueEtiketBarkodu, int paletNo)
         {
-            return AdresSayimiYaz(terminalNo, kullaniciAdi, evrakSira, evrakTarihi, depoNo, stokKodu, partiKodu, lotNo, seriNo, miktar, adresKodu, barkod, koliNo, uniqueEtiketBarkodu, paletNo, "");
+            return AdresSayimiYaz(terminalNo, kullaniciAdi, evrakSira, evrakTarihi, depoNo, stokKodu, partiKodu, lotNo, seriNo, miktar, adresKodu, barkod, "", "", paletNo, "", koliNo, uniqueEtiketBarkodu);
         }
 
         [WebMethod]
@@ -229,10 +236,12 @@ namespace OtomasyonServisi.WSOtomasyon
             return Tamsayi("SELECT IFNULL(SUM(MIKTAR),0) FROM MBTSAYIMLAR WHERE EVRAKSIRA=@p0 AND DEPONO=@p1 AND ADRESKODU=@p2 AND AKTIF=1", evrakSira ?? "", Tam(islemYapilanDepoNo), sayimYapilanAdres ?? "");
         }
 
+        /// <summary>True when the address holds an approved count (ONAY 1, set when its count is confirmed) in the count document:
+        /// the callers then refuse it ("Onaylı Sayım evrağı bulunmaktadır").</summary>
         [WebMethod]
         public bool RafAdresiSayilmismi(string guncellenecekSatir, string adresKodu)
         {
-            return Varmi("SELECT 1 FROM MBTSAYIMLAR WHERE EVRAKSIRA=@p0 AND ADRESKODU=@p1 AND AKTIF=1", guncellenecekSatir ?? "", adresKodu ?? "");
+            return Varmi("SELECT 1 FROM MBTSAYIMLAR WHERE EVRAKSIRA=@p0 AND ADRESKODU=@p1 AND AKTIF=1 AND ONAY=1", guncellenecekSatir ?? "", adresKodu ?? "");
         }
 
         /// <summary>Posts one offline count line (barcode, one piece) once: "-1" when it could not be written, else the offline row id.</summary>

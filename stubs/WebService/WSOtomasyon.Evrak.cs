@@ -145,9 +145,16 @@ namespace OtomasyonServisi.WSOtomasyon
             return v == null ? 0 : (int)SayiyaCevir(v) + 1;
         }
 
-        /// <summary>Highest document number used in a series for the movement kind (and depot); 0 when none.</summary>
+        /// <summary>Next free document number of a series for the movement kind (highest used + 1, 1 for an unused series): most
+        /// callers put it straight into a new document (btnYeniFis_Click, a number used by another customer).</summary>
         [WebMethod]
         public int SonStokHarEvrakNo(string evrakSeri, int gelenCins, int gelenTip, int gelenEvrakTip, int islemYapilanDepoNo)
+        {
+            return EnBuyukStokHarEvrakNo(evrakSeri, gelenCins, gelenTip, gelenEvrakTip) + 1;
+        }
+
+        /// <summary>Highest document number used in a series for the movement kind; 0 when none.</summary>
+        public static int EnBuyukStokHarEvrakNo(string evrakSeri, int gelenCins, int gelenTip, int gelenEvrakTip)
         {
             return Tamsayi("SELECT IFNULL(MAX(sth_evrakno_sira),0) FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0 AND sth_cins=@p1 AND sth_tip=@p2 AND sth_evraktip=@p3",
                            evrakSeri ?? "", gelenCins, gelenTip, gelenEvrakTip);
@@ -182,14 +189,14 @@ namespace OtomasyonServisi.WSOtomasyon
         [WebMethod]
         public int SonIrsaliyeEvrakNo(string evrakSeri, int gelenTip, int gelenCins, int gelenNormalIade, int gelenEvrakTip)
         {
-            return Tamsayi("SELECT IFNULL(MAX(sth_evrakno_sira),0) FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0 AND sth_tip=@p1 AND sth_cins=@p2 AND sth_normal_iade=@p3 AND sth_evraktip=@p4",
+            return Tamsayi("SELECT IFNULL(MAX(sth_evrakno_sira),0)+1 FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0 AND sth_tip=@p1 AND sth_cins=@p2 AND sth_normal_iade=@p3 AND sth_evraktip=@p4",
                            evrakSeri ?? "", gelenTip, gelenCins, gelenNormalIade, gelenEvrakTip);
         }
 
         [WebMethod]
         public int SonKonsinyeHarEvrakNo(string evrakSeri, int gelenCins, int gelenTip, int gelenEvrakTip, int islemYapilanDepoNo)
         {
-            return Tamsayi("SELECT IFNULL(MAX(kon_evrakno_sira),0) FROM KONSINYE_HAREKETLERI WHERE kon_evrakno_seri=@p0 AND kon_cins=@p1 AND kon_tip=@p2 AND kon_evraktip=@p3", evrakSeri ?? "", gelenCins, gelenTip, gelenEvrakTip);
+            return Tamsayi("SELECT IFNULL(MAX(kon_evrakno_sira),0)+1 FROM KONSINYE_HAREKETLERI WHERE kon_evrakno_seri=@p0 AND kon_cins=@p1 AND kon_tip=@p2 AND kon_evraktip=@p3", evrakSeri ?? "", gelenCins, gelenTip, gelenEvrakTip);
         }
 
         [WebMethod]
@@ -202,7 +209,7 @@ namespace OtomasyonServisi.WSOtomasyon
         [WebMethod]
         public int SonEvrakNoAdresYerlesim(string evrakSeri)
         {
-            return Tamsayi("SELECT IFNULL(MAX(CAST(EVRAKSIRA AS INTEGER)),0) FROM MBTADRESYERLESIM WHERE EVRAKSERI=@p0", evrakSeri ?? "");
+            return Tamsayi("SELECT IFNULL(MAX(CAST(EVRAKSIRA AS INTEGER)),0)+1 FROM MBTADRESYERLESIM WHERE EVRAKSERI=@p0", evrakSeri ?? "");
         }
 
         /// <summary>Next line number (SIRANO) of an address document.</summary>
@@ -289,12 +296,12 @@ namespace OtomasyonServisi.WSOtomasyon
             return t.Rows.Count > 0 ? new[] { t.Rows[0][0].ToString(), t.Rows[0][1].ToString(), t.Rows[0][2].ToString() } : new[] { "", "", "" };
         }
 
-        /// <summary>Transport transfers on the way to a depot (nakliye durumu 0) from an exit depot within the last days.</summary>
+        /// <summary>Transport transfers still in the transit depot (their entry depot until accepted, nakliye durumu 0) from an exit depot within the last days.</summary>
         [WebMethod]
         public DataSet DepolarArasiNakliyeGetirMasterBilgi(string islemYapilanDepoNo, string islemYapilanCikisDepoNo, string gun)
         {
             return Kume("SELECT sth_evrakno_seri AS ssip_evrakno_seri,sth_evrakno_sira AS ssip_evrakno_sira,MIN(sth_tarih) AS ssip_teslim_tarih FROM STOK_HAREKETLERI " +
-                        "WHERE sth_cins=6 AND sth_nakliyedeposu=@p0 AND (@p1='' OR sth_cikis_depo_no=@p1) AND IFNULL(sth_nakliyedurumu,'0') IN ('','0') AND sth_tarih>=@p2 " +
+                        "WHERE sth_cins=6 AND sth_giris_depo_no=@p0 AND (@p1='' OR sth_cikis_depo_no=@p1) AND IFNULL(sth_nakliyedurumu,'0') IN ('','0') AND sth_tarih>=@p2 " +
                         "GROUP BY sth_evrakno_seri,sth_evrakno_sira ORDER BY sth_evrakno_seri,sth_evrakno_sira", "NAKLIYELER",
                         islemYapilanDepoNo ?? "", islemYapilanCikisDepoNo ?? "", Gun(DateTime.Today.AddDays(-Math.Abs(Tam(gun) == 0 ? 30 : Tam(gun)))));
         }
@@ -303,7 +310,7 @@ namespace OtomasyonServisi.WSOtomasyon
         public DataSet DepolarArasiNakliyeGetirMasterBilgiFisno(string islemYapilanDepoNo, string islemYapilanCikisDepoNo, string evrakSeri, string evrakSira)
         {
             return Kume("SELECT sth_evrakno_seri AS ssip_evrakno_seri,sth_evrakno_sira AS ssip_evrakno_sira,MIN(sth_tarih) AS ssip_teslim_tarih FROM STOK_HAREKETLERI " +
-                        "WHERE sth_cins=6 AND sth_nakliyedeposu=@p0 AND (@p1='' OR sth_cikis_depo_no=@p1) AND sth_evrakno_seri=@p2 AND sth_evrakno_sira=@p3 " +
+                        "WHERE sth_cins=6 AND sth_giris_depo_no=@p0 AND (@p1='' OR sth_cikis_depo_no=@p1) AND sth_evrakno_seri=@p2 AND sth_evrakno_sira=@p3 " +
                         "GROUP BY sth_evrakno_seri,sth_evrakno_sira", "NAKLIYELER", islemYapilanDepoNo ?? "", islemYapilanCikisDepoNo ?? "", evrakSeri ?? "", Tam(evrakSira));
         }
 
@@ -507,7 +514,7 @@ namespace OtomasyonServisi.WSOtomasyon
         [WebMethod]
         public int SonProformaEvrakNo(string evrakSeri, int tip, int cins)
         {
-            return Tamsayi("SELECT IFNULL(MAX(pro_evrakno_sira),0) FROM PROFORMA_SIPARISLER WHERE pro_evrakno_seri=@p0 AND pro_tipi=@p1 AND pro_cinsi=@p2", evrakSeri ?? "", tip, cins);
+            return Tamsayi("SELECT IFNULL(MAX(pro_evrakno_sira),0)+1 FROM PROFORMA_SIPARISLER WHERE pro_evrakno_seri=@p0 AND pro_tipi=@p1 AND pro_cinsi=@p2", evrakSeri ?? "", tip, cins);
         }
 
         [WebMethod]
@@ -532,7 +539,7 @@ namespace OtomasyonServisi.WSOtomasyon
         [WebMethod]
         public int SonTahsilatEvrakNo(string evrakSeri, int evrakTipi)
         {
-            return Tamsayi("SELECT IFNULL(MAX(cha_evrakno_sira),0) FROM CARI_HESAP_HAREKETLERI WHERE cha_evrakno_seri=@p0 AND cha_evrak_tip=@p1", evrakSeri ?? "", evrakTipi);
+            return Tamsayi("SELECT IFNULL(MAX(cha_evrakno_sira),0)+1 FROM CARI_HESAP_HAREKETLERI WHERE cha_evrakno_seri=@p0 AND cha_evrak_tip=@p1", evrakSeri ?? "", evrakTipi);
         }
 
         // ---------------------------------------------------------------- e-dispatch details

@@ -114,12 +114,14 @@ namespace OtomasyonServisi.WSOtomasyon
             return (sip_aciklamainda == 0 ? AcikSatir : " ") + (sip_onaylimi == 1 ? "AND IFNULL(P.sip_OnaylayanKulNo,0)>0 " : "");
         }
 
+        /// <summary>Open e-commerce orders of the depot for a store code (sip_HareketGrupKodu3); evrakSiraNo "" or "0" (the
+        /// screen's empty number box) lists every number.</summary>
         [WebMethod]
         public DataSet SiparisGetirMasterBilgiETicaret(string islemYapilanDepoNo, string musteriKodu, int sip_tip, int sip_cins, DateTime baslangicTarihi, DateTime bitisTarihi, string magazaKodu, string evrakSiraNo)
         {
             return Kume("SELECT P.sip_evrakno_seri,P.sip_evrakno_sira,MIN(P.sip_teslim_tarih) AS sip_teslim_tarih,P.sip_musteri_kod,C.cari_unvan1,MAX(P.sip_HareketGrupKodu3) AS sip_HareketGrupKodu3," +
                         "CASE WHEN SUM(IFNULL(P.sip_teslim_miktar,0))>0 THEN 'YELLOW' ELSE 'WHITE' END AS RENK FROM SIPARISLER P LEFT JOIN CARI_HESAPLAR C ON C.cari_kod=P.sip_musteri_kod " +
-                        "WHERE P.sip_depono=@p0 AND (@p1='' OR P.sip_musteri_kod=@p1) AND P.sip_tip=@p2 AND P.sip_cins=@p3 AND P.sip_tarih>=@p4 AND P.sip_tarih<@p5 AND (@p6='' OR P.sip_HareketGrupKodu3=@p6) AND (@p7='' OR P.sip_evrakno_sira=@p7)" + AcikSatir +
+                        "WHERE P.sip_depono=@p0 AND (@p1='' OR P.sip_musteri_kod=@p1) AND P.sip_tip=@p2 AND P.sip_cins=@p3 AND P.sip_tarih>=@p4 AND P.sip_tarih<@p5 AND (@p6='' OR P.sip_HareketGrupKodu3=@p6) AND (@p7 IN ('','0') OR P.sip_evrakno_sira=@p7)" + AcikSatir +
                         "GROUP BY P.sip_evrakno_seri,P.sip_evrakno_sira,P.sip_musteri_kod,C.cari_unvan1 ORDER BY sip_teslim_tarih,P.sip_evrakno_seri,P.sip_evrakno_sira",
                         "SIPARISLER", Tam(islemYapilanDepoNo), musteriKodu ?? "", sip_tip, sip_cins, Gun(baslangicTarihi), Gun(bitisTarihi.Date.AddDays(1)), magazaKodu ?? "", evrakSiraNo ?? "");
         }
@@ -269,7 +271,7 @@ namespace OtomasyonServisi.WSOtomasyon
         [WebMethod]
         public int SonSiparisEvrakNo(string evrakSeri, int tip, int cins)
         {
-            return Tamsayi("SELECT IFNULL(MAX(sip_evrakno_sira),0) FROM SIPARISLER WHERE sip_evrakno_seri=@p0 AND sip_tip=@p1 AND sip_cins=@p2", evrakSeri ?? "", tip, cins);
+            return Tamsayi("SELECT IFNULL(MAX(sip_evrakno_sira),0)+1 FROM SIPARISLER WHERE sip_evrakno_seri=@p0 AND sip_tip=@p1 AND sip_cins=@p2", evrakSeri ?? "", tip, cins);
         }
 
         [WebMethod]
@@ -439,7 +441,7 @@ namespace OtomasyonServisi.WSOtomasyon
         [WebMethod]
         public int SonBakimKabulHareketleriEvrakNo(string evrakSeri)
         {
-            return Tamsayi("SELECT IFNULL(MAX(bkmkb_evrakno_sira),0) FROM BAKIM_KABUL_HAREKETLERI WHERE bkmkb_evrakno_seri=@p0", evrakSeri ?? "");
+            return Tamsayi("SELECT IFNULL(MAX(bkmkb_evrakno_sira),0)+1 FROM BAKIM_KABUL_HAREKETLERI WHERE bkmkb_evrakno_seri=@p0", evrakSeri ?? "");
         }
 
         [WebMethod]

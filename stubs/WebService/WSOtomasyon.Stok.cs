@@ -289,13 +289,13 @@ namespace OtomasyonServisi.WSOtomasyon
                         StokKoduBul(dinamikDepoStokKodu), dinamikDepoAdresKodu ?? "", islemYapilanDepoNo ?? "");
         }
 
-        /// <summary>Where a unique label lies in the depot: { address, quantity } or { "", "0" }.</summary>
+        /// <summary>Where a unique label lies in the depot: { address, quantity }, or { "-1", "0" } when nowhere (the callers' mark).</summary>
         [WebMethod]
         public string[] UniqueEtiketDepodaHangiAdreslerde(string uniqueEtiketBarkodu, string islemYapilanDepoNo)
         {
             var t = TabloOku("SELECT ADRESKODU,SUM(CASE WHEN GIRISCIKISTIPI='G' THEN MIKTAR ELSE -MIKTAR END) AS M FROM MBTADRESYERLESIM WHERE AKTIF=1 AND BARKODTEK=@p0 AND DEPONO=@p1 " +
                              "GROUP BY ADRESKODU HAVING M>0 ORDER BY M DESC LIMIT 1", "Y", Kes(uniqueEtiketBarkodu), islemYapilanDepoNo ?? "");
-            return t.Rows.Count > 0 ? new[] { t.Rows[0]["ADRESKODU"].ToString(), Convert.ToString(t.Rows[0]["M"], System.Globalization.CultureInfo.InvariantCulture) } : new[] { "", "0" };
+            return t.Rows.Count > 0 ? new[] { t.Rows[0]["ADRESKODU"].ToString(), Convert.ToString(t.Rows[0]["M"], System.Globalization.CultureInfo.InvariantCulture) } : new[] { "-1", "0" };
         }
 
         /// <summary>Quantity of a unique label at an address: { quantity, stock code }.</summary>

@@ -42,10 +42,11 @@ namespace OtomasyonServisi.WSOtomasyonOffline
         [WebMethod] public double fn_DepodakiMiktar(string stokKodu, int depoNo, DateTime tarih) { return ana.fn_DepodakiMiktar(stokKodu, depoNo, tarih); }
         [WebMethod] public double fn_StokSatisFiyati(string stokKodu, int fiyatListeNo, int depoNo) { return ana.fn_StokSatisFiyati(stokKodu, fiyatListeNo, depoNo); }
 
+        /// <summary>Highest document number used in the series (0 when none), as its caller IslemlerOflline.SonStokHarEvrakNoOnline reads it.</summary>
         [WebMethod]
         public int SonStokHarEvrakNo(string evrakSeri, int sth_cins, int sth_tip, int sth_evraktip, int sth_cikis_depo_no)
         {
-            return ana.SonStokHarEvrakNo(evrakSeri, sth_cins, sth_tip, sth_evraktip, sth_cikis_depo_no);
+            return WSOtomasyon.WebService.EnBuyukStokHarEvrakNo(evrakSeri, sth_cins, sth_tip, sth_evraktip);
         }
 
         [WebMethod]

@@ -130,7 +130,7 @@ namespace WS.Tests
 
             // The local stock table is emptied and filled with the ERP's cards, VAT pointer made a rate by fn_VergiYuzde.
             Assert.Equal(0, isl.BarkodtanStokGetir("8690001").Tables["BARKOD_TANIMLARI"].Rows.Count);
-            DataRow satir = isl.BarkodtanStokGetir("8690000000059").Tables["BARKOD_TANIMLARI"].Rows[0];
+            DataRow satir = isl.BarkodtanStokGetir("8690000000050").Tables["BARKOD_TANIMLARI"].Rows[0];
             Assert.Equal("STK005", satir["sto_kod"].ToString());
             Assert.Equal("DETERJAN 3 KG", satir["sto_isim"].ToString());
             Assert.Equal(18.0, isl.StokKdvOrani("STK005"));
@@ -145,8 +145,8 @@ namespace WS.Tests
             frmServerGiris.kullaniciAdi = "depo";
             frmServerGiris.sifre = "1234";
             string evrak = new Random().Next(7000000, 7999999).ToString();
-            Assert.True(isl.SayimKaydet("S", evrak, "B1", "T1", DateTime.Today, "1", "STK001", "", 0, "", 2, "ADET", "8690000000011", "1", "depo", 0));
-            Assert.True(isl.SayimKaydet("S", evrak, "B1", "T1", DateTime.Today, "1", "STK001", "", 0, "", 3, "ADET", "8690000000011", "1", "depo", 0));
+            Assert.True(isl.SayimKaydet("S", evrak, "B1", "T1", DateTime.Today, "1", "STK001", "", 0, "", 2, "ADET", "8690000000012", "1", "depo", 0));
+            Assert.True(isl.SayimKaydet("S", evrak, "B1", "T1", DateTime.Today, "1", "STK001", "", 0, "", 3, "ADET", "8690000000012", "1", "depo", 0));
             Assert.Equal(1, isl.SayimAktarilamamisKalemSayisi(evrak, "1"));
 
             isl.SayimAktar(evrak, "1", "1");

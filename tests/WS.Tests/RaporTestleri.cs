@@ -109,7 +109,7 @@ namespace WS.Tests
             Assert.Equal("CAY 1000 GR", Yazilan(basilan, "lblUrunAdi1"));
             Assert.Equal("TST ETIKET UNVAN", Yazilan(basilan, "lblFirmaAdi"));
             // No scanned barcode: the stock's own barcode is printed.
-            Assert.Equal("8690000000011", Yazilan(basilan, "lblBarkodEAN13"));
+            Assert.Equal("8690000000012", Yazilan(basilan, "lblBarkodEAN13"));
             Assert.Equal("ADET", Yazilan(basilan, "lblBirimKodu"));
             Assert.Equal(0, AktifSatir("TST_SRV_RAF"));
         }

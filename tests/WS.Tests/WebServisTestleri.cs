@@ -93,7 +93,7 @@ namespace WS.Tests
             {
                 stok.Giris(1, 24);
                 string seri = "TD" + stok.Kod.Substring(2, 4);
-                int sira = ws.SonStokHarEvrakNo(seri, 6, 2, 2, 1) + 1;
+                int sira = ws.SonStokHarEvrakNo(seri, 6, 2, 2, 1);
                 int satir = ws.StokHarEvrakSatirNo("depo", "1234", seri, sira, 2, 6, 2, 0);
                 Assert.Equal(0, satir);
 
@@ -104,7 +104,7 @@ namespace WS.Tests
                 Assert.Equal(20, ws.fn_DepodakiMiktar(stok.Kod, 1, DateTime.Today));
                 Assert.Equal(4, ws.fn_DepodakiMiktar(stok.Kod, 2, DateTime.Today));
                 Assert.Equal(0, ws.fn_DepodakiMiktar(stok.Kod, 2, DateTime.Today.AddDays(-1)));
-                Assert.Equal(sira, ws.SonStokHarEvrakNo(seri, 6, 2, 2, 1));
+                Assert.Equal(sira + 1, ws.SonStokHarEvrakNo(seri, 6, 2, 2, 1));
                 Assert.Equal(1, ws.StokHarEvrakSatirNo("depo", "1234", seri, sira, 2, 6, 2, 0));
 
                 DataTable satirlar = ws.StokHarGetir(seri, sira.ToString(), "2", "6", 2, 0).Tables[0];

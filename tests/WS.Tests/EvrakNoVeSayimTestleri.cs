@@ -1,0 +1,103 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace WS.Tests
+{
+    /// <summary>
+    /// Document numbers and shelf counts as the terminal screens take them from the web service: a new slip gets the next free
+    /// number of its series; an address takes the count of several items until its count is approved.
+    /// </summary>
+    public class EvrakNoVeSayimTestleri
+    {
+        static void Kapat(Form f)
+        {
+            f.Hide();
+            f.Dispose();
+        }
+
+        [Fact]
+        public void NewOrderSlipTakesTheNextFreeNumberOfItsSeries()
+        {
+            string seri = "TN" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
+            // as btnSiparis_Click
+            TerminalOrtami.GirisYapilmis("admin", "SIPARIS");
+            frmTerminalSiparis.gelenTip = 0;
+            frmTerminalSiparis.gelenCins = 0;
+            frmTerminalSiparis frm = new frmTerminalSiparis();
+            try
+            {
+                frm.Show();
+                TextBox sira = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira");
+                TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
+                TerminalOrtami.Cagir(frm, "btnYeniFis_Click", frm, EventArgs.Empty);
+                Assert.Equal("1", sira.Text);
+
+                foreach (int no in new[] { 1, 2 })
+                    TerminalOrtami.Sql("INSERT INTO SIPARISLER (sip_Guid,sip_tarih,sip_tip,sip_cins,sip_evrakno_seri,sip_evrakno_sira,sip_satirno,sip_stok_kod,sip_miktar,sip_depono) " +
+                                       "VALUES (@p0,@p1,0,0,@p2,@p3,0,'STK001',1,1)", Guid.NewGuid().ToString(), DateTime.Today, seri, no);
+                TerminalOrtami.Cagir(frm, "btnYeniFis_Click", frm, EventArgs.Empty);
+                Assert.Equal("3", sira.Text);
+            }
+            finally
+            {
+                Kapat(frm);
+                TerminalOrtami.Sql("DELETE FROM SIPARISLER WHERE sip_evrakno_seri=@p0", seri);
+            }
+        }
+
+        [Fact]
+        public void TwoItemsAreCountedOnOneAddressUntilItsCountIsApproved()
+        {
+            using (var cay = new TerminalOrtami.TestStogu())
+            using (var seker = new TerminalOrtami.TestStogu())
+            {
+                string adres = "TS-" + cay.Kod.Substring(2, 6);
+                TerminalOrtami.Sql("INSERT INTO MBTADRESKODLARI (DEPONO,ADRESKODU) VALUES ('1',@p0)", adres);
+                // as btnEticaretSayim_Click
+                TerminalOrtami.GirisYapilmis("admin", "SAYIM");
+                frmTerminalSayimETicaret frm = new frmTerminalSayimETicaret();
+                try
+                {
+                    frm.Show();
+                    TextBox evrak = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira");
+                    string evrakNo = evrak.Text;
+                    TextBox adresKodu = TerminalOrtami.Kontrol<TextBox>(frm, "txtHizliAdresKodu");
+                    TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkodHizliSayim");
+                    adresKodu.Text = adres;
+                    var mesajlar = MesajKutusu.Kapatarak(() =>
+                    {
+                        TerminalOrtami.Enter(frm, "txtHizliAdresKodu_KeyDown", adresKodu);
+                        foreach (string b in new[] { cay.Barkod, seker.Barkod })
+                        {
+                            barkod.Text = b;
+                            TerminalOrtami.Enter(frm, "txtBarkodHizliSayim_KeyDown", barkod);
+                        }
+                    });
+                    Assert.DoesNotContain(mesajlar, m => m.Contains("Onaylı Sayım") || m.Contains("onaylanmıştır"));
+                    // dated by the day, as "Sayımı Geri Al" of frmSayimDuzeltme matches them
+                    var satirlar = TerminalOrtami.Satirlar("SELECT STOKKODU FROM MBTSAYIMLAR WHERE EVRAKSIRA=@p0 AND ADRESKODU=@p1 AND TARIH=@p2 ORDER BY ID",
+                                                           evrakNo, adres, DateTime.Today.ToString("yyyy-MM-dd 00:00:00"));
+                    Assert.Equal(new[] { cay.Kod, seker.Kod }, satirlar.Select(s => s[0].ToString()));
+
+                    // the shelf's control quantity confirms the count; the approved address takes no more
+                    TerminalOrtami.Cagir(frm, "btnRafSonuclandir_Click", frm, EventArgs.Empty);
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtSayimKontrolMiktari").Text = "2";
+                    mesajlar = MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(frm, "btnSayimKontrolOnayla_Click", frm, EventArgs.Empty));
+                    Assert.Contains("Yapmış olduğunuz RAF sayımı doğrulanmıştır.Yeni Sayıma yönlendiriliyorsunuz", mesajlar);
+                    evrak.Text = evrakNo;
+                    adresKodu.Text = adres;
+                    mesajlar = MesajKutusu.Kapatarak(() => TerminalOrtami.Enter(frm, "txtHizliAdresKodu_KeyDown", adresKodu));
+                    Assert.Equal(new[] { "Bu adres sayılamaz. Onaylı Sayım evrağı bulunmaktadır." }, mesajlar);
+                }
+                finally
+                {
+                    Kapat(frm);
+                    TerminalOrtami.Sql("DELETE FROM MBTSAYIMLAR WHERE ADRESKODU=@p0", adres);
+                    TerminalOrtami.Sql("DELETE FROM MBTADRESKODLARI WHERE ADRESKODU=@p0", adres);
+                }
+            }
+        }
+    }
+}
