@@ -1,8 +1,13 @@
 // Stand-in for SQL Server (TDS on loopback, statements run on SQLite): T-SQL built-in functions that SQLite
 // lacks, registered with Mono.Data.Sqlite (LEN, YEAR, MONTH, DAY, DATEDIFF, DATEADD, DATEPART, CHARINDEX,
 // LEFT, RIGHT, NEWID, CONCAT, SPACE, REPLICATE, FLOOR, CEILING, STR, TSQL_CONVERT for CONVERT/CAST), and the
-// ERP database's own functions that the program's SQL calls (fn_VergiYuzde, fn_DepodakiMiktar,
-// fn_DepodakiPartiliMiktar, fn_DepodakiSeriliMiktar), reading the stand-in's tables as the web service stand-in does.
+// database functions that the program's SQL calls, reading the stand-in's tables as the web service stand-in does:
+// the ERP's fn_VergiYuzde, fn_VergiIsim, fn_DepodakiMiktar, fn_DepodakiPartiliMiktar, fn_DepolardakiPartiliMiktar,
+// fn_DepodakiSeriliMiktar, fn_StokSatisFiyati, fn_KurBul, fn_MiroliaOrtalamaFiyatHesabimiz, fn_StokHarEvrTip,
+// fn_TalepTemin, fn_SiparisCins, fn_CarininIsminiBul, fn_Evrak_Kalan_Miktar, fn_IsemriAnaUrun, and the program's own
+// mirolia_adrestekiMiktar, mirolia_adrestekiPartiliMiktar, mirolia_adrestekiPartiLotMiktar,
+// mirolia_adrestekiSeriliMiktar, mirolia_DepodakiPartiLotMiktar (address rows of MBTADRESYERLESIM) and
+// mirolia_nvarcharToInt.
 using System;
 using System.Globalization;
 using Mono.Data.Sqlite;
@@ -390,6 +395,178 @@ namespace SqlServerStandIn
                                 " WHERE AKTIF=1 AND STOKKODU=@p0 AND DEPONO=@p1 AND SERINUMARASI=@p2",
                                 Convert.ToString(a[0], Inv), (long)Sayi(a[1]), Bos(a[3]) ? "" : Convert.ToString(a[3], Inv)));
             }
+        }
+
+        /// <summary>fn_DepolardakiPartiliMiktar(stock code, depot, date, lot code, lot number): the lot's quantity in the
+        /// depot up to the end of the date, as fn_DepodakiPartiliMiktar.</summary>
+        [SqliteFunction(Name = "FN_DEPOLARDAKIPARTILIMIKTAR", Arguments = 5, FuncType = FunctionType.Scalar)]
+        public class DepolardakiPartiliMiktar : SqliteFunction
+        {
+            public override object Invoke(object[] a) => DepoMiktari(a, "AND sth_parti_kodu=@p3 AND sth_lot_no=@p4");
+        }
+
+        static string Metin(object o) => Bos(o) ? "" : Convert.ToString(o, Inv).Trim();
+
+        /// <summary>Net quantity of the active address rows (MBTADRESYERLESIM, 'G' in, 'C' out) of a stock in a depot,
+        /// as the web service stand-in's AdrestekiMiktar counts it; kolonlar names the columns matched against the
+        /// further values (address, lot code, lot number, serial).</summary>
+        static object AdresMiktari(object stok, object depo, string[] kolonlar, params object[] degerler)
+        {
+            if (Bos(stok)) return null;
+            var d = new object[degerler.Length + 2];
+            d[0] = Metin(stok); d[1] = Metin(depo);
+            string kosul = "";
+            for (int i = 0; i < kolonlar.Length; i++) { d[i + 2] = Metin(degerler[i]); kosul += " AND IFNULL(" + kolonlar[i] + ",'')=@p" + (i + 2); }
+            return Sayi(Oku("SELECT IFNULL(SUM(CASE WHEN GIRISCIKISTIPI='G' THEN MIKTAR WHEN GIRISCIKISTIPI='C' THEN -MIKTAR ELSE 0 END),0) FROM MBTADRESYERLESIM" +
+                            " WHERE AKTIF=1 AND STOKKODU=@p0 AND DEPONO=@p1" + kosul, d));
+        }
+
+        /// <summary>mirolia_adrestekiMiktar(stock code, depot, address).</summary>
+        [SqliteFunction(Name = "MIROLIA_ADRESTEKIMIKTAR", Arguments = 3, FuncType = FunctionType.Scalar)]
+        public class AdrestekiMiktar : SqliteFunction
+        {
+            public override object Invoke(object[] a) => AdresMiktari(a[0], a[1], new[] { "ADRESKODU" }, a[2]);
+        }
+
+        /// <summary>mirolia_adrestekiPartiliMiktar(stock code, lot code, depot, address): every lot number of the lot code.</summary>
+        [SqliteFunction(Name = "MIROLIA_ADRESTEKIPARTILIMIKTAR", Arguments = 4, FuncType = FunctionType.Scalar)]
+        public class AdrestekiPartiliMiktar : SqliteFunction
+        {
+            public override object Invoke(object[] a) => AdresMiktari(a[0], a[2], new[] { "ADRESKODU", "PARTIKODU" }, a[3], a[1]);
+        }
+
+        /// <summary>mirolia_adrestekiPartiLotMiktar(stock code, lot code, lot number, depot, address).</summary>
+        [SqliteFunction(Name = "MIROLIA_ADRESTEKIPARTILOTMIKTAR", Arguments = 5, FuncType = FunctionType.Scalar)]
+        public class AdrestekiPartiLotMiktar : SqliteFunction
+        {
+            public override object Invoke(object[] a) => AdresMiktari(a[0], a[3], new[] { "ADRESKODU", "PARTIKODU", "LOTNO" }, a[4], a[1], a[2]);
+        }
+
+        /// <summary>mirolia_adrestekiSeriliMiktar(stock code, serial, depot, address).</summary>
+        [SqliteFunction(Name = "MIROLIA_ADRESTEKISERILIMIKTAR", Arguments = 4, FuncType = FunctionType.Scalar)]
+        public class AdrestekiSeriliMiktar : SqliteFunction
+        {
+            public override object Invoke(object[] a) => AdresMiktari(a[0], a[2], new[] { "ADRESKODU", "SERINUMARASI" }, a[3], a[1]);
+        }
+
+        /// <summary>mirolia_DepodakiPartiLotMiktar(stock code, lot code, lot number, depot): the lot on every address of the depot.</summary>
+        [SqliteFunction(Name = "MIROLIA_DEPODAKIPARTILOTMIKTAR", Arguments = 4, FuncType = FunctionType.Scalar)]
+        public class DepodakiPartiLotMiktar : SqliteFunction
+        {
+            public override object Invoke(object[] a) => AdresMiktari(a[0], a[3], new[] { "PARTIKODU", "LOTNO" }, a[1], a[2]);
+        }
+
+        /// <summary>mirolia_nvarcharToInt(code): the code that follows it, its trailing number one higher with its
+        /// width kept ('STK005' -> 'STK006', '1' -> '2'); a code without a trailing number gets '1' appended. The new
+        /// stock, consumer and lot codes are proposed from the last one with it.</summary>
+        [SqliteFunction(Name = "MIROLIA_NVARCHARTOINT", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class NvarcharToInt : SqliteFunction
+        {
+            public override object Invoke(object[] a)
+            {
+                if (Bos(a[0])) return null;
+                string s = Metin(a[0]);
+                int i = s.Length;
+                while (i > 0 && char.IsDigit(s[i - 1])) i--;
+                if (i == s.Length) return s + "1";
+                string sayi = (decimal.Parse(s.Substring(i), Inv) + 1).ToString(Inv);
+                return s.Substring(0, i) + sayi.PadLeft(s.Length - i, '0');
+            }
+        }
+
+        /// <summary>fn_StokSatisFiyati(stock code, price list, depot): the list price, the depot's own before the general
+        /// one (depot 0), as the web service stand-in's fn_StokSatisFiyati.</summary>
+        [SqliteFunction(Name = "FN_STOKSATISFIYATI", Arguments = 3, FuncType = FunctionType.Scalar)]
+        public class StokSatisFiyati : SqliteFunction
+        {
+            public override object Invoke(object[] a) => Sayi(Oku("SELECT sfiyat_fiyati FROM STOK_SATIS_FIYAT_LISTELERI WHERE sfiyat_stokkod=@p0 AND sfiyat_listesirano=@p1" +
+                " AND sfiyat_deposirano IN (@p2,0) ORDER BY sfiyat_deposirano DESC LIMIT 1", Metin(a[0]), (long)Sayi(a[1]), (long)Sayi(a[2])));
+        }
+
+        /// <summary>fn_KurBul(date, currency, rate kind 1-4): the currency's rate of the newest day up to the date in
+        /// DOVIZ_KURLARI (dov_fiyat1..4); 1 for the local currency (0), NULL when no rate is entered.</summary>
+        [SqliteFunction(Name = "FN_KURBUL", Arguments = 3, FuncType = FunctionType.Scalar)]
+        public class KurBul : SqliteFunction
+        {
+            public override object Invoke(object[] a)
+            {
+                long doviz = (long)Sayi(a[1]), tip = (long)Sayi(a[2]);
+                if (doviz == 0) return 1.0;
+                if (tip < 1 || tip > 4 || !Tarih(a[0], out DateTime d)) return null;
+                object v = Oku("SELECT dov_fiyat" + tip + " FROM DOVIZ_KURLARI WHERE dov_no=@p0 AND dov_tarih<@p1 ORDER BY dov_tarih DESC LIMIT 1",
+                               doviz, d.Date.AddDays(1).ToString("yyyy-MM-dd", Inv));
+                return v == null ? null : (object)Sayi(v);
+            }
+        }
+
+        /// <summary>fn_MiroliaOrtalamaFiyatHesabimiz(stock code, depots as ',1,2,'): the weighted average unit price of
+        /// the stock's entries (sth_tip 0) into those depots.</summary>
+        [SqliteFunction(Name = "FN_MIROLIAORTALAMAFIYATHESABIMIZ", Arguments = 2, FuncType = FunctionType.Scalar)]
+        public class OrtalamaFiyat : SqliteFunction
+        {
+            public override object Invoke(object[] a) => Sayi(Oku("SELECT CASE WHEN SUM(sth_miktar)<>0 THEN SUM(sth_tutar)/SUM(sth_miktar) ELSE 0 END FROM STOK_HAREKETLERI" +
+                " WHERE sth_stok_kod=@p0 AND sth_tip=0 AND instr(@p1,','||sth_giris_depo_no||',')>0", Metin(a[0]), Metin(a[1])));
+        }
+
+        /// <summary>fn_VergiIsim(pointer): the VAT's name with its rate (fn_VergiYuzde), e.g. 'KDV %18'.</summary>
+        [SqliteFunction(Name = "FN_VERGIISIM", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class VergiIsim : SqliteFunction
+        {
+            public override object Invoke(object[] a) => "KDV %" + Convert.ToDouble(new VergiYuzde().Invoke(a), Inv).ToString(Inv);
+        }
+
+        /// <summary>Name of a code in one of the program's own code lists (the combo boxes of its screens); NULL when
+        /// the list has none.</summary>
+        static object Ad(object kod, params string[] liste)
+        {
+            string k = Bos(kod) ? "" : ((long)Sayi(kod)).ToString(Inv) + ";";
+            foreach (string s in liste) if (s.StartsWith(k, StringComparison.Ordinal)) return s.Substring(k.Length);
+            return null;
+        }
+
+        /// <summary>fn_StokHarEvrTip(sth_evraktip): the document kind of a stock movement, named as the terminal menu's
+        /// buttons name the slips they write with it.</summary>
+        [SqliteFunction(Name = "FN_STOKHAREVRTIP", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class StokHarEvrTip : SqliteFunction
+        {
+            public override object Invoke(object[] a) => Ad(a[0], "0;Depo Çıkış Fişi", "1;Çıkış İrsaliyesi", "2;Depolar Arası Sevk Fişi", "4;Fatura",
+                "6;Stok Virman Fişi", "7;Üretim Fişi", "10;Millileştirme Fişi", "12;Depo Giriş Fişi", "13;Giriş İrsaliyesi", "14;Fason Fişi", "17;Depolar Arası Nakliye Fişi");
+        }
+
+        /// <summary>fn_TalepTemin(sip_tip): 0 Talep (sales), 1 Temin (purchase), as the order screens list them.</summary>
+        [SqliteFunction(Name = "FN_TALEPTEMIN", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class TalepTemin : SqliteFunction
+        {
+            public override object Invoke(object[] a) => Ad(a[0], "0;Talep", "1;Temin");
+        }
+
+        /// <summary>fn_SiparisCins(sip_cins): the order kind, as the order screens list them.</summary>
+        [SqliteFunction(Name = "FN_SIPARISCINS", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class SiparisCins : SqliteFunction
+        {
+            public override object Invoke(object[] a) => Ad(a[0], "0;Normal Sipariş", "1;Konsinye Sipariş", "2;Proforma Sipariş", "3;Dış Ticaret Siparişi",
+                "4;Fason Siparişi", "5;Dahili Sarf Siparişi", "6;Depolar Arası Sipariş", "7;Satın Alma Talebi", "8;Üretim Talebi", "9;İş Emirleri");
+        }
+
+        /// <summary>fn_CarininIsminiBul(kind, code): the title (cari_unvan1) of a customer/supplier account (kind 0).</summary>
+        [SqliteFunction(Name = "FN_CARININISMINIBUL", Arguments = 2, FuncType = FunctionType.Scalar)]
+        public class CarininIsminiBul : SqliteFunction
+        {
+            public override object Invoke(object[] a) => Sayi(a[0]) != 0 ? null : Oku("SELECT cari_unvan1 FROM CARI_HESAPLAR WHERE cari_kod=@p0", Metin(a[1]));
+        }
+
+        /// <summary>fn_Evrak_Kalan_Miktar(quantity, delivered, closed): what is left to deliver of a line, 0 once closed.</summary>
+        [SqliteFunction(Name = "FN_EVRAK_KALAN_MIKTAR", Arguments = 3, FuncType = FunctionType.Scalar)]
+        public class EvrakKalanMiktar : SqliteFunction
+        {
+            public override object Invoke(object[] a) => Sayi(a[2]) != 0 ? 0.0 : Math.Max(0, Sayi(a[0]) - Sayi(a[1]));
+        }
+
+        /// <summary>fn_IsemriAnaUrun(work order code): the product the work order makes (ISEMIRLERI.is_stok_kod).</summary>
+        [SqliteFunction(Name = "FN_ISEMRIANAURUN", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class IsemriAnaUrun : SqliteFunction
+        {
+            public override object Invoke(object[] a) => Oku("SELECT is_stok_kod FROM ISEMIRLERI WHERE is_Kod=@p0", Metin(a[0]));
         }
     }
 }

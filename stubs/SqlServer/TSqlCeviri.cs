@@ -1,8 +1,8 @@
 // Stand-in for SQL Server (TDS on loopback, statements run on SQLite): splits a T-SQL batch into
 // statements (also without semicolons, as T-SQL allows) and makes the plain rewrites the program's own
-// queries need before SQLite runs them: TOP n -> LIMIT n, ISNULL -> IFNULL, GETDATE() [+ n] -> strftime,
-// WITH (NOLOCK) dropped, dbo. / db.. prefixes dropped, N'..' -> '..', string + -> ||, CONVERT -> CAST,
-// alias = expr -> expr AS alias, @@IDENTITY / SCOPE_IDENTITY() -> last_insert_rowid(), catalog views
+// queries need before SQLite runs them: TOP n -> LIMIT n, ISNULL -> IFNULL, GETDATE() [+ n / @days] -> strftime,
+// table hints WITH (NOLOCK, INDEX = ...) dropped, dbo. / db.. prefixes dropped, N'..' -> '..', string + -> ||, CONVERT -> CAST,
+// 'MM/dd/yyyy' compared -> 'yyyy-MM-dd 00:00:00.000', alias = expr -> expr AS alias, @@IDENTITY / SCOPE_IDENTITY() -> last_insert_rowid(), catalog views
 // (INFORMATION_SCHEMA.*, sys.*, sysobjects, master..sysdatabases) -> views the stand-in keeps.
 using System;
 using System.Collections.Generic;
@@ -287,7 +287,13 @@ namespace SqlServerStandIn
                 if (bas < 0) continue;
                 int son = Eslesen(t, bas);
                 bool hepsiIpucu = true;
-                for (int k = bas + 1; k < son; k++) if (!(t[k].Sym(",") || (t[k].Tip == TokTip.Kelime && Ipuclari.Contains(t[k].Metin)))) hepsiIpucu = false;
+                for (int k = bas + 1; k < son; k++)
+                {
+                    // INDEX = name / INDEX(name)
+                    if (t[k].Is("INDEX") && k + 2 < son && t[k + 1].Sym("=")) { k += 2; continue; }
+                    if (t[k].Is("INDEX") && k + 1 < son && t[k + 1].Sym("(")) { k = Eslesen(t, k + 1); continue; }
+                    if (!(t[k].Sym(",") || (t[k].Tip == TokTip.Kelime && Ipuclari.Contains(t[k].Metin)))) hepsiIpucu = false;
+                }
                 if (!hepsiIpucu || son == bas + 1) continue;
                 t.RemoveRange(i, son - i + 1);
                 i--;
@@ -334,6 +340,11 @@ namespace SqlServerStandIn
                     if (son + 2 < t.Count && (t[son + 1].Sym("+") || t[son + 1].Sym("-")) && t[son + 2].Tip == TokTip.Sayi)
                     {
                         ek = ",'" + t[son + 1].Metin + t[son + 2].Metin + " days'";
+                        son += 2;
+                    }
+                    else if (son + 2 < t.Count && (t[son + 1].Sym("+") || t[son + 1].Sym("-")) && t[son + 2].Tip == TokTip.Degisken)
+                    {
+                        ek = ",(" + (t[son + 1].Sym("-") ? "-" : "") + t[son + 2].Metin + " || ' days')";
                         son += 2;
                     }
                     string utc = k.U == "GETUTCDATE" ? "" : ",'localtime'";
@@ -455,6 +466,14 @@ namespace SqlServerStandIn
                         t.RemoveRange(ob, 2);
                     }
                 }
+            }
+
+            // 'MM/dd/yyyy' compared with a value: SQL Server reads it as a date (mdy), the file keeps dates as 'yyyy-MM-dd HH:mm:ss.fff'
+            for (int i = 1; i < t.Count; i++)
+            {
+                if (t[i].Tip != TokTip.Metin || !(t[i - 1].Sym("=") || t[i - 1].Sym("<") || t[i - 1].Sym(">") || t[i - 1].Sym("<=") || t[i - 1].Sym(">=") || t[i - 1].Sym("<>"))) continue;
+                var m = System.Text.RegularExpressions.Regex.Match(t[i].Metin, @"^'(\d{1,2})/(\d{1,2})/(\d{4})'$");
+                if (m.Success) t[i] = new Tok(TokTip.Metin, "'" + m.Groups[3].Value + "-" + m.Groups[1].Value.PadLeft(2, '0') + "-" + m.Groups[2].Value.PadLeft(2, '0') + " 00:00:00.000'");
             }
 
             // string concatenation with +

@@ -118,3 +118,32 @@ INSERT INTO MBTSAYIMLAROFFLINE (TERMINALNO, KULLANICIADI, EVRAKSIRA, TARIH, DEPO
   BEDENKODU, BEDENNUMARASI, BAGLISATIRID, ONAY, AKTIF) VALUES
   ('1', 'depo', '5001', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 1, 'A-01-01', 'STK001', '', '0', '', 12, '8690000000011', '', '', '', '1', 1),
   ('1', 'depo', '5001', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 1, 'A-01-02', 'STK002', '', '0', '', 3, '8690000000028', '', '', '', '1', 1);
+
+-- ---- address stock, an address count to correct, a price list, a work order (helper "i15": the SQL functions'
+-- jobs: Depo Eşitleme, SKT Raporu, Sevkiyat Listesi, Adres Sayımları, fn_StokSatisFiyati, fn_IsemriAnaUrun) ----
+-- depot 1: STK001 90 on A-01-01 (100 in, 10 out), lot P2024/1 of STK003 40 on A-01-02 in one labelled box
+INSERT INTO MBTADRESYERLESIM (TERMINALNO, KULLANICIADI, EVRAKSERI, EVRAKSIRA, EVRAKTIPI, TARIH, DEPONO, ADRESKODU, STOKKODU, PARTIKODU, LOTNO, SERINUMARASI,
+  MIKTAR, GIRISCIKISTIPI, OKUTULANBARKOD, BARKODTEK, AKTIF, ONAY) VALUES
+  ('1', 'depo', 'ADR', '1', 'ADRESLEME', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-5 days'), 1, 'A-01-01', 'STK001', '', '0', '', 100, 'G', '8690000000011', '', 1, 1),
+  ('1', 'depo', 'ADR', '2', 'ADRESLEME', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-2 days'), 1, 'A-01-01', 'STK001', '', '0', '', 10, 'C', '8690000000011', '', 1, 1),
+  ('1', 'depo', 'ADR', '1', 'ADRESLEME', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-5 days'), 1, 'A-01-02', 'STK003', 'P2024', '1', '', 40, 'G', '8690000000035', '1000000000015', 1, 1);
+-- the unique label (BARKODTEK) of that lot's box; the expiry report lists labelled boxes unless told otherwise
+INSERT INTO ZZZ_MBTETIKETLERIMIZ (BARKODTEK, BARKOD, STOKKODU, STOKADI, PARTIKODU, LOTNO, MIKTAR, KUTUMIKTARI, DEPOKODU, TARIH) VALUES
+  ('1000000000015', '8690000000035', 'STK003', 'ZEYTINYAGI 1 LT', 'P2024', '1', 40, 40, '1', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-5 days'));
+-- address count 5002 of depot 1 (frmSayimDuzeltme), its first line bound to the ERP count line it corrects
+INSERT INTO SAYIM_SONUCLARI (sym_Guid, sym_evrakno, sym_depono, sym_Stokkodu, sym_miktar, sym_miktar1, sym_tarihi, sym_satirno, ADRESKODU) VALUES
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3901', '5002', 1, 'STK001', 88, 88, strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 0, 'A-01-01');
+INSERT INTO MBTSAYIMLAR (TERMINALNO, KULLANICIADI, EVRAKSIRA, EVRAKTIPI, SIRANO, TARIH, DEPONO, ADRESKODU, STOKKODU, PARTIKODU, LOTNO, SERINUMARASI, MIKTAR,
+  OKUTULANBARKOD, BARKODTEK, BEDENKODU, BEDENNUMARASI, BAGLISATIRID, ONAY, AKTIF, PALETNO) VALUES
+  ('1', 'depo', '5002', 'SAYIM', 1, strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 1, 'A-01-01', 'STK001', '', '0', '', 88, '8690000000011', '', '', '', '3F2504E0-4F89-11D3-9A0C-0305E82C3901', '1', 1, 0),
+  ('1', 'depo', '5002', 'SAYIM', 2, strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 1, 'A-01-02', 'STK003', 'P2024', '1', '', 38, '8690000000035', '', '', '', '', '1', 1, 0);
+-- sale price list 1: the general price and depot 1's own price of STK001
+INSERT INTO STOK_SATIS_FIYAT_LISTELERI (sfiyat_Guid, sfiyat_stokkod, sfiyat_listesirano, sfiyat_deposirano, sfiyat_fiyati) VALUES
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3902', 'STK001', 1, 0, 55),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3903', 'STK001', 1, 1, 52);
+-- a work order making STK004
+INSERT INTO ISEMIRLERI (is_kod, is_Ismi, is_stok_kod, is_Emri_PlanBaslamaTarihi) VALUES ('IE-0001', 'MAKARNA PAKETLEME', 'STK004', strftime('%Y-%m-%d 00:00:00.000','now','localtime'));
+-- a reservation on the first open sales order line
+UPDATE SIPARISLER SET sip_rezervasyon_miktari = 2 WHERE sip_Guid = '3F2504E0-4F89-11D3-9A0C-0305E82C3501';
+-- stock cards in the order they were opened (the new stock screen proposes the code after the newest one)
+UPDATE STOKLAR SET sto_create_date = strftime('%Y-%m-%d %H:%M:%f','now','localtime','-30 days',sto_RECno || ' minutes') WHERE sto_create_date IS NULL;
