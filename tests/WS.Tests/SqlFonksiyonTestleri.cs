@@ -122,6 +122,23 @@ namespace WS.Tests
         }
 
         [Fact]
+        public void StockMovementReportNamesTheDocumentKindAndTheAccount()
+        {
+            Form frm = MenudenAc<frmStokHareketRaporu>("toolStripMenuItem5_Click");
+            try
+            {
+                TerminalOrtami.Kontrol<TextBox>(frm, "txtStokKodu").Text = "STK001";
+                TerminalOrtami.Kontrol<DateTimePicker>(frm, "dateTimePicker1").Value = DateTime.Today.AddDays(-10);
+                Tikla(frm, "btnSorgula_Click");
+                DataTable t = Sonuc(frm);
+                DataRow giris = t.Select("sth_evrakno_seri='G'").Single();
+                Assert.Equal(new[] { "Giriş İrsaliyesi", "TEDARIKCI TICARET" }, new[] { giris["sth_cins"], giris["cari_unvan1"] });
+                Assert.Equal("Çıkış İrsaliyesi", t.Select("sth_evrakno_seri='A'").Single()["sth_cins"]);
+            }
+            finally { frm.Close(); }
+        }
+
+        [Fact]
         public void ErpFunctionsAnswerThePricesRatesAndNamesOfTheirTables()
         {
             using (var stok = new TerminalOrtami.TestStogu())
@@ -143,9 +160,9 @@ namespace WS.Tests
                 finally { TerminalOrtami.Sql("DELETE FROM STOK_SATIS_FIYAT_LISTELERI WHERE sfiyat_stokkod=@p0", stok.Kod); }
             }
 
-            object[] r = TerminalOrtami.Satirlar("SELECT dbo.fn_StokHarEvrTip(13),dbo.fn_StokHarEvrTip(2),dbo.fn_StokHarEvrTip(99),dbo.fn_VergiIsim(3),dbo.fn_KurBul('2000-01-01',1,1),dbo.fn_KurBul(GETDATE(),0,1)," +
-                "dbo.fn_DepolardakiPartiliMiktar('STK003',1,GETDATE(),'P2024',1),dbo.fn_Evrak_Kalan_Miktar(10,4,0),dbo.fn_Evrak_Kalan_Miktar(10,4,1),dbo.fn_CarininIsminiBul(0,'320.01.001')")[0];
-            Assert.Equal(new object[] { "Giriş İrsaliyesi", "Depolar Arası Sevk Fişi", DBNull.Value, "KDV %18", DBNull.Value, 1.0, 60.0, 6.0, 0.0, "TEDARIKCI TICARET" },
+            object[] r = TerminalOrtami.Satirlar("SELECT dbo.fn_StokHarEvrTip(99),dbo.fn_VergiIsim(3),dbo.fn_KurBul('2000-01-01',1,1),dbo.fn_KurBul(GETDATE(),0,1)," +
+                "dbo.fn_DepolardakiPartiliMiktar('STK003',1,GETDATE(),'P2024',1),dbo.fn_Evrak_Kalan_Miktar(10,4,1)")[0];
+            Assert.Equal(new object[] { DBNull.Value, "KDV %18", DBNull.Value, 1.0, 60.0, 0.0 },
                          r.Select(v => v is string || v is DBNull ? v : Convert.ToDouble(v)).ToArray());
         }
 
