@@ -50,6 +50,15 @@ namespace WS.Tests
             return t;
         }
 
+        /// <summary>Presses a button whose work runs on a thread of its own, and waits until the work gives the button back.</summary>
+        static void Bitene(Form f, string dugme)
+        {
+            Button b = TerminalOrtami.Kontrol<Button>(f, dugme);
+            Tikla(f, dugme + "_Click");
+            for (int i = 0; i < 300 && !b.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+            Assert.True(b.Enabled, dugme + ": the work did not end");
+        }
+
         [Fact]
         public void AddressQuantityFunctionsNetTheActiveEntriesAndExitsOfTheirAddressLotAndSerial()
         {
@@ -102,6 +111,26 @@ namespace WS.Tests
                 Assert.Equal(40.0, Convert.ToDouble(t.Select("STOKKODU='STK003' AND ADRESKODU='A-01-02' AND PARTIKODU='P2024'").Single()["ADRESTEKIMIKTAR"]));
             }
             finally { frm.Close(); }
+        }
+
+        [Fact]
+        public void DepotEqualisingPutsTheErpQuantityOnTheDepotsAddress()
+        {
+            Form frm = MenudenAc<frmDepoKesinlestirme>("mikrodanDepoEşitlemeToolStripMenuItem_Click");
+            try
+            {
+                // depot 2 holds 10 of STK002 in the ERP (a transfer) and nothing on its addresses
+                ComboBox depo = TerminalOrtami.Kontrol<ComboBox>(frm, "cmbDepo");
+                depo.SelectedIndex = depo.Items.IndexOf("2");
+                Bitene(frm, "btnBaslat");
+                var adres = TerminalOrtami.Satirlar("SELECT STOKKODU,ADRESKODU,GIRISCIKISTIPI,MIKTAR FROM MBTADRESYERLESIM WHERE DEPONO=2 AND AKTIF=1 AND EVRAKSERI='MIKRO'");
+                Assert.Equal(new[] { "STK002;2;G;10" }, adres.Select(r => r[0] + ";" + r[1] + ";" + r[2] + ";" + Convert.ToDouble(r[3])).ToArray());
+            }
+            finally
+            {
+                frm.Close();
+                TerminalOrtami.Sql("DELETE FROM MBTADRESYERLESIM WHERE DEPONO=2 AND EVRAKSERI='MIKRO'");
+            }
         }
 
         [Fact]
@@ -225,10 +254,7 @@ namespace WS.Tests
                     Assert.Equal(12.0, Convert.ToDouble(TerminalOrtami.Deger("SELECT sym_miktar1 FROM SAYIM_SONUCLARI WHERE sym_Guid=@p0", bagliSatir)));
 
                     // Kesinleştir: the counted quantity replaces what the address held
-                    Button kesinlestir = TerminalOrtami.Kontrol<Button>(frm, "btnKesinlestir");
-                    Tikla(frm, "btnKesinlestir_Click");
-                    for (int i = 0; i < 300 && !kesinlestir.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
-                    Assert.True(kesinlestir.Enabled, "finalising did not end");
+                    Bitene(frm, "btnKesinlestir");
                     var adres = TerminalOrtami.Satirlar("SELECT GIRISCIKISTIPI,MIKTAR,EVRAKTIPI FROM MBTADRESYERLESIM WHERE STOKKODU=@p0 AND ADRESKODU='TST15-A' AND AKTIF=1", stok.Kod);
                     Assert.Equal(new[] { "G;12;ADRESLEME" }, adres.Select(s => s[0] + ";" + Convert.ToDouble(s[1]) + ";" + s[2]).ToArray());
                     Assert.Equal(0L, Convert.ToInt64(TerminalOrtami.Deger("SELECT COUNT(*) FROM MBTSAYIMLAR WHERE EVRAKSIRA=@p0 AND AKTIF=1", SayimNo)));
