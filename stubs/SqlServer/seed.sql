@@ -73,6 +73,9 @@ INSERT INTO BARKOD_TANIMLARI (bar_kodu, bar_stokkodu, bar_birimpntr, bar_partiko
 INSERT INTO PARTILOT (pl_Guid, pl_partikodu, pl_lotno, pl_stokkodu, pl_aciklama, pl_son_kullanim_tar, pl_uretim_tar) VALUES
   ('3F2504E0-4F89-11D3-9A0C-0305E82C3401', 'P2024', '1', 'STK003', 'ILK PARTI', strftime('%Y-%m-%d 00:00:00.000','now','localtime','+20 days'), strftime('%Y-%m-%d 00:00:00.000','now','localtime','-60 days')),
   ('3F2504E0-4F89-11D3-9A0C-0305E82C3402', 'P2025', '1', 'STK003', 'IKINCI PARTI', strftime('%Y-%m-%d 00:00:00.000','now','localtime','+80 days'), strftime('%Y-%m-%d 00:00:00.000','now','localtime','-10 days'));
+-- opening dates of the lot cards (frmPartiLotTakip lists the cards opened in a date range)
+UPDATE PARTILOT SET pl_create_date=strftime('%Y-%m-%d 09:00:00.000','now','localtime','-60 days') WHERE pl_Guid='3F2504E0-4F89-11D3-9A0C-0305E82C3401';
+UPDATE PARTILOT SET pl_create_date=strftime('%Y-%m-%d 09:00:00.000','now','localtime','-2 days') WHERE pl_Guid='3F2504E0-4F89-11D3-9A0C-0305E82C3402';
 
 -- ---- customers ----
 INSERT INTO CARI_HESAPLAR (cari_kod, cari_unvan1, cari_unvan2, cari_vdaire_adi, cari_vdaire_no, cari_doviz_cinsi, cari_bolge_kodu, cari_sektor_kodu) VALUES
@@ -112,6 +115,16 @@ INSERT INTO STOK_HAREKETLERI (sth_Guid, sth_tarih, sth_tip, sth_cins, sth_normal
 INSERT INTO MBTADRESKODLARI (DEPONO, ADRESKODU, EN, BOY, YUKSEKLIK, MAKSIMUMAGIRLIK, STOKKODU, ONCELIK, BOLGEKODU, ALTBOLGEKODU, TIPI) VALUES
   ('1', 'A-01-01', 1, 1, 1, 500, '', '1', 'A', '01', 'RAF'),
   ('1', 'A-01-02', 1, 1, 1, 500, '', '2', 'A', '01', 'RAF');
+-- what stands at the addresses (frmDevexRapor, the address report, lists it): the entries of purchase dispatch G/1, and
+-- parcel 1 of sales dispatch A/1 (order A/1) taken from A-01-01, with its printed shipment label (frmSevkiyatEtiketleri
+-- lists the label queue and queues it again for frmAna's shipment label timer)
+INSERT INTO MBTADRESYERLESIM (ADRESKODU, AKTIF, DEPONO, EVRAKSERI, EVRAKSIRA, EVRAKTIPI, GIRISCIKISTIPI, KOLINO, LOTNO, MIKTAR, PARTIKODU, STOKKODU, TARIH) VALUES
+  ('A-01-01', 1, 1, 'G', '1', 'ALISIRSALIYESI', 'G', '0', '0', 200, '', 'STK001', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-7 days')),
+  ('A-01-02', 1, 1, 'G', '1', 'ALISIRSALIYESI', 'G', '0', '1', 60, 'P2024', 'STK003', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-7 days')),
+  ('A-01-01', 1, 1, 'A', '1', 'SATISIRSALIYESI', 'C', '1', '0', 20, '', 'STK001', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-3 days'));
+INSERT INTO MBTSEVKIYATETIKETLERI (TERMINALNO, KULLANICIADI, EVRAKSERI, EVRAKSIRA, IRSALIYESERI, IRSALIYESIRA, TARIH, KAYITZAMANI, GUNCELLEMEZAMANI, SAYI,
+  SABLONADI, YAZICIADI, SEVKIYATETIKETISAYISI, AKTIF) VALUES
+  ('1', 'depo', 'A', '1', 'A', '1', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-3 days'), '', '', 1, 'SevkiyatEtiketi', 'SEVKIYAT', 1, 0);
 
 -- ---- offline count lines waiting on the server (frmSayimOffline: count 5001, depot 1, approved, active) ----
 INSERT INTO MBTSAYIMLAROFFLINE (TERMINALNO, KULLANICIADI, EVRAKSIRA, TARIH, DEPONO, ADRESKODU, STOKKODU, PARTIKODU, LOTNO, SERINUMARASI, MIKTAR, OKUTULANBARKOD,

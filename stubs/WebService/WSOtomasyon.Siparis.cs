@@ -294,6 +294,37 @@ namespace OtomasyonServisi.WSOtomasyon
             return new[] { S(SayiyaCevir(t.Rows[0][0])), S(SayiyaCevir(t.Rows[0][1])), S(SayiyaCevir(t.Rows[0][2])) };
         }
 
+        // ---------------------------------------------------------------- depot order entry (frmTerminalDepolarArasiSiparis)
+        /// <summary>
+        /// A depot order line (DEPOLAR_ARASI_SIPARISLER), taken as IslemlerOflline.EvrakAktarDepoSiparis sends it: depoNo is
+        /// the exit depot (the offline DEPOKODU, read back as ssip_cikdepo), cikisDepoNo the target depot (HEDEFDEPOKODU,
+        /// read back as ssip_girdepo). Answers { id, line no }, { -1, -1 } on failure.
+        /// </summary>
+        [WebMethod]
+        public int[] DepolarArasiSiparisKaydet(string kullaniciAdi, string sifre, string evrakSeri, int EvrakSiraNo, DateTime evrakTarihi, string stokKodu, double miktar, int depoNo, int cikisDepoNo, string stokSorumlulukMerkezi)
+        {
+            if (!Varmi("SELECT 1 FROM STOKLAR WHERE sto_kod=@p0", stokKodu ?? "") || miktar <= 0) return new[] { -1, -1 };
+            int satir = Tamsayi("SELECT IFNULL(MAX(ssip_satirno)+1,0) FROM DEPOLAR_ARASI_SIPARISLER WHERE ssip_evrakno_seri=@p0 AND ssip_evrakno_sira=@p1", evrakSeri ?? "", EvrakSiraNo);
+            long rec = Ekle("DEPOLAR_ARASI_SIPARISLER", new[] { "ssip_Guid", "ssip_evrakno_seri", "ssip_evrakno_sira", "ssip_tarih", "ssip_teslim_tarih", "ssip_satirno", "ssip_stok_kod", "ssip_miktar", "ssip_teslim_miktar",
+                                                                "ssip_cikdepo", "ssip_girdepo", "ssip_stok_sormerk", "ssip_b_fiyat", "ssip_tutar" },
+                new object[] { Yeni(), evrakSeri ?? "", EvrakSiraNo, evrakTarihi, evrakTarihi, satir, stokKodu, miktar, 0, depoNo, cikisDepoNo, stokSorumlulukMerkezi ?? "", 0, 0 });
+            return rec < 0 ? new[] { -1, -1 } : new[] { (int)rec, satir };
+        }
+
+        /// <summary>Highest number used in the depot order series (as SonSiparisEvrakNo does for orders).</summary>
+        [WebMethod]
+        public int SonDepolarArasiEvrakNo(string evrakSeri)
+        {
+            return Tamsayi("SELECT IFNULL(MAX(ssip_evrakno_sira),0) FROM DEPOLAR_ARASI_SIPARISLER WHERE ssip_evrakno_seri=@p0", evrakSeri ?? "");
+        }
+
+        /// <summary>The series of the depot's last depot order (its exit depot, as sip_depono for orders).</summary>
+        [WebMethod]
+        public string SonDepolarArasiEvrakSeri(string kullaniciVarsayilanDepoNo)
+        {
+            return Metin("SELECT ssip_evrakno_seri FROM DEPOLAR_ARASI_SIPARISLER WHERE ssip_cikdepo=@p0 ORDER BY ssip_RECno DESC LIMIT 1", Tam(kullaniciVarsayilanDepoNo));
+        }
+
         // ---------------------------------------------------------------- shipments list
         /// <summary>Dispatches of a depot between two dates: series, number, customer, line count, document no.</summary>
         [WebMethod]

@@ -67,16 +67,11 @@ namespace OtomasyonServisi.WSOtomasyonOffline
             return Sayisal(ana.SiparisKaydet(kullaniciAdi, sifre, evrakSeri, EvrakSiraNo, musteriKodu, evrakTarihi, stokKodu, miktar, depoNo, stokSorumlulukMerkezi, tipi, cinsi));
         }
 
-        /// <summary>A depot order line (DEPOLAR_ARASI_SIPARISLER): from cikisDepoNo to depoNo.</summary>
+        /// <summary>A depot order line: the same work as WSOtomasyon/WebService.asmx (depoNo exit depot, cikisDepoNo target).</summary>
         [WebMethod]
         public int[] DepolarArasiSiparisKaydet(string kullaniciAdi, string sifre, string evrakSeri, int EvrakSiraNo, DateTime evrakTarihi, string stokKodu, double miktar, int depoNo, int cikisDepoNo, string stokSorumlulukMerkezi)
         {
-            if (!Varmi("SELECT 1 FROM STOKLAR WHERE sto_kod=@p0", stokKodu ?? "") || miktar <= 0) return new[] { -1, -1 };
-            int satir = Tamsayi("SELECT IFNULL(MAX(ssip_satirno)+1,0) FROM DEPOLAR_ARASI_SIPARISLER WHERE ssip_evrakno_seri=@p0 AND ssip_evrakno_sira=@p1", evrakSeri ?? "", EvrakSiraNo);
-            long rec = Ekle("DEPOLAR_ARASI_SIPARISLER", new[] { "ssip_Guid", "ssip_evrakno_seri", "ssip_evrakno_sira", "ssip_tarih", "ssip_teslim_tarih", "ssip_satirno", "ssip_stok_kod", "ssip_miktar", "ssip_teslim_miktar",
-                                                                "ssip_girdepo", "ssip_cikdepo", "ssip_stok_sormerk", "ssip_b_fiyat", "ssip_tutar" },
-                new object[] { Yeni(), evrakSeri ?? "", EvrakSiraNo, evrakTarihi, evrakTarihi, satir, stokKodu, miktar, 0, depoNo, cikisDepoNo, stokSorumlulukMerkezi ?? "", 0, 0 });
-            return rec < 0 ? new[] { -1, -1 } : new[] { (int)rec, satir };
+            return ana.DepolarArasiSiparisKaydet(kullaniciAdi, sifre, evrakSeri, EvrakSiraNo, evrakTarihi, stokKodu, miktar, depoNo, cikisDepoNo, stokSorumlulukMerkezi);
         }
 
         /// <summary>A movement line with the weights of the goods kept in sth_Olcu1 (net) and sth_Olcu2 (gross).</summary>

@@ -743,6 +743,23 @@ namespace WS.WSOtomasyon
         }
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DepolarArasiSiparisKaydet", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int[] DepolarArasiSiparisKaydet(string kullaniciAdi, string sifre, string evrakSeri, int EvrakSiraNo, System.DateTime evrakTarihi, string stokKodu, double miktar, int depoNo, int cikisDepoNo, string stokSorumlulukMerkezi) {
+            object[] results = this.Invoke("DepolarArasiSiparisKaydet", new object[] {
+                            kullaniciAdi,
+                            sifre,
+                            evrakSeri,
+                            EvrakSiraNo,
+                            evrakTarihi,
+                            stokKodu,
+                            miktar,
+                            depoNo,
+                            cikisDepoNo,
+                            stokSorumlulukMerkezi});
+            return ((int[])(results[0]));
+        }
+
+        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DepolarArasiSiparisStokKalanMiktar", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] DepolarArasiSiparisStokKalanMiktar(string gelenEvrakSeri, string gelenEvrakSira, string stokKodu) {
             object[] results = this.Invoke("DepolarArasiSiparisStokKalanMiktar", new object[] {
@@ -2100,6 +2117,22 @@ namespace WS.WSOtomasyon
                             kullaniciVarsayilanDepoNo,
                             tip,
                             cins});
+            return ((string)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SonDepolarArasiEvrakNo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int SonDepolarArasiEvrakNo(string evrakSeri) {
+            object[] results = this.Invoke("SonDepolarArasiEvrakNo", new object[] {
+                            evrakSeri});
+            return ((int)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SonDepolarArasiEvrakSeri", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SonDepolarArasiEvrakSeri(string kullaniciVarsayilanDepoNo) {
+            object[] results = this.Invoke("SonDepolarArasiEvrakSeri", new object[] {
+                            kullaniciVarsayilanDepoNo});
             return ((string)(results[0]));
         }
 
