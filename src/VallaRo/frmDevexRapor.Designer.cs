@@ -37,6 +37,14 @@ namespace VallaRo
             this.btnOnIzleme = new DevExpress.XtraEditors.SimpleButton();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnDepoNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnAdresKodu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnStokKodu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnStokAdi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPartiKodu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLotNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnSKT = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnMiktar = new DevExpress.XtraGrid.Columns.GridColumn();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
@@ -247,9 +255,86 @@ namespace VallaRo
             // 
             // gridView1
             // 
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumnDepoNo,
+            this.gridColumnAdresKodu,
+            this.gridColumnStokKodu,
+            this.gridColumnStokAdi,
+            this.gridColumnPartiKodu,
+            this.gridColumnLotNo,
+            this.gridColumnSKT,
+            this.gridColumnMiktar});
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.Editable = false;
+            // 
+            // gridColumnDepoNo
+            // 
+            this.gridColumnDepoNo.Caption = "Depo";
+            this.gridColumnDepoNo.FieldName = "DEPONO";
+            this.gridColumnDepoNo.Name = "gridColumnDepoNo";
+            this.gridColumnDepoNo.Visible = true;
+            this.gridColumnDepoNo.VisibleIndex = 0;
+            // 
+            // gridColumnAdresKodu
+            // 
+            this.gridColumnAdresKodu.Caption = "Adres Kodu";
+            this.gridColumnAdresKodu.FieldName = "ADRESKODU";
+            this.gridColumnAdresKodu.Name = "gridColumnAdresKodu";
+            this.gridColumnAdresKodu.Visible = true;
+            this.gridColumnAdresKodu.VisibleIndex = 1;
+            // 
+            // gridColumnStokKodu
+            // 
+            this.gridColumnStokKodu.Caption = "Stok Kodu";
+            this.gridColumnStokKodu.FieldName = "STOKKODU";
+            this.gridColumnStokKodu.Name = "gridColumnStokKodu";
+            this.gridColumnStokKodu.Visible = true;
+            this.gridColumnStokKodu.VisibleIndex = 2;
+            // 
+            // gridColumnStokAdi
+            // 
+            this.gridColumnStokAdi.Caption = "Stok Adı";
+            this.gridColumnStokAdi.FieldName = "sto_isim";
+            this.gridColumnStokAdi.Name = "gridColumnStokAdi";
+            this.gridColumnStokAdi.Visible = true;
+            this.gridColumnStokAdi.VisibleIndex = 3;
+            // 
+            // gridColumnPartiKodu
+            // 
+            this.gridColumnPartiKodu.Caption = "Parti Kodu";
+            this.gridColumnPartiKodu.FieldName = "PARTIKODU";
+            this.gridColumnPartiKodu.Name = "gridColumnPartiKodu";
+            this.gridColumnPartiKodu.Visible = true;
+            this.gridColumnPartiKodu.VisibleIndex = 4;
+            // 
+            // gridColumnLotNo
+            // 
+            this.gridColumnLotNo.Caption = "Lot No";
+            this.gridColumnLotNo.FieldName = "LOTNO";
+            this.gridColumnLotNo.Name = "gridColumnLotNo";
+            this.gridColumnLotNo.Visible = true;
+            this.gridColumnLotNo.VisibleIndex = 5;
+            // 
+            // gridColumnSKT
+            // 
+            this.gridColumnSKT.Caption = "Son Kullanma Tarihi";
+            this.gridColumnSKT.DisplayFormat.FormatString = "d";
+            this.gridColumnSKT.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.gridColumnSKT.FieldName = "SKT";
+            this.gridColumnSKT.Name = "gridColumnSKT";
+            this.gridColumnSKT.Visible = true;
+            this.gridColumnSKT.VisibleIndex = 6;
+            // 
+            // gridColumnMiktar
+            // 
+            this.gridColumnMiktar.Caption = "Adresteki Miktar";
+            this.gridColumnMiktar.DisplayFormat.FormatString = "n2";
+            this.gridColumnMiktar.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumnMiktar.FieldName = "AdrestekiMiktar";
+            this.gridColumnMiktar.Name = "gridColumnMiktar";
+            this.gridColumnMiktar.Visible = true;
+            this.gridColumnMiktar.VisibleIndex = 7;
             // 
             // frmDevexRapor
             // 
@@ -294,5 +379,13 @@ namespace VallaRo
         private DevExpress.XtraEditors.SimpleButton btnOnIzleme;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnDepoNo;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnAdresKodu;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnStokKodu;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnStokAdi;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPartiKodu;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnLotNo;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnSKT;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnMiktar;
     }
 }

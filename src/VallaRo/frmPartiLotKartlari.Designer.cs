@@ -24,6 +24,13 @@ namespace VallaRo
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnStokKodu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnStokAdi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPartiKodu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLotNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnSKT = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnUretimTarihi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnAciklama = new DevExpress.XtraGrid.Columns.GridColumn();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.label2 = new System.Windows.Forms.Label();
             this.txtStokKodu = new System.Windows.Forms.TextBox();
@@ -116,10 +123,78 @@ namespace VallaRo
             // 
             // gridView1
             // 
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumnStokKodu,
+            this.gridColumnStokAdi,
+            this.gridColumnPartiKodu,
+            this.gridColumnLotNo,
+            this.gridColumnSKT,
+            this.gridColumnUretimTarihi,
+            this.gridColumnAciklama});
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridView1.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.gridView1_RowClick);
+            // 
+            // gridColumnStokKodu
+            // 
+            this.gridColumnStokKodu.Caption = "Stok Kodu";
+            this.gridColumnStokKodu.FieldName = "pl_stokkodu";
+            this.gridColumnStokKodu.Name = "gridColumnStokKodu";
+            this.gridColumnStokKodu.Visible = true;
+            this.gridColumnStokKodu.VisibleIndex = 0;
+            // 
+            // gridColumnStokAdi
+            // 
+            this.gridColumnStokAdi.Caption = "Stok Adı";
+            this.gridColumnStokAdi.FieldName = "sto_isim";
+            this.gridColumnStokAdi.Name = "gridColumnStokAdi";
+            this.gridColumnStokAdi.Visible = true;
+            this.gridColumnStokAdi.VisibleIndex = 1;
+            // 
+            // gridColumnPartiKodu
+            // 
+            this.gridColumnPartiKodu.Caption = "Parti Kodu";
+            this.gridColumnPartiKodu.FieldName = "pl_partikodu";
+            this.gridColumnPartiKodu.Name = "gridColumnPartiKodu";
+            this.gridColumnPartiKodu.Visible = true;
+            this.gridColumnPartiKodu.VisibleIndex = 2;
+            // 
+            // gridColumnLotNo
+            // 
+            this.gridColumnLotNo.Caption = "Lot No";
+            this.gridColumnLotNo.FieldName = "pl_lotno";
+            this.gridColumnLotNo.Name = "gridColumnLotNo";
+            this.gridColumnLotNo.Visible = true;
+            this.gridColumnLotNo.VisibleIndex = 3;
+            // 
+            // gridColumnSKT
+            // 
+            this.gridColumnSKT.Caption = "Son Kullanma Tarihi";
+            this.gridColumnSKT.DisplayFormat.FormatString = "d";
+            this.gridColumnSKT.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.gridColumnSKT.FieldName = "pl_son_kullanim_tar";
+            this.gridColumnSKT.Name = "gridColumnSKT";
+            this.gridColumnSKT.Visible = true;
+            this.gridColumnSKT.VisibleIndex = 4;
+            // 
+            // gridColumnUretimTarihi
+            // 
+            this.gridColumnUretimTarihi.Caption = "Üretim Tarihi";
+            this.gridColumnUretimTarihi.DisplayFormat.FormatString = "d";
+            this.gridColumnUretimTarihi.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.gridColumnUretimTarihi.FieldName = "pl_uretim_tar";
+            this.gridColumnUretimTarihi.Name = "gridColumnUretimTarihi";
+            this.gridColumnUretimTarihi.Visible = true;
+            this.gridColumnUretimTarihi.VisibleIndex = 5;
+            // 
+            // gridColumnAciklama
+            // 
+            this.gridColumnAciklama.Caption = "Açıklama";
+            this.gridColumnAciklama.FieldName = "pl_aciklama";
+            this.gridColumnAciklama.Name = "gridColumnAciklama";
+            this.gridColumnAciklama.Visible = true;
+            this.gridColumnAciklama.VisibleIndex = 6;
             // 
             // groupBox3
             // 
@@ -207,6 +282,7 @@ namespace VallaRo
             // 
             // dtSKT
             // 
+            this.dtSKT.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtSKT.Location = new System.Drawing.Point(400, 19);
             this.dtSKT.Name = "dtSKT";
             this.dtSKT.Size = new System.Drawing.Size(154, 20);
@@ -223,6 +299,7 @@ namespace VallaRo
             // 
             // dtUretimTarihi
             // 
+            this.dtUretimTarihi.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtUretimTarihi.Location = new System.Drawing.Point(400, 49);
             this.dtUretimTarihi.Name = "dtUretimTarihi";
             this.dtUretimTarihi.Size = new System.Drawing.Size(154, 20);
@@ -310,6 +387,13 @@ namespace VallaRo
         private System.Windows.Forms.GroupBox groupBox2;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnStokKodu;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnStokAdi;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPartiKodu;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnLotNo;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnSKT;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnUretimTarihi;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnAciklama;
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox txtStokKodu;

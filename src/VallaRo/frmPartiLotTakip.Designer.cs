@@ -25,6 +25,14 @@ namespace VallaRo
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnAcilisTarihi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnStokKodu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnStokAdi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPartiKodu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLotNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnSKT = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnUretimTarihi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnAciklama = new DevExpress.XtraGrid.Columns.GridColumn();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
@@ -57,16 +65,18 @@ namespace VallaRo
             // 
             // dtBaslangic
             // 
+            this.dtBaslangic.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtBaslangic.Location = new System.Drawing.Point(50, 13);
             this.dtBaslangic.Name = "dtBaslangic";
-            this.dtBaslangic.Size = new System.Drawing.Size(154, 20);
+            this.dtBaslangic.Size = new System.Drawing.Size(100, 20);
             this.dtBaslangic.TabIndex = 2;
             // 
             // dtBitis
             // 
-            this.dtBitis.Location = new System.Drawing.Point(214, 13);
+            this.dtBitis.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtBitis.Location = new System.Drawing.Point(160, 13);
             this.dtBitis.Name = "dtBitis";
-            this.dtBitis.Size = new System.Drawing.Size(154, 20);
+            this.dtBitis.Size = new System.Drawing.Size(100, 20);
             this.dtBitis.TabIndex = 3;
             // 
             // btnListele
@@ -108,9 +118,88 @@ namespace VallaRo
             // 
             // gridView1
             // 
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumnAcilisTarihi,
+            this.gridColumnStokKodu,
+            this.gridColumnStokAdi,
+            this.gridColumnPartiKodu,
+            this.gridColumnLotNo,
+            this.gridColumnSKT,
+            this.gridColumnUretimTarihi,
+            this.gridColumnAciklama});
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.Editable = false;
+            // 
+            // gridColumnAcilisTarihi
+            // 
+            this.gridColumnAcilisTarihi.Caption = "Açılış Tarihi";
+            this.gridColumnAcilisTarihi.DisplayFormat.FormatString = "g";
+            this.gridColumnAcilisTarihi.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.gridColumnAcilisTarihi.FieldName = "pl_create_date";
+            this.gridColumnAcilisTarihi.Name = "gridColumnAcilisTarihi";
+            this.gridColumnAcilisTarihi.Visible = true;
+            this.gridColumnAcilisTarihi.VisibleIndex = 0;
+            // 
+            // gridColumnStokKodu
+            // 
+            this.gridColumnStokKodu.Caption = "Stok Kodu";
+            this.gridColumnStokKodu.FieldName = "pl_stokkodu";
+            this.gridColumnStokKodu.Name = "gridColumnStokKodu";
+            this.gridColumnStokKodu.Visible = true;
+            this.gridColumnStokKodu.VisibleIndex = 1;
+            // 
+            // gridColumnStokAdi
+            // 
+            this.gridColumnStokAdi.Caption = "Stok Adı";
+            this.gridColumnStokAdi.FieldName = "sto_isim";
+            this.gridColumnStokAdi.Name = "gridColumnStokAdi";
+            this.gridColumnStokAdi.Visible = true;
+            this.gridColumnStokAdi.VisibleIndex = 2;
+            // 
+            // gridColumnPartiKodu
+            // 
+            this.gridColumnPartiKodu.Caption = "Parti Kodu";
+            this.gridColumnPartiKodu.FieldName = "pl_partikodu";
+            this.gridColumnPartiKodu.Name = "gridColumnPartiKodu";
+            this.gridColumnPartiKodu.Visible = true;
+            this.gridColumnPartiKodu.VisibleIndex = 3;
+            // 
+            // gridColumnLotNo
+            // 
+            this.gridColumnLotNo.Caption = "Lot No";
+            this.gridColumnLotNo.FieldName = "pl_lotno";
+            this.gridColumnLotNo.Name = "gridColumnLotNo";
+            this.gridColumnLotNo.Visible = true;
+            this.gridColumnLotNo.VisibleIndex = 4;
+            // 
+            // gridColumnSKT
+            // 
+            this.gridColumnSKT.Caption = "Son Kullanma Tarihi";
+            this.gridColumnSKT.DisplayFormat.FormatString = "d";
+            this.gridColumnSKT.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.gridColumnSKT.FieldName = "pl_son_kullanim_tar";
+            this.gridColumnSKT.Name = "gridColumnSKT";
+            this.gridColumnSKT.Visible = true;
+            this.gridColumnSKT.VisibleIndex = 5;
+            // 
+            // gridColumnUretimTarihi
+            // 
+            this.gridColumnUretimTarihi.Caption = "Üretim Tarihi";
+            this.gridColumnUretimTarihi.DisplayFormat.FormatString = "d";
+            this.gridColumnUretimTarihi.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.gridColumnUretimTarihi.FieldName = "pl_uretim_tar";
+            this.gridColumnUretimTarihi.Name = "gridColumnUretimTarihi";
+            this.gridColumnUretimTarihi.Visible = true;
+            this.gridColumnUretimTarihi.VisibleIndex = 6;
+            // 
+            // gridColumnAciklama
+            // 
+            this.gridColumnAciklama.Caption = "Açıklama";
+            this.gridColumnAciklama.FieldName = "pl_aciklama";
+            this.gridColumnAciklama.Name = "gridColumnAciklama";
+            this.gridColumnAciklama.Visible = true;
+            this.gridColumnAciklama.VisibleIndex = 7;
             // 
             // frmPartiLotTakip
             // 
@@ -143,5 +232,13 @@ namespace VallaRo
         private System.Windows.Forms.GroupBox groupBox2;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnAcilisTarihi;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnStokKodu;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnStokAdi;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPartiKodu;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnLotNo;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnSKT;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnUretimTarihi;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnAciklama;
     }
 }

@@ -61,22 +61,24 @@ namespace VallaRo
             // 
             // dtBaslangic
             // 
+            this.dtBaslangic.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtBaslangic.Location = new System.Drawing.Point(50, 13);
             this.dtBaslangic.Name = "dtBaslangic";
-            this.dtBaslangic.Size = new System.Drawing.Size(154, 20);
+            this.dtBaslangic.Size = new System.Drawing.Size(100, 20);
             this.dtBaslangic.TabIndex = 2;
             // 
             // dtBitis
             // 
-            this.dtBitis.Location = new System.Drawing.Point(214, 13);
+            this.dtBitis.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtBitis.Location = new System.Drawing.Point(160, 13);
             this.dtBitis.Name = "dtBitis";
-            this.dtBitis.Size = new System.Drawing.Size(154, 20);
+            this.dtBitis.Size = new System.Drawing.Size(100, 20);
             this.dtBitis.TabIndex = 3;
             // 
             // chkBekleyenler
             // 
             this.chkBekleyenler.AutoSize = true;
-            this.chkBekleyenler.Location = new System.Drawing.Point(384, 15);
+            this.chkBekleyenler.Location = new System.Drawing.Point(276, 15);
             this.chkBekleyenler.Name = "chkBekleyenler";
             this.chkBekleyenler.Size = new System.Drawing.Size(170, 17);
             this.chkBekleyenler.TabIndex = 4;

@@ -185,7 +185,7 @@ namespace WS
             this.label1.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
             this.label1.Location = new System.Drawing.Point(3, 15);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(142, 16);
+            this.label1.Size = new System.Drawing.Size(142, 20);
             this.label1.TabIndex = 75;
             this.label1.Text = "Evrak Numarası";
             // 
