@@ -106,6 +106,9 @@ INSERT INTO STOK_SATIS_FIYAT_LISTELERI (sfiyat_Guid, sfiyat_stokkod, sfiyat_list
 INSERT INTO STOK_FIYAT_DEGISIKLIKLERI (fid_stok_kod, fid_depo_no, fid_create_date, fid_lastup_date) VALUES
   ('STK001', 0, strftime('%Y-%m-%d 09:00:00.000','now','localtime'), strftime('%Y-%m-%d 09:00:00.000','now','localtime')),
   ('STK004', 1, strftime('%Y-%m-%d 09:30:00.000','now','localtime'), strftime('%Y-%m-%d 09:30:00.000','now','localtime'));
+-- opening dates of the lot cards (frmPartiLotTakip lists the cards opened in a date range)
+UPDATE PARTILOT SET pl_create_date=strftime('%Y-%m-%d 09:00:00.000','now','localtime','-60 days') WHERE pl_Guid='3F2504E0-4F89-11D3-9A0C-0305E82C3401';
+UPDATE PARTILOT SET pl_create_date=strftime('%Y-%m-%d 09:00:00.000','now','localtime','-2 days') WHERE pl_Guid='3F2504E0-4F89-11D3-9A0C-0305E82C3402';
 
 -- ---- customers ----
 INSERT INTO CARI_HESAPLAR (cari_kod, cari_unvan1, cari_unvan2, cari_vdaire_adi, cari_vdaire_no, cari_doviz_cinsi, cari_bolge_kodu, cari_sektor_kodu) VALUES
@@ -182,6 +185,13 @@ INSERT INTO MBTADRESKODLARI (DEPONO, ADRESKODU, EN, BOY, YUKSEKLIK, MAKSIMUMAGIR
 -- transit depot 9: the transport screens take the depot number as its address code (varsayilanAdresDepoNoOlsun)
 INSERT INTO MBTADRESKODLARI (DEPONO, ADRESKODU, EN, BOY, YUKSEKLIK, MAKSIMUMAGIRLIK, STOKKODU, ONCELIK, BOLGEKODU, ALTBOLGEKODU, TIPI) VALUES
   ('9', '9', 1, 1, 1, 5000, '', '1', 'Y', '01', 'RAF');
+-- parcel 1 of sales dispatch A/1 (order A/1) taken from A-01-01, with its printed shipment label (frmSevkiyatEtiketleri
+-- lists the label queue and queues it again for frmAna's shipment label timer)
+INSERT INTO MBTADRESYERLESIM (ADRESKODU, AKTIF, DEPONO, EVRAKSERI, EVRAKSIRA, EVRAKTIPI, GIRISCIKISTIPI, KOLINO, LOTNO, MIKTAR, PARTIKODU, STOKKODU, TARIH) VALUES
+  ('A-01-01', 1, 1, 'A', '1', 'SATISIRSALIYESI', 'C', '1', '0', 20, '', 'STK001', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-3 days'));
+INSERT INTO MBTSEVKIYATETIKETLERI (TERMINALNO, KULLANICIADI, EVRAKSERI, EVRAKSIRA, IRSALIYESERI, IRSALIYESIRA, TARIH, KAYITZAMANI, GUNCELLEMEZAMANI, SAYI,
+  SABLONADI, YAZICIADI, SEVKIYATETIKETISAYISI, AKTIF) VALUES
+  ('1', 'depo', 'A', '1', 'A', '1', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-3 days'), '', '', 1, 'SevkiyatEtiketi', 'SEVKIYAT', 1, 0);
 
 -- ---- offline count lines waiting on the server (frmSayimOffline: count 5001, depot 1, approved, active) ----
 INSERT INTO MBTSAYIMLAROFFLINE (TERMINALNO, KULLANICIADI, EVRAKSIRA, TARIH, DEPONO, ADRESKODU, STOKKODU, PARTIKODU, LOTNO, SERINUMARASI, MIKTAR, OKUTULANBARKOD,
@@ -191,11 +201,10 @@ INSERT INTO MBTSAYIMLAROFFLINE (TERMINALNO, KULLANICIADI, EVRAKSIRA, TARIH, DEPO
 
 -- ---- address stock, an address count to correct, a reservation (the SQL functions'
 -- jobs: Depo Eşitleme, SKT Raporu, Sevkiyat Listesi, Adres Sayımları) ----
--- depot 1: STK001 90 on A-01-01 (100 in, 10 out), lot P2024/1 of STK003 40 on A-01-02 in one labelled box
+-- depot 1: STK001 90 on A-01-01 (110 in, and dispatch A/1's 20 out above), lot P2024/1 of STK003 40 on A-01-02 in one labelled box
 INSERT INTO MBTADRESYERLESIM (TERMINALNO, KULLANICIADI, EVRAKSERI, EVRAKSIRA, EVRAKTIPI, TARIH, DEPONO, ADRESKODU, STOKKODU, PARTIKODU, LOTNO, SERINUMARASI,
   MIKTAR, GIRISCIKISTIPI, OKUTULANBARKOD, BARKODTEK, AKTIF, ONAY) VALUES
-  ('1', 'depo', 'ADR', '1', 'ADRESLEME', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-5 days'), 1, 'A-01-01', 'STK001', '', '0', '', 100, 'G', '8690000000012', '', 1, 1),
-  ('1', 'depo', 'ADR', '2', 'ADRESLEME', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-2 days'), 1, 'A-01-01', 'STK001', '', '0', '', 10, 'C', '8690000000012', '', 1, 1),
+  ('1', 'depo', 'ADR', '1', 'ADRESLEME', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-5 days'), 1, 'A-01-01', 'STK001', '', '0', '', 110, 'G', '8690000000012', '', 1, 1),
   ('1', 'depo', 'ADR', '1', 'ADRESLEME', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-5 days'), 1, 'A-01-02', 'STK003', 'P2024', '1', '', 40, 'G', '8690000000036', '1000000000015', 1, 1);
 -- the unique label (BARKODTEK) of that lot's box; the expiry report lists labelled boxes unless told otherwise
 INSERT INTO ZZZ_MBTETIKETLERIMIZ (BARKODTEK, BARKOD, STOKKODU, STOKADI, PARTIKODU, LOTNO, MIKTAR, KUTUMIKTARI, DEPOKODU, TARIH) VALUES
