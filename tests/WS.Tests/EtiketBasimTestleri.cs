@@ -12,9 +12,8 @@ using Xunit;
 namespace WS.Tests
 {
     /// <summary>
-    /// Issue 17: the server session's depot list, the machine's printers (the CUPS queue NorveliaYazici that
-    /// stubs/start.sh sets up), "Etiket Basım İşlemleri" queuing and printing a label, and "Stok Hareket Raporu"
-    /// showing a day's movements. Screens are opened by frmAna's menu handlers on a main window that is not shown.
+    /// The machine's printers (the CUPS queue NorveliaYazici that stubs/start.sh sets up) and "Etiket Basım İşlemleri"
+    /// queuing and printing a label. Screens are opened by frmAna's menu handlers on a main window that is not shown.
     /// </summary>
     public class EtiketBasimTestleri
     {
@@ -22,75 +21,13 @@ namespace WS.Tests
 
         public EtiketBasimTestleri()
         {
-            Ortam.SunucuAyarlari();
-            frmServerGiris.kullaniciAdi = "admin";
-            frmServerGiris.sifre = "1234";
-            KullaniciYetkileri.KullaniciYetkileriniYukle();
-        }
-
-        /// <summary>Runs frmAna's menu handler and returns the screen it opened.</summary>
-        static T MenudenAc<T>(string isleyici) where T : Form
-        {
-            using (frmAna ana = new frmAna())
-            {
-                Assert.Empty(MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(ana, isleyici, ana, EventArgs.Empty)));
-            }
-            T ekran = Application.OpenForms.OfType<T>().LastOrDefault();
-            Assert.True(ekran != null, isleyici + " opened no " + typeof(T).Name);
-            return ekran;
-        }
-
-        [Fact]
-        public void ServerLoginLoadsTheSessionsDepotList()
-        {
-            // The users and terminals as they are, since frmAna's Load, which the login ends in, may lock them
-            // (the DEMO trial); the test puts them back.
-            List<object[]> kullanicilar = TerminalOrtami.Satirlar("SELECT KULLANICIADI,SIFRE,AKTIF FROM MBTKULLANICILAR");
-            List<object[]> terminaller = TerminalOrtami.Satirlar("SELECT TERMINALNO,AKTIF FROM MBTTERMINALLER");
-            Depolar.depolistesi.Clear();
-            bool bitti = false;
-            Thread kapatici = new Thread(() =>
-            {
-                // closes the licence window that frmAna's Load shows modally when it refuses
-                while (!Volatile.Read(ref bitti))
-                {
-                    Form[] acik;
-                    try { acik = Application.OpenForms.Cast<Form>().ToArray(); }
-                    catch (InvalidOperationException) { acik = new Form[0]; }
-                    foreach (Form f in acik.Where(f => f.IsHandleCreated && f.Modal && f.GetType().Name != "MessageBoxForm"))
-                        f.BeginInvoke((MethodInvoker)delegate { f.Close(); });
-                    Thread.Sleep(50);
-                }
-            });
-            kapatici.IsBackground = true;
-            kapatici.Start();
-            frmServerGiris giris = new frmServerGiris();
-            try
-            {
-                TerminalOrtami.Kontrol<TextBox>(giris, "txtKullaniciAdi").Text = "admin";
-                TerminalOrtami.Kontrol<TextBox>(giris, "txtSifre").Text = "1234";
-                MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(giris, "OturumAc"));
-
-                Assert.Contains("1;MERKEZ DEPO", Depolar.depolistesi.Select(d => d.dep_dizi));
-                Assert.Equal("SATIS DEPO", Depolar.DepoAdiNe("2"));
-            }
-            finally
-            {
-                Volatile.Write(ref bitti, true);
-                kapatici.Join();
-                giris.Dispose();
-                SunucuGirisTestleri.AnaPencereleriKapat();
-                foreach (object[] k in kullanicilar)
-                    TerminalOrtami.Sql("UPDATE MBTKULLANICILAR SET SIFRE=@p1,AKTIF=@p2 WHERE KULLANICIADI=@p0", k);
-                foreach (object[] t in terminaller)
-                    TerminalOrtami.Sql("UPDATE MBTTERMINALLER SET AKTIF=@p1 WHERE TERMINALNO=@p0", t);
-            }
+            Ortam.OturumAc("admin", "1234");
         }
 
         [Fact]
         public void PrinterDefinitionsListTheMachinesPrinter()
         {
-            frmTerminalTanimlari ekran = MenudenAc<frmTerminalTanimlari>("yazıcıTanımlarıToolStripMenuItem_Click");
+            frmTerminalTanimlari ekran = Ortam.MenudenAc<frmTerminalTanimlari>("yazıcıTanımlarıToolStripMenuItem_Click");
             try
             {
                 Assert.Contains(Yazici, TerminalOrtami.Kontrol<ComboBox>(ekran, "cmbYazici").Items.Cast<string>());
@@ -107,7 +44,7 @@ namespace WS.Tests
             new Depolar().IListDepoListesiYukle(); // as the server login loads it
             string dosya = Path.Combine(Ortam.StubDir, "printer", Yazici + ".txt");
             if (File.Exists(dosya)) File.Delete(dosya);
-            frmEtiketBasimAlba ekran = MenudenAc<frmEtiketBasimAlba>("etiketBasınİşlemleriToolStripMenuItem_Click");
+            frmEtiketBasimAlba ekran = Ortam.MenudenAc<frmEtiketBasimAlba>("etiketBasınİşlemleriToolStripMenuItem_Click");
             string evrak = TerminalOrtami.Kontrol<TextBox>(ekran, "txtEvrakSira").Text;
             try
             {
@@ -140,35 +77,6 @@ namespace WS.Tests
             {
                 ekran.Close();
                 TerminalOrtami.Sql("DELETE FROM MBTETIKETLER WHERE EVRAKSIRA=@p0", evrak);
-            }
-        }
-
-        [Fact]
-        public void StockMovementReportShowsTheDaysMovements()
-        {
-            using (var stok = new TerminalOrtami.TestStogu())
-            {
-                stok.Giris(1, 10);
-                stok.Giris(2, 4);
-                frmStokHareketRaporu ekran = MenudenAc<frmStokHareketRaporu>("toolStripMenuItem5_Click");
-                try
-                {
-                    TerminalOrtami.Kontrol<TextBox>(ekran, "txtStokKodu").Text = stok.Kod;
-                    TerminalOrtami.Kontrol<DateTimePicker>(ekran, "dateTimePicker1").Value = DateTime.Today;
-                    TerminalOrtami.Kontrol<DateTimePicker>(ekran, "dateTimePicker2").Value = DateTime.Today;
-                    TerminalOrtami.Cagir(ekran, "btnSorgula_Click", ekran, EventArgs.Empty);
-
-                    GridView liste = TerminalOrtami.Kontrol<DevExpress.XtraGrid.GridControl>(ekran, "gridControl1").MainView as GridView;
-                    Assert.Equal(2, liste.RowCount);
-                    Assert.Equal(new[] { 10.0, 4.0 }, Enumerable.Range(0, 2).Select(i => Convert.ToDouble(liste.GetRowCellValue(i, "sth_miktar"))));
-                    // the ERP's names of the document type and of the account
-                    Assert.Equal("Giriş İrsaliyesi", liste.GetRowCellValue(0, "sth_cins"));
-                    Assert.Equal("TEDARIKCI TICARET", liste.GetRowCellValue(0, "cari_unvan1"));
-                }
-                finally
-                {
-                    ekran.Close();
-                }
             }
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 
 namespace WS.Tests
 {
@@ -45,6 +46,15 @@ namespace WS.Tests
         {
             TerminalOrtami.Sql("UPDATE MBTKULLANICILAR SET SIFRE=@p0, AKTIF=1 WHERE KULLANICIADI IN (@p1, @p2)", "1234", "admin", "depo");
             TerminalOrtami.Sql("UPDATE MBTTERMINALLER SET AKTIF=1 WHERE TERMINALNO=@p0", "1");
+        }
+
+        /// <summary>Opens a screen as frmAna's menu item does (its handler, on a main window whose Load has not run) and
+        /// hands back the screen it opened.</summary>
+        public static T MenudenAc<T>(string isleyici) where T : System.Windows.Forms.Form
+        {
+            using (frmAna ana = new frmAna())
+                Xunit.Assert.Empty(MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(ana, isleyici, ana, EventArgs.Empty)));
+            return System.Windows.Forms.Application.OpenForms.OfType<T>().Last();
         }
 
         /// <summary>A new empty folder for a test's files.</summary>

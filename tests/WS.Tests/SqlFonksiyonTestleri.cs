@@ -18,10 +18,7 @@ namespace WS.Tests
 
         public SqlFonksiyonTestleri()
         {
-            Ortam.SunucuAyarlari();
-            frmServerGiris.kullaniciAdi = "admin";
-            frmServerGiris.sifre = "1234";
-            KullaniciYetkileri.KullaniciYetkileriniYukle();
+            Ortam.OturumAc("admin", "1234");
         }
 
         public void Dispose()
@@ -30,13 +27,6 @@ namespace WS.Tests
             TerminalOrtami.Sql("DELETE FROM STOKLAR WHERE sto_kod LIKE 'TST15-%'");
         }
 
-        /// <summary>Opens a screen as frmAna's menu item does (its handler, on a main window whose Load has not run).</summary>
-        static T MenudenAc<T>(string isleyici) where T : Form
-        {
-            using (frmAna ana = new frmAna())
-                Assert.Empty(MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(ana, isleyici, ana, EventArgs.Empty)));
-            return Application.OpenForms.OfType<T>().Last();
-        }
 
         static void Tikla(Form f, string isleyici)
         {
@@ -84,7 +74,7 @@ namespace WS.Tests
         [Fact]
         public void ExpiryReportListsTheLotOnItsAddressWithTheQuantityThere()
         {
-            Form frm = MenudenAc<VallaRo.frmSKTRaporu>("toolStripMenuItem3_Click");
+            Form frm = Ortam.MenudenAc<VallaRo.frmSKTRaporu>("toolStripMenuItem3_Click");
             try
             {
                 TerminalOrtami.Kontrol<TextBox>(frm, "txtDepoKodu").Text = "1";
@@ -101,7 +91,7 @@ namespace WS.Tests
         [Fact]
         public void ShipmentListShowsTheOpenOrdersStockOnItsAddresses()
         {
-            Form frm = MenudenAc<VallaRo.frmSevkiyatListesi>("sevkiyatListesiToolStripMenuItem_Click");
+            Form frm = Ortam.MenudenAc<VallaRo.frmSevkiyatListesi>("sevkiyatListesiToolStripMenuItem_Click");
             try
             {
                 TerminalOrtami.Kontrol<TextBox>(frm, "txtDepoKodu").Text = "1";
@@ -116,7 +106,7 @@ namespace WS.Tests
         [Fact]
         public void DepotEqualisingPutsTheErpQuantityOnTheDepotsAddress()
         {
-            Form frm = MenudenAc<frmDepoKesinlestirme>("mikrodanDepoEşitlemeToolStripMenuItem_Click");
+            Form frm = Ortam.MenudenAc<frmDepoKesinlestirme>("mikrodanDepoEşitlemeToolStripMenuItem_Click");
             try
             {
                 // depot 2 holds 10 of STK002 in the ERP (a transfer) and nothing on its addresses
@@ -136,7 +126,7 @@ namespace WS.Tests
         [Fact]
         public void OrderDetailReportNamesTheOrderKindsAndShowsWhatIsLeftAndReserved()
         {
-            Form frm = MenudenAc<frmSiparisDetayliRapor>("satışSatınalmaStokDetaylıRaporToolStripMenuItem_Click");
+            Form frm = Ortam.MenudenAc<frmSiparisDetayliRapor>("satışSatınalmaStokDetaylıRaporToolStripMenuItem_Click");
             try
             {
                 TerminalOrtami.Kontrol<DateTimePicker>(frm, "dateTimePicker1").Value = DateTime.Today.AddDays(-3);
@@ -153,7 +143,7 @@ namespace WS.Tests
         [Fact]
         public void StockMovementReportNamesTheDocumentKindAndTheAccount()
         {
-            Form frm = MenudenAc<frmStokHareketRaporu>("toolStripMenuItem5_Click");
+            Form frm = Ortam.MenudenAc<frmStokHareketRaporu>("toolStripMenuItem5_Click");
             try
             {
                 TerminalOrtami.Kontrol<TextBox>(frm, "txtStokKodu").Text = "STK001";
@@ -238,7 +228,7 @@ namespace WS.Tests
                                    "VALUES ('1',@p0,'SAYIM',@p1,1,'TST15-A',@p2,'','0','',8,@p3,'','','',@p4,'1',1)", SayimNo, DateTime.Today, stok.Kod, stok.Barkod, bagliSatir);
                 TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (STOKKODU,DEPONO,ADRESKODU,PARTIKODU,LOTNO,MIKTAR,GIRISCIKISTIPI,AKTIF,EVRAKTIPI) VALUES (@p0,1,'TST15-A','','0',5,'G',1,'ADRESLEME')", stok.Kod);
 
-                frmSayimDuzeltme frm = MenudenAc<frmSayimDuzeltme>("adresSayımlarıToolStripMenuItem_Click");
+                frmSayimDuzeltme frm = Ortam.MenudenAc<frmSayimDuzeltme>("adresSayımlarıToolStripMenuItem_Click");
                 try
                 {
                     ComboBox depo = TerminalOrtami.Kontrol<ComboBox>(frm, "cmbDepo");

@@ -35,10 +35,13 @@ namespace WS.Tests
                 TerminalOrtami.Kontrol<TextBox>(giris, "txtKullaniciAdi").Text = "admin";
                 TerminalOrtami.Kontrol<TextBox>(giris, "txtSifre").Text = "1234";
                 List<string> pencereler = new List<string>();
+                VallaRo.Depolar.depolistesi.Clear();
                 Assert.Empty(MesajKutusu.Kapatarak(() => giris.btnGiris_Click(null, System.EventArgs.Empty), pencereler));
 
                 Assert.Equal("admin", frmServerGiris.kullaniciAdi);
                 Assert.Equal(1, KullaniciYetkileri.SUPERVISOR);
+                // the session's depot list, which the label screens list
+                Assert.Contains("1;MERKEZ DEPO", VallaRo.Depolar.depolistesi.Select(d => d.dep_dizi));
                 Assert.Equal("", TerminalOrtami.Kontrol<Label>(giris, "lblOturumAcmaMesaji").Text);
                 // The seeded DEMO company was installed more than 30 days ago: frmAna's Load deactivates
                 // every user and terminal and shows the licence window, then the main window opens.
@@ -62,7 +65,7 @@ namespace WS.Tests
         /// Disposes the main windows the login opened. The login ends the program when the main
         /// window closes (FormClosed → Application.Exit), so that handler is dropped first.
         /// </summary>
-        internal static void AnaPencereleriKapat()
+        static void AnaPencereleriKapat()
         {
             FieldInfo anahtar = typeof(Form).GetField("FormClosedEvent", BindingFlags.Static | BindingFlags.NonPublic);
             foreach (frmAna ana in Application.OpenForms.OfType<frmAna>().ToList())

@@ -13,7 +13,7 @@ using Xunit;
 namespace WS.Tests
 {
     /// <summary>
-    /// The screens of issue 18 that were empty windows, one test each through the screen as its menu opens it: the
+    /// Screens whose work the project's files show, one test each through the screen as its menu opens it: the
     /// server screens through frmAna's menu handler (on an frmAna that is not shown, the session statics set as the
     /// login sets them), the terminal screen with the statics its menu button sets. What a test writes is its own
     /// (a TestStogu, a TST_YENI printer) and removed afterwards.
@@ -24,9 +24,7 @@ namespace WS.Tests
 
         public YeniEkranTestleri()
         {
-            Ortam.SunucuAyarlari();
-            frmServerGiris.kullaniciAdi = "admin";
-            KullaniciYetkileri.KullaniciYetkileriniYukle();
+            Ortam.OturumAc("admin", "1234");
         }
 
         public void Dispose()
@@ -35,16 +33,6 @@ namespace WS.Tests
             KullaniciYetkileri.KullaniciYetkileriniYukle();
         }
 
-        /// <summary>Runs frmAna's menu handler and hands back the screen it showed.</summary>
-        static T MenudenAc<T>(string isleyici) where T : Form
-        {
-            using (frmAna ana = new frmAna())
-            {
-                MethodInfo m = typeof(frmAna).GetMethod(isleyici, BindingFlags.Instance | BindingFlags.NonPublic);
-                Assert.Empty(MesajKutusu.Kapatarak(() => m.Invoke(ana, new object[] { ana, EventArgs.Empty })));
-            }
-            return Application.OpenForms.OfType<T>().Last();
-        }
 
         static void Kapat(Form f)
         {
@@ -126,7 +114,7 @@ namespace WS.Tests
                                "VALUES ('1','depo','A','1','A','1',@p0,1,'SevkiyatEtiketi',@p1,1,0)", DateTime.Today, yazici);
             try
             {
-                var frm = MenudenAc<VallaRo.frmSevkiyatEtiketleri>("sevkiyatEtiketleriToolStripMenuItem_Click");
+                var frm = Ortam.MenudenAc<VallaRo.frmSevkiyatEtiketleri>("sevkiyatEtiketleriToolStripMenuItem_Click");
                 try
                 {
                     List<DataRow> liste = Satirlar(frm);
@@ -162,7 +150,7 @@ namespace WS.Tests
             {
                 try
                 {
-                    var frm = MenudenAc<VallaRo.frmPartiLotKartlari>("partiLotTanımlarıToolStripMenuItem_Click");
+                    var frm = Ortam.MenudenAc<VallaRo.frmPartiLotKartlari>("partiLotTanımlarıToolStripMenuItem_Click");
                     try
                     {
                         Assert.True(TerminalOrtami.Alan<Button>(frm, "btnKaydet").Enabled && TerminalOrtami.Alan<Button>(frm, "btnSil").Enabled);
@@ -210,7 +198,7 @@ namespace WS.Tests
                                        Guid.NewGuid().ToString(), stok.Kod, k.Parti, DateTime.Today.AddDays(90), DateTime.Today.AddDays(k.Gun).AddHours(9));
                 try
                 {
-                    var frm = MenudenAc<VallaRo.frmPartiLotTakip>("yeniAçılanPartiLotKartlarıToolStripMenuItem_Click");
+                    var frm = Ortam.MenudenAc<VallaRo.frmPartiLotTakip>("yeniAçılanPartiLotKartlarıToolStripMenuItem_Click");
                     try
                     {
                         Func<string[]> partiler = () => Satirlar(frm).Where(r => r["pl_stokkodu"].ToString() == stok.Kod).Select(r => r["pl_partikodu"].ToString()).ToArray();
@@ -246,7 +234,7 @@ namespace WS.Tests
                 string dosya = Path.Combine(Ortam.StubDir, "printer", "Default.txt");
                 try
                 {
-                    var frm = MenudenAc<VallaRo.frmDevexRapor>("adresRaporuToolStripMenuItem_Click");
+                    var frm = Ortam.MenudenAc<VallaRo.frmDevexRapor>("adresRaporuToolStripMenuItem_Click");
                     try
                     {
                         TerminalOrtami.Alan<TextBox>(frm, "txtDepoKodu").Text = "1";
