@@ -148,6 +148,8 @@ INSERT INTO SIPARISLER (sip_Guid, sip_tarih, sip_teslim_tarih, sip_tip, sip_cins
 INSERT INTO ISEMIRLERI (is_kod, is_Ismi, is_stok_kod, is_Emri_PlanBaslamaTarihi, is_ProjeKodu, is_SiparisNo_Seri, is_SiparisNo_Sira) VALUES
   ('IE0001', 'CAY PAKETLEME', 'STK001', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), '', '', 0),
   ('IE0002', 'MAKARNA FASON PAKETLEME', 'STK004', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), '', '', 0);
+-- IE0002 approved, open and subcontracted, as the subcontract slips' work order guide asks (FrmTerminalFasonGirisCikis)
+UPDATE ISEMIRLERI SET is_Fason_Fl=1, is_Onayli_fl=1, is_OnaylayanKulNo=1, is_EmriDurumu=1 WHERE is_kod='IE0002';
 INSERT INTO URETIM_MALZEME_PLANLAMA (upl_Guid, upl_isemri, upl_satirno, upl_kodu, upl_depno, upl_miktar, upl_teslim_miktar, upl_har_tarih) VALUES
   ('3F2504E0-4F89-11D3-9A0C-0305E82C1620', 'IE0001', 0, 'STK001', 2, 36, 0, strftime('%Y-%m-%d 00:00:00.000','now','localtime')),
   ('3F2504E0-4F89-11D3-9A0C-0305E82C1621', 'IE0001', 1, 'STK002', 1, 10, 0, strftime('%Y-%m-%d 00:00:00.000','now','localtime')),
