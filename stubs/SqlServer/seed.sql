@@ -5,6 +5,9 @@
 --   admin / 1234   supervisor, depot 1; also the invoice and collection permissions (TOPTAN_SATIS_FATURASI,
 --                  PERAKENDE_SATIS_FATURASI, TAHSILAT) that the terminal demands even of a supervisor
 --   depo  / 1234   plain user, depot 1
+--   2     / 1234   the ERP's user 2 (DEPO): where permissions ("Yetkilendirmeler"), production and maintenance are
+--                  concerned a login is an ERP user number; plain user, depot 1, with the maintenance, label, invoice
+--                  and collection permissions
 -- Company: NORVELIA_DEMO (MBTPARAMETRELER row; SIRKETKODU 'DEMO', so LisansDemomu answers demo; no licence key), installed
 -- (TARIH) 45 days before the day the database is made: its 30-day DEMO trial has run out, so the server login's main window
 -- (frmAna.LisansYukle) makes every user and terminal inactive and shows frmLisans.
@@ -24,7 +27,8 @@ INSERT INTO MBTKULLANICILAR (TERMINALNO, KULLANICIADI, SIFRE, DEPONO, REYONKODU,
   NAKITKASA, POSKASA, CEKKASA, SENETKASA, BANKAKASA, TOPTANFATURASABLON, TOPTANIRSALIYESABLON, PERAKENDEFATURASABLON, PERAKENDEIRSALIYESABLON,
   NAKITKASAUSD, NAKITKASAEUR, SORUMLULUKMERKEZI, EVRAKSERIONEK, PLASIYERKODU)
 VALUES ('0', 'admin', '1234', '1', '', 1, 'SERVER', '', '', '', '', '', '', '', '', '', '', '', '', '', '', '', ''),
-       ('0', 'depo',  '1234', '1', '', 1, 'TERMINAL', '', '', '', '', '', '', '', '', '', '', '', '', '', '', '', '');
+       ('0', 'depo',  '1234', '1', '', 1, 'TERMINAL', '', '', '', '', '', '', '', '', '', '', '', '', '', '', '', ''),
+       ('0', '2',     '1234', '1', '', 1, 'TERMINAL', '', '', '', '', '', '', '', '', '', '', '', '', '', '', '', '');
 INSERT INTO MBTYETKILER (KULLANICIADI, MODULKODU, IZIN) VALUES
   ('admin', 'SUPERVISOR', 1),
   ('depo', 'SUPERVISOR', 0),
@@ -34,7 +38,14 @@ INSERT INTO MBTYETKILER (KULLANICIADI, MODULKODU, IZIN) VALUES
 INSERT INTO MBTYETKILER (KULLANICIADI, MODULKODU, IZIN) VALUES
   ('admin', 'TOPTAN_SATIS_FATURASI', 1),
   ('admin', 'PERAKENDE_SATIS_FATURASI', 1),
-  ('admin', 'TAHSILAT', 1);
+  ('admin', 'TAHSILAT', 1),
+  ('2', 'SUPERVISOR', 0),
+  ('2', 'BAKIM_TALEP', 1),
+  ('2', 'BAKIM_TALEP_YENI', 1),
+  ('2', 'ETIKET_YAZDIRMA', 1),
+  ('2', 'TOPTAN_SATIS_FATURASI', 1),
+  ('2', 'PERAKENDE_SATIS_FATURASI', 1),
+  ('2', 'TAHSILAT', 1);
 -- The ERP's own users (frmYetkilendirmeler lists them as "User_no;User_LongName").
 INSERT INTO KULLANICILAR (User_Guid, User_no, User_LongName, User_name) VALUES ('3F2504E0-4F89-11D3-9A0C-0305E82C3101', 1, 'SUPERVISOR', 'SUPERVISOR'),
   ('3F2504E0-4F89-11D3-9A0C-0305E82C3102', 2, 'DEPO', 'DEPO');

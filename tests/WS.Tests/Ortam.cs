@@ -41,10 +41,10 @@ namespace WS.Tests
             frmServerGiris.ilkKurulusTarihi = SistemIslemleri.LisansTarihi();
         }
 
-        /// <summary>The seeded logins (admin/1234, depo/1234, terminal 1) active again after the expired trial's check locked them.</summary>
+        /// <summary>The seeded logins (admin/1234, depo/1234, 2/1234, terminal 1) active again after the expired trial's check locked them.</summary>
         public static void KullanicilariGeriYukle()
         {
-            TerminalOrtami.Sql("UPDATE MBTKULLANICILAR SET SIFRE=@p0, AKTIF=1 WHERE KULLANICIADI IN (@p1, @p2)", "1234", "admin", "depo");
+            TerminalOrtami.Sql("UPDATE MBTKULLANICILAR SET SIFRE=@p0, AKTIF=1 WHERE KULLANICIADI IN (@p1, @p2, @p3)", "1234", "admin", "depo", "2");
             TerminalOrtami.Sql("UPDATE MBTTERMINALLER SET AKTIF=1 WHERE TERMINALNO=@p0", "1");
         }
 
