@@ -15,8 +15,9 @@
 -- stock movements. Dates are relative to the day the database is made, so frmAna's dashboard totals are non-zero.
 -- For the terminal jobs: printers (ETIKET, SEVKIYAT) of depot 1; sales price list 1 and price changes; e-commerce orders with
 -- store codes, consignment, export and import orders; work orders with material plan and box labels; a transport slip on its
--- way through transit depot 9 (address code 9); an import into bonded depot 8 under exim code EX2024001. Barcodes are
--- valid EAN-13 (8690000000012 ... 8690000000050; box barcode 18690000000019).
+-- way through transit depot 9 (address code 9); an import into bonded depot 8 under exim code EX2024001; consumer TK001
+-- with its open maintenance acceptance BK/1 (device serial SN0001). Barcodes are valid EAN-13 (8690000000012 ...
+-- 8690000000050; box barcode 18690000000019).
 
 -- ---- company / system ----
 INSERT INTO MBTPARAMETRELER (SIRKETKODU, UNVAN, ETIKETUNVAN, TARIH, LISANSNO, DINAMIKDEPO)
@@ -233,3 +234,10 @@ INSERT INTO MBTSAYIMLAR (TERMINALNO, KULLANICIADI, EVRAKSIRA, EVRAKTIPI, SIRANO,
 UPDATE SIPARISLER SET sip_rezervasyon_miktari = 2 WHERE sip_Guid = '3F2504E0-4F89-11D3-9A0C-0305E82C3501';
 -- stock cards in the order they were opened (the new stock screen proposes the code after the newest one)
 UPDATE STOKLAR SET sto_create_date = strftime('%Y-%m-%d %H:%M:%f','now','localtime','-30 days',sto_RECno || ' minutes') WHERE sto_create_date IS NULL;
+
+-- ---- maintenance (Bakım Listesi, frmTerminalBakimListesi / frmTerminalBakimTalep): consumer TK001 of customer 120.01.001
+-- and its open (unlocked) maintenance acceptance BK/1 of today in depot 1, device STK005 with serial SN0001 ----
+INSERT INTO TUKETICI_KARTLARI (tuk_kodu, tuk_ismi, tuk_cari_kodu) VALUES ('TK001', 'AHMET YILMAZ', '120.01.001');
+INSERT INTO BAKIM_KABUL_HAREKETLERI (bkmkb_Guid, bkmkb_evrakno_seri, bkmkb_evrakno_sira, bkmkb_satirno, bkmkb_tarihi, bkmkb_tuketici_kodu, bkmkb_cihaz_serino,
+  bkmkb_fis_stok_kodu, bkmkb_stok_hizmet_kodu, bkmkb_miktari, bkmkb_aciklama, bkmkb_depono, bkmkb_kilitli, bkmkb_create_user) VALUES
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C3A01', 'BK', 1, 0, strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 'TK001', 'SN0001', 'STK005', 'STK005', 1, '', 1, 0, 2);
