@@ -13,7 +13,8 @@
 -- (frmAna.LisansYukle) makes every user and terminal inactive and shows frmLisans.
 -- Depots 1 (MERKEZ DEPO) and 2 (SATIS DEPO), bonded depot 8, transit depot 9; stock cards with barcodes and units; customers; open orders with lines;
 -- stock movements. Dates are relative to the day the database is made, so frmAna's dashboard totals are non-zero.
--- For the terminal jobs: printers (ETIKET, SEVKIYAT) of depot 1; sales price list 1 and price changes; e-commerce orders with
+-- For the terminal jobs: printers (ETIKET, SEVKIYAT) of depot 1; sales price list 1 (every customer's list) and price changes;
+-- cash boxes K01 (cash), C01 (cheque), S01 (note) with a collection receipt template and printer; e-commerce orders with
 -- store codes, consignment, export and import orders; work orders with material plan and box labels; a transport slip on its
 -- way through transit depot 9 (address code 9); an import into bonded depot 8 under exim code EX2024001. Barcodes are
 -- valid EAN-13 (8690000000012 ... 8690000000050; box barcode 18690000000019).
@@ -122,10 +123,11 @@ UPDATE PARTILOT SET pl_create_date=strftime('%Y-%m-%d 09:00:00.000','now','local
 UPDATE PARTILOT SET pl_create_date=strftime('%Y-%m-%d 09:00:00.000','now','localtime','-2 days') WHERE pl_Guid='3F2504E0-4F89-11D3-9A0C-0305E82C3402';
 
 -- ---- customers ----
-INSERT INTO CARI_HESAPLAR (cari_kod, cari_unvan1, cari_unvan2, cari_vdaire_adi, cari_vdaire_no, cari_doviz_cinsi, cari_bolge_kodu, cari_sektor_kodu) VALUES
-  ('120.01.001', 'ORNEK MARKET LTD', '', 'MERKEZ', 1234567890, 0, 'B1', 'S1'),
-  ('120.01.002', 'DENEME GIDA A.S.', '', 'MERKEZ', 2345678901, 0, 'B1', 'S1'),
-  ('320.01.001', 'TEDARIKCI TICARET', '', 'MERKEZ', 3456789012, 0, 'B2', 'S2');
+-- each customer sells from sales price list 1 (cari_satis_fk: the invoice screens price a line from the customer's list)
+INSERT INTO CARI_HESAPLAR (cari_kod, cari_unvan1, cari_unvan2, cari_vdaire_adi, cari_vdaire_no, cari_doviz_cinsi, cari_bolge_kodu, cari_sektor_kodu, cari_satis_fk) VALUES
+  ('120.01.001', 'ORNEK MARKET LTD', '', 'MERKEZ', 1234567890, 0, 'B1', 'S1', 1),
+  ('120.01.002', 'DENEME GIDA A.S.', '', 'MERKEZ', 2345678901, 0, 'B1', 'S1', 1),
+  ('320.01.001', 'TEDARIKCI TICARET', '', 'MERKEZ', 3456789012, 0, 'B2', 'S2', 1);
 INSERT INTO CARI_HESAP_ADRESLERI (adr_cari_kod, adr_adres_no, adr_cadde, adr_sokak, adr_il, adr_ilce, adr_ulke, adr_tel_no1) VALUES
   ('120.01.001', 1, 'ATATURK CAD.', '1. SOK.', 'ISTANBUL', 'KADIKOY', 'TURKIYE', '02160000000'),
   ('120.01.002', 1, 'CUMHURIYET CAD.', '2. SOK.', 'ANKARA', 'CANKAYA', 'TURKIYE', '03120000000');
@@ -233,3 +235,15 @@ INSERT INTO MBTSAYIMLAR (TERMINALNO, KULLANICIADI, EVRAKSIRA, EVRAKTIPI, SIRANO,
 UPDATE SIPARISLER SET sip_rezervasyon_miktari = 2 WHERE sip_Guid = '3F2504E0-4F89-11D3-9A0C-0305E82C3501';
 -- stock cards in the order they were opened (the new stock screen proposes the code after the newest one)
 UPDATE STOKLAR SET sto_create_date = strftime('%Y-%m-%d %H:%M:%f','now','localtime','-30 days',sto_RECno || ' minutes') WHERE sto_create_date IS NULL;
+
+-- ---- terminal collection (frmTerminalTahsilat) ----
+-- TL cash boxes its cash box guide lists for each payment kind (KASALAR kas_tip: 0 cash and credit card, 1 cheque,
+-- 3 note); its receipt template (MBTEVRAKSABLONLAR EVRAKTIPI TAHSILAT) and a receipt printer of depot 1 (TIPI TAHSILAT)
+INSERT INTO KASALAR (kas_kod, kas_isim, kas_tip, kas_doviz_cinsi, kas_muh_kod) VALUES
+  ('K01', 'MERKEZ KASA', 0, 0, '100.01.001'),
+  ('C01', 'CEK PORTFOYU', 1, 0, '101.01.001'),
+  ('S01', 'SENET PORTFOYU', 3, 0, '121.01.001');
+INSERT INTO MBTEVRAKSABLONLAR (EVRAKTIPI, SABLONTIPI, DOSYAADI, DOSYAYOLU, TABLOADI, RAPORKODU, SORGUCUMLESI) VALUES
+  ('TAHSILAT', 'EVRAK', 'TahsilatMakbuzu.repx', 'TahsilatMakbuzu.repx', '', '', '');
+INSERT INTO MBTYAZICITANIMLARI (TERMINALNO, YAZICI, TIPI, DEPONO, AKTIF, YAZDIRMATIPI, BILGISAYARADI, SIRANO) VALUES
+  ('1', 'TAHSILAT1', 'TAHSILAT', 1, 1, 'SERVER', '', 1);
