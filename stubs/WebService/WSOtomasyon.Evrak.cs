@@ -529,9 +529,11 @@ namespace OtomasyonServisi.WSOtomasyon
         {
             if (string.IsNullOrEmpty(musteriKodu) || meblag == 0) return new[] { "-1", "-1", "Cari ve tutar gereklidir." };
             int satir = Tamsayi("SELECT IFNULL(MAX(cha_satir_no)+1,0) FROM CARI_HESAP_HAREKETLERI WHERE cha_evrakno_seri=@p0 AND cha_evrakno_sira=@p1 AND cha_evrak_tip=1", evrakSeri ?? "", evrakSira);
+            // the kind of the payment as the collection screen lists it (cha_cinsi 0 cash, 1 cheque, 2 note, 19 credit card); selectedIndex is the currency
+            int cinsi = odemeTipi == "CEK" ? 1 : odemeTipi == "SENET" ? 2 : odemeTipi == "KREDIKARTI" ? 19 : 0;
             long rec = Ekle("CARI_HESAP_HAREKETLERI", new[] { "cha_Guid", "cha_evrak_tip", "cha_evrakno_seri", "cha_evrakno_sira", "cha_satir_no", "cha_tarihi", "cha_kod", "cha_meblag", "cha_aciklama", "cha_srmrkkodu",
-                                                              "cha_kasa_hizkod", "cha_cinsi", "cha_tip", "cha_normal_Iade", "cha_vade", "cha_satici_kodu", "cha_belge_no", "cha_kilitli", "cha_create_date" },
-                new object[] { Yeni(), 1, evrakSeri ?? "", evrakSira, satir, evrakTarihi, musteriKodu, meblag, aciklama ?? "", secilenSorumlulukMerkezi ?? "", kasaKodu ?? "", tahsilatSekli, 1, 0, vadeTarihi,
+                                                              "cha_kasa_hizkod", "cha_cinsi", "cha_d_cins", "cha_tip", "cha_normal_Iade", "cha_vade", "cha_satici_kodu", "cha_belge_no", "cha_kilitli", "cha_create_date" },
+                new object[] { Yeni(), 1, evrakSeri ?? "", evrakSira, satir, evrakTarihi, musteriKodu, meblag, aciklama ?? "", secilenSorumlulukMerkezi ?? "", kasaKodu ?? "", cinsi, Tam(selectedIndex), 1, 0, vadeTarihi,
                                secilenPlasiyerKodu ?? "", ((banka ?? "") + " " + (sube ?? "") + " " + (cekNo ?? "")).Trim(), 0, kayitTarihi });
             return rec < 0 ? new[] { "-1", "-1", "Tahsilat yazılamadı." } : new[] { rec.ToString(), satir.ToString(), "Kayıt başarılı." };
         }
