@@ -19,7 +19,7 @@ namespace WS.Tests
     public class KontrolluSevkTestleri
     {
         /// <summary>Steps to take in modal windows, each when a window of its type is shown and no message box is open.</summary>
-        sealed class ModalSurucu : IDisposable
+        internal sealed class ModalSurucu : IDisposable
         {
             readonly Timer zamanlayici = new Timer { Interval = 50 };
             readonly Queue<KeyValuePair<Type, Action<Form>>> adimlar = new Queue<KeyValuePair<Type, Action<Form>>>();
@@ -78,7 +78,7 @@ namespace WS.Tests
         }
 
         /// <summary>The menu as the terminal login creates it, its licence-checking Load not run (as TerminalMenuTestleri).</summary>
-        static frmTerminalAnaMenu Menu()
+        internal static frmTerminalAnaMenu Menu()
         {
             frmTerminalAnaMenu menu = new frmTerminalAnaMenu();
             TerminalOrtami.Alan<WSOtomasyon.WebService>(menu, "ws").Url = frmTerminalGiris.WebServisUrl;
