@@ -19,7 +19,7 @@ namespace WS.Tests
     public class KontrolluSevkTestleri
     {
         /// <summary>The menu as the terminal login creates it, its licence-checking Load not run (as TerminalMenuTestleri).</summary>
-        static frmTerminalAnaMenu Menu()
+        internal static frmTerminalAnaMenu Menu()
         {
             frmTerminalAnaMenu menu = new frmTerminalAnaMenu();
             TerminalOrtami.Alan<WSOtomasyon.WebService>(menu, "ws").Url = frmTerminalGiris.WebServisUrl;
