@@ -260,10 +260,15 @@ namespace OtomasyonServisi.WSOtomasyon
         }
 
         // ---------------------------------------------------------------- production (MBTURETIM)
+        /// <summary>A box produced: the production slip's line in the ERP (the product into the depot, tip 0, cins 7, evraktip 7
+        /// with the work order, as frmTerminalUretim lists and deletes the slip's lines), then the program's production record.</summary>
         [WebMethod]
         public bool UretimSonuKaydet(string evrakSeri, int evrakSira, string miroliaTakipNo, string okutulanIsEmriNo, string barkodNo, string barkodNo2, string stokKodu, string partiKodu, int lotNo, double miktar, int islemYapilanDepoNo, DateTime uretimTarihi, int uretimDurumu, int kullaniciAdi, int terminalNo, string uretimtipi)
         {
             if (string.IsNullOrEmpty(stokKodu)) return false;
+            var h = new Hareket { Seri = evrakSeri ?? "", Sira = evrakSira, Tarih = uretimTarihi.Date, BelgeTarih = uretimTarihi.Date, Stok = stokKodu, Parti = partiKodu ?? "", Lot = lotNo, Miktar = miktar,
+                                  GirisDepo = islemYapilanDepoNo, Tip = 0, Cins = 7, EvrakTip = 7, NormalIade = 0, IsEmri = okutulanIsEmriNo ?? "", TakipDetay = miroliaTakipNo ?? "", Kullanici = kullaniciAdi.ToString() };
+            if (h.Kaydet()[0] == "-1") return false;
             return Ekle("MBTURETIM", new[] { "EVRAKSERI", "EVRAKSIRA", "TAKIPNO", "ISEMRINO", "BARKODNO", "BARKODNO2", "STOKKODU", "PARTIKODU", "LOTNO", "MIKTAR", "DEPONO", "TARIH", "URETIMDURUMU", "KULLANICIADI", "TERMINALNO", "URETIMTIPI" },
                 new object[] { evrakSeri ?? "", evrakSira.ToString(), miroliaTakipNo ?? "", okutulanIsEmriNo ?? "", barkodNo ?? "", barkodNo2 ?? "", stokKodu, partiKodu ?? "", lotNo.ToString(), miktar, islemYapilanDepoNo, uretimTarihi,
                                uretimDurumu, kullaniciAdi.ToString(), terminalNo.ToString(), uretimtipi ?? "" }) > 0;
@@ -276,9 +281,11 @@ namespace OtomasyonServisi.WSOtomasyon
             return Tamsayi("SELECT COUNT(*) FROM MBTURETIM WHERE BARKODNO=@p0 OR BARKODNO2=@p0", Kes(uniqueEtiketBarkodu));
         }
 
+        /// <summary>A box's production records, with the slip lines they wrote (found through their tracking number).</summary>
         [WebMethod]
         public bool UretimKaydiSil(string barkod)
         {
+            Calistir("DELETE FROM STOK_HAREKETLERI WHERE sth_Guid IN (SELECT T.MIKROSGUID FROM MBTEVRAKTAKIP T,MBTURETIM U WHERE T.MBTTAKIPNO=U.TAKIPNO AND U.TAKIPNO<>'' AND (U.BARKODNO=@p0 OR U.BARKODNO2=@p0))", Kes(barkod));
             return Calistir("DELETE FROM MBTURETIM WHERE BARKODNO=@p0 OR BARKODNO2=@p0", Kes(barkod)) > 0;
         }
 
@@ -295,11 +302,13 @@ namespace OtomasyonServisi.WSOtomasyon
             return Metin("SELECT EVRAKSERI FROM MBTURETIM WHERE URETIMTIPI=@p0 ORDER BY ID DESC LIMIT 1", uretimTipi ?? "");
         }
 
-        /// <summary>Highest number of normal production records (URETIMDURUMU 1) in the series, for the work order when given.</summary>
+        /// <summary>Highest number of normal production records (URETIMDURUMU 1) in the series (the screen opens on the next one);
+        /// given a work order, the number of its slip, or the next free number when it has none (the scanned box goes on it as answered).</summary>
         [WebMethod]
         public int MiroliaUretimdenEvrakSiraNormal(string evrakSeri, string isEmriNo)
         {
-            return Tamsayi("SELECT IFNULL(MAX(CAST(EVRAKSIRA AS INTEGER)),0) FROM MBTURETIM WHERE EVRAKSERI=@p0 AND (@p1='' OR ISEMRINO=@p1) AND URETIMDURUMU=1", evrakSeri ?? "", isEmriNo ?? "");
+            int sira = Tamsayi("SELECT IFNULL(MAX(CAST(EVRAKSIRA AS INTEGER)),0) FROM MBTURETIM WHERE EVRAKSERI=@p0 AND (@p1='' OR ISEMRINO=@p1) AND URETIMDURUMU=1", evrakSeri ?? "", isEmriNo ?? "");
+            return sira == 0 && !string.IsNullOrEmpty(isEmriNo) ? MiroliaUretimdenEvrakSiraNormal(evrakSeri, "") + 1 : sira;
         }
 
         /// <summary>The same for scrap records (URETIMDURUMU other than 1).</summary>
