@@ -14,7 +14,8 @@
 -- Depots 1 (MERKEZ DEPO) and 2 (SATIS DEPO), bonded depot 8, transit depot 9; stock cards with barcodes and units; customers; open orders with lines;
 -- stock movements. Dates are relative to the day the database is made, so frmAna's dashboard totals are non-zero.
 -- For the terminal jobs: printers (ETIKET, SEVKIYAT) of depot 1; sales price list 1 and price changes; e-commerce orders with
--- store codes, consignment, export and import orders; work orders with material plan and box labels; a transport slip on its
+-- store codes, consignment, export and import orders; work orders with material plan and box labels; an earlier production
+-- slip U/1 (its series is the one the production screen proposes); a transport slip on its
 -- way through transit depot 9 (address code 9); an import into bonded depot 8 under exim code EX2024001. Barcodes are
 -- valid EAN-13 (8690000000012 ... 8690000000050; box barcode 18690000000019).
 
@@ -233,3 +234,9 @@ INSERT INTO MBTSAYIMLAR (TERMINALNO, KULLANICIADI, EVRAKSIRA, EVRAKTIPI, SIRANO,
 UPDATE SIPARISLER SET sip_rezervasyon_miktari = 2 WHERE sip_Guid = '3F2504E0-4F89-11D3-9A0C-0305E82C3501';
 -- stock cards in the order they were opened (the new stock screen proposes the code after the newest one)
 UPDATE STOKLAR SET sto_create_date = strftime('%Y-%m-%d %H:%M:%f','now','localtime','-30 days',sto_RECno || ' minutes') WHERE sto_create_date IS NULL;
+
+-- ---- production (frmTerminalUretim, normal production) ----
+-- an earlier normal production slip U/1 (work order IE0002): the screen proposes the newest record's series
+-- (MiroliaUretimdenEvrakSeri) and the next number
+INSERT INTO MBTURETIM (EVRAKSERI, EVRAKSIRA, TAKIPNO, ISEMRINO, BARKODNO, BARKODNO2, STOKKODU, PARTIKODU, LOTNO, MIKTAR, DEPONO, TARIH, URETIMDURUMU, KULLANICIADI, TERMINALNO, URETIMTIPI) VALUES
+  ('U', '1', '', 'IE0002', '', '', 'STK004', '', '0', 10, 1, strftime('%Y-%m-%d 00:00:00.000','now','localtime','-2 days'), 1, '2', '1', 'NORMAL');
