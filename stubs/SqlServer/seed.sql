@@ -15,10 +15,11 @@
 -- stock movements. Dates are relative to the day the database is made, so frmAna's dashboard totals are non-zero.
 -- For the terminal jobs: printers (ETIKET, SEVKIYAT) of depot 1; sales price list 1 (every customer's list) and price changes;
 -- cash boxes K01 (cash), C01 (cheque), S01 (note) with a collection receipt template and printer; e-commerce orders with
--- store codes, consignment, export and import orders; work orders with material plan and box labels; a transport slip on its
--- way through transit depot 9 (address code 9); an import into bonded depot 8 under exim code EX2024001; consumer TK001
--- with its open maintenance acceptance BK/1 (device serial SN0001). Barcodes are valid EAN-13 (8690000000012 ...
--- 8690000000050; box barcode 18690000000019).
+-- store codes, consignment, export and import orders; work orders with material plan and box labels; an earlier production
+-- slip U/1 (its series is the one the production screen proposes); a transport slip on its way through transit depot 9
+-- (address code 9); an import into bonded depot 8 under exim code EX2024001; consumer TK001 with its open maintenance
+-- acceptance BK/1 (device serial SN0001). Barcodes are valid EAN-13 (8690000000012 ... 8690000000050; box barcode
+-- 18690000000019).
 
 -- ---- company / system ----
 INSERT INTO MBTPARAMETRELER (SIRKETKODU, UNVAN, ETIKETUNVAN, TARIH, LISANSNO, DINAMIKDEPO)
@@ -255,3 +256,9 @@ INSERT INTO MBTEVRAKSABLONLAR (EVRAKTIPI, SABLONTIPI, DOSYAADI, DOSYAYOLU, TABLO
   ('TAHSILAT', 'EVRAK', 'TahsilatMakbuzu.repx', 'TahsilatMakbuzu.repx', '', '', '');
 INSERT INTO MBTYAZICITANIMLARI (TERMINALNO, YAZICI, TIPI, DEPONO, AKTIF, YAZDIRMATIPI, BILGISAYARADI, SIRANO) VALUES
   ('1', 'TAHSILAT1', 'TAHSILAT', 1, 1, 'SERVER', '', 1);
+
+-- ---- production (frmTerminalUretim, normal production) ----
+-- an earlier normal production slip U/1 (work order IE0002): the screen proposes the newest record's series
+-- (MiroliaUretimdenEvrakSeri) and the next number
+INSERT INTO MBTURETIM (EVRAKSERI, EVRAKSIRA, TAKIPNO, ISEMRINO, BARKODNO, BARKODNO2, STOKKODU, PARTIKODU, LOTNO, MIKTAR, DEPONO, TARIH, URETIMDURUMU, KULLANICIADI, TERMINALNO, URETIMTIPI) VALUES
+  ('U', '1', '', 'IE0002', '', '', 'STK004', '', '0', 10, 1, strftime('%Y-%m-%d 00:00:00.000','now','localtime','-2 days'), 1, '2', '1', 'NORMAL');
