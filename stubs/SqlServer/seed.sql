@@ -15,8 +15,8 @@
 -- stock movements. Dates are relative to the day the database is made, so frmAna's dashboard totals are non-zero.
 -- For the terminal jobs: printers (ETIKET, SEVKIYAT) of depot 1; sales price list 1 and price changes; e-commerce orders with
 -- store codes, consignment, export and import orders; work orders with material plan and box labels; a transport slip on its
--- way through transit depot 9 (address code 9); an import into bonded depot 8 under exim code EX2024001. Barcodes are
--- valid EAN-13 (8690000000012 ... 8690000000050; box barcode 18690000000019).
+-- way through transit depot 9 (address code 9); an import into bonded depot 8 under exim code EX2024001; the picking area
+-- SHA of depot 1 (address code). Barcodes are valid EAN-13 (8690000000012 ... 8690000000050; box barcode 18690000000019).
 
 -- ---- company / system ----
 INSERT INTO MBTPARAMETRELER (SIRKETKODU, UNVAN, ETIKETUNVAN, TARIH, LISANSNO, DINAMIKDEPO)
@@ -233,3 +233,7 @@ INSERT INTO MBTSAYIMLAR (TERMINALNO, KULLANICIADI, EVRAKSIRA, EVRAKTIPI, SIRANO,
 UPDATE SIPARISLER SET sip_rezervasyon_miktari = 2 WHERE sip_Guid = '3F2504E0-4F89-11D3-9A0C-0305E82C3501';
 -- stock cards in the order they were opened (the new stock screen proposes the code after the newest one)
 UPDATE STOKLAR SET sto_create_date = strftime('%Y-%m-%d %H:%M:%f','now','localtime','-30 days',sto_RECno || ' minutes') WHERE sto_create_date IS NULL;
+
+-- ---- picking area of depot 1 (order picking puts the picked goods on address SHA, the order's dispatch takes them from it) ----
+INSERT INTO MBTADRESKODLARI (DEPONO, ADRESKODU, EN, BOY, YUKSEKLIK, MAKSIMUMAGIRLIK, STOKKODU, ONCELIK, BOLGEKODU, ALTBOLGEKODU, TIPI) VALUES
+  ('1', 'SHA', 1, 1, 1, 5000, '', '9', 'S', '01', 'RAF');

@@ -87,7 +87,8 @@ namespace OtomasyonServisi.WSOtomasyon
             return h.Kaydet();
         }
 
-        /// <summary>E-commerce dispatch line: the movement line plus its address line (MBTADRESYERLESIM) in the depot.</summary>
+        /// <summary>E-commerce dispatch line: the movement line plus its address line (MBTADRESYERLESIM) in the dispatch's depot;
+        /// depoNo is the address code the screen read (txtAdresKodu).</summary>
         [WebMethod]
         public string[] StokHarKaydetIrsaliyeVeDATEticaretV2(string kullaniciAdi, string sifre, string sth_evrakno_seri, int sth_evrakno_sira, DateTime sth_tarih, string sth_belgeno, int sth_satirno, DateTime sth_belge_tarih, string sth_plasiyer_kodu, string sth_cari_kodu, string sth_stok_kod, double sth_b_fiyat, double sth_miktar, int sth_birim_pntr, double sth_tutar, double sth_iskonto1, double sth_iskonto2, double sth_iskonto3, double sth_iskonto4, double sth_iskonto5, double sth_iskonto6, double sth_vergi_pntr, double sth_vergi, string sth_aciklama, string sth_aciklama2, int sth_giris_depo_no, int sth_cikis_depo_no, string sth_doviz_kodu, int sth_stok_doviz_cinsi, string sth_stok_sormerk, int sth_adres_no, string sip_Guid, string ssip_Guid, string sth_parti_kodu, int sth_lot_no, int sth_disticaret_turu, string ChHar_SeriNo, string MiroliaTakipNoAna, string MiroliaTakipNoDetay, int sth_tip, int sth_cins, int sth_evraktip, int sth_normal_iade, int sth_fileid, string bedenKodu, string cihaz_takip, double miktar, string depoNo, string kaynakBarkod, string evrakTipi, string girisCikisTipi, string normalIade, int islemDurumu, int paketno, string terminalNo)
         {
@@ -96,8 +97,8 @@ namespace OtomasyonServisi.WSOtomasyon
             h.BedenKodu = bedenKodu; h.BedenNo = cihaz_takip; h.Miktar2 = miktar;
             var s = h.Kaydet();
             if (s[0] != "-1" && !string.IsNullOrEmpty(evrakTipi))
-                AdresSatiriYaz(terminalNo, kullaniciAdi, sth_evrakno_seri, sth_evrakno_sira, sth_tarih, DateTime.Now, DateTime.Now, Tam(depoNo), sth_stok_kod, sth_parti_kodu, sth_lot_no, ChHar_SeriNo, sth_miktar,
-                               s[1], s[0], "", kaynakBarkod, MiroliaTakipNoAna, MiroliaTakipNoDetay, evrakTipi, girisCikisTipi, normalIade, islemDurumu, paketno.ToString(), "", bedenKodu, cihaz_takip, "", "", 0);
+                AdresSatiriYaz(terminalNo, kullaniciAdi, sth_evrakno_seri, sth_evrakno_sira, sth_tarih, DateTime.Now, DateTime.Now, sth_cikis_depo_no, sth_stok_kod, sth_parti_kodu, sth_lot_no, ChHar_SeriNo, sth_miktar,
+                               s[1], s[0], depoNo, kaynakBarkod, MiroliaTakipNoAna, MiroliaTakipNoDetay, evrakTipi, girisCikisTipi, normalIade, islemDurumu, paketno.ToString(), "", bedenKodu, cihaz_takip, "", "", 0);
             return s;
         }
 
@@ -464,7 +465,8 @@ namespace OtomasyonServisi.WSOtomasyon
         }
 
         [WebMethod] public DataSet AdresYerDegistirmeGetir(string evrakSeri, string evrakSira) { return AdresEvragi(evrakSeri, evrakSira, ""); }
-        [WebMethod] public DataSet AdresYerDegistirmeGetirSHA(string evrakSeri, string evrakSira) { return AdresEvragi(evrakSeri, evrakSira, ""); }
+        /// <summary>What order picking put on the picking area of the order: its SIPARISTOPLAMA entry rows at address SHA.</summary>
+        [WebMethod] public DataSet AdresYerDegistirmeGetirSHA(string evrakSeri, string evrakSira) { return AdresEvragi(evrakSeri, evrakSira, "AND A.EVRAKTIPI='SIPARISTOPLAMA' AND A.GIRISCIKISTIPI='G' AND A.ADRESKODU='SHA'"); }
         [WebMethod] public DataSet AdresYerDegistirmeGetirUretim(string evrakSeri, string evrakSira) { return AdresEvragi(evrakSeri, evrakSira, ""); }
 
         /// <summary>Address lines of a document of one type and direction (FISNO = series).</summary>

@@ -521,15 +521,16 @@ namespace OtomasyonServisi.WSOtomasyon
             return fn_KurBul(tarih, dovizCinsi, kurTipi);
         }
 
-        /// <summary>Rate of a currency (0 = TL = 1) on or before the date, from MBTDOVIZKURLARI (USDKURU for 1, EURKURU for 2).</summary>
+        /// <summary>Rate of a currency from the ERP's DOVIZ_KURLARI as the SQL stand-in's fn_KurBul reads it: the newest day up to
+        /// the date, dov_fiyat1..4 for rate kinds 1-4; 1 for the local currency (0), 0 when no rate is entered. Callers also
+        /// pass kind 0 (nationalisation, a customer's cari_kur_cinsi): any kind outside 1-4 reads dov_fiyat1.</summary>
         [WebMethod]
         public double fn_KurBul(DateTime tarih, string dovizTipi, string kurCalismaSekli)
         {
-            int d = Tam(dovizTipi);
+            int d = Tam(dovizTipi), tip = Tam(kurCalismaSekli);
             if (d == 0) return 1;
-            string kolon = d == 1 ? "USDKURU" : d == 2 ? "EURKURU" : null;
-            if (kolon == null) return 0;
-            return Sayi("SELECT " + kolon + " FROM MBTDOVIZKURLARI WHERE (TARIH IS NULL OR TARIH<@p0) ORDER BY TARIH DESC,ID DESC LIMIT 1", Gun(tarih.Date.AddDays(1)));
+            if (tip < 1 || tip > 4) tip = 1;
+            return Sayi("SELECT dov_fiyat" + tip + " FROM DOVIZ_KURLARI WHERE dov_no=@p0 AND dov_tarih<@p1 ORDER BY dov_tarih DESC LIMIT 1", d, Gun(tarih.Date.AddDays(1)));
         }
 
         [WebMethod]

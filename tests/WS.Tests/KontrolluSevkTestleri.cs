@@ -195,5 +195,177 @@ namespace WS.Tests
                 Assert.Equal("Seçili Evrağı Kabul Et", buton);
             }
         }
+
+        /// <summary>An address row of the test's own: what an address document (ADRESLEME, order picking...) writes.</summary>
+        static void AdresSatiri(string seri, string evrakTipi, string adres, string stokKodu, double miktar, string girisCikis)
+        {
+            TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (EVRAKSERI,EVRAKSIRA,EVRAKTIPI,TARIH,DEPONO,ADRESKODU,STOKKODU,PARTIKODU,LOTNO,MIKTAR,GIRISCIKISTIPI,AKTIF) " +
+                "VALUES (@p0,'1',@p1,@p2,1,@p3,@p4,'','0',@p5,@p6,1)", seri, evrakTipi, DateTime.Today, adres, stokKodu, miktar, girisCikis);
+        }
+
+        static double Adresteki(string adres, string stokKodu)
+        {
+            return Convert.ToDouble(TerminalOrtami.Deger("SELECT SUM(CASE WHEN GIRISCIKISTIPI='G' THEN MIKTAR ELSE -MIKTAR END) FROM MBTADRESYERLESIM WHERE AKTIF=1 AND DEPONO=1 AND ADRESKODU=@p0 AND STOKKODU=@p1", adres, stokKodu));
+        }
+
+        [Fact]
+        public void ECommerceDispatchTakesTheGoodsFromTheReadAddress()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            using (ModalSurucu surucu = new ModalSurucu())
+            {
+                string seri = "TE" + stok.Kod.Substring(2, 4);
+                Assert.NotEqual("-1", TerminalOrtami.Servis().SiparisKaydet("depo", "1234", seri, 1, "120.01.001", DateTime.Today, stok.Kod, 2, 1, "", 0, 0)[0]);
+                TerminalOrtami.Sql("UPDATE SIPARISLER SET sip_HareketGrupKodu3='KENDIMAGAZAMIZ' WHERE sip_evrakno_seri=@p0", seri);
+                AdresSatiri("TTA", "ADRESLEME", "A-01-01", stok.Kod, 5, "G");
+                TerminalOrtami.GirisYapilmis("depo", "");
+                frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+                frmTerminalGiris.dinamikDepoAktif = true;
+
+                surucu.Adim<frmTerminalEticaretSiparisBaslangic>(frm =>
+                {
+                    TerminalOrtami.Cagir(frm, "btnAra_Click", null, EventArgs.Empty);
+                    TerminalOrtami.Kontrol<ListView>(frm, "lvListeMaster").Items.Cast<ListViewItem>().Single(i => i.Text == seri).Selected = true;
+                    TerminalOrtami.Cagir(frm, "btnEvrakMasterSec_Click", null, EventArgs.Empty);
+                    TerminalOrtami.Cagir(frm, "btnSevketOnline_Click", null, EventArgs.Empty);
+                    frm.Close();
+                });
+                surucu.Adim<frmTerminalKontrolluSevkETicaret>(frm =>
+                {
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtAdresKodu").Text = "A-01-01";
+                    TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkod");
+                    barkod.Text = stok.Barkod;
+                    TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod);
+                    TerminalOrtami.Enter(frm, "txtMiktar_KeyDown", TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar"));
+                    frm.Close();
+                });
+
+                // as the menu button "E-Ticaret Sipariş Toplama" does
+                using (frmTerminalAnaMenu menu = Menu())
+                    TerminalOrtami.Cagir(menu, "btnEticaretSiparisToplama_Click", menu, EventArgs.Empty);
+
+                Assert.Null(surucu.Hata);
+                Assert.Equal(0, surucu.KalanAdim);
+                Assert.Empty(surucu.Mesajlar);
+                Assert.Equal(1.0, Convert.ToDouble(TerminalOrtami.Deger("SELECT sth_miktar FROM STOK_HAREKETLERI WHERE sth_stok_kod=@p0", stok.Kod)));
+                Assert.Equal(4.0, Adresteki("A-01-01", stok.Kod));
+            }
+        }
+
+        [Fact]
+        public void OrderShippingStartsOnThePickingAreaOnlyWhenTheOrderWasPicked()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            using (ModalSurucu surucu = new ModalSurucu())
+            {
+                stok.Giris(1, 20);
+                AdresSatiri("TTA", "ADRESLEME", "A-01-01", stok.Kod, 20, "G");
+                string seri = "TH" + stok.Kod.Substring(2, 4);
+                // an earlier dispatch of the series and number took 1 from A-01-01 (as seeded dispatch A/1 of order A/1)
+                AdresSatiri(seri, "SATISIRSALIYESI", "A-01-01", stok.Kod, 1, "C");
+                Assert.NotEqual("-1", TerminalOrtami.Servis().SiparisKaydet("depo", "1234", seri, 1, "120.01.001", DateTime.Today, stok.Kod, 5, 1, "", 0, 0)[0]);
+                TerminalOrtami.GirisYapilmis("depo", "");
+                frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+                frmTerminalGiris.dinamikDepoAktif = true;
+                var baslangic = new List<string>();
+
+                // the order's dispatch: the address it starts on, then one line read at the address it shows (or A-01-01)
+                Action<string> sevket = miktar =>
+                {
+                    surucu.Adim<frmTerminalKontrolluSiparisBaslangic>(frm =>
+                    {
+                        SiparisiSec(frm, "120.01.001", seri);
+                        DevamButonu(frm).PerformClick();
+                        frm.Close();
+                    });
+                    surucu.Adim<frmTerminalKontrolluSevk>(frm =>
+                    {
+                        TextBox adres = TerminalOrtami.Kontrol<TextBox>(frm, "txtAdresKodu");
+                        baslangic.Add(adres.Text);
+                        if (adres.Text != "SHA")
+                        {
+                            TextBox evrakSeri = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri");
+                            evrakSeri.Text = seri;
+                            TerminalOrtami.Cagir(frm, "txtEvrakSeri_LostFocus", evrakSeri, EventArgs.Empty);
+                            adres.Text = "A-01-01";
+                        }
+                        TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkod");
+                        barkod.Text = stok.Barkod;
+                        TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod);
+                        TextBox adet = TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar");
+                        adet.Text = miktar;
+                        TerminalOrtami.Enter(frm, "txtMiktar_KeyDown", adet);
+                        frm.Close();
+                    });
+                    using (frmTerminalAnaMenu menu = Menu())
+                        TerminalOrtami.Cagir(menu, "btnSiparisSevk_Click", menu, EventArgs.Empty);
+                };
+
+                sevket("2");
+                // order picking of 3: out of A-01-01 onto the picking area SHA, under the order's series and number
+                AdresSatiri(seri, "SIPARISTOPLAMA", "A-01-01", stok.Kod, 3, "C");
+                AdresSatiri(seri, "SIPARISTOPLAMA", "SHA", stok.Kod, 3, "G");
+                sevket("3");
+
+                Assert.Null(surucu.Hata);
+                Assert.Equal(0, surucu.KalanAdim);
+                Assert.DoesNotContain(surucu.Mesajlar, m => m.Contains("Adres"));
+                Assert.NotEqual("SHA", baslangic[0]);
+                Assert.Equal("SHA", baslangic[1]);
+                Assert.Equal(14.0, Adresteki("A-01-01", stok.Kod));
+                Assert.Equal(0.0, Adresteki("SHA", stok.Kod));
+                Assert.Equal(5.0, Convert.ToDouble(TerminalOrtami.Deger("SELECT SUM(sth_miktar) FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0 AND sth_stok_kod=@p1", seri, stok.Kod)));
+            }
+        }
+
+        [Fact]
+        public void NationalisationPricesTheImportAtTheErpsUsdRate()
+        {
+            string seri = "TM" + Guid.NewGuid().ToString("N").Substring(0, 4).ToUpperInvariant();
+            using (ModalSurucu surucu = new ModalSurucu())
+            {
+                try
+                {
+                    TerminalOrtami.GirisYapilmis("depo", "");
+                    frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+                    new Terminal_Antrepolar().IListDepoListesiYukle();
+
+                    surucu.Adim<frmTerminalMillilestirme>(frm =>
+                    {
+                        TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
+                        TerminalOrtami.Cagir(frm, "btnYeniFis_Click", null, EventArgs.Empty);
+                        TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkod");
+                        barkod.Text = "8690000000043";
+                        TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod);
+                        TextBox miktar = TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar");
+                        miktar.Text = "2";
+                        TerminalOrtami.Enter(frm, "txtMiktar_KeyDown", miktar);
+                        frm.Close();
+                    });
+
+                    // as the menu button "Millileştirme" does, with the import's exim code
+                    using (frmTerminalAnaMenu menu = Menu())
+                    {
+                        TerminalOrtami.Alan<TextBox>(menu, "txtEximKodu").Text = "EX2024001";
+                        TerminalOrtami.Cagir(menu, "btnMillilestirme_Click", menu, EventArgs.Empty);
+                    }
+
+                    Assert.Null(surucu.Hata);
+                    Assert.Equal(0, surucu.KalanAdim);
+                    Assert.Empty(surucu.Mesajlar);
+                    // the import's USD 0.50 a unit at the seeded USD rate 32.10
+                    var satir = TerminalOrtami.Satirlar("SELECT sth_stok_kod,sth_miktar,sth_b_fiyat FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri);
+                    Assert.Single(satir);
+                    Assert.Equal("STK004", satir[0][0]);
+                    Assert.Equal(2.0, Convert.ToDouble(satir[0][1]));
+                    Assert.Equal(0.5 * 32.10, Convert.ToDouble(satir[0][2]), 6);
+                }
+                finally
+                {
+                    TerminalOrtami.Sql("DELETE FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri);
+                    TerminalOrtami.Sql("DELETE FROM MBTADRESYERLESIM WHERE EVRAKSERI=@p0", seri);
+                }
+            }
+        }
     }
 }
