@@ -484,7 +484,8 @@ namespace SqlServerStandIn
         }
 
         /// <summary>fn_KurBul(date, currency, rate kind 1-4): the currency's rate of the newest day up to the date in
-        /// DOVIZ_KURLARI (dov_fiyat1..4); 1 for the local currency (0), NULL when no rate is entered.</summary>
+        /// DOVIZ_KURLARI (dov_fiyat1..4, dov_fiyat1 for a kind outside 1-4, as a customer's cari_kur_cinsi 0);
+        /// 1 for the local currency (0), NULL when no rate is entered.</summary>
         [SqliteFunction(Name = "FN_KURBUL", Arguments = 3, FuncType = FunctionType.Scalar)]
         public class KurBul : SqliteFunction
         {
@@ -492,7 +493,8 @@ namespace SqlServerStandIn
             {
                 long doviz = (long)Sayi(a[1]), tip = (long)Sayi(a[2]);
                 if (doviz == 0) return 1.0;
-                if (tip < 1 || tip > 4 || !Tarih(a[0], out DateTime d)) return null;
+                if (tip < 1 || tip > 4) tip = 1;
+                if (!Tarih(a[0], out DateTime d)) return null;
                 object v = Oku("SELECT dov_fiyat" + tip + " FROM DOVIZ_KURLARI WHERE dov_no=@p0 AND dov_tarih<@p1 ORDER BY dov_tarih DESC LIMIT 1",
                                doviz, d.Date.AddDays(1).ToString("yyyy-MM-dd", Inv));
                 return v == null ? null : (object)Sayi(v);

@@ -18,8 +18,8 @@
 -- store codes, consignment, export and import orders; work orders with material plan and box labels; an earlier production
 -- slip U/1 (its series is the one the production screen proposes); a transport slip on its way through transit depot 9
 -- (address code 9); an import into bonded depot 8 under exim code EX2024001; consumer TK001 with its open maintenance
--- acceptance BK/1 (device serial SN0001). Barcodes are valid EAN-13 (8690000000012 ... 8690000000050; box barcode
--- 18690000000019).
+-- acceptance BK/1 (device serial SN0001); the picking area SHA of depot 1 (address code). Barcodes are valid EAN-13
+-- (8690000000012 ... 8690000000050; box barcode 18690000000019).
 
 -- ---- company / system ----
 INSERT INTO MBTPARAMETRELER (SIRKETKODU, UNVAN, ETIKETUNVAN, TARIH, LISANSNO, DINAMIKDEPO)
@@ -262,3 +262,7 @@ INSERT INTO MBTYAZICITANIMLARI (TERMINALNO, YAZICI, TIPI, DEPONO, AKTIF, YAZDIRM
 -- (MiroliaUretimdenEvrakSeri) and the next number
 INSERT INTO MBTURETIM (EVRAKSERI, EVRAKSIRA, TAKIPNO, ISEMRINO, BARKODNO, BARKODNO2, STOKKODU, PARTIKODU, LOTNO, MIKTAR, DEPONO, TARIH, URETIMDURUMU, KULLANICIADI, TERMINALNO, URETIMTIPI) VALUES
   ('U', '1', '', 'IE0002', '', '', 'STK004', '', '0', 10, 1, strftime('%Y-%m-%d 00:00:00.000','now','localtime','-2 days'), 1, '2', '1', 'NORMAL');
+
+-- ---- picking area of depot 1 (order picking puts the picked goods on address SHA, the order's dispatch takes them from it) ----
+INSERT INTO MBTADRESKODLARI (DEPONO, ADRESKODU, EN, BOY, YUKSEKLIK, MAKSIMUMAGIRLIK, STOKKODU, ONCELIK, BOLGEKODU, ALTBOLGEKODU, TIPI) VALUES
+  ('1', 'SHA', 1, 1, 1, 5000, '', '9', 'S', '01', 'RAF');
