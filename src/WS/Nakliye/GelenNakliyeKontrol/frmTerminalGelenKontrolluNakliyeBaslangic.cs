@@ -293,7 +293,7 @@ namespace WS.Nakliye.GelenNakliyeKontrol
                                     {
                                         ws.sqlCalistir(frmTerminalGiris.kullaniciAdi,
                                                        frmTerminalGiris.sifre,
-                                                        "UPDATE STOK_HAREKETLERI SET sth_giris_depo_no=sth_nakliyedeposu,sth_nakliyedeposu=sth_giris_depo_no,sth_nakliyedurumu=1,sth_aciklama='" + txtSatirAciklamasiNakliye.Text.Replace(",", ".").Replace("'", "''") + "' WHERE sth_Guid='" + secilenSatirID.Replace("'", "''") + "'");
+                                                        "UPDATE STOK_HAREKETLERI SET sth_giris_depo_no=sth_nakliyedeposu,sth_nakliyedeposu=sth_giris_depo_no,sth_nakliyedurumu=1,sth_aciklama='" + txtSatirAciklamasiNakliye.Text.Replace(",", ".").Replace("'", "''") + "' WHERE sth_RECno='" + secilenSatirID.Replace("'", "''") + "'");
                                         ws.sqlCalistir(frmTerminalGiris.kullaniciAdi,
                                                         frmTerminalGiris.sifre,
                                                         "UPDATE MBTADRESYERLESIM SET ADRESKODU='" + _sth_nakliyedeposu.Replace("'", "''") + "',DEPONO='" + _sth_nakliyedeposu.Replace("'", "''") + "' WHERE GIRISCIKISTIPI='G' AND BAGLISATIRID='" + secilenSatirID.Replace("'", "''") + "'");
