@@ -455,7 +455,7 @@ namespace WS
                         else if (dr["sto_detay_takip"].ToString() == "1")
                         {
                             txtPartiKodu.Text = "";
-                            txtLotNo.Text = "";
+                            txtLotNo.Text = "0";
                             txtPartiKodu.Enabled = true;
                             txtLotNo.Enabled = false;
 

@@ -233,3 +233,10 @@ INSERT INTO MBTSAYIMLAR (TERMINALNO, KULLANICIADI, EVRAKSIRA, EVRAKTIPI, SIRANO,
 UPDATE SIPARISLER SET sip_rezervasyon_miktari = 2 WHERE sip_Guid = '3F2504E0-4F89-11D3-9A0C-0305E82C3501';
 -- stock cards in the order they were opened (the new stock screen proposes the code after the newest one)
 UPDATE STOKLAR SET sto_create_date = strftime('%Y-%m-%d %H:%M:%f','now','localtime','-30 days',sto_RECno || ' minutes') WHERE sto_create_date IS NULL;
+
+-- ---- issue 24: dispatch of a batch-tracked item (frmTerminalKontrolluSevk) ----
+-- purchase receipt G/2 of batch P2024 of STK003 into depot 1 without a lot number, as the lines of a batch-only item
+-- (sto_detay_takip 1) carry it: order A/1's STK003 line is shipped from it
+INSERT INTO STOK_HAREKETLERI (sth_Guid, sth_tarih, sth_tip, sth_cins, sth_normal_iade, sth_evraktip, sth_evrakno_seri, sth_evrakno_sira, sth_satirno, sth_stok_kod,
+  sth_cari_kodu, sth_miktar, sth_tutar, sth_vergi, sth_giris_depo_no, sth_cikis_depo_no, sth_parti_kodu, sth_lot_no, sth_create_date) VALUES
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C2401', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-7 days'), 0, 0, 0, 13, 'G', 2, 0, 'STK003', '320.01.001', 6, 600, 6, 1, 1, 'P2024', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-7 days'));

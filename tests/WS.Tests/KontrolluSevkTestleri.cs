@@ -195,5 +195,60 @@ namespace WS.Tests
                 Assert.Equal("Seçili Evrağı Kabul Et", buton);
             }
         }
+
+        [Fact]
+        public void BatchTrackedItemIsShippedFromTheSeededOrderWithoutALotNumber()
+        {
+            using (ModalSurucu surucu = new ModalSurucu())
+            {
+                string seri = "TP" + Guid.NewGuid().ToString("N").Substring(0, 4).ToUpperInvariant();
+                TerminalOrtami.GirisYapilmis("depo", "");
+                frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+                try
+                {
+                    surucu.Adim<frmTerminalKontrolluSiparisBaslangic>(frm =>
+                    {
+                        // as SiparisiSec, the order holding two lines
+                        TerminalOrtami.Kontrol<TextBox>(frm, "txtMusteriKodu").Text = "120.01.001";
+                        TerminalOrtami.Kontrol<CheckBox>(frm, "chkOnayli").Checked = false;
+                        TerminalOrtami.Cagir(frm, "btnAra_Click", null, EventArgs.Empty);
+                        TerminalOrtami.Kontrol<ListView>(frm, "lvListeMaster").Items.Cast<ListViewItem>().Single(i => i.Text == "A" && i.SubItems[1].Text == "1").Checked = true;
+                        TerminalOrtami.Cagir(frm, "btnEvrakMasterSec_Click", null, EventArgs.Empty);
+                        DevamButonu(frm).PerformClick();
+                    });
+                    surucu.Adim<frmTerminalKontrolluSevk>(frm =>
+                    {
+                        TerminalOrtami.Cagir(frm, "btnYeniFis_Click", null, EventArgs.Empty);
+                        TerminalOrtami.Kontrol<DateTimePicker>(frm, "dtEvrakTarihi").Value = DateTime.Today;
+                        TextBox evrakSeri = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri");
+                        evrakSeri.Text = seri;
+                        TerminalOrtami.Cagir(frm, "txtEvrakSeri_LostFocus", evrakSeri, EventArgs.Empty);
+                        TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkod");
+                        barkod.Text = "8690000000036";
+                        TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod);
+                        TextBox miktar = TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar");
+                        miktar.Text = "2";
+                        TerminalOrtami.Enter(frm, "txtMiktar_KeyDown", miktar);
+                        frm.Close();
+                    });
+
+                    // as the menu button does
+                    using (frmTerminalAnaMenu menu = Menu())
+                        TerminalOrtami.Cagir(menu, "btnSiparisSevk_Click", menu, EventArgs.Empty);
+
+                    Assert.Null(surucu.Hata);
+                    Assert.Equal(0, surucu.KalanAdim);
+                    Assert.Empty(surucu.Mesajlar);
+                    var satirlar = TerminalOrtami.Satirlar("SELECT sth_stok_kod,sth_parti_kodu,sth_lot_no,sth_miktar FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri);
+                    Assert.Equal(new[] { "STK003", "P2024", "0", "2" }, Assert.Single(satirlar).Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)).ToArray());
+                }
+                finally
+                {
+                    TerminalOrtami.Sql("DELETE FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri);
+                    TerminalOrtami.Sql("DELETE FROM MBTADRESYERLESIM WHERE EVRAKSERI=@p0", seri);
+                    TerminalOrtami.Sql("UPDATE SIPARISLER SET sip_teslim_miktar=0 WHERE sip_evrakno_seri='A' AND sip_evrakno_sira=1 AND sip_stok_kod='STK003'");
+                }
+            }
+        }
     }
 }
