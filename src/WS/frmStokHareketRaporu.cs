@@ -230,7 +230,7 @@ namespace WS
                 string str8 = "";
                 if (this.txtMusteriKodu.Text != "")
                 {
-                    str8 = " and sth_cari_kod=@cariKodu";
+                    str8 = " and sth_cari_kodu=@cariKodu";
                     parametreler.Add(new SqlParameter("@cariKodu", this.txtMusteriKodu.Text));
                 }
                 // The row's own number column is the minimum sth_Guid of each group because rows
@@ -600,7 +600,7 @@ namespace WS
             this.gridColumnsto_birim1_ad.Visible = true;
             this.gridColumnsto_birim1_ad.VisibleIndex = 6;
             this.gridColumnsip_musteri_kod.Caption = "Cari Kodu";
-            this.gridColumnsip_musteri_kod.FieldName = "sth_musteri_kod";
+            this.gridColumnsip_musteri_kod.FieldName = "sth_cari_kod";
             this.gridColumnsip_musteri_kod.Name = "gridColumnsip_musteri_kod";
             this.gridColumnsip_musteri_kod.OptionsColumn.AllowEdit = false;
             this.gridColumnsip_musteri_kod.Visible = true;

@@ -275,7 +275,6 @@ CREATE TABLE IF NOT EXISTS STOK_HAREKETLERI (
   sth_belge_no INTEGER DEFAULT 0,
   sth_belge_tarih DATETIME DEFAULT '1899-12-30 00:00:00.000',
   sth_bkm_uid UNIQUEIDENTIFIER COLLATE NOCASE,
-  sth_cari_kod NVARCHAR(50) DEFAULT '',
   sth_cari_kodu NVARCHAR(50) DEFAULT '',
   sth_cari_srm_merkezi NVARCHAR(50) DEFAULT '',
   sth_cikan_miktar FLOAT DEFAULT 0,

@@ -4,6 +4,9 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
 namespace WS.Tests
@@ -12,7 +15,8 @@ namespace WS.Tests
     /// Label printing: the queue pass of frmAna (timerYazdirma → EtiketYazDevexSistemeTanimliOlanlar)
     /// prints a queued MBTETIKETLER row through its report to the printer stand-in, and the small
     /// label (KucukEtiket) prints what its printing code puts in it. Each test uses its own printer
-    /// name and computer name, so only its own queue rows match.
+    /// name and computer name, so only its own queue rows match. And the stock movement report
+    /// (frmStokHareketRaporu) for one customer.
     /// </summary>
     public class RaporTestleri : IDisposable
     {
@@ -158,6 +162,25 @@ namespace WS.Tests
             Assert.Equal("Miktar: 6-ADET", Yazilan(basilan, "lblMiktar"));
             Assert.NotEqual("", skt);
             Assert.Equal("T.E.Tük.Tarihi:" + skt, Yazilan(basilan, "lblSKT"));
+        }
+
+        [Fact]
+        public void StockMovementReportListsTheCustomersMovementsWithItsCode()
+        {
+            Form frm = Ortam.MenudenAc<frmStokHareketRaporu>("toolStripMenuItem5_Click");
+            try
+            {
+                // STK001 moved in from the supplier 320.01.001 and out to the customer 120.01.001
+                TerminalOrtami.Kontrol<TextBox>(frm, "txtStokKodu").Text = "STK001";
+                TerminalOrtami.Kontrol<TextBox>(frm, "txtMusteriKodu").Text = "320.01.001";
+                TerminalOrtami.Kontrol<DateTimePicker>(frm, "dateTimePicker1").Value = DateTime.Today.AddDays(-10);
+                Assert.Empty(MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(frm, "btnSorgula_Click", frm, EventArgs.Empty)));
+                GridView liste = TerminalOrtami.Alan<GridView>(frm, "gridView1");
+                GridColumn cari = liste.Columns.Single(c => c.Caption == "Cari Kodu");
+                Assert.True(liste.RowCount > 0, "the report lists nothing");
+                Assert.Equal(new[] { "320.01.001" }, Enumerable.Range(0, liste.RowCount).Select(i => Convert.ToString(liste.GetRowCellValue(i, cari))).Distinct().ToArray());
+            }
+            finally { frm.Close(); }
         }
     }
 }
