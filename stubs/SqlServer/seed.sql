@@ -185,13 +185,13 @@ INSERT INTO STOK_HAREKETLERI (sth_Guid, sth_tarih, sth_tip, sth_cins, sth_normal
   ('3F2504E0-4F89-11D3-9A0C-0305E82C3606', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-3 days'), 1, 0, 0, 1, 'A', 1, 0, 'STK001', '120.01.001', 20, 1000, 10, 1, 1, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-3 days')),
   ('3F2504E0-4F89-11D3-9A0C-0305E82C3607', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-1 days'), 1, 0, 0, 1, 'A', 2, 0, 'STK004', '120.01.002', 40, 600, 6, 1, 1, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-1 days')),
   ('3F2504E0-4F89-11D3-9A0C-0305E82C3608', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-1 days'), 2, 6, 0, 2, 'D', 1, 0, 'STK002', '', 10, 0, 0, 2, 1, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-1 days'));
--- transport slip N/1 on its way from depot 1 through transit depot 9 to depot 2, as the transport screens write it (tip 2,
+-- transport slip N/1 on its way from depot 2 through transit depot 9 to depot 1, as the transport screens write it (tip 2,
 -- cins 6, evraktip 17: entry depot the transit depot, sth_nakliyedeposu the final depot, durumu 0 until accepted); an import
 -- into bonded depot 8 under exim code EX2024001 (in USD) for nationalisation; dispatch A/3 of order A/3, today
 INSERT INTO STOK_HAREKETLERI (sth_Guid, sth_tarih, sth_tip, sth_cins, sth_normal_iade, sth_evraktip, sth_evrakno_seri, sth_evrakno_sira, sth_satirno, sth_stok_kod,
   sth_cari_kodu, sth_miktar, sth_tutar, sth_vergi, sth_giris_depo_no, sth_cikis_depo_no, sth_parti_kodu, sth_lot_no, sth_create_date,
   sth_nakliyedeposu, sth_nakliyedurumu, sth_exim_kodu, sth_har_doviz_cinsi, sth_sip_uid) VALUES
-  ('3F2504E0-4F89-11D3-9A0C-0305E82C1631', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-1 days'), 2, 6, 0, 17, 'N', 1, 0, 'STK005', '', 6, 0, 0, 9, 1, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-1 days'), '2', '0', '', 0, ''),
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C1631', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-1 days'), 2, 6, 0, 17, 'N', 1, 0, 'STK005', '', 6, 0, 0, 9, 2, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-1 days'), '1', '0', '', 0, ''),
   ('3F2504E0-4F89-11D3-9A0C-0305E82C1632', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-5 days'), 0, 12, 0, 13, 'I', 1, 0, 'STK004', '320.01.001', 100, 50, 0, 8, 8, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-5 days'), '', '', 'EX2024001', 1, ''),
   ('3F2504E0-4F89-11D3-9A0C-0305E82C1633', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 1, 0, 0, 1, 'A', 3, 0, 'STK005', '120.01.002', 5, 550, 99, 1, 1, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime'), '', '', '', 0, '3F2504E0-4F89-11D3-9A0C-0305E82C1617');
 
@@ -266,3 +266,10 @@ INSERT INTO MBTURETIM (EVRAKSERI, EVRAKSIRA, TAKIPNO, ISEMRINO, BARKODNO, BARKOD
 -- ---- picking area of depot 1 (order picking puts the picked goods on address SHA, the order's dispatch takes them from it) ----
 INSERT INTO MBTADRESKODLARI (DEPONO, ADRESKODU, EN, BOY, YUKSEKLIK, MAKSIMUMAGIRLIK, STOKKODU, ONCELIK, BOLGEKODU, ALTBOLGEKODU, TIPI) VALUES
   ('1', 'SHA', 1, 1, 1, 5000, '', '9', 'S', '01', 'RAF');
+
+-- ---- dispatch of a batch-tracked item (frmTerminalKontrolluSevk) ----
+-- purchase receipt G/2 of batch P2024 of STK003 into depot 1 without a lot number, as the lines of a batch-only item
+-- (sto_detay_takip 1) carry it: order A/1's STK003 line is shipped from it
+INSERT INTO STOK_HAREKETLERI (sth_Guid, sth_tarih, sth_tip, sth_cins, sth_normal_iade, sth_evraktip, sth_evrakno_seri, sth_evrakno_sira, sth_satirno, sth_stok_kod,
+  sth_cari_kodu, sth_miktar, sth_tutar, sth_vergi, sth_giris_depo_no, sth_cikis_depo_no, sth_parti_kodu, sth_lot_no, sth_create_date) VALUES
+  ('3F2504E0-4F89-11D3-9A0C-0305E82C2401', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-7 days'), 0, 0, 0, 13, 'G', 2, 0, 'STK003', '320.01.001', 6, 600, 6, 1, 1, 'P2024', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-7 days'));
