@@ -35,21 +35,14 @@ namespace WS.Tests
                     Assert.Equal("TK001", TerminalOrtami.Kontrol<TextBox>(frm, "txtMusteriKodu").Text);
                     Assert.Equal("SN0001", TerminalOrtami.Kontrol<TextBox>(frm, "txtCihazSeriNumarasi").Text);
                     TerminalOrtami.Kontrol<TabControl>(frm, "tabControl1").SelectedIndex = 1;
-                    TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkod");
-                    barkod.Text = "8690000000043";
-                    TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod);
-                    TextBox miktar = TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar");
-                    miktar.Text = "2";
-                    TerminalOrtami.Enter(frm, "txtMiktar_KeyDown", miktar);
+                    TerminalOrtami.Yaz(frm, "txtBarkod", "8690000000043");
+                    TerminalOrtami.Yaz(frm, "txtMiktar", "2");
                     satirlar = TerminalOrtami.Kontrol<ListView>(frm, "lvListeUstBilgi").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + " " + i.SubItems[3].Text).ToList();
                     frm.Close();
                 });
                 // as the menu button does (the menu's licence-checking Load not run)
-                using (frmTerminalAnaMenu menu = new frmTerminalAnaMenu())
-                {
-                    TerminalOrtami.Alan<Timer>(menu, "timerOturumKontrol").Enabled = false;
+                using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
                     TerminalOrtami.Cagir(menu, "pictureBoxBakim_Click", menu, EventArgs.Empty);
-                }
 
                 Assert.Null(surucu.Hata);
                 Assert.Equal(0, surucu.KalanAdim);

@@ -18,15 +18,6 @@ namespace WS.Tests
     /// </summary>
     public class KontrolluSevkTestleri
     {
-        /// <summary>The menu as the terminal login creates it, its licence-checking Load not run (as TerminalMenuTestleri).</summary>
-        internal static frmTerminalAnaMenu Menu()
-        {
-            frmTerminalAnaMenu menu = new frmTerminalAnaMenu();
-            TerminalOrtami.Alan<WSOtomasyon.WebService>(menu, "ws").Url = frmTerminalGiris.WebServisUrl;
-            TerminalOrtami.Alan<Timer>(menu, "timerOturumKontrol").Enabled = false;
-            return menu;
-        }
-
         /// <summary>On the start screen: the customer's orders of the day listed, the order ticked, its lines shown.</summary>
         static void SiparisiSec(frmTerminalBekleyenSiparisler frm, string musteri, string seri)
         {
@@ -77,18 +68,14 @@ namespace WS.Tests
                     TextBox evrakSeri = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri");
                     evrakSeri.Text = seri;
                     TerminalOrtami.Cagir(frm, "txtEvrakSeri_LostFocus", evrakSeri, EventArgs.Empty);
-                    TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkod");
-                    barkod.Text = stok.Barkod;
-                    TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod);
-                    TextBox miktar = TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar");
-                    miktar.Text = "3";
-                    TerminalOrtami.Enter(frm, "txtMiktar_KeyDown", miktar);
+                    TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod);
+                    TerminalOrtami.Yaz(frm, "txtMiktar", "3");
                     kaydedilen = TerminalOrtami.Kontrol<ListView>(frm, "lvListeUstBilgiEvrak").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + " " + i.SubItems[3].Text).ToList();
                     frm.Close();
                 });
 
                 // as the menu button does
-                using (frmTerminalAnaMenu menu = Menu())
+                using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
                     TerminalOrtami.Cagir(menu, "btnSiparisSevk_Click", menu, EventArgs.Empty);
 
                 Assert.Null(surucu.Hata);
@@ -127,7 +114,7 @@ namespace WS.Tests
                 });
 
                 // as the menu button does
-                using (frmTerminalAnaMenu menu = Menu())
+                using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
                     TerminalOrtami.Cagir(menu, "btnKontrolluMalGirisiIthalat_Click", menu, EventArgs.Empty);
 
                 Assert.Null(surucu.Hata);
@@ -174,15 +161,13 @@ namespace WS.Tests
                 surucu.Adim<frmTerminalKontrolluSevkETicaret>(frm =>
                 {
                     TerminalOrtami.Kontrol<TextBox>(frm, "txtAdresKodu").Text = "A-01-01";
-                    TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkod");
-                    barkod.Text = stok.Barkod;
-                    TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod);
+                    TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod);
                     TerminalOrtami.Enter(frm, "txtMiktar_KeyDown", TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar"));
                     frm.Close();
                 });
 
                 // as the menu button "E-Ticaret Sipariş Toplama" does
-                using (frmTerminalAnaMenu menu = Menu())
+                using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
                     TerminalOrtami.Cagir(menu, "btnEticaretSiparisToplama_Click", menu, EventArgs.Empty);
 
                 Assert.Null(surucu.Hata);
@@ -230,15 +215,11 @@ namespace WS.Tests
                             TerminalOrtami.Cagir(frm, "txtEvrakSeri_LostFocus", evrakSeri, EventArgs.Empty);
                             adres.Text = "A-01-01";
                         }
-                        TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkod");
-                        barkod.Text = stok.Barkod;
-                        TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod);
-                        TextBox adet = TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar");
-                        adet.Text = miktar;
-                        TerminalOrtami.Enter(frm, "txtMiktar_KeyDown", adet);
+                        TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod);
+                        TerminalOrtami.Yaz(frm, "txtMiktar", miktar);
                         frm.Close();
                     });
-                    using (frmTerminalAnaMenu menu = Menu())
+                    using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
                         TerminalOrtami.Cagir(menu, "btnSiparisSevk_Click", menu, EventArgs.Empty);
                 };
 
@@ -275,17 +256,13 @@ namespace WS.Tests
                     {
                         TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
                         TerminalOrtami.Cagir(frm, "btnYeniFis_Click", null, EventArgs.Empty);
-                        TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkod");
-                        barkod.Text = "8690000000043";
-                        TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod);
-                        TextBox miktar = TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar");
-                        miktar.Text = "2";
-                        TerminalOrtami.Enter(frm, "txtMiktar_KeyDown", miktar);
+                        TerminalOrtami.Yaz(frm, "txtBarkod", "8690000000043");
+                        TerminalOrtami.Yaz(frm, "txtMiktar", "2");
                         frm.Close();
                     });
 
                     // as the menu button "Millileştirme" does, with the import's exim code
-                    using (frmTerminalAnaMenu menu = Menu())
+                    using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
                     {
                         TerminalOrtami.Alan<TextBox>(menu, "txtEximKodu").Text = "EX2024001";
                         TerminalOrtami.Cagir(menu, "btnMillilestirme_Click", menu, EventArgs.Empty);
@@ -336,17 +313,13 @@ namespace WS.Tests
                         TextBox evrakSeri = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri");
                         evrakSeri.Text = seri;
                         TerminalOrtami.Cagir(frm, "txtEvrakSeri_LostFocus", evrakSeri, EventArgs.Empty);
-                        TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkod");
-                        barkod.Text = "8690000000036";
-                        TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod);
-                        TextBox miktar = TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar");
-                        miktar.Text = "2";
-                        TerminalOrtami.Enter(frm, "txtMiktar_KeyDown", miktar);
+                        TerminalOrtami.Yaz(frm, "txtBarkod", "8690000000036");
+                        TerminalOrtami.Yaz(frm, "txtMiktar", "2");
                         frm.Close();
                     });
 
                     // as the menu button does
-                    using (frmTerminalAnaMenu menu = Menu())
+                    using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
                         TerminalOrtami.Cagir(menu, "btnSiparisSevk_Click", menu, EventArgs.Empty);
 
                     Assert.Null(surucu.Hata);

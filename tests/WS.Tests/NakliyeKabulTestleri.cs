@@ -23,11 +23,8 @@ namespace WS.Tests
                 TerminalOrtami.GirisYapilmis("depo", "");
                 Terminal_NakliyeDepolar.depolistesi.Clear();
                 new Terminal_NakliyeDepolar().IListDepoListesiYukle();
-                using (frmTerminalAnaMenu menu = new frmTerminalAnaMenu())
-                {
-                    TerminalOrtami.Alan<Timer>(menu, "timerOturumKontrol").Enabled = false;
+                using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
                     Assert.Empty(MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(menu, "btnGelenNakliyeKontrol_Click", menu, EventArgs.Empty)));
-                }
                 Form frm = Application.OpenForms.OfType<Nakliye.GelenNakliyeKontrol.frmTerminalGelenKontrolluNakliyeBaslangic>().Last();
                 try
                 {

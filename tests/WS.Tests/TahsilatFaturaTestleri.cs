@@ -40,7 +40,7 @@ namespace WS.Tests
                 surucu.Adim<frmTerminalRehberGenel>(frm => TerminalOrtami.Kontrol<Button>(frm, "btnSecVeDevamEt").PerformClick());
                 try
                 {
-                    using (frmTerminalAnaMenu menu = KontrolluSevkTestleri.Menu())
+                    using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
                         TerminalOrtami.Cagir(menu, "btnTahsilat_Click", menu, EventArgs.Empty);
 
                     Assert.Null(surucu.Hata);
@@ -70,18 +70,14 @@ namespace WS.Tests
                     sira = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text;
                     TerminalOrtami.Kontrol<TextBox>(frm, "txtMusteriKodu").Text = "120.01.001";
                     TerminalOrtami.Kontrol<TabControl>(frm, "tabControl1").SelectedIndex = 1;
-                    TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtBarkod");
-                    barkod.Text = "8690000000012";
-                    TerminalOrtami.Enter(frm, "txtBarkod_KeyDown", barkod);
+                    TerminalOrtami.Yaz(frm, "txtBarkod", "8690000000012");
                     fiyat = TerminalOrtami.Kontrol<TextBox>(frm, "txtFiyat").Text;
-                    TextBox miktar = TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar");
-                    miktar.Text = "2";
-                    TerminalOrtami.Enter(frm, "txtMiktar_KeyDown", miktar);
+                    TerminalOrtami.Yaz(frm, "txtMiktar", "2");
                     frm.Close();
                 });
                 try
                 {
-                    using (frmTerminalAnaMenu menu = KontrolluSevkTestleri.Menu())
+                    using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
                         TerminalOrtami.Cagir(menu, "btnToptanSatisFaturasi_Click", menu, EventArgs.Empty);
 
                     Assert.Null(surucu.Hata);

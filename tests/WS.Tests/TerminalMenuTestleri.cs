@@ -178,7 +178,7 @@ namespace WS.Tests
 
                 List<string> hatali = new List<string>();
                 List<string> tiklanan = new List<string>();
-                using (frmTerminalAnaMenu menu = Menu())
+                using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
                 {
                     TabControl sekmeler = Alan<TabControl>(menu, "tabControl1");
                     foreach (Control c in Tiklanabilirler(menu))
@@ -226,7 +226,7 @@ namespace WS.Tests
                 // The close buttons close the menu (a fresh one each).
                 foreach (string ad in Kapatanlar)
                 {
-                    frmTerminalAnaMenu menu = Menu();
+                    frmTerminalAnaMenu menu = TerminalOrtami.Menu();
                     tiklanan.Add(ad);
                     Sonuc sonuc = simdiki = new Sonuc();
                     Tikla(Alan<Control>(menu, ad), sonuc, hatalar);
@@ -289,15 +289,6 @@ namespace WS.Tests
             new Terminal_Antrepolar().IListDepoListesiYukle();
             frmTerminalGiris.dinamikDepoAktif = true;
             frmTerminalGiris.uretimAktif = true;
-        }
-
-        /// <summary>The menu as OturumAc creates it; of its Load only the first line runs (the service address), not the licence check.</summary>
-        static frmTerminalAnaMenu Menu()
-        {
-            frmTerminalAnaMenu menu = new frmTerminalAnaMenu();
-            Alan<WSOtomasyon.WebService>(menu, "ws").Url = frmTerminalGiris.WebServisUrl;
-            Alan<System.Windows.Forms.Timer>(menu, "timerOturumKontrol").Enabled = false;
-            return menu;
         }
 
         /// <summary>The menu's controls with something wired to their Click, in field order.</summary>

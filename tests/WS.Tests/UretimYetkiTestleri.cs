@@ -20,11 +20,8 @@ namespace WS.Tests
             {
                 TerminalOrtami.GirisYapilmis("2", "");
                 frmTerminalGiris.uretimAktif = true;   // as a login with the production licence leaves it
-                using (frmTerminalAnaMenu menu = new frmTerminalAnaMenu())
-                {
-                    TerminalOrtami.Alan<Timer>(menu, "timerOturumKontrol").Enabled = false;
+                using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
                     TerminalOrtami.Cagir(menu, "btnUretim_Click", menu, EventArgs.Empty);
-                }
                 frm = Application.OpenForms.OfType<frmTerminalUretim>().Last();
                 // the series of the earlier production slip, and the next number
                 Assert.Equal("U", TerminalOrtami.Kontrol<Label>(frm, "lblEvrakSeri").Text);
