@@ -413,7 +413,7 @@ namespace VallaRo
                 komut1.Parameters.AddWithValue("@stokKodu", stokKodu.TrimEnd());
                 SqlDataReader oku = komut1.ExecuteReader();
                 bKat = 0;
-                bAgirlik = 0;
+                bAgirlik = 1;
                 fiyati = 0;
                 if (oku.Read())
                 {
@@ -433,7 +433,7 @@ namespace VallaRo
                 // connection, so the order here only keeps the reader from staying open across it.
                 Baglanti1.Close();
                 // When stokFiyatiNe returns its "0" default, the result is 0. A missing stock row
-                // leaves factor and weight at 0, which yields 0 even when a price exists.
+                // leaves the factor at 0 and the weight at 1, which yields 0 even when a price exists.
                 fiyati = float.Parse(stokFiyatiNe(stokKodu,depoKodu));
                 sonuc = ((fiyati*bKat)/bAgirlik).ToString();
             }
@@ -1271,6 +1271,7 @@ namespace VallaRo
             catch
             {
                 Baglanti1.Close();
+                System.Windows.Forms.MessageBox.Show("İşlem Yapılamadı", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
        
             }
         }
