@@ -70,8 +70,8 @@ namespace VallaRo
                         }
                     }
             }
-            catch
-            { ; }
+            catch (Exception ex)
+            { MessageBox.Show("Depo listesi yüklenemedi: " + ex.Message); }
            
         }
         public static string DepoAdiNe(string depoID) // bir depo ID'si girince depo adını döner..
