@@ -61,7 +61,7 @@ FROM     dbo.STOK_SEKTORLERI";
         /// </summary>
         public static string sqlSatisRaporlari =
 @"SELECT dbo.STOK_HAREKETLERI.sth_RECno AS Id, dbo.STOK_HAREKETLERI.sth_miktar AS Miktar, 
-                  dbo.STOK_HAREKETLERI.sth_tutar / dbo.STOK_HAREKETLERI.sth_miktar AS BirimFiyat, dbo.STOK_HAREKETLERI.sth_iskonto1 AS Iskonto, 
+                  dbo.STOK_HAREKETLERI.sth_tutar / NULLIF(dbo.STOK_HAREKETLERI.sth_miktar, 0) AS BirimFiyat, dbo.STOK_HAREKETLERI.sth_iskonto1 AS Iskonto, 
                   dbo.STOK_HAREKETLERI.sth_tutar AS Tutar,
 				  dbo.STOK_HAREKETLERI.sth_tarih AS Tarih, dbo.STOKLAR.sto_RECno AS StokId,
 				  sto_kod As StokKodu,
