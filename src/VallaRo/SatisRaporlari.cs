@@ -287,8 +287,8 @@ namespace VallaRo
 				// The range starts at midnight of the start date and ends at 23:59:00 of the end
 				// date. BETWEEN includes both ends, so 2024-03-01 to 2024-03-02 covers 2024-03-01
 				// 00:00:00 through 2024-03-02 23:59:00.
-				tarih1 = string.Format("{0:yyyy-MM-dd 00:00:00}", frmPatronRaporu.BaslangicTarihi);
-				tarih2 = string.Format("{0:yyyy-MM-dd 23:59:00}", frmPatronRaporu.BitisTarihi);
+				tarih1 = string.Format("{0:yyyy-MM-ddT00:00:00}", frmPatronRaporu.BaslangicTarihi);
+				tarih2 = string.Format("{0:yyyy-MM-ddT23:59:00}", frmPatronRaporu.BitisTarihi);
 				string sqlstr = "Select * From Sales Where Tarih BETWEEN @tarih1 AND @tarih2";
 				SqlCommand scmd = new SqlCommand(sqlstr,conn);
 				// The dates go in as strings, so the server converts them to the column's type.
