@@ -55,7 +55,9 @@ namespace VallaRo
                     // The integer part is reparsed, so leading zeros are dropped: "007,5" gives
                     // "7". If the parsed text is shorter than the original, the length above grows
                     // and the Substring below can run past the end, which falls into the catch.
-                    tamKismi = float.Parse(sayi.Substring(0, indexOf)).ToString();
+                    string tamMetin = sayi.Substring(0, indexOf);
+                    tamKismi = decimal.Parse(tamMetin).ToString();
+                    if (tamMetin.Trim().StartsWith("-") && !tamKismi.StartsWith("-")) tamKismi = "-" + tamKismi;
                     // This length is measured on the padded string minus the reparsed integer
                     // part, so it is larger than the real fraction. Example: "12,5" becomes
                     // "12,50000", tamKismi "12", giving 8 - 2 - 1 = 5.
