@@ -30,9 +30,9 @@ namespace VallaRo
 
         private void DashBoard()
         {
-            // The whole dashboard is filled only for a SUPERVISOR or for the user named "mirolia".
+            // The whole dashboard is filled only for a SUPERVISOR.
             // Otherwise every label keeps its previous text.
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 DateTime rapor1 = dtRapor1.Value;
                 DateTime rapor2 = dtRapor2.Value;
@@ -72,7 +72,7 @@ namespace VallaRo
                 lblOnaysizSiparisler.AccessibleDescription = sql;
                 // This check repeats the outer one, so the amount labels are filled under exactly
                 // the same condition as the counts.
-                if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+                if (KullaniciYetkileri.SUPERVISOR == 1)
                 {
 
 
@@ -107,7 +107,7 @@ namespace VallaRo
                 lblOnaysizSatinAlmaSparisleri.AccessibleDescription = sql;
 
 
-                if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+                if (KullaniciYetkileri.SUPERVISOR == 1)
                 {
 
                     sql = "SET DATEFORMAT ymd SELECT  SUM(sip_tutar*sip_doviz_kuru) AS SONUC from SIPARISLER WHERE sip_tarih BETWEEN '" + rapor1Tarih + "' AND '" + rapor2Tarih + "' and sip_tip=1 and sip_cins=0 and sip_OnaylayanKulNo>0 and sip_kapat_fl=0";
@@ -158,9 +158,9 @@ namespace VallaRo
                 lblBugunkuSevkiyatlar.Text = "Bugünkü Sevkiyatlar : " + string.Format("{0:0.00}", sorgudanSayiDondur(sql));
                 lblBugunkuSevkiyatlar.AccessibleDescription = sql;
 
-                // This adds the condition that ordered quantity is below delivered quantity, on
+                // This adds the condition that ordered quantity is above delivered quantity, on
                 // top of the pending-shipment filters.
-                sql = "SET DATEFORMAT ymd SELECT COUNT(*) AS SONUC FROM (SELECT  DISTINCT sip_evrakno_seri,sip_evrakno_sira from SIPARISLER WHERE sip_teslim_tarih BETWEEN '" + rapor1Tarih + "' AND '" + rapor2Tarih + "' and sip_tip=0 and sip_cins=0 and sip_OnaylayanKulNo>0 and sip_kapat_fl=0 and sip_miktar<sip_teslim_miktar) T1";
+                sql = "SET DATEFORMAT ymd SELECT COUNT(*) AS SONUC FROM (SELECT  DISTINCT sip_evrakno_seri,sip_evrakno_sira from SIPARISLER WHERE sip_teslim_tarih BETWEEN '" + rapor1Tarih + "' AND '" + rapor2Tarih + "' and sip_tip=0 and sip_cins=0 and sip_OnaylayanKulNo>0 and sip_kapat_fl=0 and sip_miktar>sip_teslim_miktar) T1";
                 lblGecikenSevkiyatlar.Text = "Gecikmiş Sevkiyatlar : " + string.Format("{0:0.00}", sorgudanSayiDondur(sql));
                 lblGecikenSevkiyatlar.AccessibleDescription = sql;
 
@@ -369,12 +369,12 @@ namespace VallaRo
 
         #region Menü 
         /// <summary>
-        /// Every menu handler below opens its screen only for a SUPERVISOR or for the user "mirolia".
+        /// Every menu handler below opens its screen only for a SUPERVISOR.
         /// For anyone else the click does nothing.
         /// </summary>
         private void yetkilendirmelerToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 frmYetkilendirmeler frm = new frmYetkilendirmeler();
                 frm.Show();
@@ -383,7 +383,7 @@ namespace VallaRo
 
         private void adresTanımlarıToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 frmAdresTanimlari frm = new frmAdresTanimlari();
                 frm.Show();
@@ -392,7 +392,7 @@ namespace VallaRo
 
         private void kullanıcıTanımlamalarıToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 frmKullanicilar frm = new frmKullanicilar();
                 frm.Show();
@@ -401,7 +401,7 @@ namespace VallaRo
 
         private void mesajlaşmaİşlemleriToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 frmMesajlasma frm = new frmMesajlasma();
                 frm.Show();
@@ -410,7 +410,7 @@ namespace VallaRo
 
         private void serbestRaporDizaynToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 frmSerbestRaporDizayn frm = new frmSerbestRaporDizayn();
                 frm.Show();
@@ -419,7 +419,7 @@ namespace VallaRo
 
         private void raporlarToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 frmSerbestRaporlar frm = new frmSerbestRaporlar();
                 frm.Show();
@@ -428,7 +428,7 @@ namespace VallaRo
 
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 frmKayitliSablonlar frm = new frmKayitliSablonlar();
                 frm.Show();
@@ -437,7 +437,7 @@ namespace VallaRo
 
         private void yazıcıTanımlarıToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 frmTerminalTanimlari frm = new frmTerminalTanimlari();
                 frm.Show();
@@ -454,7 +454,7 @@ namespace VallaRo
 
         private void mikrodanDepoEşitlemeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 frmDepoKesinlestirme frm = new frmDepoKesinlestirme();
                 frm.Show();
@@ -463,7 +463,7 @@ namespace VallaRo
 
         private void rafEtiketiTasarımToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
 
                 RafEtiketi frm = new RafEtiketi();
@@ -476,7 +476,7 @@ namespace VallaRo
 
         private void sevkiyatEtiketiTasarımToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
 
                 EtiketSablonlari.SevkiyatEtiketi frm = new EtiketSablonlari.SevkiyatEtiketi();
@@ -487,7 +487,7 @@ namespace VallaRo
 
         private void siparişTasarımToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 // The filter on an empty series and sequence 1 limits the data to a single
                 // document. This gives the designer the joined column set without loading the
@@ -506,7 +506,7 @@ namespace VallaRo
 
         private void irsaliyeTasarımToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 secilenSorguCumlesi = "SELECT SH.*,M.*,S.*,MA.* FROM STOK_HAREKETLERI SH,CARI_HESAPLAR M,STOKLAR S,CARI_HESAP_ADRESLERI MA WHERE MA.adr_cari_kod=M.cari_kod AND SH.sth_stok_kod=S.sto_kod and SH.sth_cari_kodu=M.cari_kod AND SH.sth_evraktip=1 and SH.sth_cins=1 AND SH.sth_normal_iade=0 AND SH.sth_tip=0 and SH.sth_evrakno_seri='' AND SH.sth_evrakno_sira=1";
 
@@ -520,7 +520,7 @@ namespace VallaRo
 
         private void dATTasarımToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 secilenSorguCumlesi = "SELECT SH.*,S.* FROM STOK_HAREKETLERI SH,STOKLAR S WHERE SH.sth_stok_kod=S.sto_kod AND SH.sth_evraktip=1 and SH.sth_cins=1 AND SH.sth_normal_iade=0 AND SH.sth_tip=0 and SH.sth_evrakno_seri='' AND SH.sth_evrakno_sira=1";
 
@@ -534,7 +534,7 @@ namespace VallaRo
 
         private void faturaTasarımToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 secilenSorguCumlesi = "SELECT SH.*,M.*,S.*,MA.* FROM STOK_HAREKETLERI SH,CARI_HESAPLAR M,STOKLAR S,CARI_HESAP_ADRESLERI MA WHERE MA.adr_cari_kod=M.cari_kod AND SH.sth_stok_kod=S.sto_kod and SH.sth_cari_kodu=M.cari_kod AND SH.sth_evraktip=1 and SH.sth_cins=1 AND SH.sth_normal_iade=0 AND SH.sth_tip=0 and SH.sth_evrakno_seri='' AND SH.sth_evrakno_sira=1";
 
@@ -572,7 +572,7 @@ namespace VallaRo
 
         private void rafEtiketiDikTasarımToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 RafEtiketiDik frm = new RafEtiketiDik();
                 frm.ShowDesigner(UserLookAndFeel.Default, DesignDockPanelType.PropertyGrid | DesignDockPanelType.ReportExplorer);
@@ -581,7 +581,7 @@ namespace VallaRo
 
         private void lüEtiketToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 Etiket4li frm = new Etiket4li();
                 frm.ShowDesigner(UserLookAndFeel.Default, DesignDockPanelType.PropertyGrid | DesignDockPanelType.ReportExplorer);
@@ -590,7 +590,7 @@ namespace VallaRo
 
         private void liEtiketToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 Etiket5li frm = new Etiket5li();
                 frm.ShowDesigner(UserLookAndFeel.Default, DesignDockPanelType.PropertyGrid | DesignDockPanelType.ReportExplorer);
@@ -600,7 +600,7 @@ namespace VallaRo
 
         private void büyükEtiketToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 BuyukEtiket frm = new BuyukEtiket();
                 frm.ShowDesigner(UserLookAndFeel.Default, DesignDockPanelType.PropertyGrid | DesignDockPanelType.ReportExplorer);
@@ -609,7 +609,7 @@ namespace VallaRo
 
         private void küçükEtiketToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 KucukEtiket frm = new KucukEtiket();
                 frm.ShowDesigner(UserLookAndFeel.Default, DesignDockPanelType.PropertyGrid | DesignDockPanelType.ReportExplorer);
@@ -618,7 +618,7 @@ namespace VallaRo
 
         private void dağıtıcıEtiketiToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 DagiticiEtiket frm = new DagiticiEtiket();
                 frm.ShowDesigner(UserLookAndFeel.Default, DesignDockPanelType.PropertyGrid | DesignDockPanelType.ReportExplorer);
@@ -627,7 +627,7 @@ namespace VallaRo
 
         private void şablonTasarımlarıToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 frmKayitliSablonlar frm = new frmKayitliSablonlar();
                 frm.Show();
