@@ -147,11 +147,11 @@ namespace VallaRo
                 DevExpress.XtraCharts.Series seriesPie = new DevExpress.XtraCharts.Series("Degerler", DevExpress.XtraCharts.ViewType.Doughnut);
                 seriesPie.LabelsVisibility = DevExpress.Utils.DefaultBoolean.True;
                 seriesPie.Visible = true;
-                // The slice labelled as the ordered amount holds the delivered share, and the
-                // slice labelled as the delivered amount holds the rest. Both slices always add up
+                // The slice labelled as the delivered amount holds the delivered share, and the
+                // slice labelled as the ordered amount holds the rest. Both slices always add up
                 // to 1, so only the proportion is drawn.
-                seriesPie.Points.Add(new DevExpress.XtraCharts.SeriesPoint("Sipariş Tutarı", new double[] { oran }));
-                seriesPie.Points.Add(new DevExpress.XtraCharts.SeriesPoint("Teslim Tutarı", new double[] { 1 - oran }));
+                seriesPie.Points.Add(new DevExpress.XtraCharts.SeriesPoint("Sipariş Tutarı", new double[] { 1 - oran }));
+                seriesPie.Points.Add(new DevExpress.XtraCharts.SeriesPoint("Teslim Tutarı", new double[] { oran }));
 
                 chartPieSiparisKarsilamaOraniTutarsal.Series.Add(seriesPie);
 
