@@ -29,7 +29,7 @@ namespace VallaRo
         private void mikroStoklariniAktar()
          {
              int evraksira = 0;
-             string depoNo = cmbDepo.Items[cmbDepo.SelectedIndex].ToString();
+             string depoNo = cmbDepo.SelectedIndex >= 0 ? cmbDepo.Items[cmbDepo.SelectedIndex].ToString() : cmbDepo.Text;
              SqlConnection conn = new SqlConnection(frmGiris.connString);
              
              try
