@@ -538,12 +538,12 @@ namespace VallaRo
                 txtTedarikci.BackColor = Color.Red;
                 txtTedarikci.Focus();
             }
-            else if (txtPartiKodu.Text == "")
+            else if (txtPartiKodu.Text == "" && (sto_detay_takip == 1 || sto_detay_takip == 2))
             {
                 txtPartiKodu.BackColor = Color.Red;
                 txtPartiKodu.Focus();
             }
-            else if (txtLotNo.Text == "")
+            else if (txtLotNo.Text == "" && sto_detay_takip == 2)
             {
                 txtLotNo.BackColor = Color.Red;
                 txtLotNo.Focus();
@@ -564,9 +564,15 @@ namespace VallaRo
                 txtMiktar.SelectAll();
                 txtMiktar.Focus();
             }
+            else if (txtEtiketMiktari.Text == "")
+            {
+                txtEtiketMiktari.SelectAll();
+                txtEtiketMiktari.Focus();
+            }
             else
             {
-                if (double.Parse(txtMiktar.Text) < 0)
+                double miktarKontrol;
+                if (!double.TryParse(txtMiktar.Text, out miktarKontrol) || miktarKontrol < 0)
                 {
                     txtMiktar.BackColor = Color.Red;
                     txtMiktar.SelectAll();
@@ -595,13 +601,14 @@ namespace VallaRo
                     }
                     else if (sto_detay_takip == 2)
                     {
+                        int lotKontrol;
                         if (txtPartiKodu.Text == "")
                         {
                             txtPartiKodu.BackColor = Color.Red;
                             txtPartiKodu.Focus();
                             return;
                         }
-                        else if (txtLotNo.Text == "")
+                        else if (!int.TryParse(txtLotNo.Text, out lotKontrol))
                         {
                             txtLotNo.BackColor = Color.Red;
                             txtLotNo.Focus();
@@ -701,7 +708,7 @@ namespace VallaRo
                     terminalNo = oku["TERMINALNO"].ToString().Trim();
                     objConn2.Open();
                     System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(
-                        "Select * FROM MBTETIKETLER WHERE AKTIF=1 AND TERMINALNO=@TERMINALNO", objConn2);
+                        "Select * FROM MBTETIKETLER WHERE AKTIF=1 AND SABLONADI IN ('ALBA') AND TERMINALNO=@TERMINALNO", objConn2);
                     cmd.Parameters.AddWithValue("@TERMINALNO", terminalNo);
                     System.Data.SqlClient.SqlDataReader oku2 = cmd.ExecuteReader();
                     int i = 0;
@@ -731,6 +738,7 @@ namespace VallaRo
                         spk.KontrolTarihi = string.Format("{0:dd-MM-yyyy}", DateTime.Parse(kTarihi));
                         spk.Miktar = miktar;
 
+                        etiketClass = new EtiketSablonlari.PartiLotEtiketiAlbaClass();
                         etiketClass.Lists.Add(spk);
 
                         int etiketMiktari = int.Parse(oku2["ETIKETMIKTARI"].ToString());
@@ -738,6 +746,7 @@ namespace VallaRo
                         {
                             etiketMiktari = 1;
                         }
+                        bool yazdirmaHatasi = false;
                         for (int k = 0; k < etiketMiktari; k++)
                         {
                             //stokBirimi
@@ -756,14 +765,18 @@ namespace VallaRo
                             }
                             catch
                             {
+                                yazdirmaHatasi = true;
                             }
                         }
+                        if (!yazdirmaHatasi)
+                        {
                         objConn3.Open();
                         System.Data.SqlClient.SqlCommand cmdUpdate = new System.Data.SqlClient.SqlCommand
                             ("UPDATE MBTETIKETLER SET AKTIF=0 WHERE ID=@ID", objConn3);
                         cmdUpdate.Parameters.AddWithValue("@ID", oku2["ID"]);
                         cmdUpdate.ExecuteNonQuery();
                         objConn3.Close();
+                        }
 
                         i++;
 
