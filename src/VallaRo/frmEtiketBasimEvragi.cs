@@ -499,9 +499,9 @@ namespace VallaRo
                 {
                     if (numberText != "")
                     {
-                        // This parse only validates the text. A value like "1.5" passes here but
-                        // makes the Int32.Parse below throw.
-                        float number = float.Parse(numberText);
+                        // This parse only validates the text as a whole number for the Int32.Parse
+                        // below.
+                        int number = Int32.Parse(numberText);
                         txtEvrakSira.BackColor = Color.White;
                     }
                 }
@@ -593,10 +593,10 @@ namespace VallaRo
                 EtiketIslemleri.PALETNO = Int32.Parse((gridView1.GetRowCellValue(satirID, gridColumnPALETNO)).ToString());
 
                 string AMBALAJTIPI = "";
-                AMBALAJTIPI = cmbAmbalajTipi.Text.Substring(0, 1);
+                AMBALAJTIPI = Islemler.degerBosIse(EtiketIslemleri.AMBALAJSEKLI, " ").Substring(0, 1);
 
                 
-                string ALTERNATIFKOD = Islemler.kolonOku("sa_alternatifkod", "STOK_ALTERNATIFLERI", " WHERE sa_kod='" + sqlMetinDegeri(txtStokKodu.Text) + "'");
+                string ALTERNATIFKOD = Islemler.kolonOku("sa_alternatifkod", "STOK_ALTERNATIFLERI", " WHERE sa_kod='" + sqlMetinDegeri(EtiketIslemleri.STOKKODU) + "'");
                 ALTERNATIFKOD = Islemler.degerBosIse(ALTERNATIFKOD, " ");
 
 
@@ -732,11 +732,13 @@ namespace VallaRo
             {
                 txtPartiKodu.BackColor = Color.Red;
                 txtPartiKodu.Focus();
+                return;
             }
             else if (stokDetayTakip == "2" && txtPartiKodu.Text == "")
             {
                 txtPartiKodu.BackColor = Color.Red;
                 txtPartiKodu.Focus();
+                return;
             }
             else if (stokDetayTakip == "1" || stokDetayTakip == "2")
             {
@@ -765,7 +767,7 @@ namespace VallaRo
 
             // The card check uses lot "1" whatever is typed, while the card is created with the
             // typed lot, with 0 turned into 1.
-            if (Islemler.partiLotKartiVarmi(txtPartiKodu.Text, "1", txtStokKodu.Text) == false && (stokDetayTakip == "1" || stokDetayTakip == "2"))
+            if (txtPartiKodu.Text != "" && Islemler.partiLotKartiVarmi(txtPartiKodu.Text, "1", txtStokKodu.Text) == false && (stokDetayTakip == "1" || stokDetayTakip == "2"))
             {
 
                 int LOTNO = Int32.Parse(txtLotNo.Text);
@@ -837,12 +839,12 @@ namespace VallaRo
 
             if (cmbAmbalajTipi.Text == "ORIJINAL")
             {
-                KUTUMIKTARI = Islemler.kolonOku("sto_birim3_katsayi", "STOKLAR", " WHERE sto_kod='" + sqlMetinDegeri(txtStokKodu.Text) + "'");
+                KUTUMIKTARI = Islemler.kolonOku("sto_birim4_katsayi", "STOKLAR", " WHERE sto_kod='" + sqlMetinDegeri(txtStokKodu.Text) + "'");
             }
             else
             {
 
-                KUTUMIKTARI = Islemler.kolonOku("sto_birim4_katsayi", "STOKLAR", " WHERE sto_kod='" + sqlMetinDegeri(txtStokKodu.Text) + "'");
+                KUTUMIKTARI = Islemler.kolonOku("sto_birim3_katsayi", "STOKLAR", " WHERE sto_kod='" + sqlMetinDegeri(txtStokKodu.Text) + "'");
             }
 
             if (KUTUMIKTARI == "")
