@@ -154,8 +154,8 @@ namespace VallaRo
         }
 
         /// <summary>
-        /// Returns true only when the statement ran. A SqlException becomes false and is not
-        /// rethrown, so the caller's catch never sees errors from these updates.
+        /// Returns true only when the statement ran. A SqlException is rethrown after the
+        /// connection is closed, so the caller's catch reports errors from these updates.
         /// </summary>
         private Boolean SQLCalistir(String sql, params SqlParameter[] parameters)
         {
@@ -180,6 +180,7 @@ namespace VallaRo
             {
                 conn.Close();
                 ret = false;
+                throw;
             }
             return ret;
         }
