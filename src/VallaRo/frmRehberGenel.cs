@@ -141,10 +141,10 @@ namespace VallaRo
             }
               
             }
-            catch
+            catch (Exception ex)
             {
                 baglan.Close();
-
+                MessageBox.Show(ex.Message);
             }
         }
 
