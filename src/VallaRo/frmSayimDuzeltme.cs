@@ -288,9 +288,10 @@ namespace VallaRo
                     sConnection.Close();
 
                 }
-                catch
+                catch (Exception ex)
                 {
                     sConnection.Close();
+                    MessageBox.Show(ex.Message, "Error");
                 }
 
             }
@@ -451,12 +452,12 @@ namespace VallaRo
 
                 string[] sqlCommandArray = new string[] { "SELECT T1.BARKODTEK,T1.STOKKODU,T1.PARTIKODU,T1.LOTNO,T1.DEPONO,T1.ADRESKODU,SUM(T1.MIKTAR) AS MIKTAR FROM ",
                                                            "( SELECT BARKODTEK,STOKKODU,PARTIKODU,LOTNO,DEPONO,ADRESKODU" ,
-                                                           " ,(CASE WHEN GIRISCIKISTIPI='C' THEN MIKTAR*-1 ELSE MIKTAR END) AS MIKTAR " ,
+                                                           " ,SUM(CASE WHEN GIRISCIKISTIPI='C' THEN MIKTAR*-1 ELSE MIKTAR END) AS MIKTAR " ,
                                                            " FROM MBTADRESYERLESIM WHERE BARKODTEK<>'' " ,
                                                            " AND BARKODTEK NOT IN (SELECT BARKODTEK FROM MBTADRESYERLESIM WHERE GIRISCIKISTIPI='C' AND EVRAKTIPI='SATISIRSALIYESI' AND BARKODTEK<>'' AND NOT BARKODTEK IS NULL) ",
                                                            " AND DEPONO=@DEPONO AND AKTIF=1" ,
-                                                           " GROUP BY BARKODTEK,STOKKODU,PARTIKODU,LOTNO,DEPONO,ADRESKODU,GIRISCIKISTIPI,MIKTAR) T1 " ,
-                                                           " WHERE BARKODTEK=@BARKODTEK AND ADRESKODU=@ADRESKODU GROUP BY T1.BARKODTEK,T1.STOKKODU,T1.PARTIKODU,T1.LOTNO,T1.DEPONO,T1.ADRESKODU,T1.MIKTAR HAVING T1.MIKTAR<>0" };
+                                                           " GROUP BY BARKODTEK,STOKKODU,PARTIKODU,LOTNO,DEPONO,ADRESKODU) T1 " ,
+                                                           " WHERE BARKODTEK=@BARKODTEK AND ADRESKODU=@ADRESKODU GROUP BY T1.BARKODTEK,T1.STOKKODU,T1.PARTIKODU,T1.LOTNO,T1.DEPONO,T1.ADRESKODU HAVING SUM(T1.MIKTAR)<>0" };
                 string sql = string.Concat(sqlCommandArray);
                 var sqlCommand = new SqlCommand(sql, connectionC);
                 sqlCommand.Parameters.AddWithValue("@DEPONO", kaynakDepo);
@@ -516,6 +517,7 @@ namespace VallaRo
                         string m_ADRESKODU = sqlRead["ADRESKODU"].ToString();
                         DateTime tar = DateTime.Parse(sqlRead["TARIH"].ToString());
                         lblMesaj.Text = sqlRead["sto_kod"].ToString() + " Kesinleştiriliyor... Bekleyiniz.....";
+                        bool kaydedildi = true;
                         // Untracked stock: the counted quantity is posted as an entry, with no
                         // batch or lot, and the barcode goes both into OKUTULANBARKOD and into
                         // BARKODTEK.
@@ -532,7 +534,7 @@ namespace VallaRo
                             string GCTIPI = "G";
                             string barkodTek = sqlRead["BARKODTEK"].ToString();
 
-                            AdresYerlesimKaydet("", "", "DINAMIK",
+                            kaydedildi = AdresYerlesimKaydet("", "", "DINAMIK",
                                          m_EVRAKSIRA,
                                          tar,
                                          DateTime.Now,
@@ -599,7 +601,7 @@ namespace VallaRo
                                                 if (BarkodTekSayilmismi(m_sth_cari_kodu, "DINAMIK",
                                                         m_EVRAKSIRA, barkodTek) == 0)
                                                 {
-                                                    AdresYerlesimKaydet("", "", "DINAMIK",
+                                                    kaydedildi = AdresYerlesimKaydet("", "", "DINAMIK",
                                                            m_EVRAKSIRA,
                                                            tar,
                                                            DateTime.Now,
@@ -616,7 +618,7 @@ namespace VallaRo
                                             }
                                             else
                                             {
-                                                AdresYerlesimKaydet("", "", "DINAMIK",
+                                                kaydedildi = AdresYerlesimKaydet("", "", "DINAMIK",
                                                     m_EVRAKSIRA,
                                                     tar,
                                                     DateTime.Now,
@@ -638,7 +640,7 @@ namespace VallaRo
                                             // "C" above for non-positive differences.
                                             if (FRKMIKTAR < 0) FRKMIKTAR = -1 * FRKMIKTAR;
 
-                                            AdresYerlesimKaydet("", "", "DINAMIK",
+                                            kaydedildi = AdresYerlesimKaydet("", "", "DINAMIK",
                                                    m_EVRAKSIRA,
                                                    tar,
                                                    DateTime.Now,
@@ -655,9 +657,10 @@ namespace VallaRo
                                     }
                                 }
                             }
-                            catch
+                            catch (Exception ex)
                             {
-
+                                kaydedildi = false;
+                                MessageBox.Show(ex.Message, "Error");
                             }
                         }
                         else if (sqlRead["sto_detay_takip"].ToString() == "3")
@@ -672,7 +675,7 @@ namespace VallaRo
 
                             string GCTIPI = "G";
 
-                            AdresYerlesimKaydet("", "", "DINAMIK",
+                            kaydedildi = AdresYerlesimKaydet("", "", "DINAMIK",
                                    m_EVRAKSIRA,
                                    tar,
                                    DateTime.Now,
@@ -687,9 +690,9 @@ namespace VallaRo
                                    m_ADRESKODU, "", "000-000-00", "111-111-111", "ADRESLEME", GCTIPI, "NORMAL", 1, 0, "");
                         }
                         // Runs after whichever branch was taken, including the zero-difference
-                        // case and a failed post inside the 1/2 branch. That branch's catch
-                        // swallows the error, so the row is still deactivated. An unrecognised
-                        // sto_detay_takip value is also deactivated without posting.
+                        // case. A failed post leaves the row active. An unrecognised
+                        // sto_detay_takip value is deactivated without posting.
+                        if (!kaydedildi) continue;
                         Islemlerimiz.sqlCalistir("UPDATE MBTSAYIMLAR SET AKTIF=0 WHERE ID=" + ID, false, "", "");
 
                         m_SIRANO++;
