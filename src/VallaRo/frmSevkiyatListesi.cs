@@ -86,6 +86,10 @@ namespace VallaRo
                 // addresses.
                 depoFiltre = " AND SIP.sip_depono=@depoKodu AND AY.DEPONO=@depoKodu";
             }
+            else
+            {
+                depoFiltre = " AND AY.DEPONO=SIP.sip_depono";
+            }
 
             string seriFiltre = "";
             if (this.txtEvrakSeri.Text != "")
@@ -105,10 +109,9 @@ namespace VallaRo
                 aciklamaFiltre = " AND SIP.sip_aciklama=@aciklama";
             }
  
-            // Dates are inlined as MM/dd/yyyy text, so SQL Server parses them by its own date
-            // settings. Only the date part is sent, so the end day's orders are included only when
-            // their delivery time is midnight.
-            string tarihFiltre = " AND SIP.sip_teslim_tarih>='" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy") + "' AND SIP.sip_teslim_tarih<='" + this.dateTimePicker2.Value.ToString("MM/dd/yyyy") + "'";
+            // Dates are sent as typed parameters, so SQL Server's date settings do not matter. The
+            // end bound is the start of the day after the last date, so the whole end day is included.
+            string tarihFiltre = " AND SIP.sip_teslim_tarih>=@ilkTarih AND SIP.sip_teslim_tarih<@sonTarih ";
 
             string onay = "";
 
@@ -147,7 +150,7 @@ namespace VallaRo
                 // A timeout of zero means the command waits without limit, because the per-row
                 // address functions can make the query slow.
                 dataAdapter.SelectCommand.CommandTimeout = 0;
-                // All six parameters are always added, even when their filter text is absent from
+                // All the parameters are always added, even when their filter text is absent from
                 // the SQL. SqlClient ignores the extra ones, so the filter strings and this list
                 // must use the same names.
                 dataAdapter.SelectCommand.Parameters.AddWithValue("@sicilNo", cmbSicilNo.Text);
@@ -156,6 +159,8 @@ namespace VallaRo
                 dataAdapter.SelectCommand.Parameters.AddWithValue("@evrakSeri", txtEvrakSeri.Text);
                 dataAdapter.SelectCommand.Parameters.AddWithValue("@evrakSira", txtEvrakSira.Text);
                 dataAdapter.SelectCommand.Parameters.AddWithValue("@aciklama", cmbAciklama.Text);
+                dataAdapter.SelectCommand.Parameters.Add("@ilkTarih", SqlDbType.DateTime).Value = this.dateTimePicker1.Value.Date;
+                dataAdapter.SelectCommand.Parameters.Add("@sonTarih", SqlDbType.DateTime).Value = this.dateTimePicker2.Value.Date.AddDays(1);
                 dataAdapter.Fill(dataObjekt);
                 // Group footers stay visible so that the group sums configured on the view show
                 // even when a group is collapsed.
@@ -171,9 +176,10 @@ namespace VallaRo
                
                 
             }
-            catch
+            catch (Exception ex)
             {
                 conn.Close();
+                MessageBox.Show(ex.Message, "Error");
             }
         }
 
