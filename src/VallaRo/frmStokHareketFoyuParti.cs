@@ -109,15 +109,13 @@ namespace VallaRo
                     float num5 = 0f;
                     float num6 = 0f;
                     // SUM over a filter with no matching rows still returns one row, but with NULL
-                    // in both columns; ToString gives an empty string there and float.Parse
-                    // throws, which lands in the catch and leaves the three boxes showing their
-                    // earlier values.
+                    // in both columns; a NULL total is taken as zero.
                     if (reader.Read())
                     {
                         // float.Parse uses the current culture, so the decimal separator in the
                         // database value's text must match the machine's culture.
-                        num4 = float.Parse(reader["GMIKTAR"].ToString());
-                        num5 = float.Parse(reader["CMIKTAR"].ToString());
+                        num4 = (reader["GMIKTAR"] == DBNull.Value) ? 0f : float.Parse(reader["GMIKTAR"].ToString());
+                        num5 = (reader["CMIKTAR"] == DBNull.Value) ? 0f : float.Parse(reader["CMIKTAR"].ToString());
                     }
                     reader.Close();
                     connection.Close();
