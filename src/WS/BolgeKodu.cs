@@ -69,7 +69,7 @@ namespace WS
                     DataTable dtblLokasyonlar = dstLokasyonlar.Tables["MBTBOLGEKODLARI"];
                     DataRow drow;
                     drow = dtblLokasyonlar.NewRow();
-                    drow["BOLGEKODU"] = bolgeKodu;
+                    drow["BOLGEKODU"] = bolgeKodu.Trim();
                     drow["ACIKLAMA"] = aciklama;
                     dtblLokasyonlar.Rows.Add(drow);
                     // Constructing the builder hooks the generated INSERT/UPDATE commands into
@@ -83,7 +83,7 @@ namespace WS
                 {
                     baglanti.Open();
                     SqlDataAdapter adtr = new SqlDataAdapter("SELECT * FROM MBTBOLGEKODLARI WHERE BOLGEKODU=@bolgeKodu", frmServerGiris.connString);
-                    adtr.SelectCommand.Parameters.AddWithValue("@bolgeKodu", bolgeKodu);
+                    adtr.SelectCommand.Parameters.AddWithValue("@bolgeKodu", bolgeKodu.Trim());
                     DataSet dstLokasyonlar = new DataSet("Norvelia");
                     // FillSchema sets the table's primary key, which Rows.Find below needs.
                     // Without a key, Find throws MissingPrimaryKeyException.
@@ -93,7 +93,7 @@ namespace WS
                     DataRow drow;
                     // If no row matches, Find returns null and the next line raises a
                     // NullReferenceException outside the SqlException handler.
-                    drow = dtblLokasyonlar.Rows.Find(bolgeKodu);
+                    drow = dtblLokasyonlar.Rows.Find(bolgeKodu.Trim());
                     drow["ACIKLAMA"] = aciklama;
                     SqlCommandBuilder cmdb = new SqlCommandBuilder(adtr);
                     // The generated UPDATE sets only the changed ACIKLAMA column.
