@@ -101,7 +101,7 @@ namespace WS
                 int tarihFarki = SistemIslemleri.ikiGunFarkiCSharp(DateTime.Today, dtEvrakTarihi.Value);
                 int gunSayisi = int.Parse(SistemIslemleri.degerBosIse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.EVRAKGUNSAYISI.ToString(), "-1"), "0"));
 
-                if (gunSayisi > tarihFarki)
+                if (gunSayisi > 0 && tarihFarki > gunSayisi)
                 {
                     MessageBox.Show("Seçili evrakta Evrak Gun Sayısı : " + gunSayisi.ToString() + " günden geriye olamaz. !!!!", "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                     tabControl1.SelectedIndex = 0;
@@ -317,6 +317,8 @@ namespace WS
 
         private void EvrakUstBilgiKilitle(string depoNo, DateTime sayimTarihi, int tipi, int cinsi)
         {
+            string evrakSeri = txtEvrakSeri.Text;
+            string evrakSira = txtEvrakSira.Text;
             for (int i = 0; i < cmbDepo.Items.Count; i++)
             {
                 if (cmbDepo.Items[i].ToString().Contains(depoNo.ToString() + ";"))
@@ -326,6 +328,8 @@ namespace WS
                 }
             }
 
+            txtEvrakSeri.Text = evrakSeri;
+            txtEvrakSira.Text = evrakSira;
             txtMusteriKodu.Enabled = false;
             dtEvrakTarihi.Value = sayimTarihi;
             cmbDepo.Enabled = false;
@@ -673,6 +677,10 @@ namespace WS
                         ws.partiLotKaydet(stokKodu, partiKodu, int.Parse(lotNo));
                         ws.barkodKaydet(okutulanBarkod, stokKodu, partiKodu, lotNo);
 
+                    }
+                    else
+                    {
+                        Tipi = "";
                     }
                 }
 
@@ -1494,7 +1502,8 @@ namespace WS
                                     {
                                         #region Parti Lot Karti Açtırma
 
-                                        if (Terminal_KullaniciYetkileri.PARTI_LOT_KARTI == 1 || Terminal_KullaniciYetkileri.SUPERVISOR == 1)
+                                        bool partiLotKartiVar = ws.partiLotKartiVarmiStokKoduKontrol(txtStokKodu.Text, txtPartiKodu.Text, int.Parse(txtLotNo.Text));
+                                        if (!partiLotKartiVar && (Terminal_KullaniciYetkileri.PARTI_LOT_KARTI == 1 || Terminal_KullaniciYetkileri.SUPERVISOR == 1))
                                         {
                                             if (MessageBox.Show("Girmiş olduğunuz " + txtPartiKodu.Text + "-" + txtLotNo.Text + "\nParti Lot Kartı Mikro'ya kayıtlı değildir. Parti Lot Kartının Açılmasını ister misiniz?",
                                                 "Dikkat", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2).ToString().ToUpper() == "YES")
@@ -1511,7 +1520,7 @@ namespace WS
 
 
                                         }
-                                        else
+                                        else if (!partiLotKartiVar)
                                         {
                                             txtPartiKodu.BackColor = System.Drawing.Color.Red;
                                             txtPartiKodu.SelectAll();
@@ -1912,6 +1921,10 @@ namespace WS
                                             MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                         }
                                     }
+                                    else if (kaydetmeyeCalistirici[1] == "-1")
+                                    {
+                                        MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                                    }
 
                                     //Bilgiler Temzileniyor
                                     EvrakBaslangicDegerleri();
@@ -2127,6 +2140,7 @@ namespace WS
             {
                 if (MessageBox.Show("Seçili olan satır silinecektir.\nSeçiminizi onaylıyor musunuz?", "Soru", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
+                    string silinenSipGuid = ws.tablodanVeriOku("sth_sip_uid", "STOK_HAREKETLERI", " WHERE sth_Guid='" + SqlDegeri(secilenGuid) + "'");
                     if (ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "DELETE FROM STOK_HAREKETLERI WHERE sth_Guid='" + SqlDegeri(secilenGuid) + "'"))
                     {
                         #region Siparis Miktarlari Guncelleniyor
@@ -2135,7 +2149,7 @@ namespace WS
                         sSql = "--sipariş miktarını guncelle\r\ndeclare @sth_Guid nvarchar(50)\r\nDECLARE @sip_Guid nvarchar(50)\r\ndeclare @sth_miktar float ";
                         sSql += " ";
                         sSql += " set @sth_Guid='" + SqlDegeri(secilenGuid) + "'";
-                        sSql += " set @sth_miktar=0  \r\nselect @sip_Guid=sth_sip_uid from STOK_HAREKETLERI where sth_Guid=@sth_Guid\r\n\r\nif @sip_Guid<>'''' and @sip_Guid IS NOT NULL\r\nBEGIN\r\n\tselect @sth_miktar=ISNULL(sum(@sth_miktar),0) FROM STOK_HAREKETLERI where sth_sip_uid=@sip_Guid\r\n\tupdate SIPARISLER SET sip_teslim_miktar=@sth_miktar where sip_Guid=@sip_Guid\r\nEND";
+                        sSql += " set @sth_miktar=0  \r\nset @sip_Guid=NULLIF('" + SqlDegeri(silinenSipGuid) + "','')\r\n\r\nif @sip_Guid<>'''' and @sip_Guid IS NOT NULL\r\nBEGIN\r\n\tselect @sth_miktar=ISNULL(sum(sth_miktar),0) FROM STOK_HAREKETLERI where sth_sip_uid=@sip_Guid\r\n\tupdate SIPARISLER SET sip_teslim_miktar=@sth_miktar where sip_Guid=@sip_Guid\r\nEND";
 
                         ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, sSql);
                         #endregion
@@ -2866,7 +2880,7 @@ namespace WS
 
                     sSql += " ";
                     sSql += " set @sth_Guid='" + SqlDegeri(secilenGuid) + "'";
-                    sSql += " set @sth_miktar=0  \r\nselect @sip_Guid=sth_sip_uid from STOK_HAREKETLERI where sth_Guid=@sth_Guid\r\n\r\nif @sip_Guid<>'''' and @sip_Guid IS NOT NULL\r\nBEGIN\r\n\tselect @sth_miktar=ISNULL(sum(@sth_miktar),0) FROM STOK_HAREKETLERI where sth_sip_uid=@sip_Guid\r\n\tupdate SIPARISLER SET sip_teslim_miktar=@sth_miktar where sip_Guid=@sip_Guid\r\nEND";
+                    sSql += " set @sth_miktar=0  \r\nselect @sip_Guid=sth_sip_uid from STOK_HAREKETLERI where sth_Guid=@sth_Guid\r\n\r\nif @sip_Guid<>'''' and @sip_Guid IS NOT NULL\r\nBEGIN\r\n\tselect @sth_miktar=ISNULL(sum(sth_miktar),0) FROM STOK_HAREKETLERI where sth_sip_uid=@sip_Guid\r\n\tupdate SIPARISLER SET sip_teslim_miktar=@sth_miktar where sip_Guid=@sip_Guid\r\nEND";
 
                     ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, sSql);
                     #endregion
@@ -2945,7 +2959,7 @@ namespace WS
 
             bool kaydetmeyeCalistirici = ws.EtiketKaydetEvraktan(frmTerminalGiris.terminalNo, frmTerminalGiris.kullaniciAdi, 0, DateTime.Today, DateTime.Today, DateTime.Today,
                                           islemYapilanDepoNo,
-                                          secilenStokKodu, secilenPartiKodu, int.Parse(secilenLotNo), "", 0,
+                                          secilenStokKodu, secilenPartiKodu, int.Parse(Terminal_Islemler.degerBosIse(secilenLotNo, "0")), "", 0,
                                           int.Parse(txtEtiketMiktari.Text),
                                            lblBirimAdi.Text, ws.stokBarkodNe(secilenStokKodu), "", "",
                                            lblBirimAdi.Text, 1,
