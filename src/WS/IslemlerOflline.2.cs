@@ -223,7 +223,10 @@ namespace WS
                     // Formatting to minute precision and parsing back drops seconds. For example,
                     // 2015-03-04 10:22:47 becomes 10:22:00. The parse uses the current culture.
                     string kontroltarihi = string.Format("{0:yyyy-MM-dd HH:mm}", dr["SONGUNCELLEMETARIHI"]);
-                    d = DateTime.Parse(kontroltarihi);
+                    if (kontroltarihi != "")
+                    {
+                        d = DateTime.Parse(kontroltarihi);
+                    }
                 }
                 dr.Close();
                 cmd.Dispose();
