@@ -158,7 +158,7 @@ namespace WS
                     "SH.SIPGUID AS sth_sip_recid_recno,SH.TAKIPNO AS sth_Guid,"+
                     "S.sto_isim FROM KONTROLEVRAKLARIM SH,STOKLAR S where SH.STOKKODU=S.sto_kod and " +
                     "SH.EVRAKSERI=@EvrakSeri and SH.EVRAKSIRA=@EvrakSira  " +
-                    "AND SH.GIRICIKISTIPI=@miroliaGirisCikisTipi and SH.NORMALIADE =@miroliaNormalIade and SH.EVRAKTIPI=@miroliaEvrakTipi  " +
+                    "AND SH.GIRISCIKISTIPI=@miroliaGirisCikisTipi and SH.NORMALIADE =@miroliaNormalIade and SH.EVRAKTIPI=@miroliaEvrakTipi  " +
                     "ORDER BY SH.SATIRNO ASC";
                 SqlCeDataAdapter da = new SqlCeDataAdapter(sql, cn);
                 ParametreEkle(da.SelectCommand, "@EvrakSeri", EvrakSeri);
@@ -465,7 +465,7 @@ namespace WS
                 // midnight.
                 SQL_QUERY += " VALUES('" + SqlMetin(EVRAKSERI) + "','" + SqlMetin(EVRAKSIRA) + "','" + SqlMetin(BELGENO) +
                     "','" + SqlMetin(TAKIPNO) + "','" + String.Format("{0:yyyy-MM-dd 00:00:00}", TARIH) + "','" + SqlMetin(DEPOKODU) + "'" +
-                    ",'" + SqlMetin(STOKKODU) + "','" + SqlMetin(PARTIKODU) + "','" + LOTNO + "','" + SqlMetin(SERINO) + "','" + MIKTAR + "'" +
+                    ",'" + SqlMetin(STOKKODU) + "','" + SqlMetin(PARTIKODU) + "','" + LOTNO + "','" + SqlMetin(SERINO) + "','" + MIKTAR.ToString().Replace(",", ".") + "'" +
                     ",'" + SqlMetin(BIRIMKODU) + "','" + SqlMetin(BARKOD) + "','" + SqlMetin(TERMINALNO) + "','" + SqlMetin(KULLANICIKODU) + "','" + AKTARILDI + "')";
             }
             else
