@@ -441,6 +441,7 @@ namespace WS
         {
             string sorguStr = "";
             System.Data.SqlServerCe.SqlCeCommand guncelleKomut = null;
+            bool eklendi = false;
             if (KontrolEvrakVarmi(EVRAKSERI, EVRAKSIRA, STOKKODU, PARTIKODU, LOTNO, KOLINO) == false)
             {
                 sorguStr = "INSERT INTO KONTROLEVRAKLARIM  (EVRAKSERI,EVRAKSIRA,BELGENO,SATIRNO,TAKIPNO,MUSTERIKODU,ADRESNO,TARIH,DEPOKODU,HEDEFDEPOKODU,STOKKODU,PARTIKODU,LOTNO,SERINO,MIKTAR,TESLIMMIKTAR,BIRIMKODU,DOVIZTIPI,FIYAT,ISKONTO1,ISKONTO2,ISKONTO3,ISKONTO4,ISKONTO1TOPLAM,ISKONTO2TOPLAM,ISKONTO3TOPLAM,ISKONTO4TOPLAM,KDVORANI,KDVTOPLAMI,ARATOPLAM,EVRAKTIPI,GIRISCIKISTIPI,NORMALIADE,KOLINO,BARKOD,TERMINALNO,KULLANICIKODU,AKTARILDI,SIPGUID,SSIPGUID)";
@@ -499,6 +500,7 @@ namespace WS
                     Komut.Parameters.AddWithValue("@SIPGUID", SIPGUID);
                     Komut.Parameters.AddWithValue("@SSIPGUID", SSIPGUID);
                     Komut.ExecuteNonQuery();
+                    eklendi = true;
 
                     kbaglanti.Close();
                     kbaglanti.Dispose();
@@ -516,10 +518,9 @@ namespace WS
                 MiktarGuncelleParametreleri(guncelleKomut, MIKTAR, STOKKODU, PARTIKODU, LOTNO, EVRAKSERI, EVRAKSIRA, KOLINO);
             }
 
-            // Only the update path carries parameters. When guncelleKomut is null, the insert text
-            // still holds @ placeholders but goes through sqlCalistir with no values bound, after
-            // the insert above has already run.
-            bool sonuc = guncelleKomut == null ? sqlCalistir(sorguStr, false, frmServerGiris.connectionStringCESirket) : parametreliSqlCalistir(guncelleKomut);
+            // Only the update path builds a command here. When guncelleKomut is null, the result
+            // is whether the insert above ran.
+            bool sonuc = guncelleKomut == null ? eklendi : parametreliSqlCalistir(guncelleKomut);
 
 
             return sonuc;
