@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlServerCe;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Management;
 
@@ -216,8 +217,8 @@ namespace WS
                 x += "sto_toptan_vergi,";
                 x += "sto_perakende_vergi) VALUES ";
                 // Every value, numeric ones included, is sent as a quoted string. The local
-                // database has to convert it to the column type. The text comes from ToString
-                // under the current culture, so decimal separators follow that culture.
+                // database has to convert it to the column type. Coefficients and tax rates are
+                // written with the invariant culture, so their decimal separator is always a point.
                 x += "(" + "'" + TirnakKacir(row["sto_Guid"].ToString()) + "'";
                 x += "," + "'" + TirnakKacir(row["sto_kod"].ToString()) + "'";
                 x += "," + "'" + TirnakKacir(row["sto_isim"].ToString()) + "'";
@@ -226,13 +227,13 @@ namespace WS
                 x += "," + "'" + TirnakKacir(row["sto_birim3_ad"].ToString()) + "'";
                 x += "," + "'" + TirnakKacir(row["sto_birim4_ad"].ToString()) + "'";
                 x += "," + "'" + TirnakKacir(row["sto_uretici_kodu"].ToString()) + "'";
-                x += "," + "'" + TirnakKacir(row["sto_birim1_katsayi"].ToString()) + "'";
-                x += "," + "'" + TirnakKacir(row["sto_birim2_katsayi"].ToString()) + "'";
-                x += "," + "'" + TirnakKacir(row["sto_birim3_katsayi"].ToString()) + "'";
-                x += "," + "'" + TirnakKacir(row["sto_birim4_katsayi"].ToString()) + "'";
+                x += "," + "'" + TirnakKacir(Convert.ToString(row["sto_birim1_katsayi"], CultureInfo.InvariantCulture)) + "'";
+                x += "," + "'" + TirnakKacir(Convert.ToString(row["sto_birim2_katsayi"], CultureInfo.InvariantCulture)) + "'";
+                x += "," + "'" + TirnakKacir(Convert.ToString(row["sto_birim3_katsayi"], CultureInfo.InvariantCulture)) + "'";
+                x += "," + "'" + TirnakKacir(Convert.ToString(row["sto_birim4_katsayi"], CultureInfo.InvariantCulture)) + "'";
                 x += "," + "'" + TirnakKacir(row["sto_detay_takip"].ToString()) + "'";
-                x += "," + "'" + TirnakKacir(row["sto_toptan_vergi"].ToString()) + "'";
-                x += "," + "'" + TirnakKacir(row["sto_perakende_vergi"].ToString()) + "')";
+                x += "," + "'" + TirnakKacir(Convert.ToString(row["sto_toptan_vergi"], CultureInfo.InvariantCulture)) + "'";
+                x += "," + "'" + TirnakKacir(Convert.ToString(row["sto_perakende_vergi"], CultureInfo.InvariantCulture)) + "')";
                 sqlCalistir(x, false, "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket);
                 // Shows the last processed key as progress text. It is overwritten on every row.
                 dbIslemBilgisi = "STOKLAR:" + row["sto_kod"].ToString();
