@@ -939,10 +939,8 @@ namespace WS
                       + ",sth_yetkili_recid_dbcno=0,sth_yetkili_recid_recno=0"
                       + ",sth_taxfree_fl=0"
                       + ",sth_HalRusum=0"
-                      + ",sth_fis_tarihi='1899-12-30 00:00:00.000'"
-                      + ",sth_maliyet_ana=0"
-                      + ",sth_maliyet_alternatif=0"
-                      + ",sth_maliyet_orjinal=0";
+                      + ",sth_fis_tarihi='1899-12-30 00:00:00.000'";
+                string sabitAlanlar = sql;
                 // Default mode adds the incoming figures onto the stored row instead of replacing
                 // them. For example, a stored sth_miktar of 10 plus an incoming 2.5 gives 12.5.
                 // Quantity, amount and tax are rounded to virguldenSonraOkunacakMiktarUzunluk
@@ -977,7 +975,7 @@ namespace WS
                     "sth_iskonto5=(" + Math.Round(sth_iskonto5, 5).ToString().Replace(",", ".") + ")," +
                     "sth_vergi=(" + Math.Round(sth_vergi, frmServerGiris.virguldenSonraOkunacakMiktarUzunluk).ToString().Replace(",", ".") + ")," +
                     "sth_maliyet_ana=sth_tutar,sth_maliyet_orjinal=sth_tutar,sth_maliyet_alternatif=(sth_tutar/sth_alt_doviz_kuru)" +
-                    sql + 
+                    sabitAlanlar + 
                     " where sth_RECno=" + durum1;
 
                 }
@@ -1244,7 +1242,7 @@ namespace WS
                         + ",sth_ilave_edilecek_kdv=0";
 
                     System.Threading.Thread.Sleep(1000);
-                    string updateSQL1 = " UPDATE STOK_HAREKETLERI SET " + updateSQL + " where sth_Guid=" + ilkDeger;
+                    string updateSQL1 = " UPDATE STOK_HAREKETLERI SET " + updateSQL + " where sth_Guid='" + ilkDeger + "'";
 
                     SQLCalistir(updateSQL1, 0);
                     #endregion
@@ -1489,7 +1487,7 @@ namespace WS
                     cmd.Parameters.AddWithValue("@sth_istisna", "");
                     cmd.Parameters.AddWithValue("@sth_otv_tevkifat_turu", 0);
                     cmd.Parameters.AddWithValue("@sth_otv_tevkifat_tutari", 0);
-                    cmd.Parameters.AddWithValue("@sth_servishar_uid", "00000000-0000-0000-0000-000000000000");
+                    cmd.Parameters.AddWithValue("@sth_servishar_uid", 0);
                     cmd.Parameters.AddWithValue("@sth_bakimsarf_uid", "00000000-0000-0000-0000-000000000000");
 
                     cmd.ExecuteNonQuery();
