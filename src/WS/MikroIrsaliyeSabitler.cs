@@ -328,7 +328,7 @@ namespace WS
         /// <summary>
         /// Full reset, used before starting a new document. It clears the line fields and the
         /// header fields: warehouses, kontrolevrak, cariKodu, evrakSeri, evrakSira, user and
-        /// tabloAdi. It does not clear hedefAdresKodu, which only the line-only reset empties.
+        /// tabloAdi. It also clears hedefAdresKodu.
         /// </summary>
         public static void degerleriSifirla()
         {
@@ -364,6 +364,7 @@ namespace WS
             lotNo = 0;
             miktar = 0;
             adresKodu = "";
+            hedefAdresKodu = "";
             tutar = 0;
 
             // vergiToplami is not reset here, so a running tax total survives into the next
@@ -407,7 +408,7 @@ namespace WS
             lotNo = 0;
             miktar = 0;
             adresKodu = "";
-            // Unlike the full reset, this one clears the target address code, so it does not carry
+            // Like the full reset, this one clears the target address code, so it does not carry
             // over to the next line.
             hedefAdresKodu = "";
             tutar = 0;
