@@ -305,11 +305,15 @@ namespace WS.Nakliye.GelenNakliyeKontrol
                                         if (kontrolMiktar < miktarInt)
                                         {
                                             MessageBox.Show("Gönderilen ve Teslim edilen Stok Miktarları eşit olmadığından ilgili depoya bilgi veriniz.\nİşlem yapılmamıştır.");
+                                            btnNakliyeKaydet.Enabled = true;
+                                            btnNakliyeKaydet.Text = "Nakliye Kaydet";
                                             return;
                                         }
                                         else if (kontrolMiktar > miktarInt)
                                         {
                                             MessageBox.Show("Gönderilen ve Teslim edilen Stok Miktarları eşit olmadığından ilgili depoya bilgi veriniz.\nİşlem yapılmamıştır.");
+                                            btnNakliyeKaydet.Enabled = true;
+                                            btnNakliyeKaydet.Text = "Nakliye Kaydet";
                                             return;
                                         }
                                     }
