@@ -71,7 +71,7 @@ namespace WS
                     DataTable dtblLokasyonlar = dstLokasyonlar.Tables["MBTRAMPAKODLARI"];
                     DataRow drow;
                     drow = dtblLokasyonlar.NewRow();
-                    drow["DEPOKODU"] = depoKodu;
+                    drow["DEPOKODU"] = depoKodu.Trim();
                     drow["RAMPAKODU"] = rampaKodu;
                     dtblLokasyonlar.Rows.Add(drow);
                     // Creating the builder attaches its generated commands to adtr. The variable
