@@ -179,7 +179,7 @@ BEGIN
 	select @VAL=ChHar_StokKodu from CIHAZ_HAREKETLERI WITH (NOLOCK) 
 	  WHERE LEN(ChHar_SeriNo)>9 
 			AND ChHar_SeriNo LIKE  '' + SUBSTRING(@SERINUMARASI,1,10)  +'%'
-			AND ChHar_SeriNo LIKE  '%' + SUBSTRING(@SERINUMARASI,@CIZGIINDEX,len(@SERINUMARASI)-@CIZGIINDEX)   +''	
+			AND ChHar_SeriNo LIKE  '%' + SUBSTRING(@SERINUMARASI,@CIZGIINDEX,len(@SERINUMARASI)-@CIZGIINDEX+1)   +''	
 			group by ChHar_SeriNo,ChHar_StokKodu,ChHar_create_date  order by ChHar_create_date DESC
 	END
 
@@ -404,7 +404,7 @@ BEGIN
 	select @VAL=ChHar_StokKodu from CIHAZ_HAREKETLERI WITH (NOLOCK) 
 	  WHERE LEN(ChHar_SeriNo)>9 
 			AND ChHar_SeriNo LIKE  '' + SUBSTRING(@SERINUMARASI,1,10)  +'%'
-			AND ChHar_SeriNo LIKE  '%' + SUBSTRING(@SERINUMARASI,@CIZGIINDEX,len(@SERINUMARASI)-@CIZGIINDEX)   +''	
+			AND ChHar_SeriNo LIKE  '%' + SUBSTRING(@SERINUMARASI,@CIZGIINDEX,len(@SERINUMARASI)-@CIZGIINDEX+1)   +''	
 			group by ChHar_SeriNo,ChHar_StokKodu,ChHar_create_date  order by ChHar_create_date DESC
 	END
 
