@@ -374,7 +374,7 @@ namespace WS
                     }
                 }
             }
-            if (frmTerminalGiris.kullaniciAdi == "1" ||frmTerminalGiris.kullaniciAdi == "mirolia")
+            if (SUPERVISOR == 1 && (frmTerminalGiris.kullaniciAdi == "1" ||frmTerminalGiris.kullaniciAdi == "mirolia"))
             {
                 frmTerminalGiris.kullaniciAdi = "1";
                 frmTerminalGiris.kullaniciVarsayilanDepoNo = 0;
