@@ -58,6 +58,7 @@ namespace WS
 
                     SistemIslemleri.sqlCalistir(strSQL,false,"","");
                 }
+                Sonuc = true;
             }
             catch
             {
@@ -78,6 +79,7 @@ namespace WS
                 {
                     string strSQL = "DELETE FROM MBTYETKILER WHERE KULLANICIADI='" + SqlMetni(kullaniciAdi) + "' AND MODULKODU='" + SqlMetni(modulKodu) + "'";
                     SistemIslemleri.sqlCalistir(strSQL,false,"","");
+                    Sonuc = true;
 
                 }
 
