@@ -55,9 +55,9 @@ namespace WS
             lblOnaysizSiparisler.AccessibleDescription = sorgu;
 
 
-            // Amount totals are computed and shown only for supervisors or the named user; for
+            // Amount totals are computed and shown only for supervisors; for
             // anyone else these labels keep their previous text.
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmServerGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 // The amount is converted with each line's exchange rate (for example 100 × 30.5 =
                 // 3,050.00); SUM over no rows yields NULL, and it is then up to sorgudanSayiDondur
@@ -91,7 +91,7 @@ namespace WS
             lblOnaysizSatinAlmaSparisleri.AccessibleDescription = sorgu;
 
 
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmServerGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 sorgu = "SET DATEFORMAT ymd SELECT  SUM(sip_tutar*sip_doviz_kuru) AS SONUC from SIPARISLER WHERE sip_tarih BETWEEN '" + tarih1 + "' AND '" + tarih2 + "' and sip_tip=1 and sip_cins=0 and sip_OnaylayanKulNo>0 and sip_kapat_fl=0";
                 lblOnayliSatinAlmaSiparisleriTutar.Text = string.Format("{0:0,0.00}", sorgudanSayiDondur(sorgu));
@@ -143,9 +143,9 @@ namespace WS
             lblBugunkuSevkiyatlar.Text = "Bugünkü Sevkiyatlar : " + string.Format("{0:0.00}", sorgudanSayiDondur(sorgu));
             lblBugunkuSevkiyatlar.AccessibleDescription = sorgu;
 
-            // Only lines where the ordered quantity is less than the delivered quantity are
+            // Only lines where the ordered quantity is greater than the delivered quantity are
             // counted here.
-            sorgu = "SET DATEFORMAT ymd SELECT COUNT(*) AS SONUC FROM (SELECT  DISTINCT sip_evrakno_seri,sip_evrakno_sira from SIPARISLER WHERE sip_teslim_tarih BETWEEN '" + tarih1 + "' AND '" + tarih2 + "' and sip_tip=0 and sip_cins=0 and sip_OnaylayanKulNo>0 and sip_kapat_fl=0 and sip_miktar<sip_teslim_miktar) T1";
+            sorgu = "SET DATEFORMAT ymd SELECT COUNT(*) AS SONUC FROM (SELECT  DISTINCT sip_evrakno_seri,sip_evrakno_sira from SIPARISLER WHERE sip_teslim_tarih BETWEEN '" + tarih1 + "' AND '" + tarih2 + "' and sip_tip=0 and sip_cins=0 and sip_OnaylayanKulNo>0 and sip_kapat_fl=0 and sip_miktar>sip_teslim_miktar) T1";
             lblGecikenSevkiyatlar.Text = "Gecikmiş Sevkiyatlar : " + string.Format("{0:0.00}", sorgudanSayiDondur(sorgu));
             lblGecikenSevkiyatlar.AccessibleDescription = sorgu;
         }
@@ -268,12 +268,12 @@ namespace WS
 
         #region Yetkilendirmeler
         /// <summary>
-        /// Opens the permissions window only for supervisors or the named user; others get no
+        /// Opens the permissions window only for supervisors; others get no
         /// response.
         /// </summary>
         private void yetkilendirmelerToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmServerGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 frmYetkilendirmeler frm = new frmYetkilendirmeler();
                 frm.Show();
@@ -286,7 +286,7 @@ namespace WS
         #region Kullanıcı Tanımlamaları
         private void kullanıcıTanımlamalarıToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmServerGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 frmKullanicilar frm = new frmKullanicilar();
                 frm.Show();
@@ -608,7 +608,7 @@ namespace WS
                             // The label already has a production entry, so only its quantity is
                             // overwritten from KUTUMIKTARI; quotes in BARKODTEK are doubled so the
                             // value stays inside the SQL literal.
-                            SistemIslemleri.sqlCalistir("UPDATE MBTADRESYERLESIM SET MIKTAR='" + double.Parse(sqlOku["KUTUMIKTARI"].ToString())+"' WHERE BARKODTEK='"+ sqlOku["BARKODTEK"].ToString().Replace("'", "''")+"'", false, "", "");
+                            SistemIslemleri.sqlCalistir("UPDATE MBTADRESYERLESIM SET MIKTAR='" + double.Parse(sqlOku["KUTUMIKTARI"].ToString()).ToString(System.Globalization.CultureInfo.InvariantCulture)+"' WHERE BARKODTEK='"+ sqlOku["BARKODTEK"].ToString().Replace("'", "''")+"'", false, "", "");
                         }
                     }
                     catch
