@@ -194,9 +194,8 @@ SH.sth_tip=0 AND SH.sth_cins=7 AND SH.sth_normal_iade=0 and SH.sth_evraktip=7 AN
                     EtiketIslemleri.OZELKOD10 = oku["sth_Guid"].ToString();
 
                     EtiketIslemleri.PARTIKODU = oku["PartiKodu"].ToString();
-                    // Unlike the barcode below, this does not default an empty lot number to 0. A
-                    // line without a lot number throws here and ends the run.
-                    EtiketIslemleri.LOTNO = int.Parse(oku["LotNo"].ToString());
+                    // Like the barcode below, this defaults an empty lot number to 0.
+                    EtiketIslemleri.LOTNO = int.Parse(islemler.degerBosIse(oku["LotNo"].ToString(), "0"));
                     EtiketIslemleri.AMBALAJSEKLI = "ALTERNATİF";
                     // Each label stands for one box, so the label quantity is 1. The box content
                     // goes in KUTUMIKTARI.
