@@ -377,10 +377,9 @@ namespace WS
                 {
                     Terminal = drtek["TERMINALNO"].ToString().Trim();
                     conExt.Open();
-                    // This inner query does not filter by template, so every active entry of the
-                    // terminal is marked printed at the end, even ones whose template is not the
-                    // picture label.
-                    SqlCommand cmdTek = new SqlCommand("Select * FROM MBTETIKETLER WHERE AKTIF=1 AND TERMINALNO=@terminalNo", conExt);
+                    // This inner query takes only the picture-label entries of the terminal, so
+                    // entries of other templates stay queued for their own printing.
+                    SqlCommand cmdTek = new SqlCommand("Select * FROM MBTETIKETLER WHERE AKTIF=1 AND TERMINALNO=@terminalNo AND SABLONADI IN ('MidelorUrunEtiketi')", conExt);
                     cmdTek.Parameters.AddWithValue("@terminalNo", Terminal);
                     SqlDataReader drt = cmdTek.ExecuteReader();
                     int h = 0;
@@ -399,6 +398,7 @@ namespace WS
                         {
                             adet = 1;
                         }
+                        bool yazdirmaHatasi = false;
                         for (int i = 0; i < adet; i++)
                         {
                             string birimadi1 = Stoklar.stokBirimNe(stok_kodu);
@@ -462,7 +462,10 @@ namespace WS
                                             // An angle of 0 still redraws the picture onto a new
                                             // Bitmap of the same size, which avoids keeping the
                                             // file-backed Bitmap as the report image.
-                                            resim = RotateImage(new Bitmap(resimDosyaYolu), 0);
+                                            using (Bitmap kaynakResim = new Bitmap(resimDosyaYolu))
+                                            {
+                                                resim = RotateImage(kaynakResim, 0);
+                                            }
                                             report.imgUrun.Image = resim;
                                         }
                                         else
@@ -473,7 +476,7 @@ namespace WS
                                         {
                                             report.Print(drt["YAZICIADI"].ToString());
                                         }
-                                        catch { }
+                                        catch { yazdirmaHatasi = true; }
 
                                     }
                                     drimg.Close();
@@ -486,8 +489,9 @@ namespace WS
                             }
                         }
 
-                        // An entry is marked printed even when its labels failed, because every
-                        // print error above is swallowed.
+                        // An entry whose label failed to print stays active for the next pass;
+                        // other errors above are swallowed and the entry is still marked printed.
+                        if (yazdirmaHatasi) continue;
                         conEtikUpdate.Open();
                         SqlCommand cmd = new SqlCommand("UPDATE MBTETIKETLER SET AKTIF=0 WHERE ID=@id", conEtikUpdate);
                         cmd.Parameters.AddWithValue("@id", drt["ID"]);
@@ -505,7 +509,15 @@ namespace WS
             catch (SqlException sqlerr)
             {
                 conekle.Close();
+                conExt.Close();
+                conEtikUpdate.Close();
                 MessageBox.Show("BILGI : " + sqlerr.Message.ToString(), "NORVELIA", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+            }
+            catch (Exception)
+            {
+                conekle.Close();
+                conExt.Close();
+                conEtikUpdate.Close();
             }
         }
 
