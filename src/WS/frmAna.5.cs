@@ -281,13 +281,14 @@ namespace WS
                 chartControl1.Refresh();
                 chartControl1.Show();
             }
-            catch
+            catch (Exception ex)
             {
                 // On any exception the connection is closed here, because the normal Close above
                 // is skipped. Calling Close on a connection that never opened or is already closed
-                // does not throw. No message is shown, so the chart may be left cleared or partly
-                // built.
+                // does not throw. The error message is shown, and the chart may be left cleared or
+                // partly built.
                 baglanti.Close();
+                MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 
             }
         }
