@@ -144,14 +144,14 @@ namespace WS
             string sqlSevkToplamıTutar = "SET DATEFORMAT ymd SELECT SUM(sip_teslim_miktar*sip_b_fiyat*sip_doviz_kuru) AS SONUC FROM SIPARISLER WHERE sip_tarih BETWEEN '" + t1 + "' AND '" + t2 + "' and sip_tip=0 and sip_cins=0 and sip_OnaylayanKulNo>0";
             float genelToplamSevkTutar = sorgudanSayiDondur(sqlSevkToplamıTutar);
             // The amount chart plots shares, not totals: delivered amount divided by ordered
-            // amount, with the rest making up the second slice. For example, 1000 ordered and 750
-            // delivered gives slices of 0.75 and 0.25, which always sum to 1.
+            // amount for the delivered slice, the rest making up the ordered slice. For example,
+            // 1000 ordered and 750 delivered gives slices of 0.75 and 0.25, which always sum to 1.
             float oran = genelToplamSevkTutar / genelToplamSiparisTutar;
             Series series1 = new Series("Degerler", ViewType.Doughnut);
             series1.LabelsVisibility = DevExpress.Utils.DefaultBoolean.True;
             series1.Visible = true;
-            series1.Points.Add(new SeriesPoint("Sipariş Tutarı", new double[] { oran }));
-            series1.Points.Add(new SeriesPoint("Teslim Tutarı", new double[] { 1-oran }));
+            series1.Points.Add(new SeriesPoint("Sipariş Tutarı", new double[] { 1-oran }));
+            series1.Points.Add(new SeriesPoint("Teslim Tutarı", new double[] { oran }));
 
             // Add the series to the chart.
             chartPieSiparisKarsilamaOraniTutarsal.Series.Add(series1);
