@@ -130,6 +130,7 @@ namespace WS
             dosyaYolu = txtDosyaYolu.Text;
             String raporAdi;
             raporAdi = txtRaporAdi.Text;
+            if (kayitliSablonVarmi(dosyaYolu) != 0 && !YazmaYetkiVarmi(frmDashBoardGiris.girisYapanKullaniciAdi, kayitliSablonRaporAdi(dosyaYolu))) return;
 
             System.IO.TextReader r = new System.IO.StreamReader(dosyaYolu);
             string icerik = r.ReadToEnd();
@@ -176,6 +177,26 @@ namespace WS
                 sonuc = 0;
             }
 
+            return sonuc;
+        }
+
+        private static string kayitliSablonRaporAdi(string dosyaYolu)
+        {
+            string sonuc = "";
+            SqlConnection baglanti = new SqlConnection(frmDashBoardGiris.connString);
+            try
+            {
+                baglanti.Open();
+                SqlCommand komut = new SqlCommand("SELECT RAPORADI FROM MBTDASHBOARDDATA WHERE RAPORXMLPATH=@dosyaYolu", baglanti);
+                komut.Parameters.AddWithValue("@dosyaYolu", (object)dosyaYolu ?? "");
+                object deger = komut.ExecuteScalar();
+                if (deger != null) sonuc = deger.ToString();
+                baglanti.Close();
+            }
+            catch
+            {
+                baglanti.Close();
+            }
             return sonuc;
         }
 
@@ -424,7 +445,7 @@ namespace WS
         }
 
         /// <summary>
-        /// Returns the XML of the first design with this name, or "" when none exists or an
+        /// Returns the XML of the design with this name and the selected path, or "" when none exists or an
         /// SqlException occurs.
         /// </summary>
         private String DashBoardData(String RaporAdi)
@@ -435,9 +456,10 @@ namespace WS
             try
             {
                 baglanti.Open();
-                String sqlStr = @"SELECT RAPORXMLDATA FROM MBTDASHBOARDDATA WHERE RAPORADI=@raporAdi";
+                String sqlStr = @"SELECT RAPORXMLDATA FROM MBTDASHBOARDDATA WHERE RAPORADI=@raporAdi AND RAPORXMLPATH=@raporXmlPath";
                 SqlCommand komut = new SqlCommand(sqlStr, baglanti);
                 komut.Parameters.AddWithValue("@raporAdi", (object)RaporAdi ?? "");
+                komut.Parameters.AddWithValue("@raporXmlPath", (object)seciliPath ?? "");
                 SqlDataReader okuyucu = komut.ExecuteReader();
                 if (okuyucu.Read())
                 {
