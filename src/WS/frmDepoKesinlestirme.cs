@@ -31,15 +31,16 @@ namespace WS
             // value read last, and that value only changes between rows if the query's clock
             // crosses a second.
             int evrakSira = 0;
-            string depono = cmbDepo.Items[cmbDepo.SelectedIndex].ToString();
-            
-            //ÖNCE ADRES YERLEŞİM ÇALIŞMA PARAMETRESİ PASİFE EKLENECEK
-            string sqlConsultString = "UPDATE MBTADRESYERLESIM SET AKTIF=0 WHERE DEPONO=" + depono;
-            ws.sqlCalistir(frmServerGiris.kullaniciAdi,frmServerGiris.sifre,sqlConsultString);
+            string depono = (string)Invoke(new Func<string>(() => cmbDepo.Items[cmbDepo.SelectedIndex].ToString()));
+            bool depoMiktarBuyukSifir = (bool)Invoke(new Func<bool>(() => chkDepoMiktarBuyukSifir.Checked));
             
             SqlConnection sqlConnection1 = new SqlConnection(frmServerGiris.connString);
             try
             {
+                //ÖNCE ADRES YERLEŞİM ÇALIŞMA PARAMETRESİ PASİFE EKLENECEK
+                string sqlConsultString = "UPDATE MBTADRESYERLESIM SET AKTIF=0 WHERE DEPONO=" + depono;
+                ws.sqlCalistir(frmServerGiris.kullaniciAdi,frmServerGiris.sifre,sqlConsultString);
+
                 sqlConnection1.Open();
                 //sto_yer_kod 
                 //bosluksa depo kodu ile tanımla
@@ -47,7 +48,7 @@ namespace WS
                 // With the box unchecked, items whose ERP quantity is zero or negative are also
                 // compared. A surplus held at an address for such an item then gets an outbound
                 // record.
-                if (!chkDepoMiktarBuyukSifir.Checked)
+                if (!depoMiktarBuyukSifir)
                 {
                     sql = "SELECT sto_yer_kod,DATEDIFF(SECOND,'1970-01-01 00:00:00',GETDATE()) AS EVRAKSIRA,sto_kod,sto_birim1_ad,sto_detay_takip,sto_yer_kod,dbo.fn_DepodakiMiktar(sto_kod,@DEPONO,getdate()) AS MIKTAR,dbo.mirolia_adrestekiMiktar(sto_kod,@DEPONO,(case when LEN(sto_yer_kod)=0 THEN @DEPONO ELSE sto_yer_kod END)) AS DDPMIKTAR FROM STOKLAR WITH(NOLOCK) GROUP BY sto_kod,sto_yer_kod,sto_birim1_ad,sto_detay_takip";
                 }
@@ -58,7 +59,7 @@ namespace WS
                 sqlCommand1.Parameters.AddWithValue("@DEPONO", depono);
                 SqlDataReader mySqlDataReader = sqlCommand1.ExecuteReader();
                 int sirano = 0;
-                lblMesaj.Text = "Bekleyiniz.....";
+                MesajYaz("Bekleyiniz.....");
                 while (mySqlDataReader.Read())
                 {
                     // EVRAKSIRA is seconds since 1970-01-01, used as the document number.
@@ -72,7 +73,7 @@ namespace WS
                     // warehouse number, e.g. warehouse 5 gives address "5".
                     if (adreskodu == "") adreskodu = depono;
 
-                    lblMesaj.Text = mySqlDataReader["sto_kod"].ToString() + " Kesinleştiriliyor... Bekleyiniz.....";
+                    MesajYaz(mySqlDataReader["sto_kod"].ToString() + " Kesinleştiriliyor... Bekleyiniz.....");
                     // sto_detay_takip picks the compare level: 0 compares item totals, 1 and 2
                     // compare each batch/lot, 3 compares each serial number. Any other value
                     // writes nothing.
@@ -108,9 +109,9 @@ namespace WS
                                 // label, and the loop continues.
                                 bool durum = AdresYerlesimKaydet("", "", "MIKRO", evrakSira, DateTime.Today, DateTime.Now, DateTime.Now, int.Parse(depono), mySqlDataReader["sto_kod"].ToString(), "", 0, "", elimiktari2, sirano.ToString(), "0", adreskodu, "", "000-000-00", "111-111-111", "ADRESLEME", evrakType, "NORMAL", 1, 0, "");
                                 if (durum)
-                                    lblMesaj.Text = "kAYIT bAŞARILI : " + mySqlDataReader["sto_kod"].ToString();
+                                    MesajYaz("kAYIT bAŞARILI : " + mySqlDataReader["sto_kod"].ToString());
                                 else
-                                    lblMesaj.Text = "KAYIT BAŞARISIZ : " + mySqlDataReader["sto_kod"].ToString();
+                                    MesajYaz("KAYIT BAŞARISIZ : " + mySqlDataReader["sto_kod"].ToString());
                             }
                             catch { }
                         }
@@ -223,16 +224,26 @@ namespace WS
                 }
                 mySqlDataReader.Close();
                 sqlConnection1.Close();
-                lblMesaj.Text = cmbDepo.Text + " Kesinleştirmesi tamamlanmıştır....";
+                EkranaYaz(() => lblMesaj.Text = cmbDepo.Text + " Kesinleştirmesi tamamlanmıştır....");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 sqlConnection1.Close();
+                MesajYaz("Hata : " + ex.Message);
             }
-            // This runs on the worker thread. Cross-thread checks were turned off in
-            // btnBaslat_Click, so this UI update and the label updates are not marshalled to the
-            // UI thread.
-            btnBaslat.Enabled = true;
+            // This runs on the worker thread, so this UI update and the label updates are
+            // posted to the UI thread.
+            EkranaYaz(() => btnBaslat.Enabled = true);
+        }
+
+        private void EkranaYaz(Action islem)
+        {
+            if (!IsDisposed && IsHandleCreated) BeginInvoke(islem);
+        }
+
+        private void MesajYaz(string mesaj)
+        {
+            EkranaYaz(() => lblMesaj.Text = mesaj);
         }
 
         public bool AdresYerlesimKaydet(string TERMINALNO,string KULLANICIADI,string EVRAKSERI,int EVRAKSIRA,DateTime TARIH,DateTime KAYITZAMANI,DateTime GUNCELLEMEZAMANI,int DEPONO,string STOKKODU,string PARTIKODU,int LOTNO,string SERINUMARASI,double MIKTAR,string SIRANO,string BAGLISATIRID,string ADRESKODU,string OKUTULANBARKOD,string TAKIPNOANA,string TAKIPNO,string EVRAKTIPI,string GIRISCIKISTIPI,string NORMALIADE,int AKTIF,int KOLINO,string BARKODTEK)
