@@ -328,12 +328,15 @@ namespace WS
                 dr.Close();
                 conn.Close();
             }
-            catch
+            catch (Exception ex)
             {
                 conn.Close();
+                lblMesaj.Text = ex.Message;
+                MessageBox.Show(ex.Message);
+                btnBaslat.Enabled = true;
+                return;
             }
-            // The button reads "Bitti" and is re-enabled whether the loop finished or stopped on
-            // an error.
+            // The button reads "Bitti" and is re-enabled once the loop has finished.
             btnBaslat.Text = "Bitti";
             btnBaslat.Enabled = true;
         }
