@@ -145,7 +145,6 @@ namespace WS
 
                         depo = dr["DEPONO"].ToString();
                         tarih = DateTime.Parse(dr["TARIH"].ToString());
-                        EvrakUstBilgiKilitle(depo, tarih);
                         lvi.SubItems.Add(dr["MIKTAR"].ToString());
                         lvi.SubItems.Add(dr["ETIKETMIKTARI"].ToString());
                         lvi.SubItems.Add(dr["PARTIKODU"].ToString());
@@ -163,6 +162,7 @@ namespace WS
                     }
                     else { }
                 }
+                if (depo != "") EvrakUstBilgiKilitle(depo, tarih);
             }
         }
         
@@ -620,7 +620,7 @@ namespace WS
                 }
                 else
                 {
-                    if (txtEtiketMiktari.Text != "0")
+                    if (txtEtiketMiktari.Text != "0" && txtEtiketMiktari.Text != "")
                     {
                         Ekle();
                     }
@@ -665,6 +665,11 @@ namespace WS
                 txtMiktar.BackColor = Color.Red;
                 txtMiktar.SelectAll();
                 txtMiktar.Focus();
+            }
+            else if (txtEtiketMiktari.Text == "")
+            {
+                txtEtiketMiktari.SelectAll();
+                txtEtiketMiktari.Focus();
             }
             else
             {
