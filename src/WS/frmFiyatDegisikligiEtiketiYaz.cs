@@ -31,7 +31,7 @@ namespace WS
 
                 // The date comes from one picker and the time from another, so a range such as
                 // "2024-03-01 08:00:00" to "2024-03-01 18:00:00" is built from four controls. The
-                // yyyy-MM-dd HH:mm:ss text is passed to SQL as a string.
+                // yyyy-MM-dd HH:mm:ss text is read back and passed to SQL as a date value.
                 string btar = String.Format("{0:yyyy-MM-dd}", tarih1) + " " + dateTimePickerBaslangicSaati.Value.ToString("HH:mm:ss");
                 string bitar = String.Format("{0:yyyy-MM-dd}", tarih2) + " " + dateTimePickerBitisSaati.Value.ToString("HH:mm:ss");
 
@@ -45,8 +45,8 @@ namespace WS
                 // last updated inside the range, and both ends of BETWEEN are inclusive.
                 string get = "SELECT * FROM dbo.STOK_FIYAT_DEGISIKLIKLERI where ((fid_create_date BETWEEN @btar AND @bitar) or (fid_lastup_date BETWEEN @btar AND @bitar))  AND fid_depo_no IN(0,@depoNo)";
                 SqlCommand myCommand = new SqlCommand(get, myConnection);
-                myCommand.Parameters.AddWithValue("@btar", btar);
-                myCommand.Parameters.AddWithValue("@bitar", bitar);
+                myCommand.Parameters.AddWithValue("@btar", DateTime.ParseExact(btar, "yyyy-MM-dd HH:mm:ss", null));
+                myCommand.Parameters.AddWithValue("@bitar", DateTime.ParseExact(bitar, "yyyy-MM-dd HH:mm:ss", null));
                 myCommand.Parameters.AddWithValue("@depoNo", islemYapilanDepoNo);
                 SqlDataReader dr = myCommand.ExecuteReader();
                 while (dr.Read())
