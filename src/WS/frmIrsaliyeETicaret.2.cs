@@ -109,7 +109,7 @@ namespace WS
                 string Tbarkod = "";
                 // A code starting 20–29 is read as a scale barcode only when the scale setting is
                 // on. Any other length falls through and is looked up as it was typed.
-                if ((StokKoduYadaBarkodu.Substring(0, 2) == "20" ||
+                if (StokKoduYadaBarkodu.Length >= 2 && (StokKoduYadaBarkodu.Substring(0, 2) == "20" ||
                      StokKoduYadaBarkodu.Substring(0, 2) == "21" ||
                      StokKoduYadaBarkodu.Substring(0, 2) == "22" ||
                      StokKoduYadaBarkodu.Substring(0, 2) == "23" ||
@@ -463,7 +463,8 @@ namespace WS
             {
                 // Quantities must be between 0 and 99,999,999. An exact 0 is turned away further
                 // down, after the text has been parsed again.
-                if (double.Parse(txtMiktar.Text) < 0)
+                double miktarKontrol;
+                if (!double.TryParse(txtMiktar.Text, out miktarKontrol) || miktarKontrol < 0)
                 {
                     txtMiktar.BackColor = Color.Red; txtMiktar.SelectAll(); txtMiktar.Focus();
                 }
@@ -636,7 +637,7 @@ namespace WS
                     // it is filled in.
                     if (txtKoliNo.Text != "")
                     {
-                        KoliAdeti = int.Parse(txtKoliNo.Text);
+                        if (!int.TryParse(txtKoliNo.Text, out KoliAdeti)) KoliAdeti = 1;
                     }
                     if (frmServerGiris.dinamikDepoAktif)
                     {
@@ -666,6 +667,10 @@ namespace WS
                         {
                             MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                         }
+                    }
+                    else if (sonucFatura[1] == "-1")
+                    {
+                        MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                     }
                     // After every attempt that reaches this point, the entry fields are cleared
                     // and the list reloaded. The header is locked for the warehouse and date, and
