@@ -292,7 +292,8 @@ namespace WS
 
         /// <summary>
         /// Builds a UNION of two selects. The first joins the user table to bring vehicle fit; its
-        /// clause starts with "1=0", so it returns rows only through the vehicle model OR group.
+        /// clause is "1=0" unless a model is given, so it returns rows only through the vehicle
+        /// model OR group.
         /// The second returns the same items with empty vehicle columns. On any error an empty
         /// DataSet is returned.
         /// </summary>
@@ -325,12 +326,12 @@ namespace WS
 
 
                 // "1=0" keeps the vehicle branch empty unless a model is given. With a model the
-                // text becomes "1=0 AND (...)", and it is the OR group that decides the match.
+                // text is replaced by "AND (...)", and it is the OR group that decides the match.
                 string aracKlozu = " AND 1=0";
 
                 if( aracModel != "" )
                 {
-                    aracKlozu = aracKlozu + " AND (SU.ARAC_GRUBU LIKE '%' + @aracModel + '%' OR "
+                    aracKlozu = " AND (SU.ARAC_GRUBU LIKE '%' + @aracModel + '%' OR "
                                                 +"ARAC_TIPI_1 LIKE '%' + @aracModel + '%' OR "
                                                 +"ARAC_TIPI_2 LIKE '%' + @aracModel + '%' OR "
                                                 +"ARAC_TIPI_3 LIKE '%' + @aracModel + '%' OR "
@@ -347,11 +348,12 @@ namespace WS
                                + "ARAC_GRUBU,ARAC_TIPI_1,ARAC_TIPI_2,ARAC_TIPI_3,ARAC_TIPI_4,ARAC_TIPI_5 FROM STOKLAR S,STOKLAR_USER SU WITH (NOLOCK) WHERE  SU.Record_uid=S.sto_Guid " + aracKlozu + aramaKlozu;
                 // UNION without ALL removes rows that are equal in every column. An item whose
                 // vehicle columns are filled appears twice: once with its vehicle data and once
-                // with empty values.
+                // with empty values. A search by vehicle model alone leaves the second select
+                // empty, so it does not list every item.
                 sqlDizgisi = sqlDizgisi + " UNION ";
                 sqlDizgisi = sqlDizgisi + "SELECT S.sto_kod,S.sto_isim,S.sto_detay_takip,S.sto_birim1_ad,S.sto_birim1_katsayi,S.sto_birim2_ad,S.sto_birim2_katsayi,S.sto_birim3_ad,S.sto_birim3_katsayi,S.sto_birim4_ad,S.sto_birim4_katsayi,"
                                + "S.sto_renk_kodu,S.sto_beden_kodu,S.sto_sezon_kodu,S.sto_model_kodu,'1' AS bar_birimpntr,sto_reyon_kodu,sto_sat_cari_kod,dbo.fn_DepodakiMiktar(sto_kod,"+ islemYapilanDepoNo +",getdate()) aS Miktar"
-                               + ",ARAC_GRUBU='',ARAC_TIPI_1='',ARAC_TIPI_2='',ARAC_TIPI_3='',ARAC_TIPI_4='',ARAC_TIPI_5='' FROM STOKLAR S  WITH (NOLOCK) WHERE 1=1 " + aramaKlozu;
+                               + ",ARAC_GRUBU='',ARAC_TIPI_1='',ARAC_TIPI_2='',ARAC_TIPI_3='',ARAC_TIPI_4='',ARAC_TIPI_5='' FROM STOKLAR S  WITH (NOLOCK) WHERE " + (aramaKlozu == "" && aracModel != "" ? "1=0 " : "1=1 ") + aramaKlozu;
                 sqlDizgisi = sqlDizgisi + " ) T1 ORDER BY T1.sto_kod ASC";
 
 
