@@ -115,12 +115,14 @@ namespace WS
                             bosEtiketInit.LoadLayout(sablonDosyaYolu);
                             bosEtiketInit.DataSource = siyl.Lists;
                             bosEtiketInit.Print(myReaderServis["YAZICIADI"].ToString());
+                            SistemIslemleri.sqlCalistir("UPDATE MBTSEVKIYATETIKETLERI SET AKTIF=0 WHERE ID=" + myReaderServis["ID"].ToString(), false, "", "");
                         }
                         else if (sablonAdi == "SevkiyatEtiketi")
                         {
                             EtiketSablonlari.SevkiyatEtiketi etNesne = new EtiketSablonlari.SevkiyatEtiketi();
                             etNesne.DataSource = siyl.Lists;
                             etNesne.Print(myReaderServis["YAZICIADI"].ToString());
+                            SistemIslemleri.sqlCalistir("UPDATE MBTSEVKIYATETIKETLERI SET AKTIF=0 WHERE ID=" + myReaderServis["ID"].ToString(), false, "", "");
                         }
                         else if (sablonSorguCumlesiVarmi != "")
                         {
@@ -148,7 +150,7 @@ namespace WS
                                     MessageBox.Show(myReaderSablon["DOSYAYOLU"].ToString() + " " + sablonAdi + " bulunamadı.");
                                 }
                             }
-                            myReaderServis.Close();
+                            myReaderSablon.Close();
                             MyConnection.Close();
                         }
                     }
@@ -462,7 +464,8 @@ namespace WS
             if (txtYeniMiktar.Text == "")
                 return;
 
-            if (float.Parse(txtYeniMiktar.Text) == 0)
+            float yeniMiktar;
+            if (!float.TryParse(txtYeniMiktar.Text, out yeniMiktar) || yeniMiktar == 0)
                 return;
 
             if (MessageBox.Show("Seçili olan satır güncellenecektir.\nSeçiminizi onaylıyor musunuz?", "Soru", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
