@@ -431,6 +431,7 @@ namespace WS
             {
                 evrakSira = SonFaturaEvrakNo(txtEvrakSeri.Text);
             }
+            txtEvrakSira.Text = evrakSira.ToString();
             // The document details are reloaded whichever branch ran.
             EvrakDetayYukle(tip, cins);
         }
