@@ -314,6 +314,7 @@ namespace WS
             _evrakSeri = "M" + frmServerGiris.terminalNo;
             txtEvrakSeri.Text = _evrakSeri;
             int sonEvrakNo = 0;
+            if (!int.TryParse(cmbDepo.Text.Split(';')[0], out islemYapilanDepoNo)) islemYapilanDepoNo = 1;
             if (evrakTipi == "SATISIRSALIYESI")
             {
                 sonEvrakNo = ws.SonStokHarEvrakNo(txtEvrakSeri.Text, gelenCins, gelenTip, gelenEvrakTip, islemYapilanDepoNo);
@@ -604,7 +605,7 @@ namespace WS
             try
             {
                 // If the query failed, the DataSet has no table and Tables[0] throws. The catch
-                // below then leaves the list and totals from the previous document on screen.
+                // below then clears the list and totals.
                 DataTable tablo = Myds.Tables[0];
                 lvListeUstBilgi.Items.Clear();
 
@@ -679,6 +680,11 @@ namespace WS
             }
             catch
             {
+                lvListeUstBilgi.Items.Clear();
+                lblAraToplam.Text = string.Format("{0:#,##0.00}", 0.0);
+                lblIndirimToplami.Text = string.Format("{0:#,##0.00}", 0.0);
+                lblKDVToplami.Text = string.Format("{0:#,##0.00}", 0.0);
+                lblGenelToplam.Text = string.Format("{0:#,##0.00}", 0.0);
             }
         }
 
@@ -698,8 +704,8 @@ namespace WS
                     break;
                 }
             }
-            // This runs after the default-depot search and can change its selection.
-            if (cmbDepo.SelectedIndex > 0) cmbDepo.SelectedIndex = 0;
+            // This runs after the default-depot search and selects the first depot only when none matched.
+            if (cmbDepo.SelectedIndex < 0 && cmbDepo.Items.Count > 0) cmbDepo.SelectedIndex = 0;
         }
 
         /// <summary>
