@@ -444,12 +444,16 @@ namespace WS
             }
             else
             {
-                // A missing file only shows a notice and does not stop the branches below, which
-                // still call LoadLayout with that path.
+                // A missing file shows a notice and stops here. An empty path shows the notice and
+                // still reaches the branches below.
                 if (!System.IO.File.Exists(this.secilenDosyaYolu))
                 {
                     string text = "http://www.sablonmerkezi.example/Downloads/sablonlar/Sablon.repx";
                     MessageBox.Show(text + " nden Dosyayı programın kurulu olduğu klasore kopyalamanız gereklidir. Kopyalama sonucunda uygulama hata verir ise en son kurulum dosyası ile tekrar kurulum yapılmalıdır.", "Güncelleme Bilgisi");
+                    if (this.secilenDosyaYolu != "")
+                    {
+                        return;
+                    }
                 }
                 if (this.secilenSatirID != "")
                 {
