@@ -588,7 +588,7 @@ namespace WS
                         if (rezerveKodu == "")
                         {
                             String sorgu = "";
-                            String sqlSorgu1 = "UPDATE MBTPARTILOTREZERVASYON SET REZERVEKODU='"+rezerveKodu.Replace("'", "''")+"' WHERE ADRESKODU='" + adresKodu.Replace("'", "''") + "' AND STOKKODU='' AND PARTIKODU='' AND LOTNO=  AND MUSTERIKODU='' AND DEPONO=191";
+                            String sqlSorgu1 = "UPDATE MBTPARTILOTREZERVASYON SET REZERVEKODU='"+rezerveKodu.Replace("'", "''")+"' WHERE ADRESKODU='" + adresKodu.Replace("'", "''") + "' AND STOKKODU='" + stokKodu.Replace("'", "''") + "' AND PARTIKODU='" + partiKodu.Replace("'", "''") + "' AND LOTNO='" + lotNo.Replace("'", "''") + "' AND MUSTERIKODU='" + musteriKodu.Replace("'", "''") + "' AND DEPONO=191";
                             String sqlSorgu2 = "INSERT INTO MBTPARTILOTREZERVASYON (DEPONO,ADRESKODU,STOKKODU,PARTIKODU,LOTNO,MUSTERIKODU,REZERVEKODU) VALUES (191,'" + adresKodu.Replace("'", "''") + "','" + stokKodu.Replace("'", "''") + "','" + partiKodu.Replace("'", "''") + "','" + lotNo.Replace("'", "''") + "','" + musteriKodu.Replace("'", "''") + "','" + rezerveKodu.Replace("'", "''") + "')";
 
                             if (PartiLotRezervasyonVarmi(stokKodu, partiKodu, lotNo, musteriKodu,adresKodu,rezerveKodu))
