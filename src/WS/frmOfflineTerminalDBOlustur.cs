@@ -63,6 +63,10 @@ namespace WS
 				MessageBox.Show("Ana Sistem Kurulmamış. Kurulum yapamazsınız....");
 			}
 			// The company name comes from the web service and names the company .sdf file.
+			if (IslemlerOflline.WebServisBaglantiTesti() == false)
+			{
+				return ;
+			}
 			txtSirketAdi.Text = ws.veriTabaniAdi() ;
 			// Written only when missing, so later runs keep the first name recorded.
 			if (System.IO.File.Exists(frmServerGiris.bulunulanDirectory + "\\veritabani.txt") == false)
