@@ -256,24 +256,26 @@ namespace WS
                         {
                             if (onay == "1")
                             {
-                                SistemIslemleri.sqlCalistir("update SAYIM_SONUCLARI SET sym_iptal=0, sym_miktar1='" + mik.ToString().Replace(",", ".") + "' where sym_Guid=N'" + baglisatirid + "'", false, "Mikrodaki fiş Onay Kolonu guncellendi.", "Mikrodaki Baglı satır onay kolonu güncellenemedi");
+                                SistemIslemleri.sqlCalistir("update SAYIM_SONUCLARI SET sym_iptal=0, sym_miktar1='" + mik.ToString().Replace(",", ".") + "' where sym_Guid=N'" + baglisatirid.Replace("'", "''") + "'", false, "Mikrodaki fiş Onay Kolonu guncellendi.", "Mikrodaki Baglı satır onay kolonu güncellenemedi");
                             }
                             else
                             {
-                                SistemIslemleri.sqlCalistir("update SAYIM_SONUCLARI SET sym_iptal=1, sym_miktar1='" + mik.ToString().Replace(",", ".") + "' where sym_Guid=N'" + baglisatirid + "'", false, "Mikrodaki fiş Onay Kolonu guncellendi.", "Mikrodaki Baglı satır onay kolonu güncellenemedi");
+                                SistemIslemleri.sqlCalistir("update SAYIM_SONUCLARI SET sym_iptal=1, sym_miktar1='" + mik.ToString().Replace(",", ".") + "' where sym_Guid=N'" + baglisatirid.Replace("'", "''") + "'", false, "Mikrodaki fiş Onay Kolonu guncellendi.", "Mikrodaki Baglı satır onay kolonu güncellenemedi");
                             }
                         }
 
 
                         baglanti.Close();
                     }
-                    catch
+                    catch (Exception ex)
                     {
                         baglanti.Close();
+                        MessageBox.Show(ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
-                catch
+                catch (Exception ex2)
                 {
+                    MessageBox.Show(ex2.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
@@ -336,7 +338,7 @@ namespace WS
             lblMesaj.Visible = true;
             btnKesinlestir.Enabled = false;
             CheckForIllegalCrossThreadCalls = false;
-            System.Threading.Thread thrFisKesinlestir = new System.Threading.Thread(new System.Threading.ThreadStart(sayimKesinlestir));
+            System.Threading.Thread thrFisKesinlestir = new System.Threading.Thread(new System.Threading.ThreadStart(() => Invoke(new MethodInvoker(sayimKesinlestir))));
             thrFisKesinlestir.Start();
         }
 
@@ -448,8 +450,9 @@ namespace WS
                                                     drADISYON["BARKODTEK"].ToString());
 
                         }
-                        catch
+                        catch (Exception exLot)
                         {
+                            MessageBox.Show(drADISYON["sto_kod"].ToString() + " : " + exLot.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                     }
                     else if (drADISYON["sto_detay_takip"].ToString() == "3")
@@ -518,6 +521,7 @@ namespace WS
             catch
             {
                 kayitSilBaglanti.Close();
+                throw;
             }
         }
 
@@ -593,6 +597,7 @@ namespace WS
                     else
                     {
                         string hata = Sonuclar[2];
+                        MessageBox.Show(hata, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     }
                     btnFisiYenidenKaydet.Text = sayac.ToString();
                     sayac++;
@@ -606,6 +611,7 @@ namespace WS
             {
                 baglanti.Close();
                 String hatams = ee.Message.ToString();
+                MessageBox.Show(hatams, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
             }
             btnFisiYenidenKaydet.Enabled = true;
         }
