@@ -198,8 +198,8 @@ namespace WS
 
         private void raporla()
         {
-            // Any exception in this method is swallowed by the catch below, so a failed query or a
-            // malformed summary definition just leaves the grid empty.
+            // Any exception in this method is reported by the catch below, so a failed query or a
+            // malformed summary definition shows a message and leaves the grid empty.
             DataSet ds = new DataSet();
             ds.Clear();
             gridControl1.Refresh();
@@ -225,6 +225,7 @@ namespace WS
                     raporSQLCumlesi = raporKodu;
                 }
                 dr.Close();
+                gridView1.GroupSummary.Clear();
                 // A value of two characters or fewer after trimming is treated as having no
                 // summary definitions.
                 if (Altbilgi.Trim().Length > 2)
@@ -233,7 +234,7 @@ namespace WS
                     // e.g. "T.TUTAR;SUM;Toplam" gives a Sum summary on column TUTAR shown as
                     // "Toplam = {0:c2}". Each entry needs at least two ';' parts and the first
                     // part at least one '.', otherwise indexing throws and the catch ends the
-                    // whole run silently.
+                    // whole run with a message.
                     string[] liste = Altbilgi.Split('|');
                     foreach (var item in liste)
                     {
@@ -252,9 +253,8 @@ namespace WS
                             // present at this moment.
                             s.ShowInGroupColumnFooter = gridView1.Columns[kolon[1]];
                             s.Tag = ann[2];
-                            // Summaries are added to the existing collection and nothing here
-                            // clears it, so running a report again keeps adding items on top of
-                            // the ones already there.
+                            // Summaries are added to the collection, which is cleared above
+                            // before each run, so a report run again starts from an empty set.
                             gridView1.GroupSummary.Add(s);
                         }
                         else if (ann[1] == "COUNT")
@@ -314,11 +314,16 @@ namespace WS
                 // and build its columns from the new result's schema.
                 gridControl1.DataSource = null;
                 gridControl1.DataSource = ds.Tables[0];
+                foreach (DevExpress.XtraGrid.GridGroupSummaryItem item in gridView1.GroupSummary)
+                {
+                    item.ShowInGroupColumnFooter = gridView1.Columns[item.FieldName];
+                }
                 con.Dispose(); con.Close();
             }
-            catch
+            catch (Exception ex)
             {
                 con.Close();
+                MessageBox.Show(ex.Message, "Error");
             }
         }
 
