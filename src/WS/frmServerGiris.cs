@@ -109,6 +109,7 @@ namespace WS
             {
                 MessageBox.Show("norveliaV17.ini Dosyası Hatası \nKonfigürasyon Ayarlarını yapınız.", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 Application.Exit();
+                return;
             }
 
             demoVersiyonmu = SistemIslemleri.LisansDemomu();
@@ -118,7 +119,17 @@ namespace WS
             // default address.
             ws.Url = webServiceUrl;
 
-            string serverdakiprogramversiyonu = ws.NorveliaDepoOtomasyonuVersiyonu();
+            string serverdakiprogramversiyonu;
+            try
+            {
+                serverdakiprogramversiyonu = ws.NorveliaDepoOtomasyonuVersiyonu();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                Application.Exit();
+                return;
+            }
 
             // A mismatch only disables the login button, so the rest of the load still runs.
             if (serverdakiprogramversiyonu != programVersiyonu)
