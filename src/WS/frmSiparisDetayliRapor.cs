@@ -133,7 +133,7 @@ namespace WS
             cQuery = cQuery + " sip_depono,";
             // The inner query returns 'Evet' when the approving user number is above zero. A null
             // or zero value gives 'Hayır'.
-            cQuery = cQuery + " (CASE WHEN (SELECT TOP 1 SD.sip_OnaylayanKulNo FROM SIPARISLER SD WHERE SD.sip_Guid=sip_Guid)>0 Then 'Evet' Else 'Hayır' End) as sip_onay_durumu";
+            cQuery = cQuery + " (CASE WHEN (SELECT TOP 1 SD.sip_OnaylayanKulNo FROM SIPARISLER SD WHERE SD.sip_Guid=MIN(SIPARISLER.sip_Guid))>0 Then 'Evet' Else 'Hayır' End) as sip_onay_durumu";
             cQuery = cQuery + " FROM dbo.SIPARISLER WITH (NOLOCK),STOKLAR WHERE sto_kod=sip_stok_kod "+tarihAraligi + siparisDurumu + cariKriter + depoKriteri;
             // Every non-aggregated column in the SELECT must also be listed here, or SQL Server
             // rejects the query.
@@ -172,11 +172,12 @@ namespace WS
                 gridControl1.DataSource = ds.Tables[0];
                 baglanti.Close();
             }
-            catch
+            catch (Exception ex)
             {
-                // Any error during open, fill or bind ends here. The grid stays unbound and no
-                // message is shown.
+                // Any error during open, fill or bind ends here. The grid stays unbound and the
+                // error message is shown.
                 baglanti.Close();
+                MessageBox.Show(ex.Message, "Error");
             }
         }
 
