@@ -452,7 +452,7 @@ namespace WS
                 this.chkSevkiyatYuklemeEmrinden.Checked = false;
 
 
-            if (SistemIslemleri.parametreDegerOku(SistemParametreleriTanimlari.GARANTIDEPONO.ToString(), "-1") == "E")
+            if (SistemIslemleri.parametreDegerOku(SistemParametreleriTanimlari.SEVKIYATYUKLEMEEMRINDEN.ToString(), "-1") == "E")
                 this.chkSevkiyatYuklemeEmrinden.Checked = true;
             else
                 this.chkSevkiyatYuklemeEmrinden.Checked = false;
