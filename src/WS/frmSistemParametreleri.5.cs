@@ -246,12 +246,12 @@ namespace WS
                     {
                         for (int g = 0; g < cmbDepoKodu.Items.Count; g++)
                         {
-                            // The match is a substring test on the item text. The first item in
-                            // list order that holds DEPOKODU followed by ';' is selected. If no
+                            // The match is a prefix test on the item text. The first item in
+                            // list order that starts with DEPOKODU followed by ';' is selected. If no
                             // item matches, the current selection stays as it was. An empty
-                            // DEPOKODU searches for ";" alone, which the "-1;SECINIZ" item at
-                            // index 0 already holds, so that item is selected.
-                            if (cmbDepoKodu.Items[g].ToString().Contains(DEPOKODU + ";"))
+                            // DEPOKODU searches for a leading ";", which no item has, so the
+                            // selection stays as it was.
+                            if (cmbDepoKodu.Items[g].ToString().StartsWith(DEPOKODU + ";"))
                             {
                                 cmbDepoKodu.SelectedIndex = g;
                                 break;
