@@ -116,6 +116,12 @@ namespace WS
                 
                 lblMesaj.Text = ex.Message.ToString();
             }
+            catch (Exception ex)
+            {
+                con.Close();
+
+                lblMesaj.Text = ex.Message.ToString();
+            }
 
             btnBaslat.Enabled = true;
         }
