@@ -48,6 +48,8 @@ namespace WS
             if (!ws.BaglantiTesti())
             {
                 MessageBox.Show("Sistemle Bağlantı Kurulamıyor. Bağlantınızı Kontrol ediniz.");
+                this.Close();
+                return;
             }
             else
             {
@@ -55,6 +57,7 @@ namespace WS
                 {
                     MessageBox.Show("Terminale ait Lisans bulunmamaktadır.!" + "\n" + "Giriş Yapamazsınız.");
                     this.Close();
+                    return;
                 }
             }
             
