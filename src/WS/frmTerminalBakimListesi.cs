@@ -306,9 +306,9 @@ namespace WS
 
                 DataSet ds = new DataSet();
                 // The document is re-queried only to confirm it still has at least one row before
-                // the request form opens. secilenMusteriKodu here is the code from the search tab
-                // or the typed customer box, not the consumer of the chosen document.
-                ds = ws.BakimKabulHareketleriListesiEvragi(secilenEvrakSeri, secilenEvrakSira, secilenMusteriKodu, islemYapilanDepoNo.ToString());
+                // the request form opens. secilenTuketiciKodu here is the consumer of the chosen
+                // document, the same code the detail list was loaded with.
+                ds = ws.BakimKabulHareketleriListesiEvragi(secilenEvrakSeri, secilenEvrakSira, secilenTuketiciKodu, islemYapilanDepoNo.ToString());
 
                 DataTable dt = ds.Tables[0];
 
