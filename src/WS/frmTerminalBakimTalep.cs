@@ -78,7 +78,7 @@ namespace WS
                 int evrakGunFarki = SistemIslemleri.ikiGunFarkiCSharp(DateTime.Today, dtEvrakTarihi.Value);
                 int parametreredenEvrakSiniri = int.Parse(SistemIslemleri.degerBosIse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.EVRAKGUNSAYISI.ToString(),"-1"), "0"));
               
-                if(parametreredenEvrakSiniri > evrakGunFarki)
+                if(parametreredenEvrakSiniri > 0 && evrakGunFarki > parametreredenEvrakSiniri)
                 {
                     MessageBox.Show("Seçili evrakta Evrak Gun Sayısı : " +
                                         parametreredenEvrakSiniri.ToString() + " günden geriye olamaz. !!!!",
@@ -120,7 +120,7 @@ namespace WS
                 {
                     evrakSeriVer = frmTerminalGiris.EVRAKSERIONEK + frmTerminalGiris.kullaniciAdi;
                 }
-                else
+                else if (evrakSeriVer == "")
                 {
                     evrakSeriVer = ws.SonBakimKabulHareketleriEvrakSeri(frmTerminalGiris.kullaniciVarsayilanDepoNo.ToString());
 
@@ -776,7 +776,7 @@ namespace WS
                 {
                     evrakSeriVer = frmTerminalGiris.EVRAKSERIONEK + frmTerminalGiris.kullaniciAdi;
                 }
-                else
+                else if (evrakSeriVer == "")
                 {
                     evrakSeriVer = ws.SonBakimKabulHareketleriEvrakSeri(frmTerminalGiris.kullaniciVarsayilanDepoNo.ToString());
 
@@ -1217,7 +1217,7 @@ namespace WS
             {
                 DepodaTedarikKim = ws.stokTedarikcisiKim(cariKodu);
             }
-            else if (DepodaTedarikKim != "")
+            if (DepodaTedarikKim != "")
             {
                 txtMusteriKodu.Text = DepodaTedarikKim;
                 secilenMusteriKodu = DepodaTedarikKim;
@@ -1245,7 +1245,7 @@ namespace WS
                 {
                     DepodaTedarikKim = ws.stokTedarikcisiKim(cariKodu);
                 }
-                else if (DepodaTedarikKim != "")
+                if (DepodaTedarikKim != "")
                 {
                     txtMusteriKodu.Text = DepodaTedarikKim;
                     secilenMusteriKodu = DepodaTedarikKim;
