@@ -452,7 +452,8 @@ namespace WS
         private void btnSecveDevamEt_Click(object sender, EventArgs e)
         {
             bool devamEtmeDurumuUygunmu = true;
-            secilenMusteriKodu = txtMusteriKodu.Text;
+            if (secilenMusteriKodu == "")
+                secilenMusteriKodu = txtMusteriKodu.Text;
 
             if (!devamEtmeDurumuUygunmu)
             {
