@@ -27,6 +27,7 @@ namespace WS
             {
                 
                 Cursor.Current = Cursors.WaitCursor;
+                btnBaslat.Enabled = false;
                 SqlCeConnection conn_ = new SqlCeConnection("Data Source=" + frmServerGiris.dbKlasorYolu + frmServerGiris.veriTabaniAdi + ".sdf");
                 try
                 {
@@ -38,8 +39,8 @@ namespace WS
                     SqlCeDataReader drDP = cmd1.ExecuteReader();
                     while (drDP.Read())
                     {
-                        // Keeps the form repainting during the long read loop; it also lets the
-                        // button be clicked again while a transfer is running.
+                        // Keeps the form repainting during the long read loop; the button stays
+                        // disabled while a transfer is running.
                         Application.DoEvents();
                         btnBaslat.Text = drDP["ID"].ToString();
 
@@ -56,11 +57,12 @@ namespace WS
                         string tarih = string.Format("{0:yyyy-MM-dd}", drDP["TARIH"]);
                         DateTime tarih_ = DateTime.Parse(tarih);
 
-                        // Spins with no delay or limit until the service returns something other
-                        // than "-1", so an unreachable service blocks the UI thread here
-                        // indefinitely; any other return counts as accepted.
-                        while (ws.OffLineSayimAktarV2Kontrollu("1903", frmServerGiris.kullaniciAdi, frmServerGiris.sifre, evraksira, barkod, depokodu, adreskodu, tarih_, 1, drDP["ID"].ToString()) == "-1")
+                        // Stops the transfer when the service returns "-1"; the unsent rows are
+                        // picked up on the next run; any other return counts as accepted.
+                        if (ws.OffLineSayimAktarV2Kontrollu("1903", frmServerGiris.kullaniciAdi, frmServerGiris.sifre, evraksira, barkod, depokodu, adreskodu, tarih_, 1, drDP["ID"].ToString()) == "-1")
                         {
+                            MessageBox.Show("Aktarım durduruldu. Kayıt " + drDP["ID"].ToString() + " servis tarafından kabul edilmedi.");
+                            break;
                         }
                         // Marks the row sent on a second connection while the reader on conn_ is
                         // still open; a failed update returns false without stopping the loop, so
@@ -73,11 +75,13 @@ namespace WS
                     conn_.Close();
                     conn_.Dispose();
                 }
-                catch
+                catch (Exception ex)
                 {
                     conn_.Close();
                     conn_.Dispose();
+                    MessageBox.Show("Aktarım tamamlanamadı: " + ex.Message);
                 }
+                btnBaslat.Enabled = true;
                 Cursor.Current = Cursors.Default;
             }
 
