@@ -95,7 +95,7 @@ namespace WS
             {
                 int gunSayisi = SistemIslemleri.ikiGunFarkiCSharp(DateTime.Today, dtEvrakTarihi.Value);
                 int tanimliGunSayisi = int.Parse(SistemIslemleri.degerBosIse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.EVRAKGUNSAYISI.ToString(), "-1"), "0"));
-                if (tanimliGunSayisi > gunSayisi)
+                if (tanimliGunSayisi > 0 && gunSayisi > tanimliGunSayisi)
                 {
                     MessageBox.Show("Seçili evrakta Evrak Gun Sayısı : " + tanimliGunSayisi.ToString() + " günden geriye olamaz. !!!!", "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     tabControl1.SelectedIndex = 0;
@@ -140,7 +140,7 @@ namespace WS
                 {
                     seri = frmTerminalGiris.EVRAKSERIONEK + frmTerminalGiris.kullaniciAdi;
                 }
-                else
+                else if (seri == "")
                     seri = ws.SonStokHarEvrakSeri(islemYapilacakNakliyeDepo.ToString(), gelenCins, gelenTip, gelenEvrakTip);
                 txtEvrakSeri.Text = seri;
                 int irsaliyeNo = ws.SonStokHarEvrakNo(txtEvrakSeri.Text, gelenCins, gelenTip, gelenEvrakTip, islemYapilacakNakliyeDepo) + 1;
@@ -179,7 +179,7 @@ namespace WS
             }
             for (int i = 0; i < cmbSonundaGidecegiDepo.Items.Count; i++)
             {
-                if (cmbSonundaGidecegiDepo.Items[i].ToString().Contains(cmbSonundaGidecegiDepo.ToString() + ";"))
+                if (cmbSonundaGidecegiDepo.Items[i].ToString().Contains(sonundaGidecegiDepo.ToString() + ";"))
                 {
                     cmbSonundaGidecegiDepo.SelectedIndex = i;
                     break;
@@ -228,7 +228,7 @@ namespace WS
                     hDepoNo = Dr["sth_cikis_depo_no"].ToString();
                     nDepoNo = Dr["sth_nakliyedeposu"].ToString();
                     tarih = DateTime.Parse(Dr["sth_tarih"].ToString());
-                    EvrakUstBilgiKilitle(hDepoNo, nDepoNo, aDepoNo, tarih, tip, cins);
+                    EvrakUstBilgiKilitle(hDepoNo, aDepoNo, nDepoNo, tarih, tip, cins);
                     lvi.SubItems.Add(Dr["sth_miktar"].ToString());
                     lvi.SubItems.Add(Dr["sth_parti_kodu"].ToString());
                     lvi.SubItems.Add(Dr["sth_lot_no"].ToString());
@@ -444,6 +444,7 @@ namespace WS
                         txtMiktar.Text = Miktar;
                         cevrim = 1;
                         sto_detay_takip = 2;
+                        Tipi = "";
                     }
                     else if ((StokBarkodu.Split(';').Length) == 5)
                     {
@@ -1035,13 +1036,13 @@ namespace WS
                             }
                             else if (sto_detay_takip == 2 || sto_detay_takip == 1)
                             {
-                                depodakiParitliMiktar = ws.fn_DepodakiPartiliMiktar(txtStokKodu.Text, islemYapilanDepoNo, dtEvrakTarihi.Value, txtPartiKodu.Text, Convert.ToInt32(txtLotNo.Text));
+                                depodakiParitliMiktar = ws.fn_DepodakiPartiliMiktar(txtStokKodu.Text, islemYapilanDepoNo, dtEvrakTarihi.Value, txtPartiKodu.Text, lotno);
                                 if (Miktar > depodakiParitliMiktar)
                                 {
                                     MessageBox.Show("İşlem Yaptığınız " + islemYapilanDepoNo.ToString() + " Depoda\nParti Lotu Negatife düşüremezsiniz!");
                                     return;
                                 }
-                                if (Miktar > ws.AdrestekiMiktar(txtStokKodu.Text, txtPartiKodu.Text, Convert.ToInt32(txtLotNo.Text), "", islemYapilanDepoNo.ToString(), txtAdresKodu.Text))
+                                if (Miktar > ws.AdrestekiMiktar(txtStokKodu.Text, txtPartiKodu.Text, lotno, "", islemYapilanDepoNo.ToString(), txtAdresKodu.Text))
                                 {
                                     MessageBox.Show("İşlem Yaptığınız " + txtAdresKodu.Text + " Depoda\nAdresinde Stoğu Negatife düşüremezsiniz!");
                                     return;
@@ -1072,7 +1073,7 @@ namespace WS
                             }
                             else if (sto_detay_takip == 2 || sto_detay_takip == 1)
                             {
-                                depodakiParitliMiktar = ws.fn_DepodakiPartiliMiktar(txtStokKodu.Text, islemYapilanDepoNo, dtEvrakTarihi.Value, txtPartiKodu.Text, Convert.ToInt32(txtLotNo.Text));
+                                depodakiParitliMiktar = ws.fn_DepodakiPartiliMiktar(txtStokKodu.Text, islemYapilanDepoNo, dtEvrakTarihi.Value, txtPartiKodu.Text, lotno);
                                 if (Miktar > depodakiParitliMiktar)
                                 {
                                     MessageBox.Show("İşlem Yaptığınız " + islemYapilanDepoNo.ToString() + " Depoda\nParti Lotu Negatife düşüremezsiniz!");
@@ -1171,7 +1172,7 @@ namespace WS
                                                 MessageBox.Show(SeriNumarasi + " Seri Numarası Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                                             }
                                             if (!ws.AdresYerlesimKaydet(TerminalNo, KullaniciKodu, txtEvrakSeri.Text, fisSira, dtEvrakTarihi.Value, DateTime.Now,
-                                                DateTime.Now, islemYapilanDepoNo, StokKodu, PartiKodu, lotno, SeriNumarasi, 1, kayitSonucu[1], kayitSonucu[0], Terminal_SeriListesi.okutulanSeriler[i].adresKodu, Barkod, MiroliaTakipNoAna,
+                                                DateTime.Now, islemYapilacakNakliyeDepo, StokKodu, PartiKodu, lotno, SeriNumarasi, 1, kayitSonucu[1], kayitSonucu[0], HedefAdresKodu, Barkod, MiroliaTakipNoAna,
                                                  MiroliaTakipNo, evrakTipi, "G", normalIade, 1, Convert.ToInt32(txtKoliNo.Text), uniqueEtiketBarkodu))
                                             {
                                                 MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
@@ -1192,14 +1193,23 @@ namespace WS
                                         Terminal_SeriListesi.okutulanSeriler.Clear();
                                     }
                                 }
+                                else
+                                {
+                                    MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                                }
                             }
                             else
                             {
                                 MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                             }
                         }
+                        else if (kayitSonucu[1] == "-1")
+                        {
+                            MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                            return;
+                        }
                         EvrakBaslangicDegerleri();
-                        EvrakUstBilgiKilitle(islemYapilanDepoNo.ToString(), islemYapilacakNakliyeDepo.ToString(), islemYapilacakNakliyeDepo.ToString(), dtEvrakTarihi.Value, tip, cins);
+                        EvrakUstBilgiKilitle(islemYapilanDepoNo.ToString(), islemYapilacakNakliyeDepo.ToString(), islemSonundeGidecegiDepoNo.ToString(), dtEvrakTarihi.Value, tip, cins);
                         if (frmTerminalGiris.dinamikDepoAktif == true)
                         {
                             txtAdresKodu.SelectAll();
@@ -1772,7 +1782,7 @@ namespace WS
             DataSet ds = new DataSet();
             if (txtLotNo.Text == "") txtLotNo.Text = "0";
 
-            ds = ws.StokDinamikDepoAdresteNelerVar(txtAdresKodu.Text, islemYapilanDepoNo.ToString());
+            ds = ws.StokDinamikDepoAdresteNelerVar(txtDinamikDepoAdresKodu.Text, islemYapilanDepoNo.ToString());
             DataTable AdrestekiMiktarlar = ds.Tables[0];
             lvListeAdres.Items.Clear();
             if (AdrestekiMiktarlar == null) return;
