@@ -93,7 +93,7 @@ namespace WS
                 int gunFarki = WS.SistemIslemleri.ikiGunFarkiCSharp(DateTime.Today, dtEvrakTarihi.Value);
                 int evrakGunSayisi = int.Parse(WS.SistemIslemleri.degerBosIse(ws.parametreDegerOku(WS.Terminal_SistemParametreleriTanimlari.EVRAKGUNSAYISI.ToString(), "-1"), "0"));
 
-                if (evrakGunSayisi > gunFarki)
+                if (evrakGunSayisi > 0 && gunFarki > evrakGunSayisi)
                 {
                     MessageBox.Show("Seçili evrakta Evrak Gun Sayısı : " + evrakGunSayisi + " günden geriye olamaz. !!!!", "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     tabControl1.SelectedIndex = 0;
@@ -138,7 +138,7 @@ namespace WS
 
             if (frmTerminalGiris.EVRAKSERIONEK != "")
                 evrakSeri = frmTerminalGiris.EVRAKSERIONEK + frmTerminalGiris.kullaniciAdi;
-            else
+            else if (evrakSeri == "")
                 evrakSeri = ws.SonStokHarEvrakSeri(islemYapilanDepoNo.ToString(), gelenCins, gelenTip, gelenEvrakTip);
 
             if (evrakSeri == "")
@@ -183,7 +183,7 @@ namespace WS
 
             for (int i = 0; i < cmbSonundaGidecegiDepo.Items.Count; i++)
             {
-                if (cmbSonundaGidecegiDepo.Items[i].ToString().Contains(cmbSonundaGidecegiDepo.ToString() + ";"))
+                if (cmbSonundaGidecegiDepo.Items[i].ToString().Contains(sonundaGidecegiDepo.ToString() + ";"))
                 {
                     cmbSonundaGidecegiDepo.SelectedIndex = i;
                     break;
@@ -236,7 +236,7 @@ namespace WS
                     kaynakDepo = dr["sth_cikis_depo_no"].ToString();
                     nakliyeDepo = dr["sth_nakliyedeposu"].ToString();
                     tarih = DateTime.Parse(dr["sth_tarih"].ToString());
-                    EvrakUstBilgiKilitle(kaynakDepo, nakliyeDepo, hedefDepo, tarih, tip, cins);
+                    EvrakUstBilgiKilitle(kaynakDepo, hedefDepo, nakliyeDepo, tarih, tip, cins);
                     li.SubItems.Add(dr["sth_miktar"].ToString());
                     li.SubItems.Add(dr["sth_parti_kodu"].ToString());
                     li.SubItems.Add(dr["sth_lot_no"].ToString());
@@ -427,6 +427,8 @@ namespace WS
                         ws.partiLotKaydet(okunanStokkodu, parti, int.Parse(lot));
                         ws.barkodKaydet(okunan, okunanStokkodu, parti, lot);
                     }
+                    btnEkle.Focus();
+                    return;
                 }
 
                 if (okunan.Split(';').Length == 5)
@@ -898,7 +900,7 @@ namespace WS
                                 {
                                     MessageBox.Show(seriNo + " Seri Numarası Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                                 }
-                                if (!ws.AdresYerlesimKaydet(sube_kodu, kullanan, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, cariKodu, cariDepo, seriNo, 1, donenSiparisStok[1], donenSiparisStok[0], WS.Terminal_SeriListesi.okutulanSeriler[i].adresKodu, kaynakBarkod, MiroliaTakipNoAna, guid, evrakTipi, "G", normalIade, 1, 0, uniqueEtiketBarkodu))
+                                if (!ws.AdresYerlesimKaydet(sube_kodu, kullanan, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilacakNakliyeDepo, stokKodu, cariKodu, cariDepo, seriNo, 1, donenSiparisStok[1], donenSiparisStok[0], hedefAdresKodu, kaynakBarkod, MiroliaTakipNoAna, guid, evrakTipi, "G", normalIade, 1, 0, uniqueEtiketBarkodu))
                                 {
                                     MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                                 }
@@ -918,6 +920,10 @@ namespace WS
                             WS.Terminal_SeriListesi.okutulanSeriler.Clear();
                         }
                     }
+                    else
+                    {
+                        MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                    }
                     #endregion
                 }
                 else
@@ -925,12 +931,16 @@ namespace WS
                     MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                 }
             }
+            else if (donenSiparisStok[1] == "-1")
+            {
+                MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+            }
             if (txtBedenKodu.Text != "" && donenSiparisStok[1] != "-1")
             {
                 ws.BedenStokHareketMiktarGuncelleDepolarArasiSevkVeNakliye(donenSiparisStok[0], txtEvrakSeri.Text, evrakSira.ToString(), stokKodu, txtBedenNumarasi.Text, evrakTipi);
             }
             EvrakBaslangicDegerleri();
-            EvrakUstBilgiKilitle(islemYapilanDepoNo.ToString(), islemYapilacakNakliyeDepo.ToString(), islemYapilacakNakliyeDepo.ToString(), dtEvrakTarihi.Value, tip, cins);
+            EvrakUstBilgiKilitle(islemYapilanDepoNo.ToString(), islemYapilacakNakliyeDepo.ToString(), islemSonundeGidecegiDepoNo.ToString(), dtEvrakTarihi.Value, tip, cins);
             txtBarkod.Focus();
         }
 
@@ -1390,7 +1400,7 @@ namespace WS
         private void AdrestekiMiktarlariListele()
         {
             DataSet ds = new DataSet();
-            ds = ws.StokDinamikDepoAdresteNelerVar(txtAdresKodu.Text, islemYapilanDepoNo.ToString());
+            ds = ws.StokDinamikDepoAdresteNelerVar(txtDinamikDepoAdresKodu.Text, islemYapilanDepoNo.ToString());
             DataTable dt = ds.Tables[0];
             lvListeAdres.Items.Clear();
             if (dt == null)
@@ -1467,9 +1477,9 @@ namespace WS
                 if (lvListeAdres.Items[i].Selected)
                 {
                     txtStokKodu.Text = txtDinamikDepoStokKodu.Text;
-                    secilenBedenKodu = lvListeAdres.Items[i].SubItems[0].Text;
-                    secilenBedenNumarasi = lvListeAdres.Items[i].SubItems[1].Text;
-                    secilenAdesKodu = lvListeAdres.Items[i].SubItems[3].Text;
+                    secilenBedenKodu = lvListeAdres.Items[i].SubItems[2].Text;
+                    secilenBedenNumarasi = lvListeAdres.Items[i].SubItems[3].Text;
+                    secilenAdesKodu = lvListeAdres.Items[i].SubItems[0].Text;
                     break;
                 }
             }
