@@ -155,7 +155,7 @@ namespace WS
 
         /// <summary>
         /// The combo items are "depotNo;..." strings. The user's default depot is found by matching
-        /// "no;" inside the item text. If nothing matches, the first depot is used.
+        /// "no;" at the start of the item text. If nothing matches, the first depot is used.
         /// </summary>
         private void DepolariYukle()
         {
@@ -170,7 +170,7 @@ namespace WS
 
             for (int i = 0; i < cmbDepo.Items.Count; i++)
             {
-                if (cmbDepo.Items[i].ToString().Contains(frmTerminalGiris.kullaniciVarsayilanDepoNo.ToString() + ";"))
+                if (cmbDepo.Items[i].ToString().StartsWith(frmTerminalGiris.kullaniciVarsayilanDepoNo.ToString() + ";"))
                 {
                     // Setting SelectedIndex raises cmbDepo_SelectedIndexChanged, and that is what
                     // sets islemYapilanDepoNo.
@@ -669,6 +669,8 @@ namespace WS
                 if (lvListeMusteri.Items[i].Selected == true)
                 {
                     secilenMusteriKodu = lvListeMusteri.Items[i].SubItems[0].Text;
+                    secilenEvrakSeri = "";
+                    secilenEvrakSira = "";
 
                     lvListeAdresler.Items.Clear();
                     //adresleri yukle
@@ -898,6 +900,7 @@ namespace WS
         /// </summary>
         private void btnSeciliSiparisSevkEtIlkButton_Click(object sender, EventArgs e)
         {
+            if (secilenEvrakSira != "") EvrakDetayYukle(secilenEvrakSeri, secilenEvrakSira);
             btnSecveDevamEt_Click(sender, e);
         }
 
