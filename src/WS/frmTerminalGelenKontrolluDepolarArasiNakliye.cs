@@ -130,7 +130,7 @@ namespace WS
             {
                 int gunFarkiii = SistemIslemleri.ikiGunFarkiCSharp(DateTime.Today, dtEvrakTarihi.Value);
                 int evrakGunSayisiii = int.Parse(SistemIslemleri.degerBosIse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.EVRAKGUNSAYISI.ToString(), "-1"), "0"));
-                if (evrakGunSayisiii > gunFarkiii)
+                if (evrakGunSayisiii > 0 && gunFarkiii > evrakGunSayisiii)
                 {
                     MessageBox.Show("Seçili evrakta Evrak Gun Sayısı : " + evrakGunSayisiii.ToString() + " günden geriye olamaz. !!!!", "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     this.tabControl1.SelectedIndex = 0;
@@ -466,6 +466,8 @@ namespace WS
                     txtMiktar.Text = miktar;
                     cevrim = 1;
                     sto_detay_takip = 2;
+                    btnEkle.Focus();
+                    return;
                 }
                 if (StokKodu.Split(';').Length == 5)
                 {
@@ -1248,11 +1250,11 @@ namespace WS
                                     {
                                         MessageBox.Show(seriKodu + " Seri Numarası Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                     }
-                                    if (!ws.AdresYerlesimKaydet(trmNo, userid, evrSeri, siraNo, mbttarihi, DateTime.Now, DateTime.Now, depoo, stokKodu, partiKodu, lotNo, seriKodu, 1, satirKayitDurumu[1], satirKayitDurumu[0], Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, MiroliaTakipNoAna, MiroliaYerlesimGuid, evrakTipi, "C", normalIade, 1, 0, uniqueEtiketBarkodu))
+                                    if (!ws.AdresYerlesimKaydet(trmNo, userid, evrSeri, siraNo, mbttarihi, DateTime.Now, DateTime.Now, depoo, stokKodu, partiKodu, lotNo, seriKodu, 1, satirKayitDurumu[1], satirKayitDurumu[0], MiroliaGiris, barkod, MiroliaTakipNoAna, MiroliaYerlesimGuid, evrakTipi, "G", normalIade, 1, 0, uniqueEtiketBarkodu))
                                     {
                                         MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                     }
-                                    if (!ws.AdresYerlesimKaydet(trmNo, userid, evrSeri, siraNo, mbttarihi, DateTime.Now, DateTime.Now, int.Parse(gelenHedefDepo), stokKodu, partiKodu, lotNo, seriKodu, 1, satirKayitDurumu[1], satirKayitDurumu[0], Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, MiroliaTakipNoAna, MiroliaYerlesimGuid, evrakTipi, "G", normalIade, 1, 0, uniqueEtiketBarkodu))
+                                    if (!ws.AdresYerlesimKaydet(trmNo, userid, evrSeri, siraNo, mbttarihi, DateTime.Now, DateTime.Now, int.Parse(gelenHedefDepo), stokKodu, partiKodu, lotNo, seriKodu, 1, satirKayitDurumu[1], satirKayitDurumu[0], Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, MiroliaTakipNoAna, MiroliaYerlesimGuid, evrakTipi, "C", normalIade, 1, 0, uniqueEtiketBarkodu))
                                     {
                                         MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                     }
@@ -1267,11 +1269,19 @@ namespace WS
                                 Terminal_SeriListesi.okutulanSeriler.Clear();
                             }
                         }
+                        else
+                        {
+                            MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                        }
                     }
                     else
                     {
                         MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                     }
+                }
+                else if (satirKayitDurumu[1] == "-1")
+                {
+                    MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                 }
                 EvrakBaslangicDegerleri();
                 EvrakUstBilgiKilitle(islemYapilanDepoNo.ToString(),
@@ -1378,7 +1388,7 @@ namespace WS
             {
                 if (ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "DELETE FROM STOK_HAREKETLERI WHERE sth_Guid='" + SqlMetni(secilenGuid) + "'"))
                 {
-                    ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "UPDATE DEPOLAR_ARASI_SIPARISLER SET ssip_teslim_miktar=(ssip_miktar-" + secilenMiktar.ToString().Replace(",", ".") + ") WHERE ssip_Guid='" + SqlMetni(secilenSubeSiparisGuid) + "'"); 
+                    ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "UPDATE DEPOLAR_ARASI_SIPARISLER SET ssip_teslim_miktar=(ssip_teslim_miktar-" + secilenMiktar.ToString().Replace(",", ".") + ") WHERE ssip_Guid='" + SqlMetni(secilenSubeSiparisGuid) + "'"); 
                     ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "DELETE FROM STOK_HAREKETLERI_EK WHERE sthek_Guid='" + SqlMetni(secilenSthEkGuid) + "'");
                     ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "delete from CIHAZ_HAREKETLERI where ChHar_master_uid=N'" + SqlMetni(secilenGuid) + "'");
 
@@ -1794,7 +1804,7 @@ namespace WS
         {
             DataSet ds = new DataSet();
             if (txtLotNo.Text == "") txtLotNo.Text = "0";
-            ds = ws.StokDinamikDepoAdresteNelerVar(txtAdresKodu.Text, islemYapilanDepoNo.ToString());
+            ds = ws.StokDinamikDepoAdresteNelerVar(txtDinamikDepoAdresKodu.Text, islemYapilanDepoNo.ToString());
             DataTable mDataTable = ds.Tables[0];
             lvListeAdres.Items.Clear();
             if (mDataTable == null) return;
