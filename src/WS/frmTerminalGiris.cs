@@ -421,7 +421,7 @@ namespace WS
                     }
                     else
                     {
-                        varsayilanAdresDepoNoOlsun = true;
+                        varsayilanAdresDepoNoOlsun = false;
                     }
                     if (ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.MALKABULTOLERANS.ToString(), "-1") == "")
                     {
@@ -429,7 +429,7 @@ namespace WS
                     }
                     else
                     {
-                        malKabulTolerans = int.Parse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.MALKABULTOLERANS.ToString(), "-1"));
+                        malKabulTolerans = Double.Parse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.MALKABULTOLERANS.ToString(), "-1"));
                     }
 
                     if (ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.MALSEVKIYATTOLERANS.ToString(), "-1") == "")
@@ -438,7 +438,7 @@ namespace WS
                     }
                     else
                     {
-                        malSevkTolerans = int.Parse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.MALSEVKIYATTOLERANS.ToString(), "-1"));
+                        malSevkTolerans = Double.Parse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.MALSEVKIYATTOLERANS.ToString(), "-1"));
                     }
 
                     if (ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.CIKISIRSALIYESIVARSAYILANSERI.ToString(), "-1") == "")
