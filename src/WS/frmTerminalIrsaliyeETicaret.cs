@@ -110,7 +110,7 @@ namespace WS
 
                 int evrakGunSayisi = int.Parse(SistemIslemleri.degerBosIse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.EVRAKGUNSAYISI.ToString(),"-1"), "0"));
 
-                if (evrakGunSayisi > gunSayisi)
+                if (evrakGunSayisi > 0 && gunSayisi > evrakGunSayisi)
                 {
                     MessageBox.Show("Seçili evrakta Evrak Gun Sayısı : "+evrakGunSayisi.ToString()+" günden geriye olamaz. !!!!", "UYARI",
                                                            MessageBoxButtons.OK, MessageBoxIcon.Warning,
@@ -168,7 +168,7 @@ namespace WS
                 {
                     sonfisnosu_ = frmTerminalGiris.EVRAKSERIONEK + frmTerminalGiris.kullaniciAdi;
                 }
-                else
+                else if (sonfisnosu_ == "")
                 {
                     sonfisnosu_ = ws.SonStokHarEvrakSeri(frmTerminalGiris.kullaniciVarsayilanDepoNo.ToString(), gelenCins, gelenTip, gelenEvrakTip);
                 }
@@ -915,6 +915,12 @@ namespace WS
             if (txtKoliNo.Text != "")
                 koliNo = int.Parse(txtKoliNo.Text);
 
+            if (!frmTerminalGiris.adresYerlesimKaydet && donenDeger[(1)] == "-1")
+            {
+                MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata",
+                                                   MessageBoxButtons.OK, MessageBoxIcon.Warning,
+                                                   MessageBoxDefaultButton.Button1);
+            }
             //-----------------------------------------------------------------------------------
             if (frmTerminalGiris.adresYerlesimKaydet)
             {
