@@ -145,9 +145,9 @@ namespace WS
             }
             for (int i = 0; i < cmbDepo.Items.Count; i++)
             {
-                // Items read "number;name", so the trailing ';' keeps a default warehouse 1 from
-                // matching an item for 12.
-                if (cmbDepo.Items[i].ToString().Contains(frmTerminalGiris.kullaniciVarsayilanDepoNo + ";"))
+                // Items read "number;name", so matching from the start with the trailing ';' keeps a
+                // default warehouse 1 from matching an item for 11, 12 or 21.
+                if (cmbDepo.Items[i].ToString().StartsWith(frmTerminalGiris.kullaniciVarsayilanDepoNo + ";"))
                 {
                     cmbDepo.SelectedIndex = i;
                     break;
@@ -194,9 +194,8 @@ namespace WS
             {
                 islemYapilanDepoNo = 1;
             }
-            // The type values passed here are the static fields, which hold either the last combo
-            // selections or the values parsed from the previously loaded note, not necessarily the
-            // values of the row picked in the master list.
+            // The type values passed here are the static fields, which are set from the row picked
+            // in the master list.
             ds = ws.IrsaliyeGetir(evrakSeri, evrakSira, sth_tip, sth_cins, sth_normal_iade, sth_evrakTip);
             DataTable dt = ds.Tables[0];
             lvListeUstBilgi.Items.Clear();
@@ -281,6 +280,10 @@ namespace WS
                     secilenEximKodu = lvListeMaster.Items[i].SubItems[10].Text;
                     secilenProjeKodu = lvListeMaster.Items[i].SubItems[11].Text;
                     evrakKilitlimi = lvListeMaster.Items[i].SubItems[12].Text;
+                    sth_tip = int.Parse(lvListeMaster.Items[i].SubItems[5].Text);
+                    sth_cins = int.Parse(lvListeMaster.Items[i].SubItems[6].Text);
+                    sth_normal_iade = int.Parse(lvListeMaster.Items[i].SubItems[7].Text);
+                    sth_evrakTip = int.Parse(lvListeMaster.Items[i].SubItems[8].Text);
                     break;
                 }
             }
@@ -757,8 +760,8 @@ namespace WS
         private void cmbSip_tip_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            // These handlers keep the static type fields in step with the combos so later detail
-            // loads use the chosen filters.
+            // These handlers keep the static type fields in step with the combos until a master
+            // row is selected.
             sth_tip = int.Parse(cmb_sth_tip.Text.Split(';')[0]);
         }
 
