@@ -237,7 +237,7 @@ namespace WS
             eTarih=DateTime.Today;
             int gunFarki=SistemIslemleri.ikiGunFarkiCSharp(eTarih, this.dtEvrakTarihi.Value);
             int izinVerilenGun=int.Parse(SistemIslemleri.degerBosIse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.EVRAKGUNSAYISI.ToString(),"-1"), "0"));
-            if (izinVerilenGun > gunFarki)
+            if (izinVerilenGun > 0 && gunFarki > izinVerilenGun)
             {
                 System.Windows.Forms.MessageBox.Show("Seçili evrakta Evrak Gun Sayısı : " + izinVerilenGun.ToString() + " günden geriye olamaz. !!!!", "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                 this.tabControl1.SelectedIndex = 0;
@@ -294,7 +294,7 @@ namespace WS
 			{
 				eEvrakSeri = frmTerminalGiris.EVRAKSERIONEK+frmTerminalGiris.kullaniciAdi;					
 			}
-			else
+			else if (eEvrakSeri=="")
 			{
 				eEvrakSeri=ws.SonStokHarEvrakSeri(islemYapilacakNakliyeDepo.ToString(), gelenCins, gelenTip, gelenEvrakTip);	
 			}		
@@ -652,6 +652,10 @@ namespace WS
                         ws.partiLotKaydet(stokKodu, partiKodu, int.Parse(lotNo));
                         ws.barkodKaydet(sGelen, stokKodu, partiKodu, lotNo);
                     }
+                    else
+                    {
+                        Tipi = "";
+                    }
                 }
                 if (sGelen.Split(';').Length == 5)
                 {
@@ -666,7 +670,7 @@ namespace WS
                     this.stokBulundumu = true;
                     txtStokKodu.Text = stokKodu;
                     txtPartiKodu.Text = partiKodu;
-                    txtLotNo.Text = "1";
+                    txtLotNo.Text = lotNo;
                     txtMiktar.Text = miktar;
                     this.cevrim = 1;
                     this.sto_detay_takip = 2;
@@ -1042,7 +1046,7 @@ namespace WS
 				System.Windows.Forms.MessageBox.Show("Sistem ile bağlantı kurulamıyor.\nİşlem yapamazsınız!");
 				return;
 			}
-         	if(islemYapilanDepoNo==islemYapilacakNakliyeDepo)
+         	if(islemYapilanDepoNo==islemYapilacakNakliyeDepo || cmbNakliyeDepo.SelectedIndex<0)
             {
                 tabControl1.SelectedIndex=0;
                 cmbNakliyeDepo.Focus();
@@ -1289,13 +1293,13 @@ namespace WS
                     }
 					else if (sto_detay_takip == 2 || sto_detay_takip ==1 )
 					{
-                        as_depodakiPartiliMiktar=ws.fn_DepodakiPartiliMiktar (txtStokKodu.Text, this.islemYapilanDepoNo,dtEvrakTarihi.Value, txtPartiKodu.Text , int.Parse (txtLotNo.Text));
+                        as_depodakiPartiliMiktar=ws.fn_DepodakiPartiliMiktar (txtStokKodu.Text, this.islemYapilanDepoNo,dtEvrakTarihi.Value, txtPartiKodu.Text , lotNo);
                         if (miktar > as_depodakiPartiliMiktar)
                         {
                             System.Windows.Forms.MessageBox.Show("İşlem Yaptığınız " + this.islemYapilanDepoNo.ToString() + " Depoda\nParti Lotu Negatife düşüremezsiniz!");
                             return;
                         }
-						double adrestekiMiktar=ws.AdrestekiMiktar (txtStokKodu.Text, txtPartiKodu.Text,int.Parse (txtLotNo.Text) , "", this.islemYapilanDepoNo.ToString(), txtAdresKodu.Text);
+						double adrestekiMiktar=ws.AdrestekiMiktar (txtStokKodu.Text, txtPartiKodu.Text,lotNo , "", this.islemYapilanDepoNo.ToString(), txtAdresKodu.Text);
 						if (miktar > adrestekiMiktar)
 						{
 							System.Windows.Forms.MessageBox.Show("İşlem Yaptığınız " + txtAdresKodu.Text + " Depoda\nAdresinde Stoğu Negatife düşüremezsiniz!");
@@ -1327,7 +1331,7 @@ namespace WS
 					}
 					else if (sto_detay_takip == 2 || sto_detay_takip ==1 )
 					{
-						as_depodakiPartiliMiktar=ws.fn_DepodakiPartiliMiktar (txtStokKodu.Text, this.islemYapilanDepoNo,dtEvrakTarihi.Value, txtPartiKodu.Text , int.Parse (txtLotNo.Text));
+						as_depodakiPartiliMiktar=ws.fn_DepodakiPartiliMiktar (txtStokKodu.Text, this.islemYapilanDepoNo,dtEvrakTarihi.Value, txtPartiKodu.Text , lotNo);
 						if (miktar > as_depodakiPartiliMiktar)
 						{
 							System.Windows.Forms.MessageBox.Show("İşlem Yaptığınız " + this.islemYapilanDepoNo.ToString() + " Depoda\nParti Lotu Negatife düşüremezsiniz!");
@@ -1503,7 +1507,7 @@ namespace WS
 									dtEvrakTarihi.Value,
 									DateTime.Now,
 									DateTime.Now,
-									int.Parse(gelenKaynakDepo),
+									islemYapilacakNakliyeDepo,
 									stokKodu,
 									partiKodu,
 									lotNo,
@@ -1575,7 +1579,7 @@ namespace WS
                                          dtEvrakTarihi.Value,
                                          DateTime.Now,
                                          DateTime.Now,
-                                         int.Parse(gelenKaynakDepo),
+                                         islemYapilacakNakliyeDepo,
                                          stokKodu,
                                          partiKodu,
                                          lotNo,
@@ -1583,12 +1587,12 @@ namespace WS
                                          1,
                                          veriSonucOnay[1],
                                          veriSonucOnay[0],
-                                         Terminal_SeriListesi.okutulanSeriler[i].adresKodu,
+                                         siparisAdres,
                                          barkod,
                                            MiroliaTakipNoAna,
                                         master_guid,
                                          evrakTipi,
-                                         "C",
+                                         "G",
                                         normalIade,
                                          1,
                                          int.Parse(txtKoliNo.Text),
@@ -1617,7 +1621,7 @@ namespace WS
                                           MiroliaTakipNoAna,
                                         master_guid,
                                          evrakTipi,
-                                         "G",
+                                         "C",
                                          normalIade,
                                          1,
                                          int.Parse(txtKoliNo.Text),
@@ -1638,11 +1642,19 @@ namespace WS
                                     Terminal_SeriListesi.okutulanSeriler.Clear();
                                 }
 								}
+								else
+								{
+									System.Windows.Forms.MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1);
+								}
 							}
 							else
 							{
 								System.Windows.Forms.MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 							}
+						}
+						else if(veriSonucOnay[1] == "-1")
+						{
+							System.Windows.Forms.MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 						}
 						EvrakBaslangicDegerleri();
 						EvrakUstBilgiKilitle(islemYapilanDepoNo.ToString(),islemYapilacakNakliyeDepo.ToString(),islemSonundaGidecegiDepoNo.ToString(),dtEvrakTarihi.Value,tip,cins);
@@ -2211,7 +2223,7 @@ namespace WS
 		{
 			DataSet ds = new DataSet();
 			if(txtLotNo.Text=="") txtLotNo.Text="0";
-			ds = ws.StokDinamikDepoAdresteNelerVar (txtAdresKodu.Text,this.islemYapilanDepoNo.ToString());
+			ds = ws.StokDinamikDepoAdresteNelerVar (txtDinamikDepoAdresKodu.Text,this.islemYapilanDepoNo.ToString());
 			DataTable dt = ds.Tables[0];
 			lvListeAdres.Items.Clear();
 			if (dt == null) return;
