@@ -276,7 +276,7 @@ namespace WS
             {
                 int gecenGunSayisi = SistemIslemleri.ikiGunFarkiCSharp(System.DateTime.Today, dtEvrakTarihi.Value);
                 int girmesiGerekenGunSayisi = Int32.Parse(SistemIslemleri.degerBosIse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.EVRAKGUNSAYISI.ToString(), "-1"), "0"));
-                if (girmesiGerekenGunSayisi > gecenGunSayisi)
+                if (girmesiGerekenGunSayisi > 0 && gecenGunSayisi > girmesiGerekenGunSayisi)
                 {
                     MessageBox.Show("Seçili evrakta Evrak Gun Sayısı : " + girmesiGerekenGunSayisi + " günden geriye olamaz. !!!!", "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                     tabControl1.SelectedIndex = 0;
@@ -333,7 +333,7 @@ namespace WS
                 {
                     sonSeriNo = frmTerminalGiris.EVRAKSERIONEK + frmTerminalGiris.kullaniciAdi;
                 }
-                else
+                else if (sonSeriNo == "")
                 {
                     sonSeriNo = ws.SonStokHarEvrakSeri(islemYapilanDepoNo.ToString(),gelenCins,gelenTip,gelenEvrakTip);
                 }
@@ -480,7 +480,7 @@ namespace WS
                 gdepo = row["sth_giris_depo_no"].ToString();
                 cdepo = row["sth_cikis_depo_no"].ToString();
                 sayim_tarihi = DateTime.Parse(row["sth_tarih"].ToString());
-                EvrakUstBilgiKilitle(gdepo, cdepo, sayim_tarihi, tip, cins);
+                EvrakUstBilgiKilitle(cdepo, gdepo, sayim_tarihi, tip, cins);
                 item.SubItems.Add(row["sth_miktar"].ToString());
                 item.SubItems.Add(row["sth_parti_kodu"].ToString());
                 item.SubItems.Add(row["sth_lot_no"].ToString());
@@ -690,6 +690,10 @@ namespace WS
                         {
                             ws.partiLotKaydet(stokBarkod, partiKodu, Int32.Parse(lotNo));
                             ws.barkodKaydet(stokKoduYadaBarkodu, stokBarkod, partiKodu, lotNo);
+                        }
+                        else
+                        {
+                            Tipi = "";
                         }
                     }
                     if (stokKoduYadaBarkodu.Split(';').Length == 5)
@@ -1380,7 +1384,7 @@ namespace WS
                                     }
                                     else if (sto_detay_takip == 2 || sto_detay_takip == 1)
                                     {
-                                        depoKontrolMiktar = ws.fn_DepodakiPartiliMiktar(txtStokKodu.Text, islemYapilanDepoNo, dtEvrakTarihi.Value, txtPartiKodu.Text, Int32.Parse(txtLotNo.Text));
+                                        depoKontrolMiktar = ws.fn_DepodakiPartiliMiktar(txtStokKodu.Text, islemYapilanDepoNo, dtEvrakTarihi.Value, txtPartiKodu.Text, Int32.Parse(Terminal_Islemler.degerBosIse(txtLotNo.Text, "0")));
 
                                         if (txtAdresKodu.Text.ToUpper() != "X")
                                         {
@@ -1390,7 +1394,7 @@ namespace WS
                                                 MessageBox.Show("İşlem Yaptığınız " + islemYapilanDepoNo.ToString() + " Depoda\nParti Lotu Negatife düşüremezsiniz!");
                                                 return;
                                             }
-                                            adresKontrolMiktar = ws.AdrestekiMiktar(txtStokKodu.Text, txtPartiKodu.Text, Int32.Parse(txtLotNo.Text), "", islemYapilanDepoNo.ToString(), txtAdresKodu.Text);
+                                            adresKontrolMiktar = ws.AdrestekiMiktar(txtStokKodu.Text, txtPartiKodu.Text, Int32.Parse(Terminal_Islemler.degerBosIse(txtLotNo.Text, "0")), "", islemYapilanDepoNo.ToString(), txtAdresKodu.Text);
 
                                             if (miktar > adresKontrolMiktar)
                                             {
@@ -1434,7 +1438,7 @@ namespace WS
                                     }
                                     else if (sto_detay_takip == 2 || sto_detay_takip == 1)
                                     {
-                                        depoKontrolMiktar = ws.fn_DepodakiPartiliMiktar(txtStokKodu.Text, islemYapilanDepoNo, dtEvrakTarihi.Value, txtPartiKodu.Text, Int32.Parse(txtLotNo.Text));
+                                        depoKontrolMiktar = ws.fn_DepodakiPartiliMiktar(txtStokKodu.Text, islemYapilanDepoNo, dtEvrakTarihi.Value, txtPartiKodu.Text, Int32.Parse(Terminal_Islemler.degerBosIse(txtLotNo.Text, "0")));
 
                                         if (txtAdresKodu.Text.ToUpper() != "X")
                                         {
@@ -1561,12 +1565,12 @@ namespace WS
                                                             MessageBox.Show(seriKodu + " Seri Numarası Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                         }
 
-                                                        if (ws.AdresYerlesimKaydet(terminalNo, kullaniciKodu, txtEvrakSeri.Text, evrakSirano, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, Int32.Parse(gelenHedefDepo), stokKodu, partiKodu, depoNo, seriKodu, 1, kayitbilgileri[1], kayitbilgileri[0], WS.Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, MiroliaTakipNoAna,DictGuid, evrakTipi, "C", normalIade, 1, Int32.Parse(txtKoliNo.Text), uniqueEtiketBarkodu) == false)
+                                                        if (ws.AdresYerlesimKaydet(terminalNo, kullaniciKodu, txtEvrakSeri.Text, evrakSirano, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, Int32.Parse(gelenHedefDepo), stokKodu, partiKodu, depoNo, seriKodu, 1, kayitbilgileri[1], kayitbilgileri[0], adrkod, barkod, MiroliaTakipNoAna,DictGuid, evrakTipi, "G", normalIade, 1, Int32.Parse(txtKoliNo.Text), uniqueEtiketBarkodu) == false)
                                                         {
                                                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                         }
 
-                                                        if (ws.AdresYerlesimKaydet(terminalNo, kullaniciKodu, txtEvrakSeri.Text, evrakSirano, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, Int32.Parse(gelenKaynakDepo), stokKodu, partiKodu, depoNo, seriKodu, 1, kayitbilgileri[1], kayitbilgileri[0],  WS.Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, MiroliaTakipNoAna, DictGuid, evrakTipi, "G", normalIade, 1, Int32.Parse(txtKoliNo.Text), uniqueEtiketBarkodu) == false)
+                                                        if (ws.AdresYerlesimKaydet(terminalNo, kullaniciKodu, txtEvrakSeri.Text, evrakSirano, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, Int32.Parse(gelenKaynakDepo), stokKodu, partiKodu, depoNo, seriKodu, 1, kayitbilgileri[1], kayitbilgileri[0],  WS.Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, MiroliaTakipNoAna, DictGuid, evrakTipi, "C", normalIade, 1, Int32.Parse(txtKoliNo.Text), uniqueEtiketBarkodu) == false)
                                                         {
                                                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                         }
@@ -1586,11 +1590,19 @@ namespace WS
                                               
 
                                             }
+                                            else
+                                            {
+                                                MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                                            }
                                         }
                                         else
                                         {
                                             MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                         }
+                                    }
+                                    else if (kayitbilgileri[1] == "-1")
+                                    {
+                                        MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                     }
                                     EvrakBaslangicDegerleri();
                                     EvrakUstBilgiKilitle(islemYapilanDepoNo.ToString(), islemYapilacakHedefDepo.ToString(), dtEvrakTarihi.Value, tip, cins);
@@ -1640,7 +1652,7 @@ namespace WS
             {
                 sonSeriNo = frmTerminalGiris.EVRAKSERIONEK + frmTerminalGiris.kullaniciAdi;
             }
-            else
+            else if (sonSeriNo == "")
             {
                 sonSeriNo = ws.SonStokHarEvrakSeri(islemYapilanDepoNo.ToString(), gelenCins, gelenTip, gelenEvrakTip);
             }
@@ -1736,7 +1748,7 @@ namespace WS
                 if (ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "DELETE FROM STOK_HAREKETLERI WHERE sth_Guid='" + SqlDegeri(secilenGuid) + "'") == true)
                 {
 
-                    ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "UPDATE DEPOLAR_ARASI_SIPARISLER SET ssip_teslim_miktar=(ssip_miktar-" + secilenMiktar.ToString().Replace(",",".") + ") WHERE ssip_Guid='" + SqlDegeri(secilenSubeSiparisGuid) + "'");
+                    ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "UPDATE DEPOLAR_ARASI_SIPARISLER SET ssip_teslim_miktar=(ssip_teslim_miktar-(" + secilenMiktar.ToString().Replace(",",".") + ")) WHERE ssip_Guid='" + SqlDegeri(secilenSubeSiparisGuid) + "'");
                     ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "DELETE FROM STOK_HAREKETLERI_EK WHERE sthek_Guid='" + SqlDegeri(secilenSthEkGuid) + "'");
                     ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "delete from CIHAZ_HAREKETLERI where ChHar_master_uid=N'" + SqlDegeri(secilenGuid) + "'" );
 
@@ -2157,7 +2169,7 @@ namespace WS
             DataSet ds = new DataSet();
             if (txtLotNo.Text == "") txtLotNo.Text = "0";
 
-            ds = ws.StokDinamikDepoAdresteNelerVar(txtAdresKodu.Text, islemYapilanDepoNo.ToString());
+            ds = ws.StokDinamikDepoAdresteNelerVar(txtDinamikDepoAdresKodu.Text, islemYapilanDepoNo.ToString());
 
 
             System.Data.DataTable dt = ds.Tables[0];
@@ -2341,7 +2353,7 @@ namespace WS
             {
                     float yeniMiktar = float.Parse(txtYeniMiktar.Text);
                     float fark = secilenMiktar - yeniMiktar;
-                    ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "UPDATE DEPOLAR_ARASI_SIPARISLER SET ssip_teslim_miktar=(ssip_miktar-" + yeniMiktar.ToString().Replace(",",".") + ") WHERE ssip_Guid='" + SqlDegeri(secilenSubeSiparisGuid) + "'");
+                    ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "UPDATE DEPOLAR_ARASI_SIPARISLER SET ssip_teslim_miktar=(ssip_teslim_miktar-(" + fark.ToString().Replace(",",".") + ")) WHERE ssip_Guid='" + SqlDegeri(secilenSubeSiparisGuid) + "'");
 
                     if (ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "UPDATE MBTADRESYERLESIM SET MIKTAR='" + yeniMiktar.ToString().Replace(",", ".") + "' WHERE EVRAKSERI='" + SqlDegeri(txtEvrakSeri.Text) + "' AND EVRAKSIRA=" + txtEvrakSira.Text + " AND EVRAKTIPI='" + SqlDegeri(evrakTipi) + "' AND SIRANO=" + secilenSatirNo) == true)
                 {
