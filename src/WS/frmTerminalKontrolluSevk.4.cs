@@ -116,7 +116,7 @@ namespace WS
             {
                 if (lvListeUstBilgiEvrak.Items[i].Selected == true)
                 {
-                    secilenSatirID = lvListeUstBilgiEvrak.Items[i].SubItems[0].Text;
+                    secilenSatirID = lvListeUstBilgiEvrak.Items[i].SubItems[8].Text;
                     secilenStokKodu = lvListeUstBilgiEvrak.Items[i].SubItems[1].Text;
                     sip_Guid = lvListeUstBilgiEvrak.Items[i].SubItems[7].Text;
                     secilenSatirNo = lvListeUstBilgiEvrak.Items[i].SubItems[6].Text;
@@ -413,20 +413,23 @@ namespace WS
                         else cmbDovizTipi.SelectedIndex = 0;
                     }
                 }
-                string cariDoviz = ws.cariDovizCinsi(gelenMusteriKodu);
-                if (cariDoviz == "0")
+                else
                 {
-                    cmbDovizTipi.Text = "TL";
+                    string cariDoviz = ws.cariDovizCinsi(gelenMusteriKodu);
+                    if (cariDoviz == "0")
+                    {
+                        cmbDovizTipi.Text = "TL";
+                    }
+                    else if (cariDoviz == "1")
+                    {
+                        cmbDovizTipi.Text = "USD";
+                    }
+                    else if (cariDoviz == "2")
+                    {
+                        cmbDovizTipi.Text = "EUR";
+                    }
+                    else cmbDovizTipi.SelectedIndex = 0;
                 }
-                else if (cariDoviz == "1")
-                {
-                    cmbDovizTipi.Text = "USD";
-                }
-                else if (cariDoviz == "2")
-                {
-                    cmbDovizTipi.Text = "EUR";
-                }
-                else cmbDovizTipi.SelectedIndex = 0;
 
             }
         }
@@ -742,11 +745,11 @@ namespace WS
             if (txtLotNo.Text == "") txtLotNo.Text = "0";
             if (SEVKIYATUNIQUEETIKETOKUTMAZORUNLU)
             {
-                dsYeri = ws.StokDinamikDepoAdresteNelerVar(txtAdresKodu.Text, islemYapilanDepoNo.ToString());
+                dsYeri = ws.StokDinamikDepoAdresteNelerVar(txtDinamikDepoAdresKodu.Text, islemYapilanDepoNo.ToString());
             }
             else
             {
-                dsYeri = ws.StokDinamikDepoAdresteNelerVarKimulatif(txtAdresKodu.Text, islemYapilanDepoNo.ToString());
+                dsYeri = ws.StokDinamikDepoAdresteNelerVarKimulatif(txtDinamikDepoAdresKodu.Text, islemYapilanDepoNo.ToString());
             }
             DataTable partiLotTable = dsYeri.Tables[0];
             lvListeAdres.Items.Clear();
