@@ -340,8 +340,8 @@ namespace WS
 
                         string evrakSeriNakliye = "";
                         // The serial is chosen in order. When EVRAKSERIONEK is set, the prefix
-                        // plus the user name replaces the terminal-based serial. Otherwise the
-                        // last serial from the web service replaces it. If that is empty, "Q" is
+                        // plus the user name replaces the terminal-based serial. Without either,
+                        // the last serial from the web service is used. If that is empty, "Q" is
                         // used.
                         if (frmTerminalGiris.seriNoElterminalineGoremi)
                         {
@@ -352,7 +352,7 @@ namespace WS
                         {
                             evrakSeriNakliye = frmTerminalGiris.EVRAKSERIONEK+frmTerminalGiris.kullaniciAdi;
                         }
-                        else
+                        else if (evrakSeriNakliye == "")
                         {
                             evrakSeriNakliye = ws.SonStokHarEvrakSeri(islemYapilanDepoNo.ToString(), 6, 2, 17);
                         }
@@ -485,6 +485,11 @@ namespace WS
                             sth_stok_kod, sth_parti_kodu, sth_lot_no, "", sth_miktar, dondurulecekMaliyet[1], dondurulecekMaliyet[0],
                             KaynakAdresKoduNakliye, sth_barkod, MiroliaTakipNoAna, masterGuid, evrakTipiNakliye, "C", normalIade, 1, 0, "");
 
+
+                    if (!kayitd)
+                    {
+                        MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                    }
 
                     if (kayitd)
                     {
