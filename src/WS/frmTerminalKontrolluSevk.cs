@@ -117,7 +117,7 @@ namespace WS
 
                 int gun = SistemIslemleri.ikiGunFarkiCSharp(DateTime.Today, dtEvrakTarihi.Value);
                 int gunsayisi = int.Parse(SistemIslemleri.degerBosIse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.EVRAKGUNSAYISI.ToString(), "-1"), "0"));
-                if (gunsayisi > gun)
+                if (gunsayisi > 0 && gun > gunsayisi)
                 {
                     MessageBox.Show("Seçili evrakta Evrak Gun Sayısı : " + gunsayisi.ToString() + " günden geriye olamaz. !!!!", "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                     tabControl1.SelectedIndex = 0;
@@ -235,11 +235,11 @@ namespace WS
                     evrakSeri = "M" + frmTerminalGiris.terminalNo;
                 }
 
-                if (frmTerminalGiris.EVRAKSERIONEK != "")
+                if (frmTerminalGiris.EVRAKSERIONEK != "" && gelenEvrakSeri != "." && gelenEvrakSeri != "W")
                 {
                     evrakSeri = frmTerminalGiris.EVRAKSERIONEK + frmTerminalGiris.kullaniciAdi;
                 }
-                else
+                else if (gelenEvrakSeri != "." && gelenEvrakSeri != "W")
                 {
                     if (frmTerminalGiris.seriNoElterminalineGoremi)
                         evrakSeri = "M" + frmTerminalGiris.terminalNo;
