@@ -98,7 +98,7 @@ namespace WS
             {
                 int ikiGunFarki = SistemIslemleri.ikiGunFarkiCSharp(DateTime.Today, dtEvrakTarihi.Value);
                 int evrakGuncelemeGunSayisi = int.Parse(SistemIslemleri.degerBosIse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.EVRAKGUNSAYISI.ToString(), "-1"), "0"));
-                if (evrakGuncelemeGunSayisi > ikiGunFarki)
+                if (evrakGuncelemeGunSayisi > 0 && ikiGunFarki > evrakGuncelemeGunSayisi)
                 {
                     MessageBox.Show("Seçili evrakta Evrak Gun Sayısı : " + evrakGuncelemeGunSayisi.ToString() + " günden geriye olamaz. !!!!", "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                     tabControl1.SelectedIndex = 0;
@@ -476,7 +476,7 @@ namespace WS
                                 txtBedenAdi.Enabled = false;
                             }
                             
-                            if (stokBulundumu) { txtMiktar.Text = "1"; txtMiktar.ReadOnly = true; }                            
+                            if (stokBulundumu && !teraziBarkodu) { txtMiktar.Text = "1"; txtMiktar.ReadOnly = true; }                            
                             txtMiktar.SelectAll();
                             txtMiktar.Focus();
                         }
@@ -864,7 +864,7 @@ namespace WS
             {
                 if (lvListeUstBilgiEvrak.Items[i].Selected)
                 {
-                    secilenSatirID = lvListeUstBilgiEvrak.Items[i].SubItems[0].Text;
+                    secilenSatirID = lvListeUstBilgiEvrak.Items[i].SubItems[6].Text;
                     sip_Guid = lvListeUstBilgiEvrak.Items[i].SubItems[5].Text;
                     secilenSatirNo = lvListeUstBilgiEvrak.Items[i].SubItems[4].Text;
                     secilenMiktar = lvListeUstBilgiEvrak.Items[i].SubItems[3].Text;
