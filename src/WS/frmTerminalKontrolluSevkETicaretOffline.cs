@@ -139,7 +139,7 @@ namespace WS
                 int evrakAraliGunSayisi = SistemIslemleri.ikiGunFarkiCSharp(DateTime.Today, dtEvrakTarihi.Value);
 
                 int evrakGunSayisi = int.Parse(SistemIslemleri.degerBosIse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.EVRAKGUNSAYISI.ToString(), "-1"), "0"));
-                if (evrakGunSayisi > evrakAraliGunSayisi)
+                if (evrakGunSayisi > 0 && evrakAraliGunSayisi > evrakGunSayisi)
                 {
                     MessageBox.Show("Seçili evrakta Evrak Gun Sayısı : " + evrakGunSayisi + " günden geriye olamaz. !!!!", "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     tabControl1.SelectedIndex = 0;
@@ -201,7 +201,7 @@ namespace WS
             string[] x = new string[2] { "-1", "-1" };
             try
             {
-                x = ws.SiparisinBagliOlduguIrsaliyeNumarasiAdresYerlesim(gelenEvrakSeri, gelenEvrakSira, gelen_sip_tip.ToString(), gelen_sip_tip.ToString());
+                x = ws.SiparisinBagliOlduguIrsaliyeNumarasiAdresYerlesim(gelenEvrakSeri, gelenEvrakSira, gelen_sip_tip.ToString(), gelen_sip_cins.ToString());
             }
             catch
             {
@@ -1325,6 +1325,12 @@ namespace WS
                                     16, "");
                                 #endregion help Ekle 1
 
+                                if (!sonuc2)
+                                {
+                                    MessageBox.Show("Sipariş Satırı eklenemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                                    return;
+                                }
+
                                 Thread.Sleep(2000);
                                 MessageBox.Show("Sipariş Satırı başarıyla eklendi", "Bilgi",
                                 MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -1384,7 +1390,7 @@ namespace WS
             {
                 if (lvListeUstBilgiEvrak.Items[i].Selected)
                 {
-                    secilenSatirID = lvListeUstBilgiEvrak.Items[i].SubItems[0].Text;
+                    secilenSatirID = lvListeUstBilgiEvrak.Items[i].SubItems[6].Text;
                     sip_Guid = lvListeUstBilgiEvrak.Items[i].SubItems[5].Text;
                     secilenSatirNo = lvListeUstBilgiEvrak.Items[i].SubItems[4].Text; 
                     secilenMiktar = lvListeUstBilgiEvrak.Items[i].SubItems[3].Text; 
