@@ -72,7 +72,7 @@ namespace WS
                 int.Parse(
                     SistemIslemleri.degerBosIse(
                         ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.EVRAKGUNSAYISI.ToString(), "-1"), "0"));
-            if (evrakGunSayisi > kayitTarihininBugunkuTariheFarki)
+            if (evrakGunSayisi > 0 && kayitTarihininBugunkuTariheFarki > evrakGunSayisi)
             {
                 MessageBox.Show(
                     "Seçili evrakta Evrak Gun Sayısı : " + evrakGunSayisi + " günden geriye olamaz. !!!!", "UYARI",
@@ -576,6 +576,10 @@ namespace WS
                         ws.partiLotKaydet(OkutulanStokKodu, OkutulanParti, int.Parse(OkutulanLot));
                         ws.barkodKaydet(okunanMalzeme, OkutulanStokKodu, OkutulanParti, OkutulanLot);
                     }
+                    else
+                    {
+                        Tipi = "";
+                    }
                 }
                 if (okunanMalzeme.Split(';').Length == 5)
                 {
@@ -616,7 +620,7 @@ namespace WS
                 bool teraziBarkoduMu = false;
                 double teraziDegeri = 0.000;
                 string urunKomple = "";
-                if ((StokKoduYadaBarkodu.Substring(0, 2) == "20" || StokKoduYadaBarkodu.Substring(0, 2) == "21" ||
+                if (StokKoduYadaBarkodu.Length >= 2 && (StokKoduYadaBarkodu.Substring(0, 2) == "20" || StokKoduYadaBarkodu.Substring(0, 2) == "21" ||
                      StokKoduYadaBarkodu.Substring(0, 2) == "22" || StokKoduYadaBarkodu.Substring(0, 2) == "23" ||
                      StokKoduYadaBarkodu.Substring(0, 2) == "24" || StokKoduYadaBarkodu.Substring(0, 2) == "25" ||
                      StokKoduYadaBarkodu.Substring(0, 2) == "26" || StokKoduYadaBarkodu.Substring(0, 2) == "27" ||
@@ -1617,7 +1621,7 @@ namespace WS
             {
                 if (lvListeUstBilgiEvrak.Items[i].Selected)
                 {
-                    secilenSatirID = lvListeUstBilgiEvrak.Items[i].SubItems[0].Text;
+                    secilenSatirID = lvListeUstBilgiEvrak.Items[i].SubItems[8].Text;
                     sip_Guid = lvListeUstBilgiEvrak.Items[i].SubItems[7].Text;
                     secilenSatirNo = lvListeUstBilgiEvrak.Items[i].SubItems[6].Text;
                     secilenMiktar = lvListeUstBilgiEvrak.Items[i].SubItems[3].Text;
@@ -2267,7 +2271,7 @@ namespace WS
         {
             DataSet ds = new DataSet();
             if (txtLotNo.Text == "") txtLotNo.Text = "0";
-            ds = ws.StokDinamikDepoAdresteNelerVar(txtAdresKodu.Text, islemYapilanDepoNo.ToString());
+            ds = ws.StokDinamikDepoAdresteNelerVar(txtDinamikDepoAdresKodu.Text, islemYapilanDepoNo.ToString());
             DataTable dt = ds.Tables[0];
             lvListeAdres.Items.Clear();
 
