@@ -223,13 +223,14 @@ namespace WS
 
                     dDepoNo = theRow["DEPONO"].ToString();
                     dSayimTarihi = DateTime.Parse(theRow["TARIH"].ToString());
-                    EvrakUstBilgiKilitle(dDepoNo, dSayimTarihi);
 
                     lvi.SubItems.Add(theRow["ETIKETMIKTARI"].ToString());
                     lvi.SubItems.Add(theRow["AKTIF"].ToString());
                     lvListeUstBilgi.Items.Add(lvi);
                 }
             }
+
+            if (dDepoNo != "") EvrakUstBilgiKilitle(dDepoNo, dSayimTarihi);
 
             MIROLIAEvrakDetayYukle();
         }
@@ -984,7 +985,7 @@ namespace WS
                     obj.setAKTIF(1);
 
                     int cokluEtiket = 0;
-                    int cokluEtiketAdet = 1;
+                    int cokluEtiketAdet = etiketMiktari;
                     if (chkCokluEtiket.Checked) cokluEtiket = 1;
                     if (cokluEtiket == 1) cokluEtiketAdet = 1;
 
@@ -1331,6 +1332,7 @@ namespace WS
                 SqlDataReader MyDataReader = MyCommand.ExecuteReader();
                 int sayi = 0;
                 WS.ElTerminali.MBTETIKETLER tObj=new WS.ElTerminali.MBTETIKETLER();
+                string bekleyenIDler = "";
 
                 while (MyDataReader.Read())
                 {
@@ -1338,6 +1340,7 @@ namespace WS
                     #region Evrak ile ilgili Alanlar
                     if (sayi == 0 || coklu == 0)
                     {
+                        bekleyenIDler = "";
                         tObj.setVERITABANI(frmServerGiris.veriTabaniAdi);
                         tObj.setEVRAKSERI(MyDataReader["EVRAKSERI"].ToString());
                         tObj.setEVRAKSIRA(int.Parse(MyDataReader["EVRAKSIRA"].ToString()));
@@ -1394,6 +1397,7 @@ namespace WS
 
                     #region Stok ile ilgili Alanlar
                     int sira = coklu == 0 ? 1 : sayi + 1;
+                    bekleyenIDler += (bekleyenIDler == "" ? "" : ",") + MyDataReader["ID"].ToString();
                     if (sira == 1)
                     {
                         tObj.setSTOKKODU(MyDataReader["STOKKODU"].ToString());
@@ -1456,7 +1460,7 @@ namespace WS
                     }
                     #endregion
 
-                    bool sonuc2;
+                    bool sonuc2 = false;
                     if (sira > 0 && sira % 15 == 0 && coklu==1)
                     {
                         sonuc2 = EtiketKaydet(frmTerminalGiris.terminalNo, frmTerminalGiris.kullaniciAdi,
@@ -1482,8 +1486,11 @@ namespace WS
                                                 DateTime.Today, tObj.getSTOKKODU2(), tObj.getSTOKKODU3(), tObj.getSTOKKODU4(), tObj.getSTOKKODU5(), tObj.getSTOKKODU6(), tObj.getSTOKKODU7(), tObj.getSTOKKODU8(), tObj.getSTOKKODU9(), tObj.getSTOKKODU10(), tObj.getSTOKKODU11(), tObj.getSTOKKODU12(), tObj.getSTOKKODU13(), tObj.getSTOKKODU14(), tObj.getSTOKKODU15(), tObj.getSTOKKODU16(), tObj.getSTOKKODU17(), tObj.getSTOKKODU18(), tObj.getSTOKKODU19(), tObj.getSTOKKODU20(), tObj.getSTOKKODU21());
                     }
 
-                    clsGuncelle clsUpdate = new clsGuncelle();
-                    clsUpdate.sqlCalistir("DELETE FROM MBTETIKETLERDETAY WHERE ID=" + MyDataReader["ID"].ToString(), false);
+                    if (sonuc2)
+                    {
+                        clsGuncelle clsUpdate = new clsGuncelle();
+                        clsUpdate.sqlCalistir("DELETE FROM MBTETIKETLERDETAY WHERE ID IN (" + bekleyenIDler + ")", false);
+                    }
 
                     sayi++;
                 }
