@@ -308,7 +308,7 @@ namespace WS
 
             }
 
-            else
+            else if (dsfs == "")
 
             {
 
@@ -570,7 +570,7 @@ namespace WS
 
                 int egs = int.Parse(SistemIslemleri.degerBosIse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.EVRAKGUNSAYISI+"", "-1"), "0"));
 
-                if(egs>aradakiZamanFarki)
+                if(egs>0 && aradakiZamanFarki>egs)
 
                 {
 
@@ -1228,6 +1228,8 @@ namespace WS
 
             }
 
+            if (aranacakKod.Split(';').Length == 4) return;
+
             #endregion
 
             if (Tipi != "")
@@ -1240,7 +1242,7 @@ namespace WS
 
 
 
-                if ((StokKoduYadaBarkodu.Substring(0, 2) == "20" ||
+                if (StokKoduYadaBarkodu.Length >= 2 && (StokKoduYadaBarkodu.Substring(0, 2) == "20" ||
 
                     StokKoduYadaBarkodu.Substring(0, 2) == "21" ||
 
@@ -3004,6 +3006,8 @@ namespace WS
 
                 birimFiyat = d1[1];
 
+                birimFiyatDoviz = (islemYapilacakMiktar * birimFiyat);
+
 
 
                 if (d1[0] == 0d)
@@ -3180,7 +3184,7 @@ namespace WS
 
                                         }
 
-                                        if (!ws.AdresYerlesimKaydet(terminalNoStr, kullaniciAdiStr, txtEvrakSeri.Text, fisSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, okutulanSeriNo, 1, kayitDegerDondur[1], kayitDegerDondur[0], Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, MiroliaTakipNoAna, miroliaLokalStokHar_uuid, evrakTipi, "G", normalIade, 1, int.Parse(txtKoliNo.Text), uniqueEtiketBarkodu))
+                                        if (!ws.AdresYerlesimKaydet(terminalNoStr, kullaniciAdiStr, txtEvrakSeri.Text, fisSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilacakHedefDepo, stokKodu, partiKodu, lotNo, okutulanSeriNo, 1, kayitDegerDondur[1], kayitDegerDondur[0], hedefAdresKodu, barkod, MiroliaTakipNoAna, miroliaLokalStokHar_uuid, evrakTipi, "G", normalIade, 1, int.Parse(txtKoliNo.Text), uniqueEtiketBarkodu))
 
                                         {
 
@@ -3502,7 +3506,7 @@ namespace WS
 
                     //Adres Hareketlerinin Silinmesi İçin
 
-                    if (ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "DELETE FROM MBTADRESYERLESIM WHERE EVRAKSERI='" + SqlMetin(txtEvrakSeri.Text) + "' AND EVRAKSIRA=" + txtEvrakSira.Text + " AND EVRAKTIPI='" + SqlMetin(evrakTipi) + "' AND SIRANO=" + secilenSatirNo))
+                    if (ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "DELETE FROM MBTADRESYERLESIM WHERE EVRAKSERI='" + SqlMetin(txtEvrakSeri.Text) + "' AND EVRAKSIRA='" + SqlMetin(txtEvrakSira.Text) + "' AND EVRAKTIPI='" + SqlMetin(evrakTipi) + "' AND SIRANO=" + secilenSatirNo))
 
                     {
 
@@ -4174,7 +4178,7 @@ namespace WS
 
             }
 
-            else
+            else if (dsfs == "")
 
             {
 
@@ -4948,7 +4952,7 @@ namespace WS
 
                     //Adres Hareketlerinin Güncellenmesi İçin
 
-                    if (ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "UPDATE MBTADRESYERLESIM SET MIKTAR='" + SqlMetin(txtYeniMiktar.Text.Replace(",", ".")) + "' WHERE EVRAKSERI='" + SqlMetin(txtEvrakSeri.Text) + "' AND EVRAKSIRA=" + txtEvrakSira.Text + " AND EVRAKTIPI='" + SqlMetin(evrakTipi) + "' AND SIRANO=" + secilenSatirNo))
+                    if (ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "UPDATE MBTADRESYERLESIM SET MIKTAR='" + SqlMetin(txtYeniMiktar.Text.Replace(",", ".")) + "' WHERE EVRAKSERI='" + SqlMetin(txtEvrakSeri.Text) + "' AND EVRAKSIRA='" + SqlMetin(txtEvrakSira.Text) + "' AND EVRAKTIPI='" + SqlMetin(evrakTipi) + "' AND SIRANO=" + secilenSatirNo))
 
                     {
 
@@ -5194,11 +5198,11 @@ namespace WS
 
         {
 
-            if (secilenSatirID != "")
+            if (secilenGuid != "")
 
             {
 
-                frmTerminalSatirAciklamasiGir.evrakSatirGUID = secilenSatirID;
+                frmTerminalSatirAciklamasiGir.evrakSatirGUID = secilenGuid;
 
                 frmTerminalSatirAciklamasiGir.kolonAdi = "sth_Guid";
 
