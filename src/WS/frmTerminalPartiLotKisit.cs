@@ -182,6 +182,7 @@ namespace WS
                     // lot no da geri döndükten sonra yerine koyalım.
                     cevrim = 1;
                     sto_detay_takip = 2;
+                    KilitDurumunuGoster();
                     return;
                 }
                 if (okunan.Split(';').Length == 5)
@@ -201,6 +202,7 @@ namespace WS
                     txtLotNo.Text = "1";
                     cevrim = 1;
                     sto_detay_takip = 2;
+                    KilitDurumunuGoster();
                     return;
                 }
                 string KtipiTakip = ws.tablodanVeriOku("sto_detay_takip", "STOKLAR", " WHERE sto_kod='" + txtStokKodu.Text.Replace("'", "''") + "'");
@@ -459,6 +461,12 @@ namespace WS
                 }
             }
         }
+        private void KilitDurumunuGoster()
+        {
+            bool kisitVar = ws.partiLotKisitVarmiPartiPartiLotKartiAdresBazli(islemYapilanDepoNo.ToString(), txtAdresKodu.Text, txtStokKodu.Text, txtPartiKodu.Text, txtLotNo.Text);
+            pictureBoxKilitAcik.Visible = kisitVar;
+            pictureBoxKilitKapali.Visible = !kisitVar;
+        }
         private void EvrakBaslangicDegerleri()
         {
             cevrim = 1;
@@ -706,6 +714,8 @@ namespace WS
                     txtPartiKodu.Text = secilenPartiKodu;
                     txtLotNo.Text = secilenLotNo;
                 }
+                if (stokBulundumu && (sto_detay_takip == 1 || sto_detay_takip == 2))
+                    KilitDurumunuGoster();
 
                 if (WS.Terminal_KullaniciYetkileri.PARTI_LOT_KARTI == 1 || WS.Terminal_KullaniciYetkileri.SUPERVISOR == 1)
                 {
