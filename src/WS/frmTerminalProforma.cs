@@ -63,7 +63,7 @@ namespace WS
         private void EvrakKilitKontrolIslemleri()
         {
             //Evrak Kilit Kontrolü
-            if (ws.EvrakKilitlimi("pro_kilitli", "PROFORMA_SIPARISLER", "WHERE pro_tipi=" + gelenTip + " and pro_evrakno_seri='" + txtEvrakSeri.Text.Replace("'", "''") + "' and pro_evrakno_sira='" + txtEvrakSira.Text.Replace("'", "''") + "'"))
+            if (ws.EvrakKilitlimi("pro_kilitli", "PROFORMA_SIPARISLER", "WHERE pro_tipi=" + tip + " and pro_evrakno_seri='" + txtEvrakSeri.Text.Replace("'", "''") + "' and pro_evrakno_sira='" + txtEvrakSira.Text.Replace("'", "''") + "'"))
             {
                 MessageBox.Show("Girmiş olduğunuz bu evrak kilitlidir. İşlem Yapamazsınız!!!!", "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                 tabControl1.SelectedIndex = 0;
@@ -73,7 +73,7 @@ namespace WS
             int gunFarki = SistemIslemleri.ikiGunFarkiCSharp(DateTime.Today, dtEvrakTarihi.Value);
             int evrakGunSayisi = int.Parse(SistemIslemleri.degerBosIse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.EVRAKGUNSAYISI.ToString(), "-1"), "0"));
 
-            if (evrakGunSayisi > gunFarki)
+            if (evrakGunSayisi > 0 && gunFarki > evrakGunSayisi)
             {
                 MessageBox.Show("Seçili evrakta Evrak Gun Sayısı : " + evrakGunSayisi + " günden geriye olamaz. !!!!", "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                 tabControl1.SelectedIndex = 0;
@@ -167,7 +167,7 @@ namespace WS
                 {
                     evrakNumarasi = frmTerminalGiris.EVRAKSERIONEK + frmTerminalGiris.kullaniciAdi;
                 }
-                else
+                else if (evrakNumarasi == "")
                 {
                     evrakNumarasi = ws.SonProformaEvrakSeri(frmTerminalGiris.kullaniciVarsayilanDepoNo.ToString(), tip, cins);
                 }
@@ -196,11 +196,11 @@ namespace WS
         {
             cmbDepo.Enabled = true;
             dtEvrakTarihi.Enabled = true;
-            cmbTipi.Enabled = true;
+            cmbTipi.Enabled = !(gelenCins > 0 && gelenTip > 0);
             txtEvrakSeri.Enabled = true;
             txtEvrakSira.Enabled = true;
-            cmbTipi.Enabled = true;
-            cmbCinsi.Enabled = true;
+            cmbTipi.Enabled = !(gelenCins > 0 && gelenTip > 0);
+            cmbCinsi.Enabled = !(gelenCins > 0 && gelenTip > 0);
             txtMusteriKodu.Enabled = true;
         }
         /// <summary>
