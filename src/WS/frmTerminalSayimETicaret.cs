@@ -118,7 +118,7 @@ namespace WS
                 int farkGunSayisi = SistemIslemleri.ikiGunFarkiCSharp(DateTime.Today, dtEvrakTarihi.Value);
                 int evrakGunSayisi = int.Parse(SistemIslemleri.degerBosIse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.EVRAKGUNSAYISI.ToString(), "-1"), "0"));
 
-                if (evrakGunSayisi > farkGunSayisi)
+                if (evrakGunSayisi > 0 && farkGunSayisi > evrakGunSayisi)
                 {
                     System.Windows.Forms.MessageBox.Show("Seçili evrakta Evrak Gun Sayısı : " + evrakGunSayisi.ToString() + " günden geriye olamaz. !!!!", "UYARI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxDefaultButton.Button1);
                     tabControl1.SelectedIndex = 0;
