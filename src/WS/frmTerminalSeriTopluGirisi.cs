@@ -187,6 +187,7 @@ namespace WS
 		private System.ComponentModel.IContainer components = null;
 		private WSOtomasyon.WebService ws = new WS.WSOtomasyon.WebService();
 		private string secilenSeriNumarasi = "";
+		private string dogrulananSeriNumarasi = "";
 		private int secilenIndex = -1;			
 		/// <summary>
 		/// These statics are set by the caller before the form opens and are read by every scan.
@@ -213,6 +214,7 @@ namespace WS
 				if(secilenIndex !=-1)
 				{
 					lvListe.Items.RemoveAt(secilenIndex);
+					Terminal_SeriListesi.okutulanSeriler.RemoveAt(secilenIndex);
 				}
 			}
 			secilenIndex = -1;
@@ -305,6 +307,7 @@ namespace WS
 						}				
 					}
 
+					dogrulananSeriNumarasi = txtSeriNumarasi.Text;
 					txtSeriNumarasi.BackColor = Color.LightGreen;
 					// With dynamic storage active, the row is added only after an address is
 					// entered. Otherwise the warehouse number is used as the address and the row
@@ -342,6 +345,7 @@ namespace WS
 				// The scanned serial is stored in the shared static list as well as shown in the
 				// grid, so it is still there when the form is closed and opened again.
 				Terminal_SeriListesi.okutulanSeriler.Add(seriKaydet);
+				dogrulananSeriNumarasi = "";
 				Terminal_SeriListesi.okutulanMiktar = lvListe.Items.Count ;
 
 				System.Windows.Forms.ListViewItem listViewItem1 = new System.Windows.Forms.ListViewItem(txtSeriNumarasi.Text);  
@@ -380,7 +384,7 @@ namespace WS
 
 		private void txtAdresKodu_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if(e.KeyCode == Keys.Return && txtAdresKodu.Text !="")
+			if(e.KeyCode == Keys.Return && txtAdresKodu.Text !="" && txtSeriNumarasi.Text != "" && txtSeriNumarasi.Text == dogrulananSeriNumarasi)
 			{
 				// An unknown address blocks the row only when dynamic storage is active. Otherwise
 				// any non-empty text is accepted as the address.
@@ -401,8 +405,8 @@ namespace WS
 
 		private void frmSeriTopluGirisi_Closed(object sender, System.EventArgs e)
 		{
-			// Closing by any route also publishes the final row count.
-			Terminal_SeriListesi.okutulanMiktar = lvListe.Items.Count;
+			// Closing by any route also publishes the number of serials in the shared list.
+			Terminal_SeriListesi.okutulanMiktar = Terminal_SeriListesi.okutulanSeriler.Count;
 		}
 
 		private void btnVazgec_Click(object sender, System.EventArgs e)
