@@ -296,33 +296,40 @@ namespace WS
         }
 
         /// <summary>
-        /// Unlike the other two loaders, this one has no try block, so a service error here
-        /// propagates out of Load and out of the date change handler.
+        /// Like the other two loaders, a service error here is caught and reported with a
+        /// message instead of propagating out of Load or the date change handler.
         /// </summary>
         private void SevkiyatListesi()
         {
             DataSet ds = new DataSet();
-            // The date picker value is passed as both the start and the end of the range, so the
-            // list covers a single day.
-            ds = ws.SevkiyatListesi(frmTerminalGiris.kullaniciVarsayilanDepoNo.ToString(), dateTimePickerTarih.Value, dateTimePickerTarih.Value);
-
-            DataTable dt = ds.Tables[0];
-            lvListeSevkiyat.Items.Clear();
-            // Checking for null after the indexer is reached can never prevent a failure from a
-            // DataSet with no tables, because Tables[0] throws before this point.
-            if (dt == null) return;
-
-            for (int i = 0; i < dt.Rows.Count; i++)
+            try
             {
-                DataRow dr = dt.Rows[i];
-                if (dr.RowState == DataRowState.Deleted) continue;
+                // The date picker value is passed as both the start and the end of the range, so the
+                // list covers a single day.
+                ds = ws.SevkiyatListesi(frmTerminalGiris.kullaniciVarsayilanDepoNo.ToString(), dateTimePickerTarih.Value, dateTimePickerTarih.Value);
 
-                ListViewItem it = new ListViewItem(dr["EvrakSeri"].ToString());
-                it.SubItems.Add(dr["EvrakSira"].ToString());
-                it.SubItems.Add(dr["Unvan"].ToString());
-                it.SubItems.Add(dr["KalemSayisi"].ToString());
-                it.SubItems.Add(dr["BelgeNo"].ToString());
-                lvListeSevkiyat.Items.Add(it);
+                DataTable dt = ds.Tables[0];
+                lvListeSevkiyat.Items.Clear();
+                // Checking for null after the indexer is reached can never prevent a failure from a
+                // DataSet with no tables, because Tables[0] throws before this point.
+                if (dt == null) return;
+
+                for (int i = 0; i < dt.Rows.Count; i++)
+                {
+                    DataRow dr = dt.Rows[i];
+                    if (dr.RowState == DataRowState.Deleted) continue;
+
+                    ListViewItem it = new ListViewItem(dr["EvrakSeri"].ToString());
+                    it.SubItems.Add(dr["EvrakSira"].ToString());
+                    it.SubItems.Add(dr["Unvan"].ToString());
+                    it.SubItems.Add(dr["KalemSayisi"].ToString());
+                    it.SubItems.Add(dr["BelgeNo"].ToString());
+                    lvListeSevkiyat.Items.Add(it);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("Sevkiyat Listesi Listelenemedi");
             }
         }
 
@@ -435,22 +442,27 @@ namespace WS
             {
                 cmbEtiketTipi.Focus(); return;
             }
-            // Every check above only rejects empty text, so a non-numeric quantity or a blank from
-            // a failed order lookup makes int.Parse throw here or at the save call, and no try
-            // block catches it.
+            // Every check above only rejects empty text, so a non-numeric quantity makes
+            // int.Parse throw here, and no try block catches it.
             int miktar = int.Parse(txtEtiketMiktari.Text);
             // The dispatch document's series and sequence are resolved to the related order's
             // series and sequence, each with its own service call, using the user's default
             // warehouse.
             string siparisSeri = ws.IrsaliyeninSiparisSerisi(txtEvrakSeri.Text, txtEvrakSira.Text, frmTerminalGiris.kullaniciVarsayilanDepoNo.ToString());
             string siparisSira = ws.IrsaliyeninSiparisSirasi(txtEvrakSeri.Text, txtEvrakSira.Text, frmTerminalGiris.kullaniciVarsayilanDepoNo.ToString());
+            int siparisSiraNo;
+            if (!int.TryParse(siparisSira, out siparisSiraNo))
+            {
+                MessageBox.Show("İşlem Başarısız!!!! Bilgilieri kontrol ediniz.");
+                return;
+            }
 
             string yazici = cmbYazicilar.Items[cmbYazicilar.SelectedIndex].ToString();
             string etiketTipi = cmbEtiketTipi.Items[cmbEtiketTipi.SelectedIndex].ToString();
 
             // All three date arguments are today's date, not the date picked in the list, so
             // labels for an earlier day's shipment are still saved with today's dates.
-            if (ws.SevkiyatEtiketiKaydet(frmTerminalGiris.terminalNo, frmTerminalGiris.kullaniciAdi, siparisSeri, int.Parse(siparisSira), DateTime.Today, DateTime.Today,  DateTime.Today, txtEvrakSeri.Text, int.Parse(txtEvrakSira.Text), 
+            if (ws.SevkiyatEtiketiKaydet(frmTerminalGiris.terminalNo, frmTerminalGiris.kullaniciAdi, siparisSeri, siparisSiraNo, DateTime.Today, DateTime.Today,  DateTime.Today, txtEvrakSeri.Text, int.Parse(txtEvrakSira.Text), 
                                          1, etiketTipi, yazici, miktar))
             {
                 MessageBox.Show("Yazıcıya Gönderildi");
