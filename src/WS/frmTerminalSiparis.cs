@@ -66,7 +66,7 @@ namespace WS
             {
                 int gecenZaman = SistemIslemleri.ikiGunFarkiCSharp(DateTime.Today, dtEvrakTarihi.Value);
                 int ayarlanmisZaman = int.Parse(SistemIslemleri.degerBosIse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.EVRAKGUNSAYISI.ToString(), "-1"), "0"));
-                if (ayarlanmisZaman > gecenZaman)
+                if (ayarlanmisZaman > 0 && gecenZaman > ayarlanmisZaman)
                 {
                     MessageBox.Show("Seçili evrakta Evrak Gun Sayısı : " + ayarlanmisZaman.ToString() + " günden geriye olamaz. !!!!", "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     tabControl1.SelectedIndex = 0;
@@ -138,8 +138,8 @@ namespace WS
                     tip = int.Parse(tipSecimi);
                     cins = int.Parse(cinsSecimi);
 
-                    tip = 1;
-                    cins = 2;
+                    tip = gelenTip;
+                    cins = gelenCins;
 
                     for (int i = 0; i < cmbTipi.Items.Count; i++)
                     {
@@ -172,7 +172,7 @@ namespace WS
                 {
                     eSeri = frmTerminalGiris.EVRAKSERIONEK + frmTerminalGiris.kullaniciAdi;
                 }
-                else
+                else if (eSeri == "")
                 {
                     eSeri = ws.SonSiparisEvrakSeri(frmTerminalGiris.kullaniciVarsayilanDepoNo.ToString(), tip, cins);
                 }
@@ -197,8 +197,8 @@ namespace WS
             cmbTipi.Enabled = true;
             txtEvrakSeri.Enabled = true;
             txtEvrakSira.Enabled = true;
-            cmbTipi.Enabled = true;
-            cmbCinsi.Enabled = true;
+            cmbTipi.Enabled = !(gelenCins > 0 && gelenTip > 0);
+            cmbCinsi.Enabled = !(gelenCins > 0 && gelenTip > 0);
             txtMusteriKodu.Enabled = true;
         }
 
@@ -1295,7 +1295,7 @@ namespace WS
             {
                 aliciKim = ws.stokTedarikcisiKim(musteriKodu);                
             }
-            else if (aliciKim!="")
+            if (aliciKim!="")
             {
                 txtMusteriKodu.Text = aliciKim;
                 secilenMusteriKodu = aliciKim;
@@ -1321,7 +1321,7 @@ namespace WS
                 {
                     aliciKim = ws.stokTedarikcisiKim(musteriKodu);
                 }
-                else if (aliciKim != "")
+                if (aliciKim != "")
                 {
                     txtMusteriKodu.Text = aliciKim;
                     secilenMusteriKodu = aliciKim;
