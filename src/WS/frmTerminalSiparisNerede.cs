@@ -333,8 +333,8 @@ namespace WS
                 ds = ws.DepoSiparisNeredePartiLot(evrakSeri, evrakSira);
             }
 
-            // The table comes from the lot query's DataSet. Later reassignments of ds do not
-            // change dt.
+            // The table comes from the lot query's DataSet. It is read again if the
+            // tracking-free query runs below.
             DataTable dt = ds.Tables[0];
 
             // The tracking-free query runs only for ordinary orders whose lot query returned no
@@ -344,6 +344,7 @@ namespace WS
                 if (dt.Rows.Count == 0)
                 {
                     ds = ws.SiparisNeredeTakipDetaysiz(evrakSeri, evrakSira);
+                    dt = ds.Tables[0];
                 }
             }
             lvListeAdresRAF.Items.Clear();
