@@ -459,6 +459,7 @@ namespace WS
                         txtMiktar.Text = miktar;
                         cevrim = 1;
                         sto_detay_takip = 2;
+                        return;
                     }
                     //Stok Kodu;Parti;Adres;Son.Kul.Tari.;Miktar. Düzgün 5 data.
                     if (StokKoduYadaBarkodu.Split(';').Length == 5)
@@ -503,7 +504,7 @@ namespace WS
                     bool teraziBarkoduGeldi = false;
                     double miktarDecimal = 0;
                     string stokKodu = "";
-                    if (StokKoduYadaBarkodu.Substring(0, 2) == "20" || StokKoduYadaBarkodu.Substring(0, 2) == "21" || StokKoduYadaBarkodu.Substring(0, 2) == "22" || StokKoduYadaBarkodu.Substring(0, 2) == "23" || StokKoduYadaBarkodu.Substring(0, 2) == "24" || StokKoduYadaBarkodu.Substring(0, 2) == "25" || StokKoduYadaBarkodu.Substring(0, 2) == "26" || StokKoduYadaBarkodu.Substring(0, 2) == "27" || StokKoduYadaBarkodu.Substring(0, 2) == "28" || StokKoduYadaBarkodu.Substring(0, 2) == "29")
+                    if (StokKoduYadaBarkodu.Length >= 2 && (StokKoduYadaBarkodu.Substring(0, 2) == "20" || StokKoduYadaBarkodu.Substring(0, 2) == "21" || StokKoduYadaBarkodu.Substring(0, 2) == "22" || StokKoduYadaBarkodu.Substring(0, 2) == "23" || StokKoduYadaBarkodu.Substring(0, 2) == "24" || StokKoduYadaBarkodu.Substring(0, 2) == "25" || StokKoduYadaBarkodu.Substring(0, 2) == "26" || StokKoduYadaBarkodu.Substring(0, 2) == "27" || StokKoduYadaBarkodu.Substring(0, 2) == "28" || StokKoduYadaBarkodu.Substring(0, 2) == "29"))
                     {
                         if (frmTerminalGiris.teraziBarkoduUygulamasiVarmi)
                         {
@@ -1308,7 +1309,7 @@ namespace WS
                                     double dblSiparisTeklifMiktari = ws.SiparistekiToplamMiktar(gelenEvrakSeri, gelenEvrakSira, stokKodu, gelen_sip_tip.ToString(), gelen_sip_cins.ToString());
                                     double dblSiparistekiTeslimMiktari = ws.SiparistekiToplamTeslimMiktarSiparisToplama(gelenEvrakSeri, gelenEvrakSira, stokKodu, gelen_sip_tip.ToString(), gelen_sip_cins.ToString());
 
-                                    double MaxMTolNormal = dblSiparisTeklifMiktari * frmTerminalGiris.malKabulTolerans / 100;
+                                    double MaxMTolNormal = dblSiparisTeklifMiktari * (girisCikisTipi == "C" ? frmTerminalGiris.malSevkTolerans : frmTerminalGiris.malKabulTolerans) / 100;
                                     double kalanMalKabulMiktar = dblSiparisTeklifMiktari - dblSiparistekiTeslimMiktari;
 
 
@@ -1343,7 +1344,7 @@ namespace WS
                                     }
 
 
-                                    kalanMalKabulMiktar = double.Parse(siparisBilgileri[0].Replace(",", "."));
+                                    kalanMalKabulMiktar = double.Parse(siparisBilgileri[0].Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
                                     kontrolEvrakSeri = siparisBilgileri[3];
                                     kontrolEvrakSira = siparisBilgileri[4];
                                     kontrolMusteriKodu = siparisBilgileri[5];
@@ -1408,6 +1409,7 @@ namespace WS
                                                     if (!ws.AdresYerlesimKaydetSiparisToplama(ServisTerminalNo, ServisKullaniciAdi, kontrolEvrakSeri, satirNo, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, uretimAyrac, cikisMiktari, YerlesimSatirNo.ToString(), siparisBilgileri[1].ToString(), adresKoduHedef, barkodTek, MiroliaTakipNoAna, takipNo, "SIPARISTOPLAMA", "C", normalIade, 1, int.Parse(txtKoliNo.Text), uniqueEtiketBarkodu, txtRampaNo.Text, frmTerminalSiparisToplama.gelenProjeKodu, ""))
                                                     {
                                                         MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                                                        return;
                                                     }
                                                     if (!ws.AdresYerlesimKaydetSiparisToplama(ServisTerminalNo, ServisKullaniciAdi, kontrolEvrakSeri, satirNo, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, uretimAyrac, cikisMiktari, YerlesimSatirNo.ToString(), siparisBilgileri[1].ToString(), adresKoduKaynak, barkodTek, MiroliaTakipNoAna, takipNo, "SIPARISTOPLAMA", "G", normalIade, 1, int.Parse(txtKoliNo.Text), uniqueEtiketBarkodu, txtRampaNo.Text, frmTerminalSiparisToplama.gelenProjeKodu, ""))
                                                     {
@@ -1424,6 +1426,7 @@ namespace WS
                                                         if (!ws.AdresYerlesimKaydetSiparisToplama(ServisTerminalNo, ServisKullaniciAdi, kontrolEvrakSeri, satirNo, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, SeriNoYaz, 1, YerlesimSatirNo.ToString(), siparisBilgileri[1].ToString(), Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkodTek, MiroliaTakipNoAna, takipNo, "SIPARISTOPLAMA", "C", normalIade, 1, int.Parse(txtKoliNo.Text), uniqueEtiketBarkodu, txtRampaNo.Text, frmTerminalSiparisToplama.gelenProjeKodu, ""))
                                                         {
                                                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                                                            continue;
                                                         }
                                                         if (!ws.AdresYerlesimKaydetSiparisToplama(ServisTerminalNo, ServisKullaniciAdi, kontrolEvrakSeri, satirNo, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, SeriNoYaz, 1, YerlesimSatirNo.ToString(), siparisBilgileri[1].ToString(), adresKoduKaynak, barkodTek, MiroliaTakipNoAna, takipNo, "SIPARISTOPLAMA", "G", normalIade, 1, int.Parse(txtKoliNo.Text), uniqueEtiketBarkodu, txtRampaNo.Text, frmTerminalSiparisToplama.gelenProjeKodu, ""))
                                                         {
@@ -1516,6 +1519,8 @@ namespace WS
             }
             else
             {
+                kontrolEvrakSeri = siparisBilgileri[3];
+                kontrolEvrakSira = siparisBilgileri[4];
                 satirNo = int.Parse(kontrolEvrakSira);
                 string takipNo = Guid.NewGuid().ToString();
 
@@ -1534,6 +1539,7 @@ namespace WS
                         if (!ws.AdresYerlesimKaydetSiparisToplama(ServisTerminalNo, ServisKullaniciAdi, kontrolEvrakSeri, satirNo, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, uretimAyrac, cikisMiktari, YerlesimSatirNo.ToString(), siparisBilgileri[1].ToString(), adresKoduHedef, barkodTek, MiroliaTakipNoAna, takipNo, evrakTipi, girisCikisTipi, normalIade, 1, koliNo, uniqueEtiketBarkodu, txtRampaNo.Text, frmTerminalSiparisToplama.gelenProjeKodu, ""))
                         {
                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                            return;
                         }
                         if (!ws.AdresYerlesimKaydetSiparisToplama(ServisTerminalNo, ServisKullaniciAdi, kontrolEvrakSeri, satirNo, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, uretimAyrac, cikisMiktari, YerlesimSatirNo.ToString(), siparisBilgileri[1].ToString(), "SHA", barkodTek, MiroliaTakipNoAna, takipNo, evrakTipi, "G", normalIade, 1, koliNo, uniqueEtiketBarkodu, txtRampaNo.Text, frmTerminalSiparisToplama.gelenProjeKodu, ""))
                         {
