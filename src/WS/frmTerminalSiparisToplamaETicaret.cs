@@ -968,14 +968,14 @@ namespace WS
                                     // Batch-tracked items are checked against the balance of that
                                     // exact batch/lot, both in the warehouse and at the source
                                     // address.
-                                    depodakiParLotMiktar = ws.fn_DepodakiPartiliMiktar(txtStokKodu.Text, islemYapilanDepoNo, dtEvrakTarihi.Value, txtPartiKodu.Text, int.Parse(txtLotNo.Text));
+                                    depodakiParLotMiktar = ws.fn_DepodakiPartiliMiktar(txtStokKodu.Text, islemYapilanDepoNo, dtEvrakTarihi.Value, txtPartiKodu.Text, SKT);
                                     if (miktar > depodakiParLotMiktar)
                                     {
                                         MessageBox.Show("İşlem Yaptığınız " + islemYapilanDepoNo.ToString() + " Depoda\nParti Lotu Negatife düşüremezsiniz!");
                                         return;
                                     }
 
-                                    double stoktakiMiktar = ws.AdrestekiMiktar(txtStokKodu.Text, txtPartiKodu.Text, int.Parse(txtLotNo.Text), "", islemYapilanDepoNo.ToString(), txtAdresKodu.Text);
+                                    double stoktakiMiktar = ws.AdrestekiMiktar(txtStokKodu.Text, txtPartiKodu.Text, SKT, "", islemYapilanDepoNo.ToString(), txtAdresKodu.Text);
                                     if (miktar > stoktakiMiktar)
                                     {
                                         MessageBox.Show("İşlem Yaptığınız " + txtAdresKodu.Text + " Depoda\nAdresinde Stoğu Negatife düşüremezsiniz!");
@@ -1049,8 +1049,8 @@ namespace WS
                             #region Kayıt
                             // A move is written as two records. "C" takes the quantity out of the
                             // source address and "G" puts it into the target address. Both use the
-                            // same document, row, date and tracking values. Each call's failure is
-                            // reported on its own.
+                            // same document, row, date and tracking values. A failed "C" is reported
+                            // and stops the move before its "G" is written.
                             if (miktar > 0)
                             {
                                 string MiroliaAdrYrlstrmRegNo;
@@ -1065,6 +1065,7 @@ namespace WS
                                     if (ws.AdresYerlesimKaydet(MiroliaAdrYrlstrmRegNo, MiroliaAdrYrlstrmUsrNm, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stkKodu, partKodu, SKT, LtNumrs, miktar, SatirNo.ToString(), kalanMiktarDegerleri[1].ToString(), adrsKodu, brkdNo, MiroliaTakipNoAna, AdrMiroliaTakipNo, "SIPARISTOPLAMA", "C", normalIade, 1, 0,"") == false)
                                     {
                                         MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                                        return;
                                     }
 
                                     //HEDEF ADINA ARTIR
@@ -1092,6 +1093,7 @@ namespace WS
                                         if (ws.AdresYerlesimKaydet(MiroliaAdrYrlstrmRegNo, MiroliaAdrYrlstrmUsrNm, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stkKodu, partKodu, SKT, gelenSeriNumarasi, 1d, SatirNo.ToString(), kalanMiktarDegerleri[1].ToString(), Terminal_SeriListesi.okutulanSeriler[i].adresKodu, brkdNo, MiroliaTakipNoAna, AdrMiroliaTakipNo, "SIPARISTOPLAMA", "C", normalIade, 1, 0,"") == false)
                                         {
                                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                                            continue;
                                         }
 
                                         //HEDEF ADINA ARTIR
@@ -1718,9 +1720,8 @@ namespace WS
                 }
                 else
                 {
-                    // This lists the contents by the entry tab's source address, not the code
-                    // typed here. It only runs once the typed address exists in the current
-                    // warehouse.
+                    // This lists the contents of the code typed here. It only runs once the typed
+                    // address exists in the current warehouse.
                     if (ws.AdresKoduVarmi(txtDinamikDepoAdresKodu.Text, islemYapilanDepoNo.ToString()) == true)
                     {
                         AdrestekiMiktarlariListele();
@@ -1794,7 +1795,7 @@ namespace WS
             if (txtLotNo.Text == "") txtLotNo.Text = "0";
 
             DataSet tmpTable = new DataSet();
-            tmpTable = ws.StokDinamikDepoAdresteNelerVar(txtAdresKodu.Text,islemYapilanDepoNo.ToString());
+            tmpTable = ws.StokDinamikDepoAdresteNelerVar(txtDinamikDepoAdresKodu.Text,islemYapilanDepoNo.ToString());
 
             DataTable t = tmpTable.Tables[0];
             lvListeAdres.Items.Clear();
