@@ -207,15 +207,17 @@ namespace WS
         }
 
         /// <summary>
-        /// Decodes a base64 image sent by the service. The bitmap is built from a stream that is
-        /// disposed on return.
+        /// Decodes a base64 image sent by the service. The bitmap is read from a stream that is
+        /// disposed on return, and a copy that does not depend on the stream is returned.
         /// </summary>
         System.Drawing.Bitmap DeserializeImage(string base64Data)
         {
             using (MemoryStream stream = new MemoryStream(Convert.FromBase64String(base64Data)))
             {
-                System.Drawing.Bitmap image = new System.Drawing.Bitmap(stream);
-                return image;
+                using (System.Drawing.Bitmap image = new System.Drawing.Bitmap(stream))
+                {
+                    return resizeBitmap(image, image.Width, image.Height);
+                }
             }
         }
 
@@ -694,18 +696,24 @@ namespace WS
             SerialPort serialPort1 = new SerialPort(frmTerminalGiris.terminalPortNumarasi, 9600, Parity.None, 8, StopBits.One);
             serialPort1.WriteTimeout = 15000;
             serialPort1.ReadTimeout = 15000;
-            if (!serialPort1.IsOpen)
+            try
             {
-                serialPort1.Open();
-            }
-            string sDataTest = GetBarcodeStr(txtBarkod.Text, txtStokKodu.Text);
-            serialPort1.WriteLine(sDataTest);
+                if (!serialPort1.IsOpen)
+                {
+                    serialPort1.Open();
+                }
+                string sDataTest = GetBarcodeStr(txtBarkod.Text, txtStokKodu.Text);
+                serialPort1.WriteLine(sDataTest);
 
-            serialPort1.WriteTimeout = 1500;
-            serialPort1.ReadTimeout = 1500;
-            if (serialPort1.IsOpen)
+                serialPort1.WriteTimeout = 1500;
+                serialPort1.ReadTimeout = 1500;
+            }
+            finally
             {
-                serialPort1.Close();
+                if (serialPort1.IsOpen)
+                {
+                    serialPort1.Close();
+                }
             }
         }
 
