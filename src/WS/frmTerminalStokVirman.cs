@@ -1032,7 +1032,7 @@ namespace WS
                 {
                     evrakSeri = frmTerminalGiris.EVRAKSERIONEK + frmTerminalGiris.kullaniciAdi;
                 }
-                else
+                else if (evrakSeri == "")
                 {
                     evrakSeri = this.ws.SonStokHarEvrakSeriDeposuz(frmTerminalStokVirman.gelenCins, frmTerminalStokVirman.gelenTip, frmTerminalStokVirman.gelenEvrakTip);
                 }
@@ -1432,7 +1432,7 @@ namespace WS
                                 this.txtLotNo2.Focus();
                                 return;
                             }
-                            if (!this.ws.StokPartiLotKartiVarmi(this.txtStokKodu.Text, this.txtPartiKodu.Text, int.Parse(this.txtLotNo.Text)))
+                            if (!this.ws.StokPartiLotKartiVarmi(this.txtStokKodu2.Text, this.txtPartiKodu2.Text, int.Parse(this.txtLotNo2.Text)))
                             {
                                 this.txtPartiKodu2.BackColor = Color.Red;
                                 this.txtPartiKodu2.SelectAll();
@@ -1574,8 +1574,8 @@ namespace WS
                             altAdres = this.txtAdresKodu.Text;
 
 
-                            girisMiktari = double.Parse(this.txtMiktar.Text.Replace(".", ","));
-                            cikisMiktari = double.Parse(this.txtMiktar2.Text);
+                            girisMiktari = double.Parse(this.txtMiktar.Text.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
+                            cikisMiktari = double.Parse(this.txtMiktar2.Text.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
                             if (girisMiktari != cikisMiktari)
                             {
                                 MessageBox.Show("Virmanlanan Miktar Ana Miktardan Farklı Olamaz!!!!");
@@ -1833,6 +1833,10 @@ namespace WS
                                     {
                                         MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                     }
+                                }
+                                else if (dizi[1] == "-1")
+                                {
+                                    MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                 }
                                 this.EvrakBaslangicDegerleri();
                                 this.EvrakUstBilgiKilitle(this.islemYapilanDepoNo.ToString(), this.dtEvrakTarihi.Value, this.tip, this.cins);
@@ -2815,13 +2819,13 @@ namespace WS
         {
             if (e.KeyCode == Keys.Return)
             {
-                if (this.txtBarkod.Text != "")
+                if (this.txtBarkod2.Text != "")
                 {
                     this.StokBilgileriniYukle2("BARKOD", this.txtBarkod2.Text);
                 }
                 else
                 {
-                    this.txtBarkod.Focus();
+                    this.txtBarkod2.Focus();
                 }
             }
         }
