@@ -119,7 +119,7 @@ namespace WS
             {
                 int valabildigiCek = SistemIslemleri.ikiGunFarkiCSharp(System.DateTime.Today, dtpVadeTarihi.Value);
                 int evrakSınırı = int.Parse(SistemIslemleri.degerBosIse(ws.parametreDegerOku(Terminal_SistemParametreleriTanimlari.EVRAKGUNSAYISI.ToString(), "-1"),"0"));
-                if (evrakSınırı > valabildigiCek)
+                if (evrakSınırı > 0 && valabildigiCek > evrakSınırı)
                 {
                     MessageBox.Show("Seçili evrakta Evrak Gun Sayısı : " + evrakSınırı.ToString() + " günden geriye olamaz. !!!!", "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     tabControl1.SelectedIndex = 0;
@@ -554,7 +554,16 @@ namespace WS
 
                             if (txtMeblag.Text != "")
                             {
-                                if (float.Parse(txtMeblag.Text) <= 0)
+                                float meblagKontrol;
+                                try
+                                {
+                                    meblagKontrol = float.Parse(txtMeblag.Text);
+                                }
+                                catch (FormatException)
+                                {
+                                    meblagKontrol = 0;
+                                }
+                                if (meblagKontrol <= 0)
                                 {
                                     txtMeblag.BackColor = System.Drawing.Color.Red;
                                     txtMeblag.Focus();
