@@ -423,6 +423,10 @@ namespace WS
                         ws.partiLotKaydet(Stokkodu, Partikodu, int.Parse(Lotno));
                         ws.barkodKaydet(barkod, Stokkodu, Partikodu, Lotno);
                     }
+                    else
+                    {
+                        Tipi = "";
+                    }
                 }
                 #endregion
 
@@ -1062,7 +1066,7 @@ namespace WS
                                                         "0", partikodu,
                                                         lotNo,
                                                         "",
-                                                        int.Parse(txtKoliMiktar.Text),
+                                                        (int)miktar,
                                                         "",
                                                         "",
                                                         "",
