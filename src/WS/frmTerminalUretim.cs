@@ -323,6 +323,11 @@ namespace WS
                     txtPartiKodu.Enabled = false;
                     txtLotNo.Enabled = false;
                 }
+                if (girilenBilgi.Split(';').Length == 4)
+                {
+                    btnEkle.Focus();
+                    return;
+                }
             }
 
 
