@@ -1382,6 +1382,11 @@ namespace WS
         /// </summary>
         private void btnRafEtiketiBas_Click(object sender, System.EventArgs e)
         {
+            if (this.cmbYazicilar.SelectedIndex < 0 || this.cmbEtiketTipi.SelectedIndex < 0)
+            {
+                System.Windows.Forms.MessageBox.Show("Yazıcı ve Etiket Tipi seçmelisiniz.");
+                return;
+            }
             string YaziciAdi = this.cmbYazicilar.Items[this.cmbYazicilar.SelectedIndex].ToString();
             string Formatname = this.cmbEtiketTipi.Items[this.cmbEtiketTipi.SelectedIndex].ToString();
             DateTime Tarih = System.DateTime.Today;
