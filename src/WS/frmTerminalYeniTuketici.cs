@@ -36,7 +36,7 @@ namespace WS
 
         private void btnTuketiciKaydet_Click(object sender, EventArgs e)
         {
-            if (Terminal_KullaniciYetkileri.BAKIM_TALEP_YENI_TUKETICI == 1 || Terminal_KullaniciYetkileri.SUPERVISOR == 1) 
+            if (Terminal_KullaniciYetkileri.BAKIM_TALEP_YENI_TUKETICI != 1 && Terminal_KullaniciYetkileri.SUPERVISOR != 1) 
             {
                 MessageBox.Show("BAKIM_TALEP_YENI_TUKETICI YETKINIZ BULUNMADIĞINDAN BU İŞLEMİ YAPAMAZSINIZ!!!!");
             }
