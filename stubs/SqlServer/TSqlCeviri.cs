@@ -437,6 +437,26 @@ namespace SqlServerStandIn
                 t.InsertRange(son, limit);
             }
 
+            // an aggregate right in a WHERE clause (T-SQL allows it there only as an outer reference, in a subquery of a
+            // select list or HAVING, and computes it in the outer query) -> (SELECT aggregate), which SQLite computes there too
+            for (int i = 0; i + 1 < t.Count; i++)
+            {
+                if (!(t[i].Tip == TokTip.Kelime && t[i + 1].Sym("(") && (t[i].U == "MIN" || t[i].U == "MAX" || t[i].U == "SUM" || t[i].U == "AVG" || t[i].U == "COUNT"))) continue;
+                if (i > 0 && t[i - 1].Is("SELECT")) continue;
+                int d = 0, k = i - 1;
+                for (; k >= 0; k--)
+                {
+                    if (t[k].Sym(")")) d++;
+                    else if (t[k].Sym("(")) { if (d > 0) d--; }
+                    else if (d == 0 && t[k].Tip == TokTip.Kelime && (t[k].Is("WHERE") || t[k].Is("SELECT") || t[k].Is("HAVING") || t[k].Is("FROM") || t[k].Is("GROUP") || t[k].Is("ORDER") || t[k].Is("ON") || t[k].Is("SET"))) break;
+                }
+                if (k < 0 || !t[k].Is("WHERE")) continue;
+                int son = Eslesen(t, i + 1);
+                t.Insert(son + 1, new Tok(TokTip.Sembol, ")"));
+                t.InsertRange(i, Parcala("(SELECT"));
+                i += 2;
+            }
+
             // alias = expression in select lists
             for (int i = 0; i < t.Count; i++)
             {
