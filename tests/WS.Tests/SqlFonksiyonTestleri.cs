@@ -252,5 +252,43 @@ namespace WS.Tests
                 finally { frm.Close(); }
             }
         }
+
+        // frmSiparisDetayliRapor: the approval column came from an arbitrary order row, not the row shown
+        [Fact]
+        public void OrderDetailReportShowsTheApprovalOfEachOrdersOwnRow()
+        {
+            Form frm = Ortam.MenudenAc<frmSiparisDetayliRapor>("satışSatınalmaStokDetaylıRaporToolStripMenuItem_Click");
+            try
+            {
+                TerminalOrtami.Kontrol<DateTimePicker>(frm, "dateTimePicker1").Value = DateTime.Today.AddDays(-3);
+                Tikla(frm, "btnSorgula_Click");
+                DataTable t = Sonuc(frm);
+                // A/1 is approved, A/2 is not
+                Assert.Equal(new object[] { "Evet", "Hayır" },
+                             new object[] { t.Select("sip_stok_kod='STK001' AND sip_evrakno_seri='A' AND sip_evrakno_sira=1").Single()["sip_onay_durumu"],
+                                            t.Select("sip_stok_kod='STK002' AND sip_evrakno_seri='A' AND sip_evrakno_sira=2").Single()["sip_onay_durumu"] });
+            }
+            finally { frm.Close(); }
+        }
+
+        // frmAna.DashBoard: the delayed-shipments count took over-delivered lines instead of the ones not yet delivered
+        [Fact]
+        public void DashboardCountsTheOrderNotYetDeliveredAsDelayed()
+        {
+            DateTime gun = new DateTime(2001, 1, 1);
+            TerminalOrtami.Sql("INSERT INTO SIPARISLER (sip_Guid,sip_tip,sip_cins,sip_evrakno_seri,sip_evrakno_sira,sip_satirno,sip_tarih,sip_teslim_tarih,sip_musteri_kod,sip_stok_kod,sip_miktar,sip_teslim_miktar,sip_depono,sip_OnaylayanKulNo,sip_kapat_fl) " +
+                               "VALUES (@p0,0,0,'TST15D',1,0,@p1,@p1,'120.01.002','STK001',10,4,1,1,0)", Guid.NewGuid().ToString(), gun);
+            try
+            {
+                using (frmAna ana = new frmAna())
+                {
+                    TerminalOrtami.Kontrol<DateTimePicker>(ana, "dtRapor1").Value = gun;
+                    TerminalOrtami.Kontrol<DateTimePicker>(ana, "dtRapor2").Value = gun;
+                    MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(ana, "DashBoard"));
+                    Assert.Equal("Gecikmiş Sevkiyatlar : " + string.Format("{0:0.00}", 1), TerminalOrtami.Kontrol<Label>(ana, "lblGecikenSevkiyatlar").Text);
+                }
+            }
+            finally { TerminalOrtami.Sql("DELETE FROM SIPARISLER WHERE sip_evrakno_seri='TST15D'"); }
+        }
     }
 }
