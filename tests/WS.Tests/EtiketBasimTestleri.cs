@@ -79,5 +79,43 @@ namespace WS.Tests
                 TerminalOrtami.Sql("DELETE FROM MBTETIKETLER WHERE EVRAKSIRA=@p0", evrak);
             }
         }
+
+        // frmEtiketBasimAlba: a stock without batch/lot tracking stopped at the empty (disabled) batch box, so its label could never be added
+        [Fact]
+        public void LabelScreenAddsALabelForAStockWithoutBatchTracking()
+        {
+            new Depolar().IListDepoListesiYukle();
+            string dosya = Path.Combine(Ortam.StubDir, "printer", Yazici + ".txt");
+            if (File.Exists(dosya)) File.Delete(dosya);
+            frmEtiketBasimAlba ekran = Ortam.MenudenAc<frmEtiketBasimAlba>("etiketBasınİşlemleriToolStripMenuItem_Click");
+            string evrak = TerminalOrtami.Kontrol<TextBox>(ekran, "txtEvrakSira").Text;
+            try
+            {
+                ComboBox depo = TerminalOrtami.Kontrol<ComboBox>(ekran, "cmbDepo");
+                ComboBox yazici = TerminalOrtami.Kontrol<ComboBox>(ekran, "cmbYazicilar");
+                depo.SelectedIndex = depo.Items.IndexOf("2;SATIS DEPO");
+                yazici.SelectedIndex = yazici.Items.IndexOf(Yazici);
+                // the stock search tab: the seeded STK001, tracked by neither batch nor lot
+                TerminalOrtami.Kontrol<TabControl>(ekran, "tabControl1").SelectedIndex = 3;
+                TerminalOrtami.Kontrol<TextBox>(ekran, "txtStokKoduArama").Text = "STK001";
+                TerminalOrtami.Cagir(ekran, "btnArama_Click", ekran, EventArgs.Empty);
+                TerminalOrtami.Kontrol<ListView>(ekran, "lvListeStokArama").Items[0].Selected = true;
+                TerminalOrtami.Cagir(ekran, "btnDevam_Click", ekran, EventArgs.Empty);
+                TerminalOrtami.Kontrol<TextBox>(ekran, "txtIrsaliyeNo").Text = "IRS-18";
+                TerminalOrtami.Kontrol<TextBox>(ekran, "txtTedarikci").Text = "Tedarikci Ticaret";
+                TerminalOrtami.Kontrol<TextBox>(ekran, "txtMiktar").Text = "3";
+                TerminalOrtami.Kontrol<TextBox>(ekran, "txtEtiketMiktari").Text = "1";
+                Assert.Empty(MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(ekran, "btnEkle_Click", ekran, EventArgs.Empty)));
+
+                object[] satir = TerminalOrtami.Satirlar("SELECT STOKKODU,PARTIKODU,AKTIF FROM MBTETIKETLER WHERE EVRAKSIRA=@p0", evrak).Single();
+                Assert.Equal(new object[] { "STK001", "", 0 }, satir.Select(v => v is long l ? (int)l : v));
+                Assert.Contains("STK001;;0;3", File.ReadAllText(dosya));
+            }
+            finally
+            {
+                ekran.Close();
+                TerminalOrtami.Sql("DELETE FROM MBTETIKETLER WHERE EVRAKSIRA=@p0", evrak);
+            }
+        }
     }
 }

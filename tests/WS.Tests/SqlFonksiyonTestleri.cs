@@ -290,5 +290,25 @@ namespace WS.Tests
             }
             finally { TerminalOrtami.Sql("DELETE FROM SIPARISLER WHERE sip_evrakno_seri='TST15D'"); }
         }
+
+        // frmSevkiyatListesi with the depot box left empty: order lines paired with the address rows of other depots
+        [Fact]
+        public void ShipmentListWithoutADepotPairsOrdersOnlyWithTheirOwnDepotsAddresses()
+        {
+            TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (STOKKODU,DEPONO,ADRESKODU,PARTIKODU,LOTNO,MIKTAR,GIRISCIKISTIPI,AKTIF,EVRAKTIPI) VALUES ('STK001',2,'TST15-D2','','0',5,'G',1,'ADRESLEME')");
+            Form frm = Ortam.MenudenAc<VallaRo.frmSevkiyatListesi>("sevkiyatListesiToolStripMenuItem_Click");
+            try
+            {
+                Tikla(frm, "btnGoster_Click");
+                DataTable t = Sonuc(frm);
+                Assert.Equal(90.0, Convert.ToDouble(t.Select("STOKKODU='STK001' AND ADRESKODU='A-01-01'").Single()["ADRESTEKIMIKTAR"]));
+                Assert.Empty(t.Select("ADRESKODU='TST15-D2'"));
+            }
+            finally
+            {
+                frm.Close();
+                TerminalOrtami.Sql("DELETE FROM MBTADRESYERLESIM WHERE ADRESKODU='TST15-D2'");
+            }
+        }
     }
 }
