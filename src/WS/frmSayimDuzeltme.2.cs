@@ -28,12 +28,12 @@ namespace WS
 
                 string[] sqlCommandArray = new string[] { "SELECT T1.BARKODTEK,T1.STOKKODU,T1.PARTIKODU,T1.LOTNO,T1.DEPONO,T1.ADRESKODU,SUM(T1.MIKTAR) AS MIKTAR FROM ",
                                                            "( SELECT BARKODTEK,STOKKODU,PARTIKODU,LOTNO,DEPONO,ADRESKODU" ,
-                                                           " ,(CASE WHEN GIRISCIKISTIPI='C' THEN MIKTAR*-1 ELSE MIKTAR END) AS MIKTAR " ,
+                                                           " ,SUM(CASE WHEN GIRISCIKISTIPI='C' THEN MIKTAR*-1 ELSE MIKTAR END) AS MIKTAR " ,
                                                            " FROM MBTADRESYERLESIM WHERE BARKODTEK<>'' " ,
                                                            " AND BARKODTEK NOT IN (SELECT BARKODTEK FROM MBTADRESYERLESIM WHERE GIRISCIKISTIPI='C' AND EVRAKTIPI='SATISIRSALIYESI' AND BARKODTEK<>'' AND NOT BARKODTEK IS NULL) ",
                                                            " AND DEPONO=@DEPONO AND AKTIF=1" ,
-                                                           " GROUP BY BARKODTEK,STOKKODU,PARTIKODU,LOTNO,DEPONO,ADRESKODU,GIRISCIKISTIPI,MIKTAR) T1 " ,
-                                                           " WHERE BARKODTEK=@BARKODTEK AND ADRESKODU=@ADRESKODU GROUP BY T1.BARKODTEK,T1.STOKKODU,T1.PARTIKODU,T1.LOTNO,T1.DEPONO,T1.ADRESKODU,T1.MIKTAR HAVING T1.MIKTAR<>0" };
+                                                           " GROUP BY BARKODTEK,STOKKODU,PARTIKODU,LOTNO,DEPONO,ADRESKODU) T1 " ,
+                                                           " WHERE BARKODTEK=@BARKODTEK AND ADRESKODU=@ADRESKODU GROUP BY T1.BARKODTEK,T1.STOKKODU,T1.PARTIKODU,T1.LOTNO,T1.DEPONO,T1.ADRESKODU HAVING SUM(T1.MIKTAR)<>0" };
                 string sql = string.Concat(sqlCommandArray);
                 var sqlCommand = new SqlCommand(sql, connectionC);
                 sqlCommand.Parameters.AddWithValue("@DEPONO", kaynakDepo);
@@ -93,6 +93,7 @@ namespace WS
                         string m_ADRESKODU = sqlRead["ADRESKODU"].ToString();
                         DateTime tar = DateTime.Parse(sqlRead["TARIH"].ToString());
                         lblMesaj.Text = sqlRead["sto_kod"].ToString() + " Kesinleştiriliyor... Bekleyiniz.....";
+                        bool kaydedildi = true;
                         // Untracked stock: the counted quantity is posted as an entry, with no
                         // batch or lot, and the barcode goes both into OKUTULANBARKOD and into
                         // BARKODTEK.
@@ -109,7 +110,7 @@ namespace WS
                             string GCTIPI = "G";
                             string barkodTek = sqlRead["BARKODTEK"].ToString();
 
-                            AdresYerlesimKaydet("", "", "DINAMIK",
+                            kaydedildi = AdresYerlesimKaydet("", "", "DINAMIK",
                                          m_EVRAKSIRA,
                                          tar,
                                          DateTime.Now,
@@ -176,7 +177,7 @@ namespace WS
                                                 if (BarkodTekSayilmismi(m_sth_cari_kodu, "DINAMIK",
                                                         m_EVRAKSIRA, barkodTek) == 0)
                                                 {
-                                                    AdresYerlesimKaydet("", "", "DINAMIK",
+                                                    kaydedildi = AdresYerlesimKaydet("", "", "DINAMIK",
                                                            m_EVRAKSIRA,
                                                            tar,
                                                            DateTime.Now,
@@ -193,7 +194,7 @@ namespace WS
                                             }
                                             else
                                             {
-                                                AdresYerlesimKaydet("", "", "DINAMIK",
+                                                kaydedildi = AdresYerlesimKaydet("", "", "DINAMIK",
                                                     m_EVRAKSIRA,
                                                     tar,
                                                     DateTime.Now,
@@ -215,7 +216,7 @@ namespace WS
                                             // "C" above for non-positive differences.
                                             if (FRKMIKTAR < 0) FRKMIKTAR = -1 * FRKMIKTAR;
 
-                                            AdresYerlesimKaydet("", "", "DINAMIK",
+                                            kaydedildi = AdresYerlesimKaydet("", "", "DINAMIK",
                                                    m_EVRAKSIRA,
                                                    tar,
                                                    DateTime.Now,
@@ -232,9 +233,10 @@ namespace WS
                                     }
                                 }
                             }
-                            catch
+                            catch (Exception ex)
                             {
-
+                                kaydedildi = false;
+                                MessageBox.Show(ex.Message, "Hata");
                             }
                         }
                         else if (sqlRead["sto_detay_takip"].ToString() == "3")
@@ -249,7 +251,7 @@ namespace WS
 
                             string GCTIPI = "G";
 
-                            AdresYerlesimKaydet("", "", "DINAMIK",
+                            kaydedildi = AdresYerlesimKaydet("", "", "DINAMIK",
                                    m_EVRAKSIRA,
                                    tar,
                                    DateTime.Now,
@@ -264,9 +266,9 @@ namespace WS
                                    m_ADRESKODU, "", "000-000-00", "111-111-111", "ADRESLEME", GCTIPI, "NORMAL", 1, 0, "");
                         }
                         // Runs after whichever branch was taken, including the zero-difference
-                        // case and a failed post inside the 1/2 branch. That branch's catch
-                        // swallows the error, so the row is still deactivated. An unrecognised
-                        // sto_detay_takip value is also deactivated without posting.
+                        // case. A failed post leaves the row active. An unrecognised
+                        // sto_detay_takip value is deactivated without posting.
+                        if (!kaydedildi) continue;
                         SistemIslemleri.sqlCalistir("UPDATE MBTSAYIMLAR SET AKTIF=0 WHERE ID=" + ID, false, "", "");
 
                         m_SIRANO++;
