@@ -277,5 +277,42 @@ namespace WS.Tests
                 tasarim.Dispose();
             }
         }
+
+        // SistemIslemleri.terminalYaziciKaydet: the update ignored the depot, so saving a terminal's
+        // printer for one depot overwrote the same terminal, printer and type of another depot.
+        [Fact]
+        public void PrinterSavedForOneDepotLeavesTheSamePrinterOfAnotherDepot()
+        {
+            SistemIslemleri.terminalYaziciKaydet("9701", "TST_SRV_YAZICI", "ETIKET", "1", 1, "LOKAL", "TST-SRV-PC1", "1");
+            SistemIslemleri.terminalYaziciKaydet("9701", "TST_SRV_YAZICI", "ETIKET", "2", 1, "LOKAL", "TST-SRV-PC2", "1");
+            SistemIslemleri.terminalYaziciKaydet("9701", "TST_SRV_YAZICI", "ETIKET", "1", 1, "SERVER", "TST-SRV-PC1", "2");
+
+            DataTable t = Tablo("SELECT DEPONO,YAZDIRMATIPI,BILGISAYARADI,SIRANO FROM MBTYAZICITANIMLARI WHERE YAZICI=@p0 ORDER BY DEPONO", "TST_SRV_YAZICI");
+            Assert.Equal(new[] { "1;SERVER;TST-SRV-PC1;2", "2;LOKAL;TST-SRV-PC2;1" },
+                         t.Rows.Cast<DataRow>().Select(r => string.Join(";", r.ItemArray)).ToArray());
+        }
+
+        // frmSistemParametreleri.4.cs: the shipment loading-order box was loaded a second time from
+        // GARANTIDEPONO, so a saved "E" showed unchecked and the next save of the screen stored "H".
+        [Fact]
+        public void SystemParametersShowTheSavedShipmentLoadingOrderSetting()
+        {
+            string ad = SistemParametreleriTanimlari.SEVKIYATYUKLEMEEMRINDEN.ToString();
+            string onceki = SistemIslemleri.parametreDegerOku(ad, "-1");
+            SistemIslemleri.parametreKaydet(ad, "E", "-1");
+            try
+            {
+                using (frmSistemParametreleri form = new frmSistemParametreleri())
+                {
+                    Ac(form); // its Load asks for the IIS folders, which the stand-ins have not set
+                    Assert.True(Alan<CheckBox>(form, "chkSevkiyatYuklemeEmrinden").Checked);
+                }
+            }
+            finally
+            {
+                if (onceki == "") SistemIslemleri.sqlCalistir("DELETE FROM MBTSISTEMPARAMETRELERI WHERE PARAMETREADI='" + ad + "'", false, "", "");
+                else SistemIslemleri.parametreKaydet(ad, onceki, "-1");
+            }
+        }
     }
 }
