@@ -49,6 +49,8 @@ namespace WS.Tests
             public double StokKdvOrani(string s) { return (double)C("StokKdvOrani", s); }
             public void SayimAktar(string a, string b, string c) { C("SayimAktar", a, b, c); }
             public int SayimAktarilamamisKalemSayisi(string a, string b) { return (int)C("SayimAktarilamamisKalemSayisi", a, b); }
+            public void SiparisKontrolEvragiYukle(string a, string b, int c, int d, string e, string f) { C("SiparisKontrolEvragiYukle", a, b, c, d, e, f); }
+            public DataSet StokHarGetir2(params object[] a) { return (DataSet)C("StokHarGetir2", a); }
         }
 
         public OfflineTestleri()
@@ -166,6 +168,41 @@ namespace WS.Tests
                     Assert.Equal(5.0, Convert.ToDouble(oku[1]));
                 }
             }
+        }
+
+        // IslemlerOflline.3 StokHarGetir2 named a column GIRICIKISTIPI: the query failed and the check lines never came back.
+        [Fact]
+        public void OrderLoadedForCheckingGivesOneCheckLinePerOrderLine()
+        {
+            Assert.True(Oflline.sqlCalistirVeriAlirkenArray(new[]
+            {
+                "INSERT INTO STOKLAR (sto_kod,sto_isim,sto_toptan_vergi) VALUES ('STK001','Stok 1',18)",
+                "INSERT INTO STOKLAR (sto_kod,sto_isim,sto_toptan_vergi) VALUES ('STK003','Stok 3',18)"
+            }, false, "Data Source=" + klasor + "/TSTSRV"));
+
+            isl.SiparisKontrolEvragiYukle("A", "1", 0, 0, "SIPARISSEVK", "C");
+
+            DataTable satirlar = isl.StokHarGetir2("A", "1", "0", "0", 0, 0, "SIPARISSEVK", "C", "NORMAL").Tables["STOK_HAREKETLERI"];
+            Assert.Equal(new[] { "STK001;10", "STK003;6" }, satirlar.Rows.Cast<DataRow>().Select(r => r["sth_stok_kod"] + ";" + r["sth_miktar"]).ToArray());
+        }
+
+        // IslemlerOflline.3 SayimKaydet: under a culture with a decimal comma the first count of a stock wrote its
+        // quantity as '2,5', which the number column does not read as 2.5.
+        [Fact]
+        public void FractionalCountUnderADecimalCommaCultureKeepsItsQuantity()
+        {
+            System.Globalization.CultureInfo onceki = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+            try
+            {
+                Assert.True(isl.SayimKaydet("S", "1", "B1", "T1", DateTime.Today, "1", "S1", "", 0, "", 2.5, "ADET", "8690001", "1", "1", 0));
+                Assert.True(isl.SayimKaydet("S", "1", "B1", "T1", DateTime.Today, "1", "S1", "", 0, "", 1.5, "ADET", "8690001", "1", "1", 0));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = onceki;
+            }
+            Assert.Equal(4.0, Convert.ToDouble(isl.SayimEvragiGetir("1", "2", "1").Tables["SAYIM_SONUCLARI"].Rows[0]["sym_miktar2"]));
         }
     }
 }
