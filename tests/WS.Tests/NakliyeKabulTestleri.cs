@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -52,6 +55,131 @@ namespace WS.Tests
                 TerminalOrtami.Sql("UPDATE STOK_HAREKETLERI SET sth_giris_depo_no=9,sth_nakliyedeposu='1',sth_nakliyedurumu='0',sth_aciklama='' WHERE sth_RECno=@p0", recNo);
                 TerminalOrtami.Sql("DELETE FROM MBTADRESYERLESIM WHERE BAGLISATIRID=@p0", recNo.ToString());
             }
+        }
+
+        // Fault: a batch-only item (sto_detay_takip 1) leaves its lot box empty and the transfer's stock check parsed it
+        // (Convert.ToInt32("")), so adding the line crashed; and the final depot, once the saved line relocks the header,
+        // must stay the chosen one, else the next line is refused as going to the transport depot.
+        [Fact]
+        public void TransferOfABatchItemSavesEachLineThroughTheTransitDepotToTheChosenFinalDepot()
+        {
+            using (ModalSurucu surucu = new ModalSurucu())
+            {
+                string seri = "TN" + Guid.NewGuid().ToString("N").Substring(0, 4).ToUpperInvariant();
+                TerminalOrtami.GirisYapilmis("depo", "");
+                frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+                Terminal_NakliyeDepolar.depolistesi.Clear();
+                new Terminal_NakliyeDepolar().IListDepoListesiYukle();
+                try
+                {
+                    surucu.Adim<frmTerminalDepolarArasiNakliye>(frm =>
+                    {
+                        ComboBox hedef = TerminalOrtami.Kontrol<ComboBox>(frm, "cmbSonundaGidecegiDepo");
+                        hedef.SelectedIndex = hedef.Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith("2;"));
+                        TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
+                        TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text = "1";
+                        foreach (string miktar in new[] { "1", "2" })
+                        {
+                            TerminalOrtami.Yaz(frm, "txtBarkod", "8690000000036");
+                            TerminalOrtami.Yaz(frm, "txtMiktar", miktar);
+                        }
+                        frm.Close();
+                    });
+
+                    using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
+                        TerminalOrtami.Cagir(menu, "btnDepolarArasiNakliye_Click", menu, EventArgs.Empty);
+
+                    Assert.Null(surucu.Hata);
+                    Assert.Equal(0, surucu.KalanAdim);
+                    Assert.Empty(surucu.Mesajlar);
+                    var satirlar = TerminalOrtami.Satirlar("SELECT sth_stok_kod,sth_parti_kodu,sth_miktar,sth_cikis_depo_no,sth_giris_depo_no,sth_nakliyedeposu FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0 ORDER BY sth_satirno", seri);
+                    Assert.Equal(new[] { "STK003;P2024;1;1;9;2", "STK003;P2024;2;1;9;2" },
+                                 satirlar.Select(r => string.Join(";", r.Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)))).ToArray());
+                }
+                finally
+                {
+                    TerminalOrtami.Sql("DELETE FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri);
+                    TerminalOrtami.Sql("DELETE FROM MBTADRESYERLESIM WHERE EVRAKSERI=@p0", seri);
+                }
+            }
+        }
+
+        // Fault: deleting a transport line tied to a depot order set the order's delivered quantity to the ordered quantity
+        // minus the deleted line (ssip_miktar-x) instead of taking the line off what was delivered (ssip_teslim_miktar-x).
+        [Fact]
+        public void DeletingATransportLineTakesItsQuantityOffTheOrdersDeliveredQuantity()
+        {
+            string seri = "TG" + Guid.NewGuid().ToString("N").Substring(0, 4).ToUpperInvariant();
+            string siparis = Guid.NewGuid().ToString();
+            TerminalOrtami.Sql("INSERT INTO DEPOLAR_ARASI_SIPARISLER (ssip_Guid,ssip_evrakno_seri,ssip_evrakno_sira,ssip_stok_kod,ssip_miktar,ssip_teslim_miktar,ssip_girdepo,ssip_cikdepo) VALUES (@p0,@p1,1,'STK001',10,4,1,2)", siparis, seri);
+            TerminalOrtami.Sql("INSERT INTO STOK_HAREKETLERI (sth_Guid,sth_tarih,sth_tip,sth_cins,sth_normal_iade,sth_evraktip,sth_evrakno_seri,sth_evrakno_sira,sth_satirno,sth_stok_kod,sth_miktar,sth_giris_depo_no,sth_cikis_depo_no,sth_subesip_uid) " +
+                               "VALUES (@p0,@p1,2,6,0,17,@p2,1,0,'STK001',4,9,2,@p3)", Guid.NewGuid().ToString(), DateTime.Today, seri, siparis);
+            try
+            {
+                TerminalOrtami.GirisYapilmis("depo", "");
+                // as btnSecveDevamEt_Click of Gelen Nakliye Kontrol
+                frmTerminalGelenKontrolluDepolarArasiNakliye.gelenEvrakSeri = seri;
+                frmTerminalGelenKontrolluDepolarArasiNakliye.gelenEvrakSira = "1";
+                frmTerminalGelenKontrolluDepolarArasiNakliye.gelenHedefDepo = "2";
+                frmTerminalGelenKontrolluDepolarArasiNakliye.gelenKaynakDepo = "9";
+                frmTerminalGelenKontrolluDepolarArasiNakliye.gelenTip = 2;
+                frmTerminalGelenKontrolluDepolarArasiNakliye.gelenCins = 6;
+                frmTerminalGelenKontrolluDepolarArasiNakliye.gelenNormalIade = 0;
+                frmTerminalGelenKontrolluDepolarArasiNakliye.gelenEvrakTip = 17;
+                frmTerminalGelenKontrolluDepolarArasiNakliye.evrakTipi = "DEPOSEVK";
+                using (frmTerminalGelenKontrolluDepolarArasiNakliye frm = new frmTerminalGelenKontrolluDepolarArasiNakliye())
+                {
+                    frm.Show();
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text = "1";
+                    TerminalOrtami.Cagir(frm, "EvrakDetayYukle", 2, 6);
+                    TerminalOrtami.Kontrol<ListView>(frm, "lvListeUstBilgiEvrak").Items.Cast<ListViewItem>().Single().Selected = true;
+                    TerminalOrtami.Cagir(frm, "lvListeUstBilgi_SelectedIndexChanged", frm, EventArgs.Empty);
+                    List<string> mesajlar = EvetDiyerek(() => TerminalOrtami.Cagir(frm, "pictureSatirSil_Click", frm, EventArgs.Empty));
+                    Assert.Equal(new[] { "Seçili olan satır silinecektir.\nSeçiminizi onaylıyor musunuz?", "Satır Silindi" }, mesajlar);
+                }
+                Assert.Null(TerminalOrtami.Deger("SELECT sth_RECno FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri));
+                Assert.Equal(0.0, Convert.ToDouble(TerminalOrtami.Deger("SELECT ssip_teslim_miktar FROM DEPOLAR_ARASI_SIPARISLER WHERE ssip_Guid=@p0", siparis)));
+            }
+            finally
+            {
+                TerminalOrtami.Sql("DELETE FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri);
+                TerminalOrtami.Sql("DELETE FROM DEPOLAR_ARASI_SIPARISLER WHERE ssip_Guid=@p0", siparis);
+            }
+        }
+
+        /// <summary>As MesajKutusu.Kapatarak, answering every box Yes (the screens' delete confirmations ask Yes/No).</summary>
+        static List<string> EvetDiyerek(Action islem)
+        {
+            List<string> mesajlar = new List<string>();
+            bool bitti = false;
+            Thread izleyici = new Thread(() =>
+            {
+                HashSet<Form> kapatilan = new HashSet<Form>();
+                while (!Volatile.Read(ref bitti))
+                {
+                    Form[] acik;
+                    try { acik = Application.OpenForms.Cast<Form>().ToArray(); }
+                    catch (InvalidOperationException) { acik = new Form[0]; }
+                    foreach (Form f in acik.Where(f => f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated && !kapatilan.Contains(f)))
+                    {
+                        kapatilan.Add(f);
+                        FieldInfo alan = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        lock (mesajlar) mesajlar.Add(alan != null ? Convert.ToString(alan.GetValue(f)) : f.Text);
+                        f.BeginInvoke((MethodInvoker)delegate { f.DialogResult = DialogResult.Yes; f.Close(); });
+                    }
+                    Thread.Sleep(50);
+                }
+            });
+            izleyici.IsBackground = true;
+            izleyici.Start();
+            try { islem(); }
+            finally
+            {
+                Volatile.Write(ref bitti, true);
+                izleyici.Join();
+            }
+            return mesajlar;
         }
     }
 }
