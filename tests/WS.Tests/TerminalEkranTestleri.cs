@@ -373,5 +373,54 @@ namespace WS.Tests
                 try { Directory.Delete(klasor, true); } catch { }
             }
         }
+
+        // Fault: the transfer's two quantities were parsed differently (the first with Replace(".", ","), the second not), so
+        // the same decimal quantity compared unequal and the line was refused; read alike with Replace(".", ","), "1.5" is 15
+        // in both under the invariant culture the terminal runs in (mono, no culture set).
+        [Fact]
+        public void StockTransferSavesADecimalQuantityAsTyped()
+        {
+            using (var cikan = new TerminalOrtami.TestStogu())
+            using (var giren = new TerminalOrtami.TestStogu())
+            {
+                cikan.Giris(1, 5);
+                string seri = "TV" + cikan.Kod.Substring(2, 4);
+                // as btnStokVirman_Click
+                TerminalOrtami.GirisYapilmis("depo", "STOKVIRMAN");
+                frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+                frmTerminalStokVirman.baslikYazisi = "STOK VİRMAN";
+                frmTerminalStokVirman.gelenTip = 1;
+                frmTerminalStokVirman.gelenCins = 3;
+                frmTerminalStokVirman.gelenNormalIade = 0;
+                frmTerminalStokVirman.gelenEvrakTip = 6;
+                frmTerminalStokVirman.gelenDisTicaretTuru = 0;
+                frmTerminalStokVirman.evrakTipi = "STOKVIRMAN";
+                frmTerminalStokVirman.normalIade = "NORMAL";
+                frmTerminalStokVirman.girisCikisTipi = "C";
+                frmTerminalStokVirman frm = new frmTerminalStokVirman();
+                try
+                {
+                    frm.Show();
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text = "1";
+                    var mesajlar = MesajKutusu.Kapatarak(() =>
+                    {
+                        TerminalOrtami.Yaz(frm, "txtBarkod", cikan.Barkod);
+                        TerminalOrtami.Yaz(frm, "txtBarkod2", giren.Barkod);
+                        TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar2").Text = "1.5";
+                        TerminalOrtami.Yaz(frm, "txtMiktar", "1.5");
+                    });
+                    var satirlar = TerminalOrtami.Satirlar("SELECT sth_stok_kod,sth_miktar FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0 ORDER BY sth_satirno", seri);
+                    Assert.Equal(new[] { cikan.Kod + ";1.5", giren.Kod + ";1.5" },
+                                 satirlar.Select(r => string.Join(";", r.Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)))).ToArray());
+                }
+                finally
+                {
+                    Kapat(frm);
+                    TerminalOrtami.Sql("DELETE FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri);
+                    TerminalOrtami.Sql("DELETE FROM MBTADRESYERLESIM WHERE EVRAKSERI=@p0", seri);
+                }
+            }
+        }
     }
 }
