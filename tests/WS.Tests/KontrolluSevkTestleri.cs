@@ -336,5 +336,98 @@ namespace WS.Tests
                 }
             }
         }
+
+        // fault: frmTerminalBekleyenSiparisler.cs:455, the customer of the ticked order was overwritten with the empty
+        // customer filter box, so the dispatch was saved without its customer
+        [Fact]
+        public void OrderTickedWithoutACustomerFilterIsDispatchedToItsCustomer()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            using (ModalSurucu surucu = new ModalSurucu())
+            {
+                stok.Giris(1, 20);
+                string seri = "TC" + stok.Kod.Substring(2, 4);
+                Assert.NotEqual("-1", TerminalOrtami.Servis().SiparisKaydet("depo", "1234", seri, 1, "120.01.001", DateTime.Today, stok.Kod, 5, 1, "", 0, 0)[0]);
+                TerminalOrtami.GirisYapilmis("depo", "");
+                frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+
+                surucu.Adim<frmTerminalKontrolluSiparisBaslangic>(frm =>
+                {
+                    SiparisiSec(frm, "", seri);
+                    DevamButonu(frm).PerformClick();
+                });
+                surucu.Adim<frmTerminalKontrolluSevk>(frm =>
+                {
+                    TerminalOrtami.Cagir(frm, "btnYeniFis_Click", null, EventArgs.Empty);
+                    TerminalOrtami.Kontrol<DateTimePicker>(frm, "dtEvrakTarihi").Value = DateTime.Today;
+                    TextBox evrakSeri = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri");
+                    evrakSeri.Text = seri;
+                    TerminalOrtami.Cagir(frm, "txtEvrakSeri_LostFocus", evrakSeri, EventArgs.Empty);
+                    TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod);
+                    TerminalOrtami.Yaz(frm, "txtMiktar", "3");
+                    frm.Close();
+                });
+
+                using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
+                    TerminalOrtami.Cagir(menu, "btnSiparisSevk_Click", menu, EventArgs.Empty);
+
+                Assert.Null(surucu.Hata);
+                Assert.Equal(0, surucu.KalanAdim);
+                Assert.Equal("120.01.001", Convert.ToString(TerminalOrtami.Deger("SELECT sth_cari_kodu FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0 AND sth_stok_kod=@p1", seri, stok.Kod)));
+            }
+        }
+
+        // fault: frmTerminalKontrolluSevkETicaret.cs:867, the line's record number was matched against sth_Guid, so a
+        // line deleted with "Satır Silindi" kept its stock movement
+        [Fact]
+        public void ECommerceDispatchLineDeletedTakesItsStockMovementAway()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            using (ModalSurucu surucu = new ModalSurucu())
+            {
+                string seri = "TD" + stok.Kod.Substring(2, 4);
+                Assert.NotEqual("-1", TerminalOrtami.Servis().SiparisKaydet("depo", "1234", seri, 1, "120.01.001", DateTime.Today, stok.Kod, 2, 1, "", 0, 0)[0]);
+                TerminalOrtami.Sql("UPDATE SIPARISLER SET sip_HareketGrupKodu3='KENDIMAGAZAMIZ' WHERE sip_evrakno_seri=@p0", seri);
+                AdresSatiri("TTA", "ADRESLEME", "A-01-01", stok.Kod, 5, "G");
+                TerminalOrtami.GirisYapilmis("depo", "");
+                frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+                frmTerminalGiris.dinamikDepoAktif = true;
+                int satir = 0;
+
+                surucu.Adim<frmTerminalEticaretSiparisBaslangic>(frm =>
+                {
+                    TerminalOrtami.Cagir(frm, "btnAra_Click", null, EventArgs.Empty);
+                    TerminalOrtami.Kontrol<ListView>(frm, "lvListeMaster").Items.Cast<ListViewItem>().Single(i => i.Text == seri).Selected = true;
+                    TerminalOrtami.Cagir(frm, "btnEvrakMasterSec_Click", null, EventArgs.Empty);
+                    TerminalOrtami.Cagir(frm, "btnSevketOnline_Click", null, EventArgs.Empty);
+                    frm.Close();
+                });
+                surucu.Adim<frmTerminalKontrolluSevkETicaret>(frm =>
+                {
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtAdresKodu").Text = "A-01-01";
+                    TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod);
+                    TerminalOrtami.Enter(frm, "txtMiktar_KeyDown", TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar"));
+                    satir = Convert.ToInt32(TerminalOrtami.Deger("SELECT COUNT(*) FROM STOK_HAREKETLERI WHERE sth_stok_kod=@p0", stok.Kod));
+                    // the document's lines tab
+                    TerminalOrtami.Kontrol<TabControl>(frm, "tabControl1").SelectedIndex = 2;
+                    TerminalOrtami.Kontrol<ListView>(frm, "lvListeUstBilgiEvrak").Items[0].Selected = true;
+                    TerminalOrtami.Cagir(frm, "lvListeUstBilgi_SelectedIndexChanged", null, EventArgs.Empty);
+                    // "Seçili olan satır silinecektir" answered Yes
+                    surucu.Cevap = DialogResult.Yes;
+                    TerminalOrtami.Cagir(frm, "pictureSatirSil_Click", null, EventArgs.Empty);
+                    surucu.Cevap = DialogResult.OK;
+                    frm.Close();
+                });
+
+                using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
+                    TerminalOrtami.Cagir(menu, "btnEticaretSiparisToplama_Click", menu, EventArgs.Empty);
+
+                Assert.Null(surucu.Hata);
+                Assert.Equal(0, surucu.KalanAdim);
+                Assert.Equal(1, satir);
+                Assert.Contains("Satır Silindi", surucu.Mesajlar);
+                Assert.Equal(0, Convert.ToInt32(TerminalOrtami.Deger("SELECT COUNT(*) FROM STOK_HAREKETLERI WHERE sth_stok_kod=@p0", stok.Kod)));
+            }
+        }
     }
 }

@@ -14,6 +14,8 @@ namespace WS.Tests
         readonly DateTime sonZaman = DateTime.Now.AddSeconds(60);
         public readonly List<string> Mesajlar = new List<string>();
         public Exception Hata;
+        /// <summary>The answer given to the message boxes (OK unless a step asks for Yes).</summary>
+        public DialogResult Cevap = DialogResult.OK;
 
         public ModalSurucu()
         {
@@ -37,7 +39,7 @@ namespace WS.Tests
                 kutu.Tag = "kapatildi";
                 FieldInfo alan = kutu.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                 Mesajlar.Add(alan != null ? Convert.ToString(alan.GetValue(kutu)) : kutu.Text);
-                kutu.DialogResult = DialogResult.OK;
+                kutu.DialogResult = Cevap;
                 kutu.Close();
             }
             if (Hata != null || DateTime.Now > sonZaman)
