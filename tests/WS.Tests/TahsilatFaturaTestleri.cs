@@ -95,5 +95,34 @@ namespace WS.Tests
                 }
             }
         }
+
+        // Fault (frmTerminalTahsilat 557): a non-numeric amount made float.Parse throw when saving, and the form crashed
+        [Fact]
+        public void CollectionWithANonNumericAmountIsTurnedAwayWithoutACrash()
+        {
+            using (var surucu = new ModalSurucu())
+            {
+                TerminalOrtami.GirisYapilmis("2", "");
+                string renk = null;
+                surucu.Adim<frmTerminalTahsilat>(frm =>
+                {
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtMusteriKodu").Text = "120.01.001";
+                    TerminalOrtami.Kontrol<TabControl>(frm, "tabControl1").SelectedIndex = 1;
+                    TerminalOrtami.Kontrol<ComboBox>(frm, "cmbOdemeTipi").SelectedIndex = 0;
+                    TextBox meblag = TerminalOrtami.Kontrol<TextBox>(frm, "txtMeblag");
+                    meblag.Text = "abc";
+                    TerminalOrtami.Kontrol<Button>(frm, "btnKaydet").PerformClick();
+                    renk = meblag.BackColor.Name;
+                    frm.Close();
+                });
+                using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
+                    TerminalOrtami.Cagir(menu, "btnTahsilat_Click", menu, EventArgs.Empty);
+
+                Assert.Null(surucu.Hata);
+                Assert.Equal(0, surucu.KalanAdim);
+                Assert.Empty(surucu.Mesajlar);
+                Assert.Equal("Red", renk);
+            }
+        }
     }
 }
