@@ -117,5 +117,34 @@ namespace WS.Tests
                 TerminalOrtami.Sql("DELETE FROM MBTETIKETLER WHERE EVRAKSIRA=@p0", evrak);
             }
         }
+
+        // frmEtiketBasim: Enter with the label count left empty passed the "0" check and int.Parse("") crashed the screen.
+        [Fact]
+        public void LabelDocumentWithAnEmptyLabelCountAsksForItInsteadOfCrashing()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                new Depolar().IListDepoListesiYukle(); // as the server login loads it
+                frmEtiketBasim ekran = new frmEtiketBasim();
+                try
+                {
+                    ekran.Show();
+                    ComboBox depo = TerminalOrtami.Kontrol<ComboBox>(ekran, "cmbDepo");
+                    depo.SelectedIndex = depo.Items.IndexOf("1;MERKEZ DEPO");
+                    ComboBox sablon = TerminalOrtami.Kontrol<ComboBox>(ekran, "cmbEtiketTipi");
+                    sablon.SelectedIndex = sablon.Items.Add("RafEtiketi");
+                    TerminalOrtami.Yaz(ekran, "txtBarkod", stok.Barkod);
+                    TextBox etiketMiktari = TerminalOrtami.Kontrol<TextBox>(ekran, "txtEtiketMiktari");
+                    etiketMiktari.Text = "";
+                    TerminalOrtami.Yaz(ekran, "txtMiktar", "2");
+                    TerminalOrtami.Enter(ekran, "txtEtiketMiktari_KeyDown", etiketMiktari);
+                    Assert.Null(TerminalOrtami.Deger("SELECT STOKKODU FROM MBTETIKETLER WHERE STOKKODU=@p0", stok.Kod));
+                }
+                finally
+                {
+                    ekran.Close();
+                }
+            }
+        }
     }
 }

@@ -422,5 +422,156 @@ namespace WS.Tests
                 }
             }
         }
+
+        /// <summary>Runs the step answering "Yes" to every message box it shows (the confirmations of deleting or changing a line).</summary>
+        static void EvetDiyerek(Action islem)
+        {
+            using (Timer zamanlayici = new Timer { Interval = 50 })
+            {
+                zamanlayici.Tick += (s, e) =>
+                {
+                    foreach (Form kutu in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated && f.Tag as string != "kapatildi").ToArray())
+                    {
+                        kutu.Tag = "kapatildi";
+                        kutu.DialogResult = DialogResult.Yes;
+                        kutu.Close();
+                    }
+                };
+                zamanlayici.Start();
+                islem();
+            }
+        }
+
+        // FrmTerminalFasonGirisCikis: a changed line linked to an order set the order's delivered quantity to zero (the sum
+        // took its own zero variable), and a deleted one left it unchanged (the order link was read after the delete).
+        [Fact]
+        public void SubcontractSlipLineChangedOrDeletedSetsTheOrdersDeliveredQuantityToItsLines()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                string siparis = Guid.NewGuid().ToString(), satir1 = Guid.NewGuid().ToString(), satir2 = Guid.NewGuid().ToString();
+                string seri = "TF" + stok.Kod.Substring(2, 4);
+                TerminalOrtami.Sql("INSERT INTO SIPARISLER (sip_Guid,sip_stok_kod,sip_miktar,sip_teslim_miktar) VALUES (@p0,@p1,10,7)", siparis, stok.Kod);
+                foreach (object[] s in new[] { new object[] { satir1, 1, 3 }, new object[] { satir2, 2, 4 } })
+                    TerminalOrtami.Sql("INSERT INTO STOK_HAREKETLERI (sth_Guid,sth_tarih,sth_tip,sth_cins,sth_normal_iade,sth_evraktip,sth_evrakno_seri,sth_evrakno_sira,sth_satirno,sth_stok_kod,sth_miktar,sth_giris_depo_no,sth_cikis_depo_no,sth_sip_uid) " +
+                        "VALUES (@p0,@p1,1,8,0,14,@p2,1,@p3,@p4,@p5,1,1,@p6)", s[0], DateTime.Today, seri, s[1], stok.Kod, s[2], siparis);
+                Func<double> teslim = () => Convert.ToDouble(TerminalOrtami.Deger("SELECT sip_teslim_miktar FROM SIPARISLER WHERE sip_Guid=@p0", siparis));
+
+                // as btnFasonaCikisFisi_Click
+                TerminalOrtami.GirisYapilmis("admin", "FASONCIKIS");
+                FrmTerminalFasonGirisCikis.gelenTip = 1;
+                FrmTerminalFasonGirisCikis.gelenCins = 8;
+                FrmTerminalFasonGirisCikis.gelenNormalIade = 0;
+                FrmTerminalFasonGirisCikis.gelenEvrakTip = 14;
+                FrmTerminalFasonGirisCikis.gelenDisTicaretTuru = 0;
+                FrmTerminalFasonGirisCikis.evrakTipi = "FASONCIKIS";
+                FrmTerminalFasonGirisCikis.normalIade = "NORMAL";
+                FrmTerminalFasonGirisCikis.girisCikisTipi = "C";
+                FrmTerminalFasonGirisCikis frm = new FrmTerminalFasonGirisCikis();
+                try
+                {
+                    EvetDiyerek(() => frm.Show());
+                    frm.secilenGuid = satir1;
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtYeniMiktar").Text = "5";
+                    EvetDiyerek(() => TerminalOrtami.Cagir(frm, "btnMiktarDegistir_Click", frm, EventArgs.Empty));
+                    Assert.Equal(9.0, teslim());
+
+                    frm.secilenGuid = satir2;
+                    EvetDiyerek(() => TerminalOrtami.Cagir(frm, "pictureSatirSil_Click", frm, EventArgs.Empty));
+                    Assert.Null(TerminalOrtami.Deger("SELECT sth_Guid FROM STOK_HAREKETLERI WHERE sth_Guid=@p0", satir2));
+                    Assert.Equal(5.0, teslim());
+                }
+                finally
+                {
+                    Kapat(frm);
+                }
+            }
+        }
+
+        // frmTerminalMarketEtiketBasimi: the label quantity typed was parsed but the detail row always stored 1.
+        [Fact]
+        public void MarketLabelAddedStoresTheTypedLabelQuantity()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                // as btnMarketEtiketi_Click
+                Ortam.SunucuAyarlari();
+                TerminalOrtami.GirisYapilmis("depo", "ETIKET");
+                frmTerminalMarketEtiketBasimi frm = new frmTerminalMarketEtiketBasimi();
+                try
+                {
+                    frm.Show();
+                    // a label template, as the template list (none seeded) would offer it
+                    ComboBox sablon = TerminalOrtami.Kontrol<ComboBox>(frm, "cmbEtiketTipi");
+                    sablon.SelectedIndex = sablon.Items.Add("RafEtiketi");
+                    TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod);
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtEtiketMiktari").Text = "5";
+                    TerminalOrtami.Cagir(frm, "btnEkle_Click", frm, EventArgs.Empty);
+                    Assert.Equal(5.0, Convert.ToDouble(TerminalOrtami.Deger("SELECT ETIKETMIKTARI FROM MBTETIKETLERDETAY WHERE STOKKODU=@p0", stok.Kod)));
+                }
+                finally
+                {
+                    Kapat(frm);
+                    TerminalOrtami.Sql("DELETE FROM MBTETIKETLERDETAY WHERE STOKKODU=@p0", stok.Kod);
+                }
+            }
+        }
+
+        // frmTerminalMarketEtiketBasimi: transferring multi labels deleted every pending row of a sheet of fewer than 15,
+        // though no sheet was saved, so those labels were lost.
+        [Fact]
+        public void MarketMultiLabelsOfAnUnfilledSheetStayPendingWhenTransferred()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                Ortam.SunucuAyarlari();
+                TerminalOrtami.GirisYapilmis("depo", "ETIKET");
+                for (int i = 0; i < 3; i++)
+                    TerminalOrtami.Sql("INSERT INTO MBTETIKETLERDETAY (EVRAKSERI,EVRAKSIRA,TERMINALNO,KULLANICIADI,DEPONO,YAZICIADI,SABLONADI,OKUTULANBARKOD,ETIKETMIKTARI,COKLU,AKTIF,STOKKODU) " +
+                                       "VALUES ('',1,'1','depo',1,'ETIKET1','RafEtiketiCoklu',@p0,1,1,1,@p1)", stok.Barkod, stok.Kod);
+                Assert.True(Convert.ToInt32(TerminalOrtami.Deger("SELECT COUNT(*) FROM MBTETIKETLERDETAY WHERE COKLU=1 AND AKTIF=1")) < 15);
+                frmTerminalMarketEtiketBasimi frm = new frmTerminalMarketEtiketBasimi();
+                try
+                {
+                    frm.Show();
+                    TerminalOrtami.Cagir(frm, "EtiketleriBirlestir", 1, 15);
+                    Assert.Equal(3, Convert.ToInt32(TerminalOrtami.Deger("SELECT COUNT(*) FROM MBTETIKETLERDETAY WHERE STOKKODU=@p0", stok.Kod)));
+                }
+                finally
+                {
+                    Kapat(frm);
+                    TerminalOrtami.Sql("DELETE FROM MBTETIKETLERDETAY WHERE STOKKODU=@p0", stok.Kod);
+                }
+            }
+        }
+
+        // frmTerminalSevkiyatEtiketi: printing for a dispatch with no order link parsed the empty order number and crashed
+        // the screen instead of reporting the failure.
+        [Fact]
+        public void ShipmentLabelOfADispatchWithoutAnOrderReportsTheFailure()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                string seri = "TS" + stok.Kod.Substring(2, 4);
+                TerminalOrtami.Sql("INSERT INTO STOK_HAREKETLERI (sth_Guid,sth_tarih,sth_tip,sth_cins,sth_normal_iade,sth_evraktip,sth_evrakno_seri,sth_evrakno_sira,sth_satirno,sth_stok_kod,sth_cari_kodu,sth_miktar,sth_giris_depo_no,sth_cikis_depo_no) " +
+                                   "VALUES (@p0,@p1,1,0,0,1,@p2,1,0,@p3,'120.01.001',1,1,1)", Guid.NewGuid().ToString(), DateTime.Today, seri, stok.Kod);
+                // as btnSevkiyatEtiketiYazdir_Click
+                TerminalOrtami.GirisYapilmis("depo", "SEVKIYATETIKETI");
+                frmTerminalSevkiyatEtiketi frm = new frmTerminalSevkiyatEtiketi();
+                try
+                {
+                    frm.Show();
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text = "1";
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtEtiketMiktari").Text = "1";
+                    Assert.Equal(new[] { "İşlem Başarısız!!!! Bilgilieri kontrol ediniz." },
+                                 MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(frm, "btnYazdir_Click", frm, EventArgs.Empty)));
+                }
+                finally
+                {
+                    Kapat(frm);
+                }
+            }
+        }
     }
 }
