@@ -869,7 +869,7 @@ namespace WS
 
         private void adresTanımlarıToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmServerGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 frmAdresTanimlari frm = new frmAdresTanimlari();
                 frm.Show();
@@ -878,7 +878,7 @@ namespace WS
 
         private void şablonTasarımlarıToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmServerGiris.kullaniciAdi == "mirolia")
+            if (KullaniciYetkileri.SUPERVISOR == 1)
             {
                 frmKayitliSablonlar frm = new frmKayitliSablonlar();
                 frm.Show();
@@ -1287,10 +1287,9 @@ namespace WS
                     terminalNo = sqldrAliciListe["TERMINALNO"].ToString().Trim();
 
                     connTerminalNo.Open();
-                    // This reads every active row for the terminal, not just the three template
-                    // names above, so rows with other SABLONADI values are walked too and reach
-                    // the AKTIF=0 update below.
-                    SqlCommand sqlcommandTerminalNo = new SqlCommand("Select * FROM MBTETIKETLER WHERE AKTIF=1 AND TERMINALNO=@terminalNo", connTerminalNo);
+                    // This reads only the active rows for the terminal that use the three template
+                    // names above, so rows with other SABLONADI values are left for their own loop.
+                    SqlCommand sqlcommandTerminalNo = new SqlCommand("Select * FROM MBTETIKETLER WHERE AKTIF=1 AND SABLONADI IN ('BuyukEtiket','DagiticiEtiket','KucukEtiket') AND TERMINALNO=@terminalNo", connTerminalNo);
                     sqlcommandTerminalNo.Parameters.AddWithValue("@terminalNo", terminalNo);
                     SqlDataReader sqldrEtiket = sqlcommandTerminalNo.ExecuteReader();
                     int xx = 0;
@@ -1451,16 +1450,16 @@ namespace WS
                                 birim2Katsayi = double.Parse(SistemIslemleri.degerBosIse(Stoklar.stokKolonOku(stoKod, "sto_birim2_katsayi"), "1"));
                                 // birim3 / birim2 coefficients give the inner pack count, with a
                                 // blank coefficient read as "1". With 24 and 6 this is 4. The
-                                // result is overwritten on the next line, so only the parse can
-                                // affect anything: a non-numeric coefficient throws.
+                                // result is kept only when ACIKLAMA1 is blank; a non-numeric
+                                // coefficient throws.
                                 double miktar = birim3Katsayi / birim2Katsayi;
                                 icAmbalajAdedi = Math.Round(miktar, 2).ToString() + " " + Stoklar.stokKolonOku(stoKod, "sto_birim2_ad") + " X " + Stoklar.stokKolonOku(stoKod, "sto_birim2_katsayi").Replace("-", "")+" "+Stoklar.stokKolonOku(stoKod, "sto_birim1_ad");
                                 // The inner pack text that is printed is ACIKLAMA1 rounded to 2
                                 // decimals + unit-2 name + " X " + ACIKLAMA2 + unit-1 name, e.g.
-                                // "4 KOLI X 6 ADET". ACIKLAMA1 must parse as a number, and when it
-                                // is blank it has already been replaced with a date string above,
-                                // so it will not parse.
-                                icAmbalajAdedi = Math.Round(double.Parse(sqldrEtiket["ACIKLAMA1"].ToString().Trim().Replace(".", ".")), 2).ToString() + " " + Stoklar.stokKolonOku(stoKod, "sto_birim2_ad") + " X " + sqldrEtiket["ACIKLAMA2"].ToString().Trim().Replace(".", ".") + " " + Stoklar.stokKolonOku(stoKod, "sto_birim1_ad");
+                                // "4 KOLI X 6 ADET". A non-blank ACIKLAMA1 must parse as a number;
+                                // a blank one keeps the coefficient text above.
+                                if (sqldrEtiket["ACIKLAMA1"].ToString().Trim() != "")
+                                    icAmbalajAdedi = Math.Round(double.Parse(sqldrEtiket["ACIKLAMA1"].ToString().Trim().Replace(".", ".")), 2).ToString() + " " + Stoklar.stokKolonOku(stoKod, "sto_birim2_ad") + " X " + sqldrEtiket["ACIKLAMA2"].ToString().Trim().Replace(".", ".") + " " + Stoklar.stokKolonOku(stoKod, "sto_birim1_ad");
                                 buyukEtiket.lblIcAmbalajAdedi.Text = icAmbalajAdedi;
 
                                 try { buyukEtiket.Print(sqldrEtiket["YAZICIADI"].ToString()); }
@@ -1599,17 +1598,23 @@ namespace WS
             }
             catch (SqlException sqlDR)
             {
-                // Only conn is closed here. connTerminalNo and connEtiket can be left open if the
-                // error happens while they are in use.
+                // conn is closed here, and all three connections are closed again in the finally
+                // block below.
                 conn.Close();
                 MessageBox.Show("BILGI : " + sqlDR.Message.ToString(), "NORVELIA",
                            MessageBoxButtons.OKCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+            }
+            finally
+            {
+                connTerminalNo.Close();
+                connEtiket.Close();
+                conn.Close();
             }
         }
 
         /// <summary>
         /// The same queue loop as above, but for ALBA jobs. Each job is rendered from a list that
-        /// keeps growing for the terminal.
+        /// holds only that job's row.
         /// </summary>
         void EtiketYazDevexAlba()
         {
@@ -1630,16 +1635,16 @@ namespace WS
                     terminalNo = sqldrAliciListe["TERMINALNO"].ToString().Trim();
 
                     connTerminalNo.Open();
-                    SqlCommand sqlcommandTerminalNo = new SqlCommand("Select * FROM MBTETIKETLER WHERE AKTIF=1 AND TERMINALNO=@terminalNo", connTerminalNo);
+                    SqlCommand sqlcommandTerminalNo = new SqlCommand("Select * FROM MBTETIKETLER WHERE AKTIF=1 AND SABLONADI IN ('ALBA') AND TERMINALNO=@terminalNo", connTerminalNo);
                     sqlcommandTerminalNo.Parameters.AddWithValue("@terminalNo", terminalNo);
                     SqlDataReader sqldrEtiket = sqlcommandTerminalNo.ExecuteReader();
                     int xx = 0;
-                    // A single list per terminal gathers every ALBA row read so far. Each print
-                    // binds the whole list, so the third job prints pages for the first, second
-                    // and third rows.
+                    // The list is renewed for each ALBA row read, so each print binds only the
+                    // current job's row.
                     VallaRo.EtiketSablonlari.PartiLotEtiketiAlbaClass sataZemin = new VallaRo.EtiketSablonlari.PartiLotEtiketiAlbaClass();
                     while (sqldrEtiket.Read())
                     {
+                        sataZemin = new VallaRo.EtiketSablonlari.PartiLotEtiketiAlbaClass();
                         VallaRo.EtiketSablonlari.PartiLotEtiketiAlbaClass xClass = new VallaRo.EtiketSablonlari.PartiLotEtiketiAlbaClass();
                         string stoKod = sqldrEtiket["STOKKODU"].ToString();
                         string stokAdi = Stoklar.stokAdiNe(stoKod);
@@ -1703,12 +1708,17 @@ namespace WS
                 MessageBox.Show("BILGI : " + sqlDR.Message.ToString(), "NORVELIA",
                            MessageBoxButtons.OKCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
             }
+            finally
+            {
+                connTerminalNo.Close();
+                connEtiket.Close();
+                conn.Close();
+            }
         }
 
         private void toolStripMenuItem3_Click(object sender, EventArgs e)
         {
-            // The user name "mirolia" opens the report even without supervisor or report rights.
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmServerGiris.kullaniciAdi == "mirolia" || KullaniciYetkileri.SKT_RAPOR == 1)
+            if (KullaniciYetkileri.SUPERVISOR == 1 || KullaniciYetkileri.SKT_RAPOR == 1)
             {
                 frmSKTRaporu frmAnaSktRaporu = new frmSKTRaporu();
                 frmAnaSktRaporu.Show();
@@ -1717,7 +1727,7 @@ namespace WS
 
         private void sevkiyatListesiToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmServerGiris.kullaniciAdi == "mirolia" || KullaniciYetkileri.SEVKIYAT == 1)
+            if (KullaniciYetkileri.SUPERVISOR == 1 || KullaniciYetkileri.SEVKIYAT == 1)
             {
                 frmSevkiyatListesi frmAnasevkiyatListe = new frmSevkiyatListesi();
                 frmAnasevkiyatListe.Show();
@@ -1726,7 +1736,7 @@ namespace WS
 
         private void sevkiyatRaporuToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (KullaniciYetkileri.SUPERVISOR == 1 || frmServerGiris.kullaniciAdi == "mirolia" || KullaniciYetkileri.SEVKIYAT == 1)
+            if (KullaniciYetkileri.SUPERVISOR == 1 || KullaniciYetkileri.SEVKIYAT == 1)
             {
                 frmSevkiyatRaporu frmAnaRaporSevkiyatListe = new frmSevkiyatRaporu();
                 frmAnaRaporSevkiyatListe.Show();
