@@ -186,9 +186,10 @@ namespace WS
                     txtAciklamaArama.Focus();
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 cnn.Close();
+                MessageBox.Show(ex.Message);
             }
         }
 
