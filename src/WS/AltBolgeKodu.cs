@@ -70,7 +70,7 @@ namespace WS
                     DataTable dtblLokasyonlar = dstLokasyonlar.Tables["MBTALTBOLGEKODLARI"];
                     DataRow drow;
                     drow = dtblLokasyonlar.NewRow();
-                    drow["BOLGEKODU"] = bolgeKodu;
+                    drow["BOLGEKODU"] = bolgeKodu.Trim();
                     drow["ALTBOLGEKODU"] = altBolgeKodu;
                     drow["ACIKLAMA"] = aciklama;
                     dtblLokasyonlar.Rows.Add(drow);
@@ -86,7 +86,7 @@ namespace WS
                     // Values are spliced into the SQL text. Doubling single quotes keeps each
                     // value inside its literal, and commas in the description become periods, so
                     // A,B'C is written as 'A.B''C'.
-                    fnkGuncelle.sqlCalistir("update MBTALTBOLGEKODLARI SET ACIKLAMA='" + aciklama.Replace(",", ".").Replace("'", "''") + "' WHERE BOLGEKODU='" + bolgeKodu.Replace("'", "''") + "' AND ALTBOLGEKODU='" + (altBolgeKodu ?? string.Empty).Replace("'", "''") + "'", false);
+                    fnkGuncelle.sqlCalistir("update MBTALTBOLGEKODLARI SET ACIKLAMA='" + aciklama.Replace(",", ".").Replace("'", "''") + "' WHERE BOLGEKODU='" + bolgeKodu.Trim().Replace("'", "''") + "' AND ALTBOLGEKODU='" + (altBolgeKodu ?? string.Empty).Replace("'", "''") + "'", false);
                 }
             }
             catch (SqlException sqlHatasi)
