@@ -10,12 +10,12 @@ namespace WS.Tests
     /// <summary>
     /// Runs a piece of the program that may show MessageBox.Show (modal, it would block the test)
     /// and answers every box it shows: a watcher thread finds the box among the open forms, notes
-    /// its text and closes it. Returns the texts in the order shown. Given a list for them, the other modal windows
-    /// it shows are closed too and their type names noted there.
+    /// its text and closes it (answering cevap: OK, or Yes for a step's Yes/No question). Returns the texts in the order
+    /// shown. Given a list for them, the other modal windows it shows are closed too and their type names noted there.
     /// </summary>
     internal static class MesajKutusu
     {
-        public static List<string> Kapatarak(Action islem, List<string> pencereler = null)
+        public static List<string> Kapatarak(Action islem, List<string> pencereler = null, DialogResult cevap = DialogResult.OK)
         {
             List<string> mesajlar = new List<string>();
             bool bitti = false;
@@ -34,7 +34,7 @@ namespace WS.Tests
                         kapatilan.Add(f);
                         if (kutu) lock (mesajlar) mesajlar.Add(Metin(f));
                         else lock (pencereler) pencereler.Add(f.GetType().Name);
-                        f.BeginInvoke((MethodInvoker)delegate { f.DialogResult = DialogResult.OK; f.Close(); });
+                        f.BeginInvoke((MethodInvoker)delegate { f.DialogResult = cevap; f.Close(); });
                     }
                     Thread.Sleep(50);
                 }

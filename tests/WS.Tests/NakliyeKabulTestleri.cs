@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -135,7 +133,7 @@ namespace WS.Tests
                     TerminalOrtami.Cagir(frm, "EvrakDetayYukle", 2, 6);
                     TerminalOrtami.Kontrol<ListView>(frm, "lvListeUstBilgiEvrak").Items.Cast<ListViewItem>().Single().Selected = true;
                     TerminalOrtami.Cagir(frm, "lvListeUstBilgi_SelectedIndexChanged", frm, EventArgs.Empty);
-                    List<string> mesajlar = EvetDiyerek(() => TerminalOrtami.Cagir(frm, "pictureSatirSil_Click", frm, EventArgs.Empty));
+                    List<string> mesajlar = MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(frm, "pictureSatirSil_Click", frm, EventArgs.Empty), cevap: DialogResult.Yes);
                     Assert.Equal(new[] { "Seçili olan satır silinecektir.\nSeçiminizi onaylıyor musunuz?", "Satır Silindi" }, mesajlar);
                 }
                 Assert.Null(TerminalOrtami.Deger("SELECT sth_RECno FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri));
@@ -146,40 +144,6 @@ namespace WS.Tests
                 TerminalOrtami.Sql("DELETE FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri);
                 TerminalOrtami.Sql("DELETE FROM DEPOLAR_ARASI_SIPARISLER WHERE ssip_Guid=@p0", siparis);
             }
-        }
-
-        /// <summary>As MesajKutusu.Kapatarak, answering every box Yes (the screens' delete confirmations ask Yes/No).</summary>
-        static List<string> EvetDiyerek(Action islem)
-        {
-            List<string> mesajlar = new List<string>();
-            bool bitti = false;
-            Thread izleyici = new Thread(() =>
-            {
-                HashSet<Form> kapatilan = new HashSet<Form>();
-                while (!Volatile.Read(ref bitti))
-                {
-                    Form[] acik;
-                    try { acik = Application.OpenForms.Cast<Form>().ToArray(); }
-                    catch (InvalidOperationException) { acik = new Form[0]; }
-                    foreach (Form f in acik.Where(f => f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated && !kapatilan.Contains(f)))
-                    {
-                        kapatilan.Add(f);
-                        FieldInfo alan = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        lock (mesajlar) mesajlar.Add(alan != null ? Convert.ToString(alan.GetValue(f)) : f.Text);
-                        f.BeginInvoke((MethodInvoker)delegate { f.DialogResult = DialogResult.Yes; f.Close(); });
-                    }
-                    Thread.Sleep(50);
-                }
-            });
-            izleyici.IsBackground = true;
-            izleyici.Start();
-            try { islem(); }
-            finally
-            {
-                Volatile.Write(ref bitti, true);
-                izleyici.Join();
-            }
-            return mesajlar;
         }
     }
 }

@@ -423,25 +423,6 @@ namespace WS.Tests
             }
         }
 
-        /// <summary>Runs the step answering "Yes" to every message box it shows (the confirmations of deleting or changing a line).</summary>
-        static void EvetDiyerek(Action islem)
-        {
-            using (Timer zamanlayici = new Timer { Interval = 50 })
-            {
-                zamanlayici.Tick += (s, e) =>
-                {
-                    foreach (Form kutu in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated && f.Tag as string != "kapatildi").ToArray())
-                    {
-                        kutu.Tag = "kapatildi";
-                        kutu.DialogResult = DialogResult.Yes;
-                        kutu.Close();
-                    }
-                };
-                zamanlayici.Start();
-                islem();
-            }
-        }
-
         // FrmTerminalFasonGirisCikis: a changed line linked to an order set the order's delivered quantity to zero (the sum
         // took its own zero variable), and a deleted one left it unchanged (the order link was read after the delete).
         [Fact]
@@ -470,14 +451,14 @@ namespace WS.Tests
                 FrmTerminalFasonGirisCikis frm = new FrmTerminalFasonGirisCikis();
                 try
                 {
-                    EvetDiyerek(() => frm.Show());
+                    MesajKutusu.Kapatarak(() => frm.Show(), cevap: DialogResult.Yes);
                     frm.secilenGuid = satir1;
                     TerminalOrtami.Kontrol<TextBox>(frm, "txtYeniMiktar").Text = "5";
-                    EvetDiyerek(() => TerminalOrtami.Cagir(frm, "btnMiktarDegistir_Click", frm, EventArgs.Empty));
+                    MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(frm, "btnMiktarDegistir_Click", frm, EventArgs.Empty), cevap: DialogResult.Yes);
                     Assert.Equal(9.0, teslim());
 
                     frm.secilenGuid = satir2;
-                    EvetDiyerek(() => TerminalOrtami.Cagir(frm, "pictureSatirSil_Click", frm, EventArgs.Empty));
+                    MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(frm, "pictureSatirSil_Click", frm, EventArgs.Empty), cevap: DialogResult.Yes);
                     Assert.Null(TerminalOrtami.Deger("SELECT sth_Guid FROM STOK_HAREKETLERI WHERE sth_Guid=@p0", satir2));
                     Assert.Equal(5.0, teslim());
                 }
