@@ -240,6 +240,8 @@ namespace WS.Tests
             }
         }
 
+        // also frmTerminalMillilestirme 2955-3005: the line's total was the quantity at the depot's average price, while
+        // its unit price was the import's
         [Fact]
         public void NationalisationPricesTheImportAtTheErpsUsdRate()
         {
@@ -251,6 +253,9 @@ namespace WS.Tests
                     TerminalOrtami.GirisYapilmis("depo", "");
                     frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
                     new Terminal_Antrepolar().IListDepoListesiYukle();
+                    // an earlier purchase into the bonded depot at 10 a unit moves its average price away from the import's
+                    TerminalOrtami.Sql("INSERT INTO STOK_HAREKETLERI (sth_Guid,sth_tarih,sth_tip,sth_cins,sth_normal_iade,sth_evraktip,sth_evrakno_seri,sth_evrakno_sira,sth_satirno,sth_stok_kod,sth_cari_kodu,sth_miktar,sth_tutar,sth_vergi,sth_giris_depo_no,sth_cikis_depo_no,sth_parti_kodu,sth_lot_no) " +
+                                       "VALUES (@p0,@p1,0,0,0,13,@p2,1,0,'STK004','320.01.001',10,100,0,8,8,'',0)", Guid.NewGuid().ToString(), DateTime.Today.AddDays(-10), seri + "G");
 
                     surucu.Adim<frmTerminalMillilestirme>(frm =>
                     {
@@ -272,15 +277,16 @@ namespace WS.Tests
                     Assert.Equal(0, surucu.KalanAdim);
                     Assert.Empty(surucu.Mesajlar);
                     // the import's USD 0.50 a unit at the seeded USD rate 32.10
-                    var satir = TerminalOrtami.Satirlar("SELECT sth_stok_kod,sth_miktar,sth_b_fiyat FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri);
+                    var satir = TerminalOrtami.Satirlar("SELECT sth_stok_kod,sth_miktar,sth_b_fiyat,sth_tutar FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri);
                     Assert.Single(satir);
                     Assert.Equal("STK004", satir[0][0]);
                     Assert.Equal(2.0, Convert.ToDouble(satir[0][1]));
                     Assert.Equal(0.5 * 32.10, Convert.ToDouble(satir[0][2]), 6);
+                    Assert.Equal(2 * 0.5 * 32.10, Convert.ToDouble(satir[0][3]), 6);
                 }
                 finally
                 {
-                    TerminalOrtami.Sql("DELETE FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri);
+                    TerminalOrtami.Sql("DELETE FROM STOK_HAREKETLERI WHERE sth_evrakno_seri IN (@p0,@p1)", seri, seri + "G");
                     TerminalOrtami.Sql("DELETE FROM MBTADRESYERLESIM WHERE EVRAKSERI=@p0", seri);
                 }
             }
@@ -427,49 +433,6 @@ namespace WS.Tests
                 Assert.Equal(1, satir);
                 Assert.Contains("Satır Silindi", surucu.Mesajlar);
                 Assert.Equal(0, Convert.ToInt32(TerminalOrtami.Deger("SELECT COUNT(*) FROM STOK_HAREKETLERI WHERE sth_stok_kod=@p0", stok.Kod)));
-            }
-        }
-
-        // Fault (frmTerminalMillilestirme 2955-3005): the nationalisation line's total was the quantity at the depot's
-        // average price, while its unit price was the import's
-        [Fact]
-        public void NationalisationLineTotalIsTheQuantityAtTheImportPrice()
-        {
-            string seri = "TM" + Guid.NewGuid().ToString("N").Substring(0, 4).ToUpperInvariant();
-            using (ModalSurucu surucu = new ModalSurucu())
-            {
-                try
-                {
-                    TerminalOrtami.GirisYapilmis("depo", "");
-                    frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
-                    new Terminal_Antrepolar().IListDepoListesiYukle();
-                    // an earlier purchase into the bonded depot at 10 a unit moves its average price away from the import's
-                    TerminalOrtami.Sql("INSERT INTO STOK_HAREKETLERI (sth_Guid,sth_tarih,sth_tip,sth_cins,sth_normal_iade,sth_evraktip,sth_evrakno_seri,sth_evrakno_sira,sth_satirno,sth_stok_kod,sth_cari_kodu,sth_miktar,sth_tutar,sth_vergi,sth_giris_depo_no,sth_cikis_depo_no,sth_parti_kodu,sth_lot_no) " +
-                                       "VALUES (@p0,@p1,0,0,0,13,@p2,1,0,'STK004','320.01.001',10,100,0,8,8,'',0)", Guid.NewGuid().ToString(), DateTime.Today.AddDays(-10), seri + "G");
-                    surucu.Adim<frmTerminalMillilestirme>(frm =>
-                    {
-                        TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
-                        TerminalOrtami.Cagir(frm, "btnYeniFis_Click", null, EventArgs.Empty);
-                        TerminalOrtami.Yaz(frm, "txtBarkod", "8690000000043");
-                        TerminalOrtami.Yaz(frm, "txtMiktar", "2");
-                        frm.Close();
-                    });
-                    using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
-                    {
-                        TerminalOrtami.Alan<TextBox>(menu, "txtEximKodu").Text = "EX2024001";
-                        TerminalOrtami.Cagir(menu, "btnMillilestirme_Click", menu, EventArgs.Empty);
-                    }
-
-                    Assert.Null(surucu.Hata);
-                    Assert.Equal(0, surucu.KalanAdim);
-                    var satir = Assert.Single(TerminalOrtami.Satirlar("SELECT sth_b_fiyat,sth_tutar FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri));
-                    Assert.Equal(2 * Convert.ToDouble(satir[0]), Convert.ToDouble(satir[1]), 6);
-                }
-                finally
-                {
-                    TerminalOrtami.Sql("DELETE FROM STOK_HAREKETLERI WHERE sth_evrakno_seri IN (@p0,@p1)", seri, seri + "G");
-                    TerminalOrtami.Sql("DELETE FROM MBTADRESYERLESIM WHERE EVRAKSERI=@p0", seri);
-                }
             }
         }
     }

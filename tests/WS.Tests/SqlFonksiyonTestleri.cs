@@ -136,6 +136,9 @@ namespace WS.Tests
                 Assert.Equal(new object[] { "Talep", "Normal Sipariş", "ORNEK MARKET LTD", 10.0, 2.0 },
                              new object[] { satis["sip_tip"], satis["sip_cins"], satis["cari_unvan1"], Convert.ToDouble(satis["sip_kalan_miktar"]), Convert.ToDouble(satis["sip_rezervasyon_miktari"]) });
                 Assert.Equal("Temin", t.Select("sip_stok_kod='STK005' AND sip_evrakno_seri='S'").Single()["sip_tip"]);
+                // each row's own approval (the subquery once compared the row's Guid with itself): A/1 is approved, A/2 is not
+                Assert.Equal(new object[] { "Evet", "Hayır" },
+                             new object[] { satis["sip_onay_durumu"], t.Select("sip_stok_kod='STK002' AND sip_evrakno_seri='A' AND sip_evrakno_sira=2").Single()["sip_onay_durumu"] });
             }
             finally { frm.Close(); }
         }
@@ -251,24 +254,6 @@ namespace WS.Tests
                 }
                 finally { frm.Close(); }
             }
-        }
-
-        // frmSiparisDetayliRapor: the approval column came from an arbitrary order row, not the row shown
-        [Fact]
-        public void OrderDetailReportShowsTheApprovalOfEachOrdersOwnRow()
-        {
-            Form frm = Ortam.MenudenAc<frmSiparisDetayliRapor>("satışSatınalmaStokDetaylıRaporToolStripMenuItem_Click");
-            try
-            {
-                TerminalOrtami.Kontrol<DateTimePicker>(frm, "dateTimePicker1").Value = DateTime.Today.AddDays(-3);
-                Tikla(frm, "btnSorgula_Click");
-                DataTable t = Sonuc(frm);
-                // A/1 is approved, A/2 is not
-                Assert.Equal(new object[] { "Evet", "Hayır" },
-                             new object[] { t.Select("sip_stok_kod='STK001' AND sip_evrakno_seri='A' AND sip_evrakno_sira=1").Single()["sip_onay_durumu"],
-                                            t.Select("sip_stok_kod='STK002' AND sip_evrakno_seri='A' AND sip_evrakno_sira=2").Single()["sip_onay_durumu"] });
-            }
-            finally { frm.Close(); }
         }
 
         // frmAna.DashBoard: the delayed-shipments count took over-delivered lines instead of the ones not yet delivered
