@@ -2,7 +2,7 @@
 // statements (also without semicolons, as T-SQL allows) and makes the plain rewrites the program's own
 // queries need before SQLite runs them: TOP n -> LIMIT n, ISNULL -> IFNULL, GETDATE() [+ n / @days] -> strftime,
 // table hints WITH (NOLOCK, INDEX = ...) dropped, dbo. / db.. prefixes dropped, N'..' -> '..', string + -> ||, CONVERT -> CAST,
-// 'MM/dd/yyyy' compared -> 'yyyy-MM-dd 00:00:00.000', alias = expr -> expr AS alias, @@IDENTITY / SCOPE_IDENTITY() -> last_insert_rowid(), catalog views
+// 'MM/dd/yyyy' compared -> 'yyyy-MM-dd 00:00:00.000', an aggregate in a WHERE -> (SELECT aggregate), alias = expr -> expr AS alias, @@IDENTITY / SCOPE_IDENTITY() -> last_insert_rowid(), catalog views
 // (INFORMATION_SCHEMA.*, sys.*, sysobjects, master..sysdatabases) -> views the stand-in keeps.
 using System;
 using System.Collections.Generic;

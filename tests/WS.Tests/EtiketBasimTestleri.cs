@@ -38,20 +38,28 @@ namespace WS.Tests
             }
         }
 
+        /// <summary>"Etiket Basım İşlemleri" opened from the menu, with the depots loaded as the server login loads them, depot 2
+        /// and the machine's printer chosen and the printer's text file emptied.</summary>
+        static frmEtiketBasimAlba EtiketEkrani(string dosya)
+        {
+            new Depolar().IListDepoListesiYukle();
+            if (File.Exists(dosya)) File.Delete(dosya);
+            frmEtiketBasimAlba ekran = Ortam.MenudenAc<frmEtiketBasimAlba>("etiketBasınİşlemleriToolStripMenuItem_Click");
+            ComboBox depo = TerminalOrtami.Kontrol<ComboBox>(ekran, "cmbDepo");
+            ComboBox yazici = TerminalOrtami.Kontrol<ComboBox>(ekran, "cmbYazicilar");
+            depo.SelectedIndex = depo.Items.IndexOf("2;SATIS DEPO");
+            yazici.SelectedIndex = yazici.Items.IndexOf(Yazici);
+            return ekran;
+        }
+
         [Fact]
         public void LabelScreenQueuesALotLabelForTheChosenDepotAndPrintsIt()
         {
-            new Depolar().IListDepoListesiYukle(); // as the server login loads it
             string dosya = Path.Combine(Ortam.StubDir, "printer", Yazici + ".txt");
-            if (File.Exists(dosya)) File.Delete(dosya);
-            frmEtiketBasimAlba ekran = Ortam.MenudenAc<frmEtiketBasimAlba>("etiketBasınİşlemleriToolStripMenuItem_Click");
+            frmEtiketBasimAlba ekran = EtiketEkrani(dosya);
             string evrak = TerminalOrtami.Kontrol<TextBox>(ekran, "txtEvrakSira").Text;
             try
             {
-                ComboBox depo = TerminalOrtami.Kontrol<ComboBox>(ekran, "cmbDepo");
-                ComboBox yazici = TerminalOrtami.Kontrol<ComboBox>(ekran, "cmbYazicilar");
-                depo.SelectedIndex = depo.Items.IndexOf("2;SATIS DEPO");
-                yazici.SelectedIndex = yazici.Items.IndexOf(Yazici);
                 // the stock search tab: the seeded lot-tracked STK003, its lot P2024
                 TerminalOrtami.Kontrol<TabControl>(ekran, "tabControl1").SelectedIndex = 3;
                 TerminalOrtami.Kontrol<TextBox>(ekran, "txtStokKoduArama").Text = "STK003";
@@ -84,17 +92,11 @@ namespace WS.Tests
         [Fact]
         public void LabelScreenAddsALabelForAStockWithoutBatchTracking()
         {
-            new Depolar().IListDepoListesiYukle();
             string dosya = Path.Combine(Ortam.StubDir, "printer", Yazici + ".txt");
-            if (File.Exists(dosya)) File.Delete(dosya);
-            frmEtiketBasimAlba ekran = Ortam.MenudenAc<frmEtiketBasimAlba>("etiketBasınİşlemleriToolStripMenuItem_Click");
+            frmEtiketBasimAlba ekran = EtiketEkrani(dosya);
             string evrak = TerminalOrtami.Kontrol<TextBox>(ekran, "txtEvrakSira").Text;
             try
             {
-                ComboBox depo = TerminalOrtami.Kontrol<ComboBox>(ekran, "cmbDepo");
-                ComboBox yazici = TerminalOrtami.Kontrol<ComboBox>(ekran, "cmbYazicilar");
-                depo.SelectedIndex = depo.Items.IndexOf("2;SATIS DEPO");
-                yazici.SelectedIndex = yazici.Items.IndexOf(Yazici);
                 // the stock search tab: the seeded STK001, tracked by neither batch nor lot
                 TerminalOrtami.Kontrol<TabControl>(ekran, "tabControl1").SelectedIndex = 3;
                 TerminalOrtami.Kontrol<TextBox>(ekran, "txtStokKoduArama").Text = "STK001";

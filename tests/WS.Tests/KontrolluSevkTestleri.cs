@@ -136,28 +136,36 @@ namespace WS.Tests
             return Convert.ToDouble(TerminalOrtami.Deger("SELECT SUM(CASE WHEN GIRISCIKISTIPI='G' THEN MIKTAR ELSE -MIKTAR END) FROM MBTADRESYERLESIM WHERE AKTIF=1 AND DEPONO=1 AND ADRESKODU=@p0 AND STOKKODU=@p1", adres, stokKodu));
         }
 
+        /// <summary>An e-commerce order (store KENDIMAGAZAMIZ) of 2 of the test stock, 5 of it at A-01-01, the user "depo" in
+        /// depot 1, and the first step of "E-Ticaret Sipariş Toplama": the order found on the order list and sent to dispatch
+        /// online.</summary>
+        static void ETicaretSiparisiSevkeAc(TerminalOrtami.TestStogu stok, ModalSurucu surucu, string onEk)
+        {
+            string seri = onEk + stok.Kod.Substring(2, 4);
+            Assert.NotEqual("-1", TerminalOrtami.Servis().SiparisKaydet("depo", "1234", seri, 1, "120.01.001", DateTime.Today, stok.Kod, 2, 1, "", 0, 0)[0]);
+            TerminalOrtami.Sql("UPDATE SIPARISLER SET sip_HareketGrupKodu3='KENDIMAGAZAMIZ' WHERE sip_evrakno_seri=@p0", seri);
+            AdresSatiri("TTA", "ADRESLEME", "A-01-01", stok.Kod, 5, "G");
+            TerminalOrtami.GirisYapilmis("depo", "");
+            frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+            frmTerminalGiris.dinamikDepoAktif = true;
+
+            surucu.Adim<frmTerminalEticaretSiparisBaslangic>(frm =>
+            {
+                TerminalOrtami.Cagir(frm, "btnAra_Click", null, EventArgs.Empty);
+                TerminalOrtami.Kontrol<ListView>(frm, "lvListeMaster").Items.Cast<ListViewItem>().Single(i => i.Text == seri).Selected = true;
+                TerminalOrtami.Cagir(frm, "btnEvrakMasterSec_Click", null, EventArgs.Empty);
+                TerminalOrtami.Cagir(frm, "btnSevketOnline_Click", null, EventArgs.Empty);
+                frm.Close();
+            });
+        }
+
         [Fact]
         public void ECommerceDispatchTakesTheGoodsFromTheReadAddress()
         {
             using (var stok = new TerminalOrtami.TestStogu())
             using (ModalSurucu surucu = new ModalSurucu())
             {
-                string seri = "TE" + stok.Kod.Substring(2, 4);
-                Assert.NotEqual("-1", TerminalOrtami.Servis().SiparisKaydet("depo", "1234", seri, 1, "120.01.001", DateTime.Today, stok.Kod, 2, 1, "", 0, 0)[0]);
-                TerminalOrtami.Sql("UPDATE SIPARISLER SET sip_HareketGrupKodu3='KENDIMAGAZAMIZ' WHERE sip_evrakno_seri=@p0", seri);
-                AdresSatiri("TTA", "ADRESLEME", "A-01-01", stok.Kod, 5, "G");
-                TerminalOrtami.GirisYapilmis("depo", "");
-                frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
-                frmTerminalGiris.dinamikDepoAktif = true;
-
-                surucu.Adim<frmTerminalEticaretSiparisBaslangic>(frm =>
-                {
-                    TerminalOrtami.Cagir(frm, "btnAra_Click", null, EventArgs.Empty);
-                    TerminalOrtami.Kontrol<ListView>(frm, "lvListeMaster").Items.Cast<ListViewItem>().Single(i => i.Text == seri).Selected = true;
-                    TerminalOrtami.Cagir(frm, "btnEvrakMasterSec_Click", null, EventArgs.Empty);
-                    TerminalOrtami.Cagir(frm, "btnSevketOnline_Click", null, EventArgs.Empty);
-                    frm.Close();
-                });
+                ETicaretSiparisiSevkeAc(stok, surucu, "TE");
                 surucu.Adim<frmTerminalKontrolluSevkETicaret>(frm =>
                 {
                     TerminalOrtami.Kontrol<TextBox>(frm, "txtAdresKodu").Text = "A-01-01";
@@ -391,23 +399,9 @@ namespace WS.Tests
             using (var stok = new TerminalOrtami.TestStogu())
             using (ModalSurucu surucu = new ModalSurucu())
             {
-                string seri = "TD" + stok.Kod.Substring(2, 4);
-                Assert.NotEqual("-1", TerminalOrtami.Servis().SiparisKaydet("depo", "1234", seri, 1, "120.01.001", DateTime.Today, stok.Kod, 2, 1, "", 0, 0)[0]);
-                TerminalOrtami.Sql("UPDATE SIPARISLER SET sip_HareketGrupKodu3='KENDIMAGAZAMIZ' WHERE sip_evrakno_seri=@p0", seri);
-                AdresSatiri("TTA", "ADRESLEME", "A-01-01", stok.Kod, 5, "G");
-                TerminalOrtami.GirisYapilmis("depo", "");
-                frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
-                frmTerminalGiris.dinamikDepoAktif = true;
+                ETicaretSiparisiSevkeAc(stok, surucu, "TD");
                 int satir = 0;
 
-                surucu.Adim<frmTerminalEticaretSiparisBaslangic>(frm =>
-                {
-                    TerminalOrtami.Cagir(frm, "btnAra_Click", null, EventArgs.Empty);
-                    TerminalOrtami.Kontrol<ListView>(frm, "lvListeMaster").Items.Cast<ListViewItem>().Single(i => i.Text == seri).Selected = true;
-                    TerminalOrtami.Cagir(frm, "btnEvrakMasterSec_Click", null, EventArgs.Empty);
-                    TerminalOrtami.Cagir(frm, "btnSevketOnline_Click", null, EventArgs.Empty);
-                    frm.Close();
-                });
                 surucu.Adim<frmTerminalKontrolluSevkETicaret>(frm =>
                 {
                     TerminalOrtami.Kontrol<TextBox>(frm, "txtAdresKodu").Text = "A-01-01";
