@@ -323,7 +323,7 @@ namespace WS
             double miktarTeraziden = 0;
             string okunanStokKodu = "";
 
-            if ((StokKoduYadaBarkodu.Substring(0, 2) == "20" || StokKoduYadaBarkodu.Substring(0, 2) == "21" || StokKoduYadaBarkodu.Substring(0, 2) == "22" || StokKoduYadaBarkodu.Substring(0, 2) == "23"
+            if (StokKoduYadaBarkodu.Length >= 2 && (StokKoduYadaBarkodu.Substring(0, 2) == "20" || StokKoduYadaBarkodu.Substring(0, 2) == "21" || StokKoduYadaBarkodu.Substring(0, 2) == "22" || StokKoduYadaBarkodu.Substring(0, 2) == "23"
                 || StokKoduYadaBarkodu.Substring(0, 2) == "24" || StokKoduYadaBarkodu.Substring(0, 2) == "25" || StokKoduYadaBarkodu.Substring(0, 2) == "26" || StokKoduYadaBarkodu.Substring(0, 2) == "27"
                 || StokKoduYadaBarkodu.Substring(0, 2) == "28" || StokKoduYadaBarkodu.Substring(0, 2) == "29") && frmTerminalGiris.teraziBarkoduUygulamasiVarmi)
             {
@@ -564,8 +564,9 @@ namespace WS
                         txtMiktar.Text = "1"; 
                         if (lvListeHizli.Items.Count <= 20)
                         {
+                            string okunanHizliBarkod = txtHizliBarkod.Text;
                             EkleHizli();
-                            lvListeHizli.Items.Add(txtHizliBarkod.Text);
+                            if (txtHizliBarkod.Text == "") lvListeHizli.Items.Add(okunanHizliBarkod);
                             txtHizliBarkod.Text = "";
                             txtHizliBarkod.Focus();
                         }
@@ -840,6 +841,7 @@ namespace WS
                         {
                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata",
                               MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                            return;
                         }
                         if (!ws.AdresYerlesimKaydet(TERMINALNO, KULLANICIKODU,
                             txtEvrakSeri.Text, SIRANO, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now,
@@ -861,6 +863,7 @@ namespace WS
                         {
                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata",
                               MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                            return;
                         }
                         if (!ws.AdresYerlesimKaydetEticaret(TERMINALNO, KULLANICIKODU,
                             txtEvrakSeri.Text, SIRANO, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now,
@@ -1091,6 +1094,7 @@ namespace WS
                         {
                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata",
                               MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                            return;
                         }
                         if (!ws.AdresYerlesimKaydet(TERMINALNO, KULLANICIKODU,
                             txtEvrakSeri.Text, SIRANO, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now,
@@ -1112,6 +1116,7 @@ namespace WS
                         {
                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata",
                               MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                            return;
                         }
                         if (!ws.AdresYerlesimKaydetEticaret(TERMINALNO, KULLANICIKODU,
                             txtEvrakSeri.Text, SIRANO, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now,
@@ -1569,7 +1574,7 @@ namespace WS
         private void AdrestekiMiktarlariListele()
         {
             DataSet n_ds = new DataSet();
-            n_ds = ws.StokDinamikDepoAdresteNelerVar(txtAdresKodu.Text, islemYapilanDepoNo.ToString());
+            n_ds = ws.StokDinamikDepoAdresteNelerVar(txtDinamikDepoAdresKodu.Text, islemYapilanDepoNo.ToString());
             DataTable n_dt = n_ds.Tables[0];
             lvListeAdres.Items.Clear();
             if (n_dt == null) return;
@@ -1627,11 +1632,12 @@ namespace WS
             {
                 if (lvListeAdres.Items[i].Selected)
                 {
-                    secilenPartiKodu = lvListeAdres.Items[i].SubItems[0].Text;
-                    secilenLotNo = lvListeAdres.Items[i].SubItems[1].Text;
-                    secilenAdesKodu = lvListeAdres.Items[i].SubItems[3].Text;
-                    secilenMiktar = lvListeAdres.Items[i].SubItems[4].Text;
-                    secilenStokKodu = lvListeAdres.Items[i].SubItems[5].Text;
+                    secilenPartiKodu = lvListeAdres.Items[i].SubItems[2].Text;
+                    secilenLotNo = lvListeAdres.Items[i].SubItems[3].Text;
+                    secilenAdesKodu = lvListeAdres.Items[i].SubItems[0].Text;
+                    secilenMiktar = lvListeAdres.Items[i].SubItems[1].Text;
+                    secilenStokKodu = txtDinamikDepoStokKodu.Text;
+                    btnSecVeDevamEtAdres.Visible = true;
                     break;
                 }
             }
