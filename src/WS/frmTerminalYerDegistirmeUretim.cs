@@ -799,7 +799,7 @@ namespace WS
                     }
                     else
                     {
-                        double adrdekiMiktar = ws.AdrestekiMiktar(txtStokKodu.Text, txtPartiKodu.Text, int.Parse(txtLotNo.Text), "", islemYapilanDepoNo.ToString(), txtAdresKodu.Text);
+                        double adrdekiMiktar = ws.AdrestekiMiktar(txtStokKodu.Text, txtPartiKodu.Text, lot, "", islemYapilanDepoNo.ToString(), txtAdresKodu.Text);
                         if (miktar > adrdekiMiktar)
                         {
                             MessageBox.Show("Kaynak Adreste: " + adrdekiMiktar + " kadar bulunmaktadır.");
