@@ -480,7 +480,7 @@ namespace WS
                     bool teraziBarkodu = false;
                     double teraziMiktari = 0;
                     string StokKoduAgirlikli = "";
-                    if ((StokKoduYadaBarkodu.Substring(0, 2) == "20" ||
+                    if (StokKoduYadaBarkodu.Length >= 2 && (StokKoduYadaBarkodu.Substring(0, 2) == "20" ||
                             StokKoduYadaBarkodu.Substring(0, 2) == "21" ||
                             StokKoduYadaBarkodu.Substring(0, 2) == "22" ||
                             StokKoduYadaBarkodu.Substring(0, 2) == "23" ||
