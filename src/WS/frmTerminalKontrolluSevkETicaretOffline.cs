@@ -571,7 +571,7 @@ namespace WS
             double teraziBarkodundanAlinanMiktar = 0;
             string teraziStokKodu = "";
 
-            if (((StokKoduYadaBarkodu.Substring(0, 2) == "20") ||
+            if (StokKoduYadaBarkodu.Length >= 2 && ((StokKoduYadaBarkodu.Substring(0, 2) == "20") ||
                 (StokKoduYadaBarkodu.Substring(0, 2) == "21") ||
                 (StokKoduYadaBarkodu.Substring(0, 2) == "22") ||
                 (StokKoduYadaBarkodu.Substring(0, 2) == "23") ||
