@@ -2199,7 +2199,7 @@ namespace WS
                     double num3 = 0.0;
                     string str14 = "";
 
-                    if (((StokKoduYadaBarkodu.Substring(0, 2) == "20") || (StokKoduYadaBarkodu.Substring(0, 2) == "21") || (StokKoduYadaBarkodu.Substring(0, 2) == "22") || (StokKoduYadaBarkodu.Substring(0, 2) == "23") ||
+                    if (StokKoduYadaBarkodu.Length >= 2 && ((StokKoduYadaBarkodu.Substring(0, 2) == "20") || (StokKoduYadaBarkodu.Substring(0, 2) == "21") || (StokKoduYadaBarkodu.Substring(0, 2) == "22") || (StokKoduYadaBarkodu.Substring(0, 2) == "23") ||
                         (StokKoduYadaBarkodu.Substring(0, 2) == "24") || (StokKoduYadaBarkodu.Substring(0, 2) == "25") || (StokKoduYadaBarkodu.Substring(0, 2) == "26") ||
                         (StokKoduYadaBarkodu.Substring(0, 2) == "27") || (StokKoduYadaBarkodu.Substring(0, 2) == "28") || (StokKoduYadaBarkodu.Substring(0, 2) == "29")) && (frmTerminalGiris.teraziBarkoduUygulamasiVarmi))
                     {
@@ -2520,7 +2520,7 @@ namespace WS
                     bool flag2 = false;
                     double num3 = 0.0;
                     string str13 = "";
-                    if (((StokKoduYadaBarkodu.Substring(0, 2) == "20") || (StokKoduYadaBarkodu.Substring(0, 2) == "21") || (StokKoduYadaBarkodu.Substring(0, 2) == "22") || (StokKoduYadaBarkodu.Substring(0, 2) == "23") ||
+                    if (StokKoduYadaBarkodu.Length >= 2 && ((StokKoduYadaBarkodu.Substring(0, 2) == "20") || (StokKoduYadaBarkodu.Substring(0, 2) == "21") || (StokKoduYadaBarkodu.Substring(0, 2) == "22") || (StokKoduYadaBarkodu.Substring(0, 2) == "23") ||
                         (StokKoduYadaBarkodu.Substring(0, 2) == "24") || (StokKoduYadaBarkodu.Substring(0, 2) == "25") || (StokKoduYadaBarkodu.Substring(0, 2) == "26") ||
                         (StokKoduYadaBarkodu.Substring(0, 2) == "27") || (StokKoduYadaBarkodu.Substring(0, 2) == "28") || (StokKoduYadaBarkodu.Substring(0, 2) == "29")) && (frmTerminalGiris.teraziBarkoduUygulamasiVarmi))
                     {
