@@ -694,7 +694,7 @@ namespace WS
 				bool teraziBarkoduVar=false;
 				double  okunanMiktar=0;
 				string  okunanStokKodu="";
-				if((StokKoduYadaBarkodu.Substring(0, 2)== "20" || 
+				if(StokKoduYadaBarkodu.Length >= 2 && (StokKoduYadaBarkodu.Substring(0, 2)== "20" || 
 					StokKoduYadaBarkodu.Substring(0, 2)== "21" || 
 					StokKoduYadaBarkodu.Substring(0, 2)== "22" || 
 					StokKoduYadaBarkodu.Substring(0, 2)== "23" || 
