@@ -221,6 +221,46 @@ namespace WS.Tests
         }
 
         [Fact]
+        public void ProductionIssueOfAStockWithoutLotTrackingWritesTheExitFromItsAddress()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                stok.Giris(1, 5);
+                TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (ADRESKODU,AKTIF,DEPONO,EVRAKSERI,EVRAKSIRA,GIRISCIKISTIPI,LOTNO,MIKTAR,PARTIKODU,STOKKODU,TARIH) VALUES ('A-01-01',1,1,'TTA','1','G','0',5,'',@p0,@p1)",
+                                   stok.Kod, DateTime.Today);
+                try
+                {
+                    // as btnUretimeSarfVerme_Click, which opens the screen only with the dynamic depot
+                    TerminalOrtami.GirisYapilmis("depo", "YERDEGISTIRME");
+                    frmTerminalGiris.dinamikDepoAktif = true;
+                    frmTerminalYerDegistirmeUretim.girisCikisTipi = "C";
+                    using (frmTerminalYerDegistirmeUretim frm = new frmTerminalYerDegistirmeUretim())
+                    {
+                        Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
+                        TerminalOrtami.Kontrol<TabControl>(frm, "tabControl1").SelectedIndex = 1;
+                        // the stock has no lot tracking: loading it leaves the lot box empty
+                        List<string> mesajlar = MesajKutusu.Kapatarak(() => TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod));
+                        Assert.StartsWith("Bu Ürün deponuzda : 5", Assert.Single(mesajlar));
+                        TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar").Text = "2";
+                        Assert.Empty(MesajKutusu.Kapatarak(() => TerminalOrtami.Yaz(frm, "txtAdresKodu", "A-01-01")));
+
+                        string sira = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text;
+                        var satirlar = TerminalOrtami.Satirlar("SELECT GIRISCIKISTIPI,ADRESKODU,MIKTAR,DEPONO,EVRAKSERI,EVRAKSIRA FROM MBTADRESYERLESIM WHERE STOKKODU=@p0 AND EVRAKTIPI='URETIMESEVK'", stok.Kod);
+                        Assert.Equal(new[] { "C;A-01-01;2;1;URTSEVK;" + sira },
+                                     satirlar.Select(r => string.Join(";", r.Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)))).ToArray());
+                        Assert.Equal(3.0, Convert.ToDouble(TerminalOrtami.Deger("SELECT SUM(CASE WHEN GIRISCIKISTIPI='G' THEN MIKTAR ELSE -MIKTAR END) FROM MBTADRESYERLESIM WHERE STOKKODU=@p0 AND ADRESKODU='A-01-01'", stok.Kod)));
+                        frm.Hide();
+                    }
+                }
+                finally
+                {
+                    frmTerminalGiris.dinamikDepoAktif = false;
+                    frmTerminalYerDegistirmeUretim.girisCikisTipi = "";
+                }
+            }
+        }
+
+        [Fact]
         public void ShelfOrderSavesTheEnteredLineAsAShelfOrderOfTheCustomer()
         {
             using (var stok = new TerminalOrtami.TestStogu())
