@@ -210,6 +210,47 @@ namespace WS.Tests
                         Assert.Equal(new[] { "C;A-01-01;1;1;" + seri + ";" + sira, "G;A-01-02;1;1;" + seri + ";" + sira },
                                      satirlar.Select(r => string.Join(";", r.Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)))).ToArray());
                         Assert.Equal(4.0, Convert.ToDouble(TerminalOrtami.Deger("SELECT SUM(CASE WHEN GIRISCIKISTIPI='G' THEN MIKTAR ELSE -MIKTAR END) FROM MBTADRESYERLESIM WHERE STOKKODU=@p0 AND ADRESKODU='A-01-01'", stok.Kod)));
+                        // the fast list shows the scanned barcode
+                        Assert.Equal(new object[] { stok.Barkod }, TerminalOrtami.Kontrol<ListBox>(frm, "lvListeHizli").Items.Cast<object>().ToArray());
+                        frm.Hide();
+                    }
+                }
+                finally
+                {
+                    frmTerminalGiris.dinamikDepoAktif = false;
+                }
+            }
+        }
+
+        [Fact]
+        public void AddressChangeAddressLookupFillsTheMoveWithTheChosenAddressAndItsQuantity()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                stok.Giris(1, 5);
+                TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (ADRESKODU,AKTIF,DEPONO,EVRAKSERI,EVRAKSIRA,GIRISCIKISTIPI,LOTNO,MIKTAR,PARTIKODU,STOKKODU,TARIH) VALUES ('A-01-01',1,1,'TTA','1','G','0',5,'',@p0,@p1)",
+                                   stok.Kod, DateTime.Today);
+                try
+                {
+                    // as btnAdresYerdegistirme_Click, which opens the screen only with the dynamic depot
+                    TerminalOrtami.GirisYapilmis("depo", "YERDEGISTIRME");
+                    frmTerminalGiris.dinamikDepoAktif = true;
+                    frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+                    using (frmTerminalYerDegistirme frm = new frmTerminalYerDegistirme())
+                    {
+                        Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
+                        // the stock code, then the address whose contents are to be listed
+                        MesajKutusu.Kapatarak(() => TerminalOrtami.Yaz(frm, "txtStokKodu", stok.Kod));
+                        TextBox adres = TerminalOrtami.Kontrol<TextBox>(frm, "txtDinamikDepoAdresKodu");
+                        adres.Text = "A-01-01";
+                        TerminalOrtami.Enter(frm, "txtDinamikDepoAdresKodu_KeyDown_1", adres);
+                        TerminalOrtami.Kontrol<TabControl>(frm, "tabControl1").SelectedIndex = 4;
+                        // the rows (address, quantity, size) name no stock: the stock's own is the one holding 5
+                        TerminalOrtami.Kontrol<ListView>(frm, "lvListeAdres").Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "5").Selected = true;
+                        Button secVeDevamEt = TerminalOrtami.Kontrol<Button>(frm, "btnSecVeDevamEtAdres");
+                        Assert.True(secVeDevamEt.Visible);
+                        secVeDevamEt.PerformClick();
+                        Assert.Equal(new[] { stok.Kod, "A-01-01", "5" }, new[] { "txtStokKodu", "txtAdresKodu", "txtMiktar" }.Select(k => TerminalOrtami.Kontrol<TextBox>(frm, k).Text).ToArray());
                         frm.Hide();
                     }
                 }
