@@ -180,125 +180,103 @@ namespace WS.Tests
                 }
             }
         }
-            [Fact]
+        /// <summary>
+        /// With 5 of the stock in depot 1, all at address A-01-01, the terminal menu's handler opens its address screen
+        /// (dynamic depot on, which both address screens demand; no message on opening) and the steps run on it.
+        /// </summary>
+        static void AdresEkraninda<T>(TerminalOrtami.TestStogu stok, string menuIsleyicisi, Action<T> adimlar) where T : Form
+        {
+            stok.Giris(1, 5);
+            TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (ADRESKODU,AKTIF,DEPONO,EVRAKSERI,EVRAKSIRA,GIRISCIKISTIPI,LOTNO,MIKTAR,PARTIKODU,STOKKODU,TARIH) VALUES ('A-01-01',1,1,'TTA','1','G','0',5,'',@p0,@p1)",
+                               stok.Kod, DateTime.Today);
+            TerminalOrtami.GirisYapilmis("depo", "YERDEGISTIRME");
+            frmTerminalGiris.dinamikDepoAktif = true;
+            frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+            try
+            {
+                using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
+                    Assert.Empty(MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(menu, menuIsleyicisi, menu, EventArgs.Empty)));
+                using (T frm = Application.OpenForms.OfType<T>().Last())
+                {
+                    adimlar(frm);
+                    frm.Hide();
+                }
+            }
+            finally
+            {
+                frmTerminalGiris.dinamikDepoAktif = false;
+            }
+        }
+
+        static double A0101deKalan(TerminalOrtami.TestStogu stok)
+        {
+            return Convert.ToDouble(TerminalOrtami.Deger("SELECT SUM(CASE WHEN GIRISCIKISTIPI='G' THEN MIKTAR ELSE -MIKTAR END) FROM MBTADRESYERLESIM WHERE STOKKODU=@p0 AND ADRESKODU='A-01-01'", stok.Kod));
+        }
+
+        [Fact]
         public void AddressChangeQuickMoveWritesAnExitFromTheSourceAndAnEntryToTheTargetAddress()
         {
             using (var stok = new TerminalOrtami.TestStogu())
-            {
-                stok.Giris(1, 5);
-                TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (ADRESKODU,AKTIF,DEPONO,EVRAKSERI,EVRAKSIRA,GIRISCIKISTIPI,LOTNO,MIKTAR,PARTIKODU,STOKKODU,TARIH) VALUES ('A-01-01',1,1,'TTA','1','G','0',5,'',@p0,@p1)",
-                                   stok.Kod, DateTime.Today);
-                try
+                AdresEkraninda<frmTerminalYerDegistirme>(stok, "btnAdresYerdegistirme_Click", frm =>
                 {
-                    // as btnAdresYerdegistirme_Click, which opens the screen only with the dynamic depot
-                    TerminalOrtami.GirisYapilmis("depo", "YERDEGISTIRME");
-                    frmTerminalGiris.dinamikDepoAktif = true;
-                    frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
-                    using (frmTerminalYerDegistirme frm = new frmTerminalYerDegistirme())
-                    {
-                        Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
-                        string seri = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text;
-                        string sira = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text;
-                        TerminalOrtami.Cagir(frm, "btnHizliYerDegistirmeIslemi_Click", null, EventArgs.Empty);
-                        TerminalOrtami.Kontrol<TextBox>(frm, "txtHizliKaynakAdres").Text = "A-01-01";
-                        TerminalOrtami.Kontrol<TextBox>(frm, "txtHizliHedefAdres").Text = "A-01-02";
-                        TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtHizliBarkod");
-                        barkod.Text = stok.Barkod;
-                        MesajKutusu.Kapatarak(() => TerminalOrtami.Enter(frm, "txtHizliBarkod_KeyDown", barkod));
+                    string seri = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text;
+                    string sira = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text;
+                    TerminalOrtami.Cagir(frm, "btnHizliYerDegistirmeIslemi_Click", null, EventArgs.Empty);
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtHizliKaynakAdres").Text = "A-01-01";
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtHizliHedefAdres").Text = "A-01-02";
+                    TextBox barkod = TerminalOrtami.Kontrol<TextBox>(frm, "txtHizliBarkod");
+                    barkod.Text = stok.Barkod;
+                    MesajKutusu.Kapatarak(() => TerminalOrtami.Enter(frm, "txtHizliBarkod_KeyDown", barkod));
 
-                        var satirlar = TerminalOrtami.Satirlar("SELECT GIRISCIKISTIPI,ADRESKODU,MIKTAR,DEPONO,EVRAKSERI,EVRAKSIRA FROM MBTADRESYERLESIM WHERE STOKKODU=@p0 AND EVRAKTIPI='YERDEGISTIRME' ORDER BY GIRISCIKISTIPI", stok.Kod);
-                        Assert.Equal(new[] { "C;A-01-01;1;1;" + seri + ";" + sira, "G;A-01-02;1;1;" + seri + ";" + sira },
-                                     satirlar.Select(r => string.Join(";", r.Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)))).ToArray());
-                        Assert.Equal(4.0, Convert.ToDouble(TerminalOrtami.Deger("SELECT SUM(CASE WHEN GIRISCIKISTIPI='G' THEN MIKTAR ELSE -MIKTAR END) FROM MBTADRESYERLESIM WHERE STOKKODU=@p0 AND ADRESKODU='A-01-01'", stok.Kod)));
-                        // the fast list shows the scanned barcode
-                        Assert.Equal(new object[] { stok.Barkod }, TerminalOrtami.Kontrol<ListBox>(frm, "lvListeHizli").Items.Cast<object>().ToArray());
-                        frm.Hide();
-                    }
-                }
-                finally
-                {
-                    frmTerminalGiris.dinamikDepoAktif = false;
-                }
-            }
+                    var satirlar = TerminalOrtami.Satirlar("SELECT GIRISCIKISTIPI,ADRESKODU,MIKTAR,DEPONO,EVRAKSERI,EVRAKSIRA FROM MBTADRESYERLESIM WHERE STOKKODU=@p0 AND EVRAKTIPI='YERDEGISTIRME' ORDER BY GIRISCIKISTIPI", stok.Kod);
+                    Assert.Equal(new[] { "C;A-01-01;1;1;" + seri + ";" + sira, "G;A-01-02;1;1;" + seri + ";" + sira },
+                                 satirlar.Select(r => string.Join(";", r.Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)))).ToArray());
+                    Assert.Equal(4.0, A0101deKalan(stok));
+                    // the fast list shows the scanned barcode
+                    Assert.Equal(new object[] { stok.Barkod }, TerminalOrtami.Kontrol<ListBox>(frm, "lvListeHizli").Items.Cast<object>().ToArray());
+                });
         }
 
         [Fact]
         public void AddressChangeAddressLookupFillsTheMoveWithTheChosenAddressAndItsQuantity()
         {
             using (var stok = new TerminalOrtami.TestStogu())
-            {
-                stok.Giris(1, 5);
-                TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (ADRESKODU,AKTIF,DEPONO,EVRAKSERI,EVRAKSIRA,GIRISCIKISTIPI,LOTNO,MIKTAR,PARTIKODU,STOKKODU,TARIH) VALUES ('A-01-01',1,1,'TTA','1','G','0',5,'',@p0,@p1)",
-                                   stok.Kod, DateTime.Today);
-                try
+                AdresEkraninda<frmTerminalYerDegistirme>(stok, "btnAdresYerdegistirme_Click", frm =>
                 {
-                    // as btnAdresYerdegistirme_Click, which opens the screen only with the dynamic depot
-                    TerminalOrtami.GirisYapilmis("depo", "YERDEGISTIRME");
-                    frmTerminalGiris.dinamikDepoAktif = true;
-                    frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
-                    using (frmTerminalYerDegistirme frm = new frmTerminalYerDegistirme())
-                    {
-                        Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
-                        // the stock code, then the address whose contents are to be listed
-                        MesajKutusu.Kapatarak(() => TerminalOrtami.Yaz(frm, "txtStokKodu", stok.Kod));
-                        TextBox adres = TerminalOrtami.Kontrol<TextBox>(frm, "txtDinamikDepoAdresKodu");
-                        adres.Text = "A-01-01";
-                        TerminalOrtami.Enter(frm, "txtDinamikDepoAdresKodu_KeyDown_1", adres);
-                        TerminalOrtami.Kontrol<TabControl>(frm, "tabControl1").SelectedIndex = 4;
-                        // the rows (address, quantity, size) name no stock: the stock's own is the one holding 5
-                        TerminalOrtami.Kontrol<ListView>(frm, "lvListeAdres").Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "5").Selected = true;
-                        Button secVeDevamEt = TerminalOrtami.Kontrol<Button>(frm, "btnSecVeDevamEtAdres");
-                        Assert.True(secVeDevamEt.Visible);
-                        secVeDevamEt.PerformClick();
-                        Assert.Equal(new[] { stok.Kod, "A-01-01", "5" }, new[] { "txtStokKodu", "txtAdresKodu", "txtMiktar" }.Select(k => TerminalOrtami.Kontrol<TextBox>(frm, k).Text).ToArray());
-                        frm.Hide();
-                    }
-                }
-                finally
-                {
-                    frmTerminalGiris.dinamikDepoAktif = false;
-                }
-            }
+                    // the stock code, then the address whose contents are to be listed
+                    MesajKutusu.Kapatarak(() => TerminalOrtami.Yaz(frm, "txtStokKodu", stok.Kod));
+                    TextBox adres = TerminalOrtami.Kontrol<TextBox>(frm, "txtDinamikDepoAdresKodu");
+                    adres.Text = "A-01-01";
+                    TerminalOrtami.Enter(frm, "txtDinamikDepoAdresKodu_KeyDown_1", adres);
+                    TerminalOrtami.Kontrol<TabControl>(frm, "tabControl1").SelectedIndex = 4;
+                    // the rows (address, quantity, size) name no stock: the stock's own is the one holding 5
+                    TerminalOrtami.Kontrol<ListView>(frm, "lvListeAdres").Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "5").Selected = true;
+                    Button secVeDevamEt = TerminalOrtami.Kontrol<Button>(frm, "btnSecVeDevamEtAdres");
+                    Assert.True(secVeDevamEt.Visible);
+                    secVeDevamEt.PerformClick();
+                    Assert.Equal(new[] { stok.Kod, "A-01-01", "5" }, new[] { "txtStokKodu", "txtAdresKodu", "txtMiktar" }.Select(k => TerminalOrtami.Kontrol<TextBox>(frm, k).Text).ToArray());
+                });
         }
 
         [Fact]
         public void ProductionIssueOfAStockWithoutLotTrackingWritesTheExitFromItsAddress()
         {
             using (var stok = new TerminalOrtami.TestStogu())
-            {
-                stok.Giris(1, 5);
-                TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (ADRESKODU,AKTIF,DEPONO,EVRAKSERI,EVRAKSIRA,GIRISCIKISTIPI,LOTNO,MIKTAR,PARTIKODU,STOKKODU,TARIH) VALUES ('A-01-01',1,1,'TTA','1','G','0',5,'',@p0,@p1)",
-                                   stok.Kod, DateTime.Today);
-                try
+                AdresEkraninda<frmTerminalYerDegistirmeUretim>(stok, "btnUretimeSarfVerme_Click", frm =>
                 {
-                    // as btnUretimeSarfVerme_Click, which opens the screen only with the dynamic depot
-                    TerminalOrtami.GirisYapilmis("depo", "YERDEGISTIRME");
-                    frmTerminalGiris.dinamikDepoAktif = true;
-                    frmTerminalYerDegistirmeUretim.girisCikisTipi = "C";
-                    using (frmTerminalYerDegistirmeUretim frm = new frmTerminalYerDegistirmeUretim())
-                    {
-                        Assert.Empty(MesajKutusu.Kapatarak(() => frm.Show()));
-                        TerminalOrtami.Kontrol<TabControl>(frm, "tabControl1").SelectedIndex = 1;
-                        // the stock has no lot tracking: loading it leaves the lot box empty
-                        List<string> mesajlar = MesajKutusu.Kapatarak(() => TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod));
-                        Assert.StartsWith("Bu Ürün deponuzda : 5", Assert.Single(mesajlar));
-                        TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar").Text = "2";
-                        Assert.Empty(MesajKutusu.Kapatarak(() => TerminalOrtami.Yaz(frm, "txtAdresKodu", "A-01-01")));
+                    TerminalOrtami.Kontrol<TabControl>(frm, "tabControl1").SelectedIndex = 1;
+                    // the stock has no lot tracking: loading it leaves the lot box empty
+                    List<string> mesajlar = MesajKutusu.Kapatarak(() => TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod));
+                    Assert.StartsWith("Bu Ürün deponuzda : 5", Assert.Single(mesajlar));
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar").Text = "2";
+                    Assert.Empty(MesajKutusu.Kapatarak(() => TerminalOrtami.Yaz(frm, "txtAdresKodu", "A-01-01")));
 
-                        string sira = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text;
-                        var satirlar = TerminalOrtami.Satirlar("SELECT GIRISCIKISTIPI,ADRESKODU,MIKTAR,DEPONO,EVRAKSERI,EVRAKSIRA FROM MBTADRESYERLESIM WHERE STOKKODU=@p0 AND EVRAKTIPI='URETIMESEVK'", stok.Kod);
-                        Assert.Equal(new[] { "C;A-01-01;2;1;URTSEVK;" + sira },
-                                     satirlar.Select(r => string.Join(";", r.Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)))).ToArray());
-                        Assert.Equal(3.0, Convert.ToDouble(TerminalOrtami.Deger("SELECT SUM(CASE WHEN GIRISCIKISTIPI='G' THEN MIKTAR ELSE -MIKTAR END) FROM MBTADRESYERLESIM WHERE STOKKODU=@p0 AND ADRESKODU='A-01-01'", stok.Kod)));
-                        frm.Hide();
-                    }
-                }
-                finally
-                {
-                    frmTerminalGiris.dinamikDepoAktif = false;
-                    frmTerminalYerDegistirmeUretim.girisCikisTipi = "";
-                }
-            }
+                    string sira = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text;
+                    var satirlar = TerminalOrtami.Satirlar("SELECT GIRISCIKISTIPI,ADRESKODU,MIKTAR,DEPONO,EVRAKSERI,EVRAKSIRA FROM MBTADRESYERLESIM WHERE STOKKODU=@p0 AND EVRAKTIPI='URETIMESEVK'", stok.Kod);
+                    Assert.Equal(new[] { "C;A-01-01;2;1;URTSEVK;" + sira },
+                                 satirlar.Select(r => string.Join(";", r.Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)))).ToArray());
+                    Assert.Equal(3.0, A0101deKalan(stok));
+                });
         }
 
         [Fact]

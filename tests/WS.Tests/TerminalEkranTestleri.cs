@@ -385,40 +385,36 @@ namespace WS.Tests
             {
                 cikan.Giris(1, 5);
                 string seri = "TV" + cikan.Kod.Substring(2, 4);
-                // as btnStokVirman_Click
                 TerminalOrtami.GirisYapilmis("depo", "STOKVIRMAN");
                 frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
-                frmTerminalStokVirman.baslikYazisi = "STOK VİRMAN";
-                frmTerminalStokVirman.gelenTip = 1;
-                frmTerminalStokVirman.gelenCins = 3;
-                frmTerminalStokVirman.gelenNormalIade = 0;
-                frmTerminalStokVirman.gelenEvrakTip = 6;
-                frmTerminalStokVirman.gelenDisTicaretTuru = 0;
-                frmTerminalStokVirman.evrakTipi = "STOKVIRMAN";
-                frmTerminalStokVirman.normalIade = "NORMAL";
-                frmTerminalStokVirman.girisCikisTipi = "C";
-                frmTerminalStokVirman frm = new frmTerminalStokVirman();
-                try
+                using (ModalSurucu surucu = new ModalSurucu())
                 {
-                    frm.Show();
-                    TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
-                    TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text = "1";
-                    var mesajlar = MesajKutusu.Kapatarak(() =>
+                    try
                     {
-                        TerminalOrtami.Yaz(frm, "txtBarkod", cikan.Barkod);
-                        TerminalOrtami.Yaz(frm, "txtBarkod2", giren.Barkod);
-                        TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar2").Text = "1.5";
-                        TerminalOrtami.Yaz(frm, "txtMiktar", "1.5");
-                    });
-                    var satirlar = TerminalOrtami.Satirlar("SELECT sth_stok_kod,sth_miktar FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0 ORDER BY sth_satirno", seri);
-                    Assert.Equal(new[] { cikan.Kod + ";1.5", giren.Kod + ";1.5" },
-                                 satirlar.Select(r => string.Join(";", r.Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)))).ToArray());
-                }
-                finally
-                {
-                    Kapat(frm);
-                    TerminalOrtami.Sql("DELETE FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri);
-                    TerminalOrtami.Sql("DELETE FROM MBTADRESYERLESIM WHERE EVRAKSERI=@p0", seri);
+                        surucu.Adim<frmTerminalStokVirman>(frm =>
+                        {
+                            TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
+                            TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text = "1";
+                            TerminalOrtami.Yaz(frm, "txtBarkod", cikan.Barkod);
+                            TerminalOrtami.Yaz(frm, "txtBarkod2", giren.Barkod);
+                            TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar2").Text = "1.5";
+                            TerminalOrtami.Yaz(frm, "txtMiktar", "1.5");
+                            frm.Close();
+                        });
+                        using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
+                            TerminalOrtami.Cagir(menu, "btnStokVirman_Click", menu, EventArgs.Empty);
+
+                        Assert.Null(surucu.Hata);
+                        Assert.Equal(0, surucu.KalanAdim);
+                        var satirlar = TerminalOrtami.Satirlar("SELECT sth_stok_kod,sth_miktar FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0 ORDER BY sth_satirno", seri);
+                        Assert.Equal(new[] { cikan.Kod + ";1.5", giren.Kod + ";1.5" },
+                                     satirlar.Select(r => string.Join(";", r.Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)))).ToArray());
+                    }
+                    finally
+                    {
+                        TerminalOrtami.Sql("DELETE FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri);
+                        TerminalOrtami.Sql("DELETE FROM MBTADRESYERLESIM WHERE EVRAKSERI=@p0", seri);
+                    }
                 }
             }
         }
@@ -438,33 +434,27 @@ namespace WS.Tests
                         "VALUES (@p0,@p1,1,8,0,14,@p2,1,@p3,@p4,@p5,1,1,@p6)", s[0], DateTime.Today, seri, s[1], stok.Kod, s[2], siparis);
                 Func<double> teslim = () => Convert.ToDouble(TerminalOrtami.Deger("SELECT sip_teslim_miktar FROM SIPARISLER WHERE sip_Guid=@p0", siparis));
 
-                // as btnFasonaCikisFisi_Click
                 TerminalOrtami.GirisYapilmis("admin", "FASONCIKIS");
-                FrmTerminalFasonGirisCikis.gelenTip = 1;
-                FrmTerminalFasonGirisCikis.gelenCins = 8;
-                FrmTerminalFasonGirisCikis.gelenNormalIade = 0;
-                FrmTerminalFasonGirisCikis.gelenEvrakTip = 14;
-                FrmTerminalFasonGirisCikis.gelenDisTicaretTuru = 0;
-                FrmTerminalFasonGirisCikis.evrakTipi = "FASONCIKIS";
-                FrmTerminalFasonGirisCikis.normalIade = "NORMAL";
-                FrmTerminalFasonGirisCikis.girisCikisTipi = "C";
-                FrmTerminalFasonGirisCikis frm = new FrmTerminalFasonGirisCikis();
-                try
+                using (ModalSurucu surucu = new ModalSurucu { Cevap = DialogResult.Yes })
                 {
-                    MesajKutusu.Kapatarak(() => frm.Show(), cevap: DialogResult.Yes);
-                    frm.secilenGuid = satir1;
-                    TerminalOrtami.Kontrol<TextBox>(frm, "txtYeniMiktar").Text = "5";
-                    MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(frm, "btnMiktarDegistir_Click", frm, EventArgs.Empty), cevap: DialogResult.Yes);
-                    Assert.Equal(9.0, teslim());
+                    surucu.Adim<FrmTerminalFasonGirisCikis>(frm =>
+                    {
+                        frm.secilenGuid = satir1;
+                        TerminalOrtami.Kontrol<TextBox>(frm, "txtYeniMiktar").Text = "5";
+                        TerminalOrtami.Cagir(frm, "btnMiktarDegistir_Click", frm, EventArgs.Empty);
+                        Assert.Equal(9.0, teslim());
 
-                    frm.secilenGuid = satir2;
-                    MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(frm, "pictureSatirSil_Click", frm, EventArgs.Empty), cevap: DialogResult.Yes);
-                    Assert.Null(TerminalOrtami.Deger("SELECT sth_Guid FROM STOK_HAREKETLERI WHERE sth_Guid=@p0", satir2));
-                    Assert.Equal(5.0, teslim());
-                }
-                finally
-                {
-                    Kapat(frm);
+                        frm.secilenGuid = satir2;
+                        TerminalOrtami.Cagir(frm, "pictureSatirSil_Click", frm, EventArgs.Empty);
+                        Assert.Null(TerminalOrtami.Deger("SELECT sth_Guid FROM STOK_HAREKETLERI WHERE sth_Guid=@p0", satir2));
+                        Assert.Equal(5.0, teslim());
+                        frm.Close();
+                    });
+                    using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
+                        TerminalOrtami.Cagir(menu, "btnFasonaCikisFisi_Click", menu, EventArgs.Empty);
+
+                    Assert.Null(surucu.Hata);
+                    Assert.Equal(0, surucu.KalanAdim);
                 }
             }
         }
