@@ -38,17 +38,38 @@ namespace WS.Tests
             return (Button)TerminalOrtami.Kontrol<TabPage>(frm, "tabPage2").GetChildAtPoint(new Point(300, 25), GetChildAtPointSkip.Invisible);
         }
 
+        /// <summary>An order of 5 of the stock (20 of it in depot 1) for customer 120.01.001 in a series of the test's own, and
+        /// the terminal user logged in; gives the series.</summary>
+        static string SiparisliStok(TerminalOrtami.TestStogu stok, string onEk)
+        {
+            stok.Giris(1, 20);
+            string seri = onEk + stok.Kod.Substring(2, 4);
+            Assert.NotEqual("-1", TerminalOrtami.Servis().SiparisKaydet("depo", "1234", seri, 1, "120.01.001", DateTime.Today, stok.Kod, 5, 1, "", 0, 0)[0]);
+            TerminalOrtami.GirisYapilmis("depo", "");
+            frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+            return seri;
+        }
+
+        /// <summary>On the dispatch screen: a new dispatch of today in the order's series (the screen opens on the depot's
+        /// last one), 3 of the stock read into it.</summary>
+        static void UcunuSevket(frmTerminalKontrolluSevk frm, string seri, TerminalOrtami.TestStogu stok)
+        {
+            TerminalOrtami.Cagir(frm, "btnYeniFis_Click", null, EventArgs.Empty);
+            TerminalOrtami.Kontrol<DateTimePicker>(frm, "dtEvrakTarihi").Value = DateTime.Today;
+            TextBox evrakSeri = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri");
+            evrakSeri.Text = seri;
+            TerminalOrtami.Cagir(frm, "txtEvrakSeri_LostFocus", evrakSeri, EventArgs.Empty);
+            TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod);
+            TerminalOrtami.Yaz(frm, "txtMiktar", "3");
+        }
+
         [Fact]
         public void OrderShippingCarriesTheTickedOrderToItsSavedDispatchLines()
         {
             using (var stok = new TerminalOrtami.TestStogu())
             using (ModalSurucu surucu = new ModalSurucu())
             {
-                stok.Giris(1, 20);
-                string seri = "TV" + stok.Kod.Substring(2, 4);
-                Assert.NotEqual("-1", TerminalOrtami.Servis().SiparisKaydet("depo", "1234", seri, 1, "120.01.001", DateTime.Today, stok.Kod, 5, 1, "", 0, 0)[0]);
-                TerminalOrtami.GirisYapilmis("depo", "");
-                frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+                string seri = SiparisliStok(stok, "TV");
                 List<string> kaydedilen = null;
 
                 surucu.Adim<frmTerminalKontrolluSiparisBaslangic>(frm =>
@@ -62,14 +83,7 @@ namespace WS.Tests
                 {
                     Assert.Equal(seri, frmTerminalKontrolluSevk.gelenEvrakSeri);
                     Assert.Equal("SIPARISSEVK", frmTerminalKontrolluSevk.evrakTipi);
-                    // a new dispatch of today in a series of the test's own (the screen opens on the depot's last one)
-                    TerminalOrtami.Cagir(frm, "btnYeniFis_Click", null, EventArgs.Empty);
-                    TerminalOrtami.Kontrol<DateTimePicker>(frm, "dtEvrakTarihi").Value = DateTime.Today;
-                    TextBox evrakSeri = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri");
-                    evrakSeri.Text = seri;
-                    TerminalOrtami.Cagir(frm, "txtEvrakSeri_LostFocus", evrakSeri, EventArgs.Empty);
-                    TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod);
-                    TerminalOrtami.Yaz(frm, "txtMiktar", "3");
+                    UcunuSevket(frm, seri, stok);
                     kaydedilen = TerminalOrtami.Kontrol<ListView>(frm, "lvListeUstBilgiEvrak").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + " " + i.SubItems[3].Text).ToList();
                     frm.Close();
                 });
@@ -359,11 +373,7 @@ namespace WS.Tests
             using (var stok = new TerminalOrtami.TestStogu())
             using (ModalSurucu surucu = new ModalSurucu())
             {
-                stok.Giris(1, 20);
-                string seri = "TC" + stok.Kod.Substring(2, 4);
-                Assert.NotEqual("-1", TerminalOrtami.Servis().SiparisKaydet("depo", "1234", seri, 1, "120.01.001", DateTime.Today, stok.Kod, 5, 1, "", 0, 0)[0]);
-                TerminalOrtami.GirisYapilmis("depo", "");
-                frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+                string seri = SiparisliStok(stok, "TC");
 
                 surucu.Adim<frmTerminalKontrolluSiparisBaslangic>(frm =>
                 {
@@ -372,13 +382,7 @@ namespace WS.Tests
                 });
                 surucu.Adim<frmTerminalKontrolluSevk>(frm =>
                 {
-                    TerminalOrtami.Cagir(frm, "btnYeniFis_Click", null, EventArgs.Empty);
-                    TerminalOrtami.Kontrol<DateTimePicker>(frm, "dtEvrakTarihi").Value = DateTime.Today;
-                    TextBox evrakSeri = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri");
-                    evrakSeri.Text = seri;
-                    TerminalOrtami.Cagir(frm, "txtEvrakSeri_LostFocus", evrakSeri, EventArgs.Empty);
-                    TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod);
-                    TerminalOrtami.Yaz(frm, "txtMiktar", "3");
+                    UcunuSevket(frm, seri, stok);
                     frm.Close();
                 });
 
