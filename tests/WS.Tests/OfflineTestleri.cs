@@ -170,7 +170,7 @@ namespace WS.Tests
             }
         }
 
-        // IslemlerOflline.3 StokHarGetir2 named a column GIRICIKISTIPI: the query failed and the check lines never came back.
+        // IslemlerOflline.StokHarGetir2 named a column GIRICIKISTIPI: the query failed and the check lines never came back.
         [Fact]
         public void OrderLoadedForCheckingGivesOneCheckLinePerOrderLine()
         {
@@ -186,7 +186,7 @@ namespace WS.Tests
             Assert.Equal(new[] { "STK001;10", "STK003;6" }, satirlar.Rows.Cast<DataRow>().Select(r => r["sth_stok_kod"] + ";" + r["sth_miktar"]).ToArray());
         }
 
-        // IslemlerOflline.3 SayimKaydet: under a culture with a decimal comma the first count of a stock wrote its
+        // IslemlerOflline.SayimKaydet: under a culture with a decimal comma the first count of a stock wrote its
         // quantity as '2,5', which the number column does not read as 2.5.
         [Fact]
         public void FractionalCountUnderADecimalCommaCultureKeepsItsQuantity()
