@@ -292,7 +292,7 @@ namespace WS.Tests
                          t.Rows.Cast<DataRow>().Select(r => string.Join(";", r.ItemArray)).ToArray());
         }
 
-        // frmSistemParametreleri.4.cs: the shipment loading-order box was loaded a second time from
+        // frmSistemParametreleri.ParametreYukleme.cs: the shipment loading-order box was loaded a second time from
         // GARANTIDEPONO, so a saved "E" showed unchecked and the next save of the screen stored "H".
         [Fact]
         public void SystemParametersShowTheSavedShipmentLoadingOrderSetting()
