@@ -3,69 +3,69 @@ namespace WS.WSOtomasyonOffline {
     
     public partial class WebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private KdvOraniBulCompletedEventHandler aqv;
+        private KdvOraniBulCompletedEventHandler kdvOraniBulCompletedHandlers;
         
-        private StokCikabilirmiIhracatKayitliCompletedEventHandler aqw;
+        private StokCikabilirmiIhracatKayitliCompletedEventHandler stokCikabilirmiIhracatKayitliCompletedHandlers;
         
-        private StokGetirCompletedEventHandler aqx;
+        private StokGetirCompletedEventHandler stokGetirCompletedHandlers;
         
-        private PartiLotListesiCompletedEventHandler aqy;
+        private PartiLotListesiCompletedEventHandler partiLotListesiCompletedHandlers;
         
-        private StokAramasiYapCompletedEventHandler aqz;
+        private StokAramasiYapCompletedEventHandler stokAramasiYapCompletedHandlers;
         
-        private CariAramasiYapCompletedEventHandler ara;
+        private CariAramasiYapCompletedEventHandler cariAramasiYapCompletedHandlers;
         
-        private CariHesapAdresleriCompletedEventHandler arb;
+        private CariHesapAdresleriCompletedEventHandler cariHesapAdresleriCompletedHandlers;
         
-        private MesajlasmaKullanicilariCompletedEventHandler arc;
+        private MesajlasmaKullanicilariCompletedEventHandler mesajlasmaKullanicilariCompletedHandlers;
         
-        private MesajlariListeleCompletedEventHandler ard;
+        private MesajlariListeleCompletedEventHandler mesajlariListeleCompletedHandlers;
         
-        private StokReyonlariCompletedEventHandler are;
+        private StokReyonlariCompletedEventHandler stokReyonlariCompletedHandlers;
         
-        private YeniMesajVarmiCompletedEventHandler arf;
+        private YeniMesajVarmiCompletedEventHandler yeniMesajVarmiCompletedHandlers;
         
-        private MesajOzetBilgiCompletedEventHandler arh;
+        private MesajOzetBilgiCompletedEventHandler mesajOzetBilgiCompletedHandlers;
         
-        private SonSayimEvrakNoDepoNumarasinaGoreCompletedEventHandler ari;
+        private SonSayimEvrakNoDepoNumarasinaGoreCompletedEventHandler sonSayimEvrakNoDepoNumarasinaGoreCompletedHandlers;
         
-        private SonSayimEvrakNoCompletedEventHandler arj;
+        private SonSayimEvrakNoCompletedEventHandler sonSayimEvrakNoCompletedHandlers;
         
-        private mikroKullaniciAdiNeCompletedEventHandler ark;
+        private mikroKullaniciAdiNeCompletedEventHandler mikroKullaniciAdiNeCompletedHandlers;
         
-        private AdresKoduVarmiCompletedEventHandler arl;
+        private AdresKoduVarmiCompletedEventHandler adresKoduVarmiCompletedHandlers;
         
-        private AcikOturumVarmiCompletedEventHandler arm;
+        private AcikOturumVarmiCompletedEventHandler acikOturumVarmiCompletedHandlers;
         
-        private OturumKaydetCompletedEventHandler arn;
+        private OturumKaydetCompletedEventHandler oturumKaydetCompletedHandlers;
         
-        private OturumuKapatCompletedEventHandler aro;
+        private OturumuKapatCompletedEventHandler oturumuKapatCompletedHandlers;
         
-        private BaglantiTestiCompletedEventHandler arp;
+        private BaglantiTestiCompletedEventHandler baglantiTestiCompletedHandlers;
         
-        private cariFiyatListesiCompletedEventHandler arq;
+        private cariFiyatListesiCompletedEventHandler cariFiyatListesiCompletedHandlers;
         
-        private ProformaSiparisKaydetCompletedEventHandler arr;
+        private ProformaSiparisKaydetCompletedEventHandler proformaSiparisKaydetCompletedHandlers;
         
-        private StokSatisFiyatiCompletedEventHandler ars;
+        private StokSatisFiyatiCompletedEventHandler stokSatisFiyatiCompletedHandlers;
         
-        private AdresYerlesimSatirNoCompletedEventHandler art;
+        private AdresYerlesimSatirNoCompletedEventHandler adresYerlesimSatirNoCompletedHandlers;
         
-        private StokHarEvrakSatirNoCompletedEventHandler aru;
+        private StokHarEvrakSatirNoCompletedEventHandler stokHarEvrakSatirNoCompletedHandlers;
         
-        private KonsinyeEvrakSatirNoCompletedEventHandler arv;
+        private KonsinyeEvrakSatirNoCompletedEventHandler konsinyeEvrakSatirNoCompletedHandlers;
         
-        private StokHarKaydetCompletedEventHandler arw;
+        private StokHarKaydetCompletedEventHandler stokHarKaydetCompletedHandlers;
         
-        private StokHarKaydetAgirlikliCompletedEventHandler arx;
+        private StokHarKaydetAgirlikliCompletedEventHandler stokHarKaydetAgirlikliCompletedHandlers;
         
-        private siparisSatirBilgileriCompletedEventHandler ary;
+        private siparisSatirBilgileriCompletedEventHandler siparisSatirBilgileriCompletedHandlers;
         
-        private kdvOraniOkuCompletedEventHandler arz;
+        private kdvOraniOkuCompletedEventHandler kdvOraniOkuCompletedHandlers;
         
-        private StokBirimAgirlikCompletedEventHandler asa;
+        private StokBirimAgirlikCompletedEventHandler stokBirimAgirlikCompletedHandlers;
         
-        private StokHarSilGuncelleCompletedEventHandler asb;
+        private StokHarSilGuncelleCompletedEventHandler stokHarSilGuncelleCompletedHandlers;
         
         /// <summary>
         /// Every event below uses a synchronized add and remove that lock on this instance.
@@ -77,289 +77,289 @@ namespace WS.WSOtomasyonOffline {
             add {
                 // Delegate.Combine returns a new delegate, so the field is replaced rather than
                 // mutated. A raise already in progress keeps the old handler list it read.
-                this.aqv = ((KdvOraniBulCompletedEventHandler)(System.Delegate.Combine(this.aqv, value)));
+                this.kdvOraniBulCompletedHandlers = ((KdvOraniBulCompletedEventHandler)(System.Delegate.Combine(this.kdvOraniBulCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
                 // Removing a handler that was never added leaves the field unchanged. Removing the
                 // last handler sets the field to null, and the completion callbacks check for
                 // that.
-                this.aqv = ((KdvOraniBulCompletedEventHandler)(System.Delegate.Remove(this.aqv, value)));
+                this.kdvOraniBulCompletedHandlers = ((KdvOraniBulCompletedEventHandler)(System.Delegate.Remove(this.kdvOraniBulCompletedHandlers, value)));
             }
         }
         
         public event StokCikabilirmiIhracatKayitliCompletedEventHandler StokCikabilirmiIhracatKayitliCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.aqw = ((StokCikabilirmiIhracatKayitliCompletedEventHandler)(System.Delegate.Combine(this.aqw, value)));
+                this.stokCikabilirmiIhracatKayitliCompletedHandlers = ((StokCikabilirmiIhracatKayitliCompletedEventHandler)(System.Delegate.Combine(this.stokCikabilirmiIhracatKayitliCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.aqw = ((StokCikabilirmiIhracatKayitliCompletedEventHandler)(System.Delegate.Remove(this.aqw, value)));
+                this.stokCikabilirmiIhracatKayitliCompletedHandlers = ((StokCikabilirmiIhracatKayitliCompletedEventHandler)(System.Delegate.Remove(this.stokCikabilirmiIhracatKayitliCompletedHandlers, value)));
             }
         }
         
         public event StokGetirCompletedEventHandler StokGetirCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.aqx = ((StokGetirCompletedEventHandler)(System.Delegate.Combine(this.aqx, value)));
+                this.stokGetirCompletedHandlers = ((StokGetirCompletedEventHandler)(System.Delegate.Combine(this.stokGetirCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.aqx = ((StokGetirCompletedEventHandler)(System.Delegate.Remove(this.aqx, value)));
+                this.stokGetirCompletedHandlers = ((StokGetirCompletedEventHandler)(System.Delegate.Remove(this.stokGetirCompletedHandlers, value)));
             }
         }
         
         public event PartiLotListesiCompletedEventHandler PartiLotListesiCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.aqy = ((PartiLotListesiCompletedEventHandler)(System.Delegate.Combine(this.aqy, value)));
+                this.partiLotListesiCompletedHandlers = ((PartiLotListesiCompletedEventHandler)(System.Delegate.Combine(this.partiLotListesiCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.aqy = ((PartiLotListesiCompletedEventHandler)(System.Delegate.Remove(this.aqy, value)));
+                this.partiLotListesiCompletedHandlers = ((PartiLotListesiCompletedEventHandler)(System.Delegate.Remove(this.partiLotListesiCompletedHandlers, value)));
             }
         }
         
         public event StokAramasiYapCompletedEventHandler StokAramasiYapCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.aqz = ((StokAramasiYapCompletedEventHandler)(System.Delegate.Combine(this.aqz, value)));
+                this.stokAramasiYapCompletedHandlers = ((StokAramasiYapCompletedEventHandler)(System.Delegate.Combine(this.stokAramasiYapCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.aqz = ((StokAramasiYapCompletedEventHandler)(System.Delegate.Remove(this.aqz, value)));
+                this.stokAramasiYapCompletedHandlers = ((StokAramasiYapCompletedEventHandler)(System.Delegate.Remove(this.stokAramasiYapCompletedHandlers, value)));
             }
         }
         
         public event CariAramasiYapCompletedEventHandler CariAramasiYapCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ara = ((CariAramasiYapCompletedEventHandler)(System.Delegate.Combine(this.ara, value)));
+                this.cariAramasiYapCompletedHandlers = ((CariAramasiYapCompletedEventHandler)(System.Delegate.Combine(this.cariAramasiYapCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ara = ((CariAramasiYapCompletedEventHandler)(System.Delegate.Remove(this.ara, value)));
+                this.cariAramasiYapCompletedHandlers = ((CariAramasiYapCompletedEventHandler)(System.Delegate.Remove(this.cariAramasiYapCompletedHandlers, value)));
             }
         }
         
         public event CariHesapAdresleriCompletedEventHandler CariHesapAdresleriCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.arb = ((CariHesapAdresleriCompletedEventHandler)(System.Delegate.Combine(this.arb, value)));
+                this.cariHesapAdresleriCompletedHandlers = ((CariHesapAdresleriCompletedEventHandler)(System.Delegate.Combine(this.cariHesapAdresleriCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.arb = ((CariHesapAdresleriCompletedEventHandler)(System.Delegate.Remove(this.arb, value)));
+                this.cariHesapAdresleriCompletedHandlers = ((CariHesapAdresleriCompletedEventHandler)(System.Delegate.Remove(this.cariHesapAdresleriCompletedHandlers, value)));
             }
         }
         
         public event MesajlasmaKullanicilariCompletedEventHandler MesajlasmaKullanicilariCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.arc = ((MesajlasmaKullanicilariCompletedEventHandler)(System.Delegate.Combine(this.arc, value)));
+                this.mesajlasmaKullanicilariCompletedHandlers = ((MesajlasmaKullanicilariCompletedEventHandler)(System.Delegate.Combine(this.mesajlasmaKullanicilariCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.arc = ((MesajlasmaKullanicilariCompletedEventHandler)(System.Delegate.Remove(this.arc, value)));
+                this.mesajlasmaKullanicilariCompletedHandlers = ((MesajlasmaKullanicilariCompletedEventHandler)(System.Delegate.Remove(this.mesajlasmaKullanicilariCompletedHandlers, value)));
             }
         }
         
         public event MesajlariListeleCompletedEventHandler MesajlariListeleCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ard = ((MesajlariListeleCompletedEventHandler)(System.Delegate.Combine(this.ard, value)));
+                this.mesajlariListeleCompletedHandlers = ((MesajlariListeleCompletedEventHandler)(System.Delegate.Combine(this.mesajlariListeleCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ard = ((MesajlariListeleCompletedEventHandler)(System.Delegate.Remove(this.ard, value)));
+                this.mesajlariListeleCompletedHandlers = ((MesajlariListeleCompletedEventHandler)(System.Delegate.Remove(this.mesajlariListeleCompletedHandlers, value)));
             }
         }
         
         public event StokReyonlariCompletedEventHandler StokReyonlariCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.are = ((StokReyonlariCompletedEventHandler)(System.Delegate.Combine(this.are, value)));
+                this.stokReyonlariCompletedHandlers = ((StokReyonlariCompletedEventHandler)(System.Delegate.Combine(this.stokReyonlariCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.are = ((StokReyonlariCompletedEventHandler)(System.Delegate.Remove(this.are, value)));
+                this.stokReyonlariCompletedHandlers = ((StokReyonlariCompletedEventHandler)(System.Delegate.Remove(this.stokReyonlariCompletedHandlers, value)));
             }
         }
         
         public event YeniMesajVarmiCompletedEventHandler YeniMesajVarmiCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.arf = ((YeniMesajVarmiCompletedEventHandler)(System.Delegate.Combine(this.arf, value)));
+                this.yeniMesajVarmiCompletedHandlers = ((YeniMesajVarmiCompletedEventHandler)(System.Delegate.Combine(this.yeniMesajVarmiCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.arf = ((YeniMesajVarmiCompletedEventHandler)(System.Delegate.Remove(this.arf, value)));
+                this.yeniMesajVarmiCompletedHandlers = ((YeniMesajVarmiCompletedEventHandler)(System.Delegate.Remove(this.yeniMesajVarmiCompletedHandlers, value)));
             }
         }
         
         public event MesajOzetBilgiCompletedEventHandler MesajOzetBilgiCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.arh = ((MesajOzetBilgiCompletedEventHandler)(System.Delegate.Combine(this.arh, value)));
+                this.mesajOzetBilgiCompletedHandlers = ((MesajOzetBilgiCompletedEventHandler)(System.Delegate.Combine(this.mesajOzetBilgiCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.arh = ((MesajOzetBilgiCompletedEventHandler)(System.Delegate.Remove(this.arh, value)));
+                this.mesajOzetBilgiCompletedHandlers = ((MesajOzetBilgiCompletedEventHandler)(System.Delegate.Remove(this.mesajOzetBilgiCompletedHandlers, value)));
             }
         }
         
         public event SonSayimEvrakNoDepoNumarasinaGoreCompletedEventHandler SonSayimEvrakNoDepoNumarasinaGoreCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ari = ((SonSayimEvrakNoDepoNumarasinaGoreCompletedEventHandler)(System.Delegate.Combine(this.ari, value)));
+                this.sonSayimEvrakNoDepoNumarasinaGoreCompletedHandlers = ((SonSayimEvrakNoDepoNumarasinaGoreCompletedEventHandler)(System.Delegate.Combine(this.sonSayimEvrakNoDepoNumarasinaGoreCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ari = ((SonSayimEvrakNoDepoNumarasinaGoreCompletedEventHandler)(System.Delegate.Remove(this.ari, value)));
+                this.sonSayimEvrakNoDepoNumarasinaGoreCompletedHandlers = ((SonSayimEvrakNoDepoNumarasinaGoreCompletedEventHandler)(System.Delegate.Remove(this.sonSayimEvrakNoDepoNumarasinaGoreCompletedHandlers, value)));
             }
         }
         
         public event SonSayimEvrakNoCompletedEventHandler SonSayimEvrakNoCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.arj = ((SonSayimEvrakNoCompletedEventHandler)(System.Delegate.Combine(this.arj, value)));
+                this.sonSayimEvrakNoCompletedHandlers = ((SonSayimEvrakNoCompletedEventHandler)(System.Delegate.Combine(this.sonSayimEvrakNoCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.arj = ((SonSayimEvrakNoCompletedEventHandler)(System.Delegate.Remove(this.arj, value)));
+                this.sonSayimEvrakNoCompletedHandlers = ((SonSayimEvrakNoCompletedEventHandler)(System.Delegate.Remove(this.sonSayimEvrakNoCompletedHandlers, value)));
             }
         }
         
         public event mikroKullaniciAdiNeCompletedEventHandler mikroKullaniciAdiNeCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ark = ((mikroKullaniciAdiNeCompletedEventHandler)(System.Delegate.Combine(this.ark, value)));
+                this.mikroKullaniciAdiNeCompletedHandlers = ((mikroKullaniciAdiNeCompletedEventHandler)(System.Delegate.Combine(this.mikroKullaniciAdiNeCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ark = ((mikroKullaniciAdiNeCompletedEventHandler)(System.Delegate.Remove(this.ark, value)));
+                this.mikroKullaniciAdiNeCompletedHandlers = ((mikroKullaniciAdiNeCompletedEventHandler)(System.Delegate.Remove(this.mikroKullaniciAdiNeCompletedHandlers, value)));
             }
         }
         
         public event AdresKoduVarmiCompletedEventHandler AdresKoduVarmiCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.arl = ((AdresKoduVarmiCompletedEventHandler)(System.Delegate.Combine(this.arl, value)));
+                this.adresKoduVarmiCompletedHandlers = ((AdresKoduVarmiCompletedEventHandler)(System.Delegate.Combine(this.adresKoduVarmiCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.arl = ((AdresKoduVarmiCompletedEventHandler)(System.Delegate.Remove(this.arl, value)));
+                this.adresKoduVarmiCompletedHandlers = ((AdresKoduVarmiCompletedEventHandler)(System.Delegate.Remove(this.adresKoduVarmiCompletedHandlers, value)));
             }
         }
         
         public event AcikOturumVarmiCompletedEventHandler AcikOturumVarmiCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.arm = ((AcikOturumVarmiCompletedEventHandler)(System.Delegate.Combine(this.arm, value)));
+                this.acikOturumVarmiCompletedHandlers = ((AcikOturumVarmiCompletedEventHandler)(System.Delegate.Combine(this.acikOturumVarmiCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.arm = ((AcikOturumVarmiCompletedEventHandler)(System.Delegate.Remove(this.arm, value)));
+                this.acikOturumVarmiCompletedHandlers = ((AcikOturumVarmiCompletedEventHandler)(System.Delegate.Remove(this.acikOturumVarmiCompletedHandlers, value)));
             }
         }
         
         public event OturumKaydetCompletedEventHandler OturumKaydetCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.arn = ((OturumKaydetCompletedEventHandler)(System.Delegate.Combine(this.arn, value)));
+                this.oturumKaydetCompletedHandlers = ((OturumKaydetCompletedEventHandler)(System.Delegate.Combine(this.oturumKaydetCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.arn = ((OturumKaydetCompletedEventHandler)(System.Delegate.Remove(this.arn, value)));
+                this.oturumKaydetCompletedHandlers = ((OturumKaydetCompletedEventHandler)(System.Delegate.Remove(this.oturumKaydetCompletedHandlers, value)));
             }
         }
         
         public event OturumuKapatCompletedEventHandler OturumuKapatCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.aro = ((OturumuKapatCompletedEventHandler)(System.Delegate.Combine(this.aro, value)));
+                this.oturumuKapatCompletedHandlers = ((OturumuKapatCompletedEventHandler)(System.Delegate.Combine(this.oturumuKapatCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.aro = ((OturumuKapatCompletedEventHandler)(System.Delegate.Remove(this.aro, value)));
+                this.oturumuKapatCompletedHandlers = ((OturumuKapatCompletedEventHandler)(System.Delegate.Remove(this.oturumuKapatCompletedHandlers, value)));
             }
         }
         
         public event BaglantiTestiCompletedEventHandler BaglantiTestiCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.arp = ((BaglantiTestiCompletedEventHandler)(System.Delegate.Combine(this.arp, value)));
+                this.baglantiTestiCompletedHandlers = ((BaglantiTestiCompletedEventHandler)(System.Delegate.Combine(this.baglantiTestiCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.arp = ((BaglantiTestiCompletedEventHandler)(System.Delegate.Remove(this.arp, value)));
+                this.baglantiTestiCompletedHandlers = ((BaglantiTestiCompletedEventHandler)(System.Delegate.Remove(this.baglantiTestiCompletedHandlers, value)));
             }
         }
         
         public event cariFiyatListesiCompletedEventHandler cariFiyatListesiCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.arq = ((cariFiyatListesiCompletedEventHandler)(System.Delegate.Combine(this.arq, value)));
+                this.cariFiyatListesiCompletedHandlers = ((cariFiyatListesiCompletedEventHandler)(System.Delegate.Combine(this.cariFiyatListesiCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.arq = ((cariFiyatListesiCompletedEventHandler)(System.Delegate.Remove(this.arq, value)));
+                this.cariFiyatListesiCompletedHandlers = ((cariFiyatListesiCompletedEventHandler)(System.Delegate.Remove(this.cariFiyatListesiCompletedHandlers, value)));
             }
         }
         
         public event ProformaSiparisKaydetCompletedEventHandler ProformaSiparisKaydetCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.arr = ((ProformaSiparisKaydetCompletedEventHandler)(System.Delegate.Combine(this.arr, value)));
+                this.proformaSiparisKaydetCompletedHandlers = ((ProformaSiparisKaydetCompletedEventHandler)(System.Delegate.Combine(this.proformaSiparisKaydetCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.arr = ((ProformaSiparisKaydetCompletedEventHandler)(System.Delegate.Remove(this.arr, value)));
+                this.proformaSiparisKaydetCompletedHandlers = ((ProformaSiparisKaydetCompletedEventHandler)(System.Delegate.Remove(this.proformaSiparisKaydetCompletedHandlers, value)));
             }
         }
         
         public event StokSatisFiyatiCompletedEventHandler StokSatisFiyatiCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ars = ((StokSatisFiyatiCompletedEventHandler)(System.Delegate.Combine(this.ars, value)));
+                this.stokSatisFiyatiCompletedHandlers = ((StokSatisFiyatiCompletedEventHandler)(System.Delegate.Combine(this.stokSatisFiyatiCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ars = ((StokSatisFiyatiCompletedEventHandler)(System.Delegate.Remove(this.ars, value)));
+                this.stokSatisFiyatiCompletedHandlers = ((StokSatisFiyatiCompletedEventHandler)(System.Delegate.Remove(this.stokSatisFiyatiCompletedHandlers, value)));
             }
         }
         
         public event AdresYerlesimSatirNoCompletedEventHandler AdresYerlesimSatirNoCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.art = ((AdresYerlesimSatirNoCompletedEventHandler)(System.Delegate.Combine(this.art, value)));
+                this.adresYerlesimSatirNoCompletedHandlers = ((AdresYerlesimSatirNoCompletedEventHandler)(System.Delegate.Combine(this.adresYerlesimSatirNoCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.art = ((AdresYerlesimSatirNoCompletedEventHandler)(System.Delegate.Remove(this.art, value)));
+                this.adresYerlesimSatirNoCompletedHandlers = ((AdresYerlesimSatirNoCompletedEventHandler)(System.Delegate.Remove(this.adresYerlesimSatirNoCompletedHandlers, value)));
             }
         }
         
         public event StokHarEvrakSatirNoCompletedEventHandler StokHarEvrakSatirNoCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.aru = ((StokHarEvrakSatirNoCompletedEventHandler)(System.Delegate.Combine(this.aru, value)));
+                this.stokHarEvrakSatirNoCompletedHandlers = ((StokHarEvrakSatirNoCompletedEventHandler)(System.Delegate.Combine(this.stokHarEvrakSatirNoCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.aru = ((StokHarEvrakSatirNoCompletedEventHandler)(System.Delegate.Remove(this.aru, value)));
+                this.stokHarEvrakSatirNoCompletedHandlers = ((StokHarEvrakSatirNoCompletedEventHandler)(System.Delegate.Remove(this.stokHarEvrakSatirNoCompletedHandlers, value)));
             }
         }
         
         public event KonsinyeEvrakSatirNoCompletedEventHandler KonsinyeEvrakSatirNoCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.arv = ((KonsinyeEvrakSatirNoCompletedEventHandler)(System.Delegate.Combine(this.arv, value)));
+                this.konsinyeEvrakSatirNoCompletedHandlers = ((KonsinyeEvrakSatirNoCompletedEventHandler)(System.Delegate.Combine(this.konsinyeEvrakSatirNoCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.arv = ((KonsinyeEvrakSatirNoCompletedEventHandler)(System.Delegate.Remove(this.arv, value)));
+                this.konsinyeEvrakSatirNoCompletedHandlers = ((KonsinyeEvrakSatirNoCompletedEventHandler)(System.Delegate.Remove(this.konsinyeEvrakSatirNoCompletedHandlers, value)));
             }
         }
         
@@ -370,11 +370,11 @@ namespace WS.WSOtomasyonOffline {
         public event StokHarKaydetCompletedEventHandler StokHarKaydetCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.arw = ((StokHarKaydetCompletedEventHandler)(System.Delegate.Combine(this.arw, value)));
+                this.stokHarKaydetCompletedHandlers = ((StokHarKaydetCompletedEventHandler)(System.Delegate.Combine(this.stokHarKaydetCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.arw = ((StokHarKaydetCompletedEventHandler)(System.Delegate.Remove(this.arw, value)));
+                this.stokHarKaydetCompletedHandlers = ((StokHarKaydetCompletedEventHandler)(System.Delegate.Remove(this.stokHarKaydetCompletedHandlers, value)));
             }
         }
         
@@ -385,44 +385,44 @@ namespace WS.WSOtomasyonOffline {
         public event StokHarKaydetAgirlikliCompletedEventHandler StokHarKaydetAgirlikliCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.arx = ((StokHarKaydetAgirlikliCompletedEventHandler)(System.Delegate.Combine(this.arx, value)));
+                this.stokHarKaydetAgirlikliCompletedHandlers = ((StokHarKaydetAgirlikliCompletedEventHandler)(System.Delegate.Combine(this.stokHarKaydetAgirlikliCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.arx = ((StokHarKaydetAgirlikliCompletedEventHandler)(System.Delegate.Remove(this.arx, value)));
+                this.stokHarKaydetAgirlikliCompletedHandlers = ((StokHarKaydetAgirlikliCompletedEventHandler)(System.Delegate.Remove(this.stokHarKaydetAgirlikliCompletedHandlers, value)));
             }
         }
         
         public event siparisSatirBilgileriCompletedEventHandler siparisSatirBilgileriCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ary = ((siparisSatirBilgileriCompletedEventHandler)(System.Delegate.Combine(this.ary, value)));
+                this.siparisSatirBilgileriCompletedHandlers = ((siparisSatirBilgileriCompletedEventHandler)(System.Delegate.Combine(this.siparisSatirBilgileriCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ary = ((siparisSatirBilgileriCompletedEventHandler)(System.Delegate.Remove(this.ary, value)));
+                this.siparisSatirBilgileriCompletedHandlers = ((siparisSatirBilgileriCompletedEventHandler)(System.Delegate.Remove(this.siparisSatirBilgileriCompletedHandlers, value)));
             }
         }
         
         public event kdvOraniOkuCompletedEventHandler kdvOraniOkuCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.arz = ((kdvOraniOkuCompletedEventHandler)(System.Delegate.Combine(this.arz, value)));
+                this.kdvOraniOkuCompletedHandlers = ((kdvOraniOkuCompletedEventHandler)(System.Delegate.Combine(this.kdvOraniOkuCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.arz = ((kdvOraniOkuCompletedEventHandler)(System.Delegate.Remove(this.arz, value)));
+                this.kdvOraniOkuCompletedHandlers = ((kdvOraniOkuCompletedEventHandler)(System.Delegate.Remove(this.kdvOraniOkuCompletedHandlers, value)));
             }
         }
         
         public event StokBirimAgirlikCompletedEventHandler StokBirimAgirlikCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.asa = ((StokBirimAgirlikCompletedEventHandler)(System.Delegate.Combine(this.asa, value)));
+                this.stokBirimAgirlikCompletedHandlers = ((StokBirimAgirlikCompletedEventHandler)(System.Delegate.Combine(this.stokBirimAgirlikCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.asa = ((StokBirimAgirlikCompletedEventHandler)(System.Delegate.Remove(this.asa, value)));
+                this.stokBirimAgirlikCompletedHandlers = ((StokBirimAgirlikCompletedEventHandler)(System.Delegate.Remove(this.stokBirimAgirlikCompletedHandlers, value)));
             }
         }
         
@@ -433,11 +433,11 @@ namespace WS.WSOtomasyonOffline {
         public event StokHarSilGuncelleCompletedEventHandler StokHarSilGuncelleCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.asb = ((StokHarSilGuncelleCompletedEventHandler)(System.Delegate.Combine(this.asb, value)));
+                this.stokHarSilGuncelleCompletedHandlers = ((StokHarSilGuncelleCompletedEventHandler)(System.Delegate.Combine(this.stokHarSilGuncelleCompletedHandlers, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.asb = ((StokHarSilGuncelleCompletedEventHandler)(System.Delegate.Remove(this.asb, value)));
+                this.stokHarSilGuncelleCompletedHandlers = ((StokHarSilGuncelleCompletedEventHandler)(System.Delegate.Remove(this.stokHarSilGuncelleCompletedHandlers, value)));
             }
         }
         
@@ -590,7 +590,7 @@ namespace WS.WSOtomasyonOffline {
                 // to this callback. Any other caller passing a different object would fail on this
                 // cast.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Error and Cancelled are passed through unchanged. Handlers must check them
+                // Error and Cancelled stokReyonlariCompletedHandlers passed through unchanged. Handlers must check them
                 // before reading the result, because reading the result of a failed or cancelled
                 // call throws.
                 this.StokHarKaydetIrsaliyeVeDATCompleted(this, new StokHarKaydetIrsaliyeVeDATCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -604,7 +604,7 @@ namespace WS.WSOtomasyonOffline {
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/StokHarKaydetIrsaliyeVeDATAgirlikli", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int[] StokHarKaydetIrsaliyeVeDATAgirlikli(string kullaniciAdi, string sifre, string sth_evrakno_seri, int sth_evrakno_sira, System.DateTime sth_tarih, string sth_belgeno, int sth_satirno, System.DateTime sth_belge_tarih, string sth_plasiyer_kodu, string sth_cari_kodu, string sth_stok_kod, double sth_b_fiyat, double sth_miktar, int sth_birim_pntr, double sth_tutar, double sth_iskonto1, double sth_iskonto2, double sth_iskonto3, double sth_iskonto4, double sth_iskonto5, double sth_iskonto6, double sth_vergi_pntr, double sth_vergi, string sth_aciklama, string sth_aciklama2, int sth_giris_depo_no, int sth_cikis_depo_no, string sth_doviz_kodu, int sth_stok_doviz_cinsi, string sth_stok_sormerk, int sth_adres_no, string sip_Guid, string ssip_Guid, string sth_parti_kodu, int sth_lot_no, int sth_disticaret_turu, string ChHar_SeriNo, string MiroliaTakipNoAna, string MiroliaTakipNoDetay, int sth_tip, int sth_cins, int sth_evraktip, int sth_normal_iade, int sth_fileid, double netAgirlik, double brutAgirlik) {
-            // Same positional rule as the plain variant: the two weights are the last two slots,
+            // Same positional rule as the plain variant: the two weights stokReyonlariCompletedHandlers the last two slots,
             // net first and gross second, matching the parameter list. Reordering them here or in
             // the signature silently swaps net and gross on the server.
             object[] results = this.Invoke("StokHarKaydetIrsaliyeVeDATAgirlikli", new object[] {
@@ -732,7 +732,7 @@ namespace WS.WSOtomasyonOffline {
         
         /// <summary>
         /// Completion callback for the weighted background call. It behaves like the plain one:
-        /// handlers are skipped when none are attached, and the raw completion arguments are
+        /// handlers stokReyonlariCompletedHandlers skipped when none stokReyonlariCompletedHandlers attached, and the raw completion arguments stokReyonlariCompletedHandlers
         /// rewrapped.
         /// </summary>
         private void OnStokHarKaydetIrsaliyeVeDATAgirlikliOperationCompleted(object arg) {
@@ -740,7 +740,7 @@ namespace WS.WSOtomasyonOffline {
             // can leave the invocation working on null.
             if ((this.StokHarKaydetIrsaliyeVeDATAgirlikliCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Error, Cancelled and UserState are forwarded as is. The user state lets a caller
+                // Error, Cancelled and UserState stokReyonlariCompletedHandlers forwarded as is. The user state lets a caller
                 // with several weighted saves in flight match each completion to its own request.
                 this.StokHarKaydetIrsaliyeVeDATAgirlikliCompleted(this, new StokHarKaydetIrsaliyeVeDATAgirlikliCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }

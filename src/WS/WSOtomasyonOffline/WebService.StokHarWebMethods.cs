@@ -47,9 +47,9 @@ namespace WS.WSOtomasyonOffline {
         }
         
         private void OnStokSatisFiyatiOperationCompleted(object arg) {
-            if ((this.ars != null)) {
+            if ((this.stokSatisFiyatiCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ars(this, new StokSatisFiyatiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.stokSatisFiyatiCompletedHandlers(this, new StokSatisFiyatiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -78,9 +78,9 @@ namespace WS.WSOtomasyonOffline {
         }
         
         private void OnAdresYerlesimSatirNoOperationCompleted(object arg) {
-            if ((this.art != null)) {
+            if ((this.adresYerlesimSatirNoCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.art(this, new AdresYerlesimSatirNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adresYerlesimSatirNoCompletedHandlers(this, new AdresYerlesimSatirNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -121,9 +121,9 @@ namespace WS.WSOtomasyonOffline {
         }
         
         private void OnStokHarEvrakSatirNoOperationCompleted(object arg) {
-            if ((this.aru != null)) {
+            if ((this.stokHarEvrakSatirNoCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aru(this, new StokHarEvrakSatirNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.stokHarEvrakSatirNoCompletedHandlers(this, new StokHarEvrakSatirNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -164,9 +164,9 @@ namespace WS.WSOtomasyonOffline {
         }
         
         private void OnKonsinyeEvrakSatirNoOperationCompleted(object arg) {
-            if ((this.arv != null)) {
+            if ((this.konsinyeEvrakSatirNoCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.arv(this, new KonsinyeEvrakSatirNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.konsinyeEvrakSatirNoCompletedHandlers(this, new KonsinyeEvrakSatirNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace WS.WSOtomasyonOffline {
         }
         
         private void OnStokHarKaydetOperationCompleted(object arg) {
-            if ((this.arw != null)) {
+            if ((this.stokHarKaydetCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.arw(this, new StokHarKaydetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.stokHarKaydetCompletedHandlers(this, new StokHarKaydetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,9 +386,9 @@ namespace WS.WSOtomasyonOffline {
         }
         
         private void OnStokHarKaydetAgirlikliOperationCompleted(object arg) {
-            if ((this.arx != null)) {
+            if ((this.stokHarKaydetAgirlikliCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.arx(this, new StokHarKaydetAgirlikliCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.stokHarKaydetAgirlikliCompletedHandlers(this, new StokHarKaydetAgirlikliCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -415,9 +415,9 @@ namespace WS.WSOtomasyonOffline {
         }
         
         private void OnsiparisSatirBilgileriOperationCompleted(object arg) {
-            if ((this.ary != null)) {
+            if ((this.siparisSatirBilgileriCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ary(this, new siparisSatirBilgileriCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.siparisSatirBilgileriCompletedHandlers(this, new siparisSatirBilgileriCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,9 +444,9 @@ namespace WS.WSOtomasyonOffline {
         }
         
         private void OnkdvOraniOkuOperationCompleted(object arg) {
-            if ((this.arz != null)) {
+            if ((this.kdvOraniOkuCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.arz(this, new kdvOraniOkuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kdvOraniOkuCompletedHandlers(this, new kdvOraniOkuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -475,9 +475,9 @@ namespace WS.WSOtomasyonOffline {
         }
         
         private void OnStokBirimAgirlikOperationCompleted(object arg) {
-            if ((this.asa != null)) {
+            if ((this.stokBirimAgirlikCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.asa(this, new StokBirimAgirlikCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.stokBirimAgirlikCompletedHandlers(this, new StokBirimAgirlikCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,9 +506,9 @@ namespace WS.WSOtomasyonOffline {
         }
         
         private void OnStokHarSilGuncelleOperationCompleted(object arg) {
-            if ((this.asb != null)) {
+            if ((this.stokHarSilGuncelleCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.asb(this, new StokHarSilGuncelleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.stokHarSilGuncelleCompletedHandlers(this, new StokHarSilGuncelleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
