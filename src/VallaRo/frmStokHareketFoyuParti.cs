@@ -105,26 +105,26 @@ namespace VallaRo
                     command.Parameters.AddWithValue("@TARIH1", this.dateTimePicker1.Value.Date);
                     command.Parameters.AddWithValue("@TARIH2", this.dateTimePicker2.Value.Date);
                     SqlDataReader reader = command.ExecuteReader();
-                    float num4 = 0f;
-                    float num5 = 0f;
-                    float num6 = 0f;
+                    float girenMiktar = 0f;
+                    float cikanMiktar = 0f;
+                    float kalanMiktar = 0f;
                     // SUM over a filter with no matching rows still returns one row, but with NULL
                     // in both columns; a NULL total is taken as zero.
                     if (reader.Read())
                     {
                         // float.Parse uses the current culture, so the decimal separator in the
                         // database value's text must match the machine's culture.
-                        num4 = (reader["GMIKTAR"] == DBNull.Value) ? 0f : float.Parse(reader["GMIKTAR"].ToString());
-                        num5 = (reader["CMIKTAR"] == DBNull.Value) ? 0f : float.Parse(reader["CMIKTAR"].ToString());
+                        girenMiktar = (reader["GMIKTAR"] == DBNull.Value) ? 0f : float.Parse(reader["GMIKTAR"].ToString());
+                        cikanMiktar = (reader["CMIKTAR"] == DBNull.Value) ? 0f : float.Parse(reader["CMIKTAR"].ToString());
                     }
                     reader.Close();
                     connection.Close();
                     // Remainder is in minus out; for example in 120.50 and out 45.25 give 75.25,
                     // shown with two decimals.
-                    num6 = num4 - num5;
-                    this.txtGiren.Text = string.Format("{0:0.00}", num4);
-                    this.txtCikan.Text = string.Format("{0:0.00}", num5);
-                    this.txtKalan.Text = string.Format("{0:0.00}", num6);
+                    kalanMiktar = girenMiktar - cikanMiktar;
+                    this.txtGiren.Text = string.Format("{0:0.00}", girenMiktar);
+                    this.txtCikan.Text = string.Format("{0:0.00}", cikanMiktar);
+                    this.txtKalan.Text = string.Format("{0:0.00}", kalanMiktar);
                 }
                 catch
                 {
