@@ -147,26 +147,26 @@ namespace WS
             }
             else
             {
-                string str = "";
-                int num = 0;
+                string depoListesi = "";
+                int depoSayisi = 0;
                 for (int i = 0; i < this.cmbDepolar.Items.Count; i++)
                 {
                     // Each list item reads "dep_no;dep_adi" as written by Depolar(), so the part
                     // before the first ';' is the warehouse number that goes into the IN list.
-                    string str2 = this.cmbDepolar.Items[i].ToString().Split(new char[] { ';' })[0];
+                    string depoNo = this.cmbDepolar.Items[i].ToString().Split(new char[] { ';' })[0];
                     if (this.radioTumDepolar.Checked)
                     {
-                        if (num == 0)
+                        if (depoSayisi == 0)
                         {
                             // The first warehouse starts the list and later ones are appended
                             // after a comma, giving for example '1','3','7'.
-                            str = "'" + str2 + "'";
-                            num++;
+                            depoListesi = "'" + depoNo + "'";
+                            depoSayisi++;
                         }
                         else
                         {
-                            str = str + ",'" + str2 + "'";
-                            num++;
+                            depoListesi = depoListesi + ",'" + depoNo + "'";
+                            depoSayisi++;
                         }
                         continue;
                     }
@@ -179,15 +179,15 @@ namespace WS
                         {
                             continue;
                         }
-                        if (num == 0)
+                        if (depoSayisi == 0)
                         {
-                            str = "'" + str2 + "'";
-                            num++;
+                            depoListesi = "'" + depoNo + "'";
+                            depoSayisi++;
                         }
                         else
                         {
-                            str = str + ",'" + str2 + "'";
-                            num++;
+                            depoListesi = depoListesi + ",'" + depoNo + "'";
+                            depoSayisi++;
                         }
                         continue;
                     }
@@ -195,42 +195,42 @@ namespace WS
                     // filter is added, so movements from every warehouse are returned.
                     if (this.radioSiparisDeposu.Checked)
                     {
-                        str = "";
+                        depoListesi = "";
                     }
                 }
-                string str3 = "";
+                string depoFiltresi = "";
                 if (this.radioTumDepolar.Checked)
                 {
-                    str3 = " and sth_giris_depo_no IN(" + str + ")";
+                    depoFiltresi = " and sth_giris_depo_no IN(" + depoListesi + ")";
                 }
                 else if (this.radioSecilenDepo.Checked)
                 {
-                    str3 = " and sth_giris_depo_no IN(" + str + ")";
+                    depoFiltresi = " and sth_giris_depo_no IN(" + depoListesi + ")";
                 }
                 else
                 {
-                    str3 = "";
+                    depoFiltresi = "";
                 }
                 List<SqlParameter> parametreler = new List<SqlParameter>();
-                string str4 = "";
+                string stokFiltresi = "";
                 // The stock and customer codes are sent as SqlParameters, while the warehouse
                 // numbers and dates are joined directly into the SQL text.
                 if (this.txtStokKodu.Text != "")
                 {
-                    str4 = " AND sth_stok_kod=@stokKodu";
+                    stokFiltresi = " AND sth_stok_kod=@stokKodu";
                     parametreler.Add(new SqlParameter("@stokKodu", this.txtStokKodu.Text));
                 }
-                string str5 = string.Format("{0:yyyy-MM-dd 00:00:00}", this.dateTimePicker1.Value);
-                string str6 = string.Format("{0:yyyy-MM-dd 23:59:00}", this.dateTimePicker2.Value);
+                string ilkTarih = string.Format("{0:yyyy-MM-dd 00:00:00}", this.dateTimePicker1.Value);
+                string sonTarih = string.Format("{0:yyyy-MM-dd 23:59:00}", this.dateTimePicker2.Value);
                 // The date bounds are formatted into the SQL text rather than passed as
                 // parameters. The end bound stops at 23:59:00, so a movement stamped in the last
                 // minute of the end day falls outside the range; a picked range of 2024-03-01 to
                 // 2024-03-05 becomes BETWEEN '2024-03-01 00:00:00' AND '2024-03-05 23:59:00'.
-                string str7 = " AND sth_tarih BETWEEN '" + str5 + "' AND '" + str6 + "'";
-                string str8 = "";
+                string tarihFiltresi = " AND sth_tarih BETWEEN '" + ilkTarih + "' AND '" + sonTarih + "'";
+                string cariFiltresi = "";
                 if (this.txtMusteriKodu.Text != "")
                 {
-                    str8 = " and sth_cari_kodu=@cariKodu";
+                    cariFiltresi = " and sth_cari_kodu=@cariKodu";
                     parametreler.Add(new SqlParameter("@cariKodu", this.txtMusteriKodu.Text));
                 }
                 // The row's own number column is the minimum sth_Guid of each group because rows
@@ -240,7 +240,7 @@ namespace WS
                 // sth_cikan_miktar, Çıkış rows do the reverse, and Depo Transfer rows put the same
                 // sum in both columns, so the footer totals count a transfer once as in and once
                 // as out.
-                string sqlSorguRapor = "SELECT TOP 100 PERCENT  MIN(sth_Guid) AS [sth_RECno] /* İLK KAYIT NO */ , sth_stok_kod,sto_isim,sto_birim1_ad, sth_evrakno_seri AS [sth_evrakno_seri] /* SERİ */ , sth_evrakno_sira AS [sth_evrakno_sira] /* SIRA NO */ , sth_tarih AS [sth_tarih] /* SİPARİŞ TARİHİ */ , (case when sth_tip=0 then 'Giriş' when sth_tip=1 then 'Çıkış' when sth_tip=2 then 'Depo Transfer' End) AS [sth_tip] /* TİPİ */ , dbo.fn_StokHarEvrTip(sth_evraktip) AS [sth_cins] /* SİPARİŞ CİNSİ */ , sth_cari_kodu AS [sth_cari_kod] /* CARİ KODU */ , dbo.fn_CarininIsminiBul(0,sth_cari_kodu) AS [cari_unvan1] /* CARİ İSMİ */ , (case  when sth_tip=0 then SUM(sth_miktar) when sth_tip=1 then 0 when sth_tip=2 then SUM(sth_miktar) End ) AS [sth_miktar] /* MİKTAR */, (case  when sth_tip=0 then 0 when sth_tip=1 then SUM(sth_miktar) when sth_tip=2 then SUM(sth_miktar) End ) as sth_cikan_miktar,  COUNT(sth_satirno) AS [sth_satirno] /* SATIR SAYISI */, sth_giris_depo_no,sth_cikis_depo_no,sth_parti_kodu,sth_lot_no,pl_son_kullanim_tar,pl_uretim_tar FROM dbo.STOK_HAREKETLERI WITH (NOLOCK) LEFT JOIN PARTILOT ON sth_stok_kod=pl_stokkodu and sth_parti_kodu=pl_partikodu and sth_lot_no=pl_lotno,STOKLAR WHERE sto_kod=sth_stok_kod " + str7 + str4 + str8 + str3 + " GROUP BY sth_tip, sth_cins, sth_evrakno_seri, sth_evrakno_sira, sth_tarih, sth_cari_kodu,sth_giris_depo_no,sth_stok_kod,sto_isim,sto_birim1_ad, sth_giris_depo_no,sth_cikis_depo_no,sth_parti_kodu,sth_lot_no,sth_evraktip,pl_son_kullanim_tar,pl_uretim_tar ORDER BY sth_tip, sth_cins, sth_evrakno_seri, sth_evrakno_sira, sth_tarih, sth_cari_kod,sth_giris_depo_no";
+                string sqlSorguRapor = "SELECT TOP 100 PERCENT  MIN(sth_Guid) AS [sth_RECno] /* İLK KAYIT NO */ , sth_stok_kod,sto_isim,sto_birim1_ad, sth_evrakno_seri AS [sth_evrakno_seri] /* SERİ */ , sth_evrakno_sira AS [sth_evrakno_sira] /* SIRA NO */ , sth_tarih AS [sth_tarih] /* SİPARİŞ TARİHİ */ , (case when sth_tip=0 then 'Giriş' when sth_tip=1 then 'Çıkış' when sth_tip=2 then 'Depo Transfer' End) AS [sth_tip] /* TİPİ */ , dbo.fn_StokHarEvrTip(sth_evraktip) AS [sth_cins] /* SİPARİŞ CİNSİ */ , sth_cari_kodu AS [sth_cari_kod] /* CARİ KODU */ , dbo.fn_CarininIsminiBul(0,sth_cari_kodu) AS [cari_unvan1] /* CARİ İSMİ */ , (case  when sth_tip=0 then SUM(sth_miktar) when sth_tip=1 then 0 when sth_tip=2 then SUM(sth_miktar) End ) AS [sth_miktar] /* MİKTAR */, (case  when sth_tip=0 then 0 when sth_tip=1 then SUM(sth_miktar) when sth_tip=2 then SUM(sth_miktar) End ) as sth_cikan_miktar,  COUNT(sth_satirno) AS [sth_satirno] /* SATIR SAYISI */, sth_giris_depo_no,sth_cikis_depo_no,sth_parti_kodu,sth_lot_no,pl_son_kullanim_tar,pl_uretim_tar FROM dbo.STOK_HAREKETLERI WITH (NOLOCK) LEFT JOIN PARTILOT ON sth_stok_kod=pl_stokkodu and sth_parti_kodu=pl_partikodu and sth_lot_no=pl_lotno,STOKLAR WHERE sto_kod=sth_stok_kod " + tarihFiltresi + stokFiltresi + cariFiltresi + depoFiltresi + " GROUP BY sth_tip, sth_cins, sth_evrakno_seri, sth_evrakno_sira, sth_tarih, sth_cari_kodu,sth_giris_depo_no,sth_stok_kod,sto_isim,sto_birim1_ad, sth_giris_depo_no,sth_cikis_depo_no,sth_parti_kodu,sth_lot_no,sth_evraktip,pl_son_kullanim_tar,pl_uretim_tar ORDER BY sth_tip, sth_cins, sth_evrakno_seri, sth_evrakno_sira, sth_tarih, sth_cari_kod,sth_giris_depo_no";
                 this.raporla(sqlSorguRapor, parametreler.ToArray());
             }
         }
