@@ -2136,8 +2136,6 @@ namespace WS
                 string str6;
                 string str7;
                 string str8;
-                string str9;
-                string str10;
                 string str13;
                 DataSet set;
                 DataTable table;
@@ -2170,8 +2168,6 @@ namespace WS
                         str5 = strArray[0];
                         this.txtStokAdi.Text = this.ws.stokAdiNe(str5);
                         str6 = strArray[1].ToUpper();
-                        str9 = strArray[2];
-                        str10 = strArray[3];
                         str8 = strArray[4];
                         this.stokBulundumu = true;
                         this.txtStokKodu.Text = str5;
@@ -2195,7 +2191,6 @@ namespace WS
                 if (Tipi != "")
                 {
                     this.stokBulundumu = false;
-                    bool flag2 = false;
                     double num3 = 0.0;
                     string str14 = "";
 
@@ -2205,7 +2200,6 @@ namespace WS
                     {
                         if (StokKoduYadaBarkodu.Length == 13)
                         {
-                            flag2 = true;
                             str14 = StokKoduYadaBarkodu.Substring(0, 7);
                             num3 = double.Parse(StokKoduYadaBarkodu.Substring(7, 5)) / 1000.0;
                             this.txtMiktar.Text = string.Format("{0:###.###}", num3);
@@ -2458,8 +2452,6 @@ namespace WS
                 string str5;
                 string str7;
                 string str8;
-                string partiKodu;
-                string str10;
                 string str12;
 
                 DataSet set;
@@ -2492,8 +2484,6 @@ namespace WS
                         str3 = s.Split(new char[] { ';' })[0];
                         this.txtStokAdi2.Text = this.ws.stokAdiNe(str3);
                         str5 = s.Split(new char[] { ';' })[1].ToUpper();
-                        partiKodu = s.Split(new char[] { ';' })[2];
-                        str10 = s.Split(new char[] { ';' })[3];
                         str8 = s.Split(new char[] { ';' })[4];
                         this.stokBulundumu2 = true;
                         this.txtStokKodu2.Text = str3;
@@ -2517,7 +2507,6 @@ namespace WS
                 if (Tipi != "")
                 {
                     this.stokBulundumu2 = false;
-                    bool flag2 = false;
                     double num3 = 0.0;
                     string str13 = "";
                     if (StokKoduYadaBarkodu.Length >= 2 && ((StokKoduYadaBarkodu.Substring(0, 2) == "20") || (StokKoduYadaBarkodu.Substring(0, 2) == "21") || (StokKoduYadaBarkodu.Substring(0, 2) == "22") || (StokKoduYadaBarkodu.Substring(0, 2) == "23") ||
@@ -2526,7 +2515,6 @@ namespace WS
                     {
                         if (StokKoduYadaBarkodu.Length == 13)
                         {
-                            flag2 = true;
                             str13 = StokKoduYadaBarkodu.Substring(0, 7);
                             num3 = double.Parse(StokKoduYadaBarkodu.Substring(7, 5)) / 1000.0;
                             this.txtMiktar2.Text = string.Format("{0:###.###}", num3);
