@@ -1076,8 +1076,7 @@ namespace WS
         private void cmbDepo_SelectedIndexChanged(object sender, EventArgs e)
         {
             string[] strArray = this.cmbDepo.Text.Split(new char[] { ';' });
-            string str = strArray[0];
-            this.islemYapilanDepoNo = int.Parse(str);
+            this.islemYapilanDepoNo = int.Parse(strArray[0]);
             if (frmTerminalGiris.varsayilanAdresDepoNoOlsun)
             {
                 this.txtAdresKodu.Text = this.islemYapilanDepoNo.ToString();
@@ -1764,8 +1763,7 @@ namespace WS
                                     {
                                         double etiketKalacakMiktar = uniqueUst - cikisMiktari;
                                         string[] sqlParcalari = new string[] { "UPDATE ZZZ_MBTETIKETLERIMIZ SET KUTUMIKTARI='", etiketKalacakMiktar.ToString().Replace(",", "."), "' WHERE BARKODTEK='", SqlMetni(this.txtBarkod.Text), "'" };
-                                        string str6 = string.Concat(sqlParcalari);
-                                        this.ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, str6);
+                                        this.ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, string.Concat(sqlParcalari));
                                         uniqueEtiketKullan = false;
                                     }
 
@@ -1773,8 +1771,7 @@ namespace WS
                                     {
                                         double etiketKalacakMiktar = uniqueAlt + cikisMiktari;
                                         string[] sqlParcalari = new string[] { "UPDATE ZZZ_MBTETIKETLERIMIZ SET KUTUMIKTARI='", etiketKalacakMiktar.ToString().Replace(",", "."), "' WHERE BARKODTEK='", SqlMetni(this.txtBarkod.Text), "'" };
-                                        string str6 = string.Concat(sqlParcalari);
-                                        this.ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, str6);
+                                        this.ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, string.Concat(sqlParcalari));
                                         uniqueEtiketKullan = false;
                                     }
                                 }
@@ -1886,11 +1883,9 @@ namespace WS
         {
             DataSet set = new DataSet();
             string[] strArray = this.cmbDepo.Text.Split(new char[] { ';' });
-            string str = "1";
             try
             {
-                str = strArray[0];
-                this.islemYapilanDepoNo = int.Parse(str);
+                this.islemYapilanDepoNo = int.Parse(strArray[0]);
             }
             catch
             {
@@ -2264,8 +2259,7 @@ namespace WS
                         return;
                     }
                     this.stokBulundumu = true;
-                    str14 = row["UNIQUEETIKET"].ToString();
-                    if (str14 == "1")
+                    if (row["UNIQUEETIKET"].ToString() == "1")
                     {
                         this.uniqueEtiketBarkodu = row["ETIKETBARKODU"].ToString();
                         this.kutuMiktari = row["KUTUMIKTARI"].ToString();
@@ -2579,8 +2573,7 @@ namespace WS
                         return;
                     }
                     this.stokBulundumu2 = true;
-                    str13 = row["UNIQUEETIKET"].ToString();
-                    if (str13 == "1")
+                    if (row["UNIQUEETIKET"].ToString() == "1")
                     {
                         this.uniqueEtiketBarkodu2 = row["ETIKETBARKODU"].ToString();
                         this.kutuMiktari2 = row["KUTUMIKTARI"].ToString();
