@@ -1075,8 +1075,8 @@ namespace WS
 
         private void cmbDepo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string[] strArray = this.cmbDepo.Text.Split(new char[] { ';' });
-            this.islemYapilanDepoNo = int.Parse(strArray[0]);
+            string[] depoBilgileri = this.cmbDepo.Text.Split(new char[] { ';' });
+            this.islemYapilanDepoNo = int.Parse(depoBilgileri[0]);
             if (frmTerminalGiris.varsayilanAdresDepoNoOlsun)
             {
                 this.txtAdresKodu.Text = this.islemYapilanDepoNo.ToString();
@@ -1228,14 +1228,14 @@ namespace WS
         {
             if (!(this.txtEvrakSira.Text == ""))
             {
-                int num = 0;
-                num = int.Parse(this.txtEvrakSira.Text);
-                num--;
-                if (num < 0)
+                int evrakSira = 0;
+                evrakSira = int.Parse(this.txtEvrakSira.Text);
+                evrakSira--;
+                if (evrakSira < 0)
                 {
-                    num = 1;
+                    evrakSira = 1;
                 }
-                this.txtEvrakSira.Text = num.ToString();
+                this.txtEvrakSira.Text = evrakSira.ToString();
                 this.EvrakDetayYukle(this.tip, this.cins);
                 this.yeniEvrakmi = false;
             }
@@ -1245,10 +1245,10 @@ namespace WS
         {
             if (!(this.txtEvrakSira.Text == ""))
             {
-                int num = 0;
-                num = int.Parse(this.txtEvrakSira.Text);
-                num++;
-                this.txtEvrakSira.Text = num.ToString();
+                int evrakSira = 0;
+                evrakSira = int.Parse(this.txtEvrakSira.Text);
+                evrakSira++;
+                this.txtEvrakSira.Text = evrakSira.ToString();
                 this.EvrakDetayYukle(this.tip, this.cins);
                 this.yeniEvrakmi = false;
             }
@@ -1256,8 +1256,8 @@ namespace WS
 
         private void btnYeniFis_Click(object sender, EventArgs e)
         {
-            int num = this.ws.SonStokHarEvrakNoDeposuz(this.txtEvrakSeri.Text, frmTerminalStokVirman.gelenCins, frmTerminalStokVirman.gelenTip, frmTerminalStokVirman.gelenEvrakTip);
-            this.txtEvrakSira.Text = num.ToString();
+            int evrakSira = this.ws.SonStokHarEvrakNoDeposuz(this.txtEvrakSeri.Text, frmTerminalStokVirman.gelenCins, frmTerminalStokVirman.gelenTip, frmTerminalStokVirman.gelenEvrakTip);
+            this.txtEvrakSira.Text = evrakSira.ToString();
             this.EvrakUstBilgiKilitAc();
         }
 
@@ -1723,9 +1723,9 @@ namespace WS
                             else
                             {
                                 evrakNo = int.Parse(this.txtEvrakSira.Text);
-                                string arg5 = this.txtEvrakSeri.Text + this.txtEvrakSira.Text;
-                                int num2 = this.ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakNo, this.tip, this.cins, frmTerminalStokVirman.gelenEvrakTip, frmTerminalStokVirman.gelenNormalIade);
-                                int num3 = num2 + 1;
+                                string belgeNo = this.txtEvrakSeri.Text + this.txtEvrakSira.Text;
+                                int cikisSatirNo = this.ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakNo, this.tip, this.cins, frmTerminalStokVirman.gelenEvrakTip, frmTerminalStokVirman.gelenNormalIade);
+                                int girisSatirNo = cikisSatirNo + 1;
                                 string stokAdi = "";
                                 string stokKodu = "";
                                 double stokSatisFiyati = this.ws.StokSatisFiyati(altMiktarStokKodu, this.islemYapilanDepoNo.ToString(), 1);
@@ -1754,11 +1754,11 @@ namespace WS
                                 double uniqueAlt = 0;
                                 if (uniqueEtiketMi2) uniqueAlt = this.ws.BarkodTekKoliMiktariDepoda(this.txtBarkod2.Text, this.islemYapilanDepoNo);
 
-                                string[] dizi = this.ws.StokHarKaydet(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakNo, this.dtEvrakTarihi.Value, arg5, num2, this.dtEvrakTarihi.Value, stokAdi, stokKodu, altMiktarStokKodu, stokSatisFiyati, cikisMiktari, 1, tutar1, aKullanilmayanDegerStokAdi, bKullanilmayanDegerStokAdi, cKullanilmayanDegerStokAdi, tutarFarklari, 0, 0, 0, 0, stokAdi2, stokKodu2, this.islemYapilanDepoNo, dovizCinsi, kardesSatir, aDurum, "0", altMiktarPartiKodu, altMiktarLot, frmTerminalStokVirman.gelenDisTicaretTuru, altMiktarLotNo, this.MiroliaTakipNoAna, miroliaTakipNoAlt, 1, this.cins, frmTerminalStokVirman.gelenEvrakTip, frmTerminalStokVirman.gelenNormalIade, 16, "", "", 0, altParti);
-                                string[] strArray2 = new string[] { "-1", "-1", "MESAJ" };
-                                if (dizi[1] != "-1")
+                                string[] cikisKaydi = this.ws.StokHarKaydet(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakNo, this.dtEvrakTarihi.Value, belgeNo, cikisSatirNo, this.dtEvrakTarihi.Value, stokAdi, stokKodu, altMiktarStokKodu, stokSatisFiyati, cikisMiktari, 1, tutar1, aKullanilmayanDegerStokAdi, bKullanilmayanDegerStokAdi, cKullanilmayanDegerStokAdi, tutarFarklari, 0, 0, 0, 0, stokAdi2, stokKodu2, this.islemYapilanDepoNo, dovizCinsi, kardesSatir, aDurum, "0", altMiktarPartiKodu, altMiktarLot, frmTerminalStokVirman.gelenDisTicaretTuru, altMiktarLotNo, this.MiroliaTakipNoAna, miroliaTakipNoAlt, 1, this.cins, frmTerminalStokVirman.gelenEvrakTip, frmTerminalStokVirman.gelenNormalIade, 16, "", "", 0, altParti);
+                                string[] girisKaydi = new string[] { "-1", "-1", "MESAJ" };
+                                if (cikisKaydi[1] != "-1")
                                 {
-                                    strArray2 = this.ws.StokHarKaydet(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakNo, this.dtEvrakTarihi.Value, arg5, num3, this.dtEvrakTarihi.Value, stokAdi, stokKodu, ustMiktarStokKodu, stokSatisFiyati, cikisMiktari, 1, tutar1, aKullanilmayanDegerStokAdi, bKullanilmayanDegerStokAdi, cKullanilmayanDegerStokAdi, tutarFarklari, 0, 0, 0, 0, stokAdi2, stokKodu2, this.islemYapilanDepoNo, dovizCinsi, kardesSatir, aDurum, "0", ustMiktarPartiKodu, ustMiktarlot, frmTerminalStokVirman.gelenDisTicaretTuru, ustMiktarLotNo, this.MiroliaTakipNoAna, miroliaTakipNoAlt, 0, this.cins, frmTerminalStokVirman.gelenEvrakTip, frmTerminalStokVirman.gelenNormalIade, 16, "", "", 0, altSeri);
+                                    girisKaydi = this.ws.StokHarKaydet(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakNo, this.dtEvrakTarihi.Value, belgeNo, girisSatirNo, this.dtEvrakTarihi.Value, stokAdi, stokKodu, ustMiktarStokKodu, stokSatisFiyati, cikisMiktari, 1, tutar1, aKullanilmayanDegerStokAdi, bKullanilmayanDegerStokAdi, cKullanilmayanDegerStokAdi, tutarFarklari, 0, 0, 0, 0, stokAdi2, stokKodu2, this.islemYapilanDepoNo, dovizCinsi, kardesSatir, aDurum, "0", ustMiktarPartiKodu, ustMiktarlot, frmTerminalStokVirman.gelenDisTicaretTuru, ustMiktarLotNo, this.MiroliaTakipNoAna, miroliaTakipNoAlt, 0, this.cins, frmTerminalStokVirman.gelenEvrakTip, frmTerminalStokVirman.gelenNormalIade, 16, "", "", 0, altSeri);
                                     if (uniqueEtiketKullan && this.uniqueEtiketMi)
                                     {
                                         double etiketKalacakMiktar = uniqueUst - cikisMiktari;
@@ -1779,7 +1779,7 @@ namespace WS
                                 if (frmTerminalGiris.adresYerlesimKaydet)
                                 {
 
-                                    if (dizi[1] != "-1")
+                                    if (cikisKaydi[1] != "-1")
                                     {
                                         string cihazKodu = "";
                                         string kullaniciKodu = "";
@@ -1788,12 +1788,12 @@ namespace WS
                                         kullaniciKodu = frmTerminalGiris.kullaniciAdi;
                                         if (this.sto_detay_takip != 3)
                                         {
-                                            if (!this.ws.AdresYerlesimKaydet(cihazKodu, kullaniciKodu, this.txtEvrakSeri.Text, evrakNo, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, this.islemYapilanDepoNo, altMiktarStokKodu, altMiktarPartiKodu, altMiktarLot, altMiktarLotNo, cikisMiktari, dizi[1], dizi[0], altAdres, altMiktarBarkod, this.MiroliaTakipNoAna, miroliaTakipNoAlt, frmTerminalStokVirman.evrakTipi, "C", frmTerminalStokVirman.normalIade, 1, int.Parse(this.txtKoliNo.Text), this.uniqueEtiketBarkodu))
+                                            if (!this.ws.AdresYerlesimKaydet(cihazKodu, kullaniciKodu, this.txtEvrakSeri.Text, evrakNo, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, this.islemYapilanDepoNo, altMiktarStokKodu, altMiktarPartiKodu, altMiktarLot, altMiktarLotNo, cikisMiktari, cikisKaydi[1], cikisKaydi[0], altAdres, altMiktarBarkod, this.MiroliaTakipNoAna, miroliaTakipNoAlt, frmTerminalStokVirman.evrakTipi, "C", frmTerminalStokVirman.normalIade, 1, int.Parse(this.txtKoliNo.Text), this.uniqueEtiketBarkodu))
                                             {
                                                 MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                             }
 
-                                            if (!this.ws.AdresYerlesimKaydet(cihazKodu, kullaniciKodu, this.txtEvrakSeri.Text, evrakNo, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, this.islemYapilanDepoNo, ustMiktarStokKodu, ustMiktarPartiKodu, ustMiktarlot, altMiktarLotNo, cikisMiktari, strArray2[1], strArray2[0], altAdres, ustMiktarBarkod, this.MiroliaTakipNoAna, miroliaTakipNoAlt, frmTerminalStokVirman.evrakTipi, "G", frmTerminalStokVirman.normalIade, 1, int.Parse(this.txtKoliNo2.Text), this.uniqueEtiketBarkodu2))
+                                            if (!this.ws.AdresYerlesimKaydet(cihazKodu, kullaniciKodu, this.txtEvrakSeri.Text, evrakNo, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, this.islemYapilanDepoNo, ustMiktarStokKodu, ustMiktarPartiKodu, ustMiktarlot, altMiktarLotNo, cikisMiktari, girisKaydi[1], girisKaydi[0], altAdres, ustMiktarBarkod, this.MiroliaTakipNoAna, miroliaTakipNoAlt, frmTerminalStokVirman.evrakTipi, "G", frmTerminalStokVirman.normalIade, 1, int.Parse(this.txtKoliNo2.Text), this.uniqueEtiketBarkodu2))
                                             {
                                                 MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK,MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                             }
@@ -1808,11 +1808,11 @@ namespace WS
                                             {
                                                 string seriNo = Terminal_SeriListesi.okutulanSeriler[g].seriNumarasi;
                                                 miroliaTakipNoAlt = System.Guid.NewGuid().ToString().ToUpper();
-                                                if (!this.ws.SeriHareketAktarKaydet(altMiktarStokKodu, seriNo, dizi[0].ToString(), "0"))
+                                                if (!this.ws.SeriHareketAktarKaydet(altMiktarStokKodu, seriNo, cikisKaydi[0].ToString(), "0"))
                                                 {
                                                     MessageBox.Show(seriNo + " Seri Numarası Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                 }
-                                                if (!this.ws.AdresYerlesimKaydet(cihazKodu, kullaniciKodu, this.txtEvrakSeri.Text, evrakNo, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, this.islemYapilanDepoNo, altMiktarStokKodu, altMiktarPartiKodu, altMiktarLot, seriNo, 1.0, dizi[1], dizi[0], Terminal_SeriListesi.okutulanSeriler[g].adresKodu, altMiktarBarkod, this.MiroliaTakipNoAna, miroliaTakipNoAlt, frmTerminalStokVirman.evrakTipi, girisCikisTipi, frmTerminalStokVirman.normalIade, 1, int.Parse(this.txtKoliNo.Text), this.uniqueEtiketBarkodu))
+                                                if (!this.ws.AdresYerlesimKaydet(cihazKodu, kullaniciKodu, this.txtEvrakSeri.Text, evrakNo, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, this.islemYapilanDepoNo, altMiktarStokKodu, altMiktarPartiKodu, altMiktarLot, seriNo, 1.0, cikisKaydi[1], cikisKaydi[0], Terminal_SeriListesi.okutulanSeriler[g].adresKodu, altMiktarBarkod, this.MiroliaTakipNoAna, miroliaTakipNoAlt, frmTerminalStokVirman.evrakTipi, girisCikisTipi, frmTerminalStokVirman.normalIade, 1, int.Parse(this.txtKoliNo.Text), this.uniqueEtiketBarkodu))
                                                 {
                                                     MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                 }
@@ -1831,7 +1831,7 @@ namespace WS
                                         MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                     }
                                 }
-                                else if (dizi[1] == "-1")
+                                else if (cikisKaydi[1] == "-1")
                                 {
                                     MessageBox.Show("Sisteme Fiş Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                 }
@@ -1882,10 +1882,10 @@ namespace WS
         private void EvrakDetayYukle(int Tipi, int Cinsi)
         {
             DataSet set = new DataSet();
-            string[] strArray = this.cmbDepo.Text.Split(new char[] { ';' });
+            string[] depoBilgileri = this.cmbDepo.Text.Split(new char[] { ';' });
             try
             {
-                this.islemYapilanDepoNo = int.Parse(strArray[0]);
+                this.islemYapilanDepoNo = int.Parse(depoBilgileri[0]);
             }
             catch
             {
@@ -1894,8 +1894,8 @@ namespace WS
             set = this.ws.StokHarGetirVirman(this.txtEvrakSeri.Text, this.txtEvrakSira.Text);
             DataTable table = set.Tables[0];
             this.lvListeUstBilgi.Items.Clear();
-            string str2 = "";
-            DateTime today = DateTime.Today;
+            string depoNo = "";
+            DateTime evrakTarihi = DateTime.Today;
             if (table != null)
             {
                 for (int i = 0; i < table.Rows.Count; i++)
@@ -1908,9 +1908,9 @@ namespace WS
                     ListViewItem item = new ListViewItem(row["sth_RECno"].ToString());
                     item.SubItems.Add(row["sth_stok_kod"].ToString());
                     item.SubItems.Add(row["sto_isim"].ToString());
-                    str2 = row["sth_giris_depo_no"].ToString();
-                    today = DateTime.Parse(row["sth_tarih"].ToString());
-                    this.EvrakUstBilgiKilitle(str2, today, this.tip, this.cins);
+                    depoNo = row["sth_giris_depo_no"].ToString();
+                    evrakTarihi = DateTime.Parse(row["sth_tarih"].ToString());
+                    this.EvrakUstBilgiKilitle(depoNo, evrakTarihi, this.tip, this.cins);
                     item.SubItems.Add(row["sth_miktar"].ToString());
                     item.SubItems.Add(row["sth_parti_kodu"].ToString());
                     item.SubItems.Add(row["sth_lot_no"].ToString());
@@ -2121,61 +2121,61 @@ namespace WS
             }
             else
             {
-                string[] strArray;
-                string str15;
+                string[] barkodBilgileri;
+                string detayTakip;
                 DataRow row;
-                string str2 = StokKoduYadaBarkodu;
-                bool flag = false;
+                string okunanDeger = StokKoduYadaBarkodu;
+                bool sayimMiktariVar = false;
                 double sayim = 0.0;
-                string str5;
-                string str6;
-                string str7;
-                string str8;
-                string str13;
+                string stokKodu;
+                string partiKodu;
+                string lotNo;
+                string miktar;
+                string birimPntr;
                 DataSet set;
                 DataTable table;
-                if (str2.Contains(";"))
+                if (okunanDeger.Contains(";"))
                 {
-                    if (str2.Split(new char[] { ';' }).Length == 4)
+                    if (okunanDeger.Split(new char[] { ';' }).Length == 4)
                     {
-                        strArray = str2.Split(new char[] { ';' });
-                        str5 = strArray[0];
-                        this.txtStokAdi.Text = this.ws.stokAdiNe(str5);
-                        str6 = strArray[1].ToUpper();
-                        str7 = strArray[2];
-                        str8 = strArray[3];
+                        barkodBilgileri = okunanDeger.Split(new char[] { ';' });
+                        stokKodu = barkodBilgileri[0];
+                        this.txtStokAdi.Text = this.ws.stokAdiNe(stokKodu);
+                        partiKodu = barkodBilgileri[1].ToUpper();
+                        lotNo = barkodBilgileri[2];
+                        miktar = barkodBilgileri[3];
                         this.stokBulundumu = true;
-                        this.txtStokKodu.Text = str5;
-                        this.txtPartiKodu.Text = str6;
-                        this.txtLotNo.Text = str7;
-                        this.txtMiktar.Text = str8;
+                        this.txtStokKodu.Text = stokKodu;
+                        this.txtPartiKodu.Text = partiKodu;
+                        this.txtLotNo.Text = lotNo;
+                        this.txtMiktar.Text = miktar;
                         this.cevrim = 1f;
                         this.sto_detay_takip = 2;
-                        if (!this.ws.partiLotKartiVarmiStokKoduKontrol(str5, str6, int.Parse(str7)))
+                        if (!this.ws.partiLotKartiVarmiStokKoduKontrol(stokKodu, partiKodu, int.Parse(lotNo)))
                         {
-                            this.ws.partiLotKaydet(str5, str6, int.Parse(str7));
-                            this.ws.barkodKaydet(str2, str5, str6, str7);
+                            this.ws.partiLotKaydet(stokKodu, partiKodu, int.Parse(lotNo));
+                            this.ws.barkodKaydet(okunanDeger, stokKodu, partiKodu, lotNo);
                         }
                     }
-                    if (str2.Split(new char[] { ';' }).Length == 5)
+                    if (okunanDeger.Split(new char[] { ';' }).Length == 5)
                     {
-                        strArray = str2.Split(new char[] { ';' });
-                        str5 = strArray[0];
-                        this.txtStokAdi.Text = this.ws.stokAdiNe(str5);
-                        str6 = strArray[1].ToUpper();
-                        str8 = strArray[4];
+                        barkodBilgileri = okunanDeger.Split(new char[] { ';' });
+                        stokKodu = barkodBilgileri[0];
+                        this.txtStokAdi.Text = this.ws.stokAdiNe(stokKodu);
+                        partiKodu = barkodBilgileri[1].ToUpper();
+                        miktar = barkodBilgileri[4];
                         this.stokBulundumu = true;
-                        this.txtStokKodu.Text = str5;
-                        this.txtPartiKodu.Text = str6;
+                        this.txtStokKodu.Text = stokKodu;
+                        this.txtPartiKodu.Text = partiKodu;
                         this.txtLotNo.Text = "1";
-                        this.txtMiktar.Text = str8;
+                        this.txtMiktar.Text = miktar;
                         this.cevrim = 1f;
                         this.sto_detay_takip = 2;
                         this.btnEkle.Focus();
                         return;
                     }
-                    str15 = this.ws.tablodanVeriOku("sto_detay_takip", "STOKLAR", " WHERE sto_kod='" + SqlMetni(this.txtStokKodu.Text) + "'");
-                    if ((str15 == "0") || (str15 == "3"))
+                    detayTakip = this.ws.tablodanVeriOku("sto_detay_takip", "STOKLAR", " WHERE sto_kod='" + SqlMetni(this.txtStokKodu.Text) + "'");
+                    if ((detayTakip == "0") || (detayTakip == "3"))
                     {
                         this.txtPartiKodu.Text = "";
                         this.txtLotNo.Text = "0";
@@ -2186,8 +2186,8 @@ namespace WS
                 if (Tipi != "")
                 {
                     this.stokBulundumu = false;
-                    double num3 = 0.0;
-                    string str14 = "";
+                    double teraziMiktari = 0.0;
+                    string teraziStokKodu = "";
 
                     if (StokKoduYadaBarkodu.Length >= 2 && ((StokKoduYadaBarkodu.Substring(0, 2) == "20") || (StokKoduYadaBarkodu.Substring(0, 2) == "21") || (StokKoduYadaBarkodu.Substring(0, 2) == "22") || (StokKoduYadaBarkodu.Substring(0, 2) == "23") ||
                         (StokKoduYadaBarkodu.Substring(0, 2) == "24") || (StokKoduYadaBarkodu.Substring(0, 2) == "25") || (StokKoduYadaBarkodu.Substring(0, 2) == "26") ||
@@ -2195,11 +2195,11 @@ namespace WS
                     {
                         if (StokKoduYadaBarkodu.Length == 13)
                         {
-                            str14 = StokKoduYadaBarkodu.Substring(0, 7);
-                            num3 = double.Parse(StokKoduYadaBarkodu.Substring(7, 5)) / 1000.0;
-                            this.txtMiktar.Text = string.Format("{0:###.###}", num3);
+                            teraziStokKodu = StokKoduYadaBarkodu.Substring(0, 7);
+                            teraziMiktari = double.Parse(StokKoduYadaBarkodu.Substring(7, 5)) / 1000.0;
+                            this.txtMiktar.Text = string.Format("{0:###.###}", teraziMiktari);
                             Tipi = "BARKOD";
-                            StokKoduYadaBarkodu = str14;
+                            StokKoduYadaBarkodu = teraziStokKodu;
                         }
                     }
                     set = new DataSet();
@@ -2284,16 +2284,16 @@ namespace WS
                         this.txtMiktar.Enabled = true;
                         this.uniqueEtiketMi = false;
                     }
-                    string adrees;
+                    string adres;
                     if (this.uniqueEtiketMi)
                     {
                         this.txtStokKodu.Enabled = false;
                         this.txtPartiKodu.Enabled = false;
                         this.txtLotNo.Enabled = false;
-                        adrees = this.ws.UniqueEtiketDepodaHangiAdreslerde(this.uniqueEtiketBarkodu, this.islemYapilanDepoNo.ToString())[0];
-                        if (adrees != "-1")
+                        adres = this.ws.UniqueEtiketDepodaHangiAdreslerde(this.uniqueEtiketBarkodu, this.islemYapilanDepoNo.ToString())[0];
+                        if (adres != "-1")
                         {
-                            MessageBox.Show("Ürün " + adrees + " Farklı Adreste Bulunmaktadir.");
+                            MessageBox.Show("Ürün " + adres + " Farklı Adreste Bulunmaktadir.");
                             this.txtMiktar.Enabled = true;
                         }
                         else
@@ -2310,23 +2310,23 @@ namespace WS
                     }
                     this.txtStokKodu.Text = row["sto_kod"].ToString();
                     this.txtStokAdi.Text = row["sto_isim"].ToString();
-                    str13 = row["bar_birimpntr"].ToString();
-                    if (str13 == "1")
+                    birimPntr = row["bar_birimpntr"].ToString();
+                    if (birimPntr == "1")
                     {
                         this.lblBirimAdi.Text = row["sto_birim1_ad"].ToString();
                         this.txtCevrim.Text = float.Parse(row["sto_birim1_katsayi"].ToString()).ToString();
                     }
-                    else if (str13 == "2")
+                    else if (birimPntr == "2")
                     {
                         this.lblBirimAdi.Text = row["sto_birim2_ad"].ToString();
                         this.txtCevrim.Text = (float.Parse(row["sto_birim1_katsayi"].ToString()) * float.Parse(row["sto_birim2_katsayi"].ToString())).ToString();
                     }
-                    else if (str13 == "3")
+                    else if (birimPntr == "3")
                     {
                         this.lblBirimAdi.Text = row["sto_birim3_ad"].ToString();
                         this.txtCevrim.Text = (float.Parse(row["sto_birim1_katsayi"].ToString()) * float.Parse(row["sto_birim3_katsayi"].ToString())).ToString();
                     }
-                    else if (str13 == "4")
+                    else if (birimPntr == "4")
                     {
                         this.lblBirimAdi.Text = row["sto_birim4_ad"].ToString();
                         this.txtCevrim.Text = (float.Parse(row["sto_birim1_katsayi"].ToString()) * float.Parse(row["sto_birim4_katsayi"].ToString())).ToString();
@@ -2344,8 +2344,8 @@ namespace WS
                     this.sto_detay_takip = int.Parse(row["sto_detay_takip"].ToString());
                     if (row["sto_detay_takip"].ToString() == "0")
                     {
-                        double num6 = this.ws.fn_DepodakiMiktar(this.txtStokKodu.Text, this.islemYapilanDepoNo, DateTime.Today);
-                        MessageBox.Show("Bu Ürün deponuzda : " + num6 + "-" + this.lblBirimAdi.Text + " \nbulunmaktadır.");
+                        double depodakiMiktar = this.ws.fn_DepodakiMiktar(this.txtStokKodu.Text, this.islemYapilanDepoNo, DateTime.Today);
+                        MessageBox.Show("Bu Ürün deponuzda : " + depodakiMiktar + "-" + this.lblBirimAdi.Text + " \nbulunmaktadır.");
                         this.txtPartiKodu.Text = "";
                         this.txtLotNo.Text = "";
                         this.txtPartiKodu.Enabled = false;
@@ -2361,7 +2361,7 @@ namespace WS
                             this.txtLotNo.Text = "";
                             this.txtPartiKodu.Enabled = true;
                             this.txtLotNo.Enabled = false;
-                            if (flag)
+                            if (sayimMiktariVar)
                             {
                                 this.txtMiktar.Text = sayim.ToString();
                             }
@@ -2384,7 +2384,7 @@ namespace WS
                         {
                             this.txtPartiKodu.Text = "";
                             this.txtLotNo.Text = "";
-                            if (flag)
+                            if (sayimMiktariVar)
                             {
                                 this.txtMiktar.Text = sayim.ToString();
                             }
@@ -2439,51 +2439,51 @@ namespace WS
             }
             else
             {
-                string str3;
-                string s = StokKoduYadaBarkodu;
-                bool flag = false;
+                string stokKodu;
+                string okunanDeger = StokKoduYadaBarkodu;
+                bool sayimMiktariVar = false;
                 double sayim = 0.0;
-                string str5;
-                string str7;
-                string str8;
-                string str12;
+                string partiKodu;
+                string lotNo;
+                string miktar;
+                string birimPntr;
 
                 DataSet set;
                 DataTable table;
                 DataRow row;
-                if (s.Contains(";"))
+                if (okunanDeger.Contains(";"))
                 {
-                    if (s.Split(new char[] { ';' }).Length == 4)
+                    if (okunanDeger.Split(new char[] { ';' }).Length == 4)
                     {
-                        str3 = s.Split(new char[] { ';' })[0];
-                        this.txtStokAdi2.Text = this.ws.stokAdiNe(str3);
-                        str5 = s.Split(new char[] { ';' })[1].ToUpper();
-                        str7 = s.Split(new char[] { ';' })[2];
-                        str8 = s.Split(new char[] { ';' })[3];
+                        stokKodu = okunanDeger.Split(new char[] { ';' })[0];
+                        this.txtStokAdi2.Text = this.ws.stokAdiNe(stokKodu);
+                        partiKodu = okunanDeger.Split(new char[] { ';' })[1].ToUpper();
+                        lotNo = okunanDeger.Split(new char[] { ';' })[2];
+                        miktar = okunanDeger.Split(new char[] { ';' })[3];
                         this.stokBulundumu2 = true;
-                        this.txtStokKodu2.Text = str3;
-                        this.txtPartiKodu2.Text = str5;
-                        this.txtLotNo2.Text = str7;
-                        this.txtMiktar2.Text = str8;
+                        this.txtStokKodu2.Text = stokKodu;
+                        this.txtPartiKodu2.Text = partiKodu;
+                        this.txtLotNo2.Text = lotNo;
+                        this.txtMiktar2.Text = miktar;
                         this.cevrim2 = 1f;
                         this.sto_detay_takip2 = 2;
-                        if (!this.ws.partiLotKartiVarmiStokKoduKontrol(str3, str5, int.Parse(str7)))
+                        if (!this.ws.partiLotKartiVarmiStokKoduKontrol(stokKodu, partiKodu, int.Parse(lotNo)))
                         {
-                            this.ws.partiLotKaydet(str3, str5, int.Parse(str7));
-                            this.ws.barkodKaydet(s, str3, str5, str7);
+                            this.ws.partiLotKaydet(stokKodu, partiKodu, int.Parse(lotNo));
+                            this.ws.barkodKaydet(okunanDeger, stokKodu, partiKodu, lotNo);
                         }
                     }
-                    if (s.Split(new char[] { ';' }).Length == 5)
+                    if (okunanDeger.Split(new char[] { ';' }).Length == 5)
                     {
-                        str3 = s.Split(new char[] { ';' })[0];
-                        this.txtStokAdi2.Text = this.ws.stokAdiNe(str3);
-                        str5 = s.Split(new char[] { ';' })[1].ToUpper();
-                        str8 = s.Split(new char[] { ';' })[4];
+                        stokKodu = okunanDeger.Split(new char[] { ';' })[0];
+                        this.txtStokAdi2.Text = this.ws.stokAdiNe(stokKodu);
+                        partiKodu = okunanDeger.Split(new char[] { ';' })[1].ToUpper();
+                        miktar = okunanDeger.Split(new char[] { ';' })[4];
                         this.stokBulundumu2 = true;
-                        this.txtStokKodu2.Text = str3;
-                        this.txtPartiKodu2.Text = str5;
+                        this.txtStokKodu2.Text = stokKodu;
+                        this.txtPartiKodu2.Text = partiKodu;
                         this.txtLotNo2.Text = "1";
-                        this.txtMiktar2.Text = str8;
+                        this.txtMiktar2.Text = miktar;
                         this.cevrim2 = 1f;
                         this.sto_detay_takip2 = 2;
                         this.btnEkle.Focus();
@@ -2501,19 +2501,19 @@ namespace WS
                 if (Tipi != "")
                 {
                     this.stokBulundumu2 = false;
-                    double num3 = 0.0;
-                    string str13 = "";
+                    double teraziMiktari = 0.0;
+                    string teraziStokKodu = "";
                     if (StokKoduYadaBarkodu.Length >= 2 && ((StokKoduYadaBarkodu.Substring(0, 2) == "20") || (StokKoduYadaBarkodu.Substring(0, 2) == "21") || (StokKoduYadaBarkodu.Substring(0, 2) == "22") || (StokKoduYadaBarkodu.Substring(0, 2) == "23") ||
                         (StokKoduYadaBarkodu.Substring(0, 2) == "24") || (StokKoduYadaBarkodu.Substring(0, 2) == "25") || (StokKoduYadaBarkodu.Substring(0, 2) == "26") ||
                         (StokKoduYadaBarkodu.Substring(0, 2) == "27") || (StokKoduYadaBarkodu.Substring(0, 2) == "28") || (StokKoduYadaBarkodu.Substring(0, 2) == "29")) && (frmTerminalGiris.teraziBarkoduUygulamasiVarmi))
                     {
                         if (StokKoduYadaBarkodu.Length == 13)
                         {
-                            str13 = StokKoduYadaBarkodu.Substring(0, 7);
-                            num3 = double.Parse(StokKoduYadaBarkodu.Substring(7, 5)) / 1000.0;
-                            this.txtMiktar2.Text = string.Format("{0:###.###}", num3);
+                            teraziStokKodu = StokKoduYadaBarkodu.Substring(0, 7);
+                            teraziMiktari = double.Parse(StokKoduYadaBarkodu.Substring(7, 5)) / 1000.0;
+                            this.txtMiktar2.Text = string.Format("{0:###.###}", teraziMiktari);
                             Tipi = "BARKOD";
-                            StokKoduYadaBarkodu = str13;
+                            StokKoduYadaBarkodu = teraziStokKodu;
                         }
                     }
                     set = new DataSet();
@@ -2614,23 +2614,23 @@ namespace WS
                     }
                     this.txtStokKodu2.Text = row["sto_kod"].ToString();
                     this.txtStokAdi2.Text = row["sto_isim"].ToString();
-                    str12 = row["bar_birimpntr"].ToString();
-                    if (str12 == "1")
+                    birimPntr = row["bar_birimpntr"].ToString();
+                    if (birimPntr == "1")
                     {
                         this.lblBirimAdi2.Text = row["sto_birim1_ad"].ToString();
                         this.txtCevrim2.Text = float.Parse(row["sto_birim1_katsayi"].ToString()).ToString();
                     }
-                    else if (str12 == "2")
+                    else if (birimPntr == "2")
                     {
                         this.lblBirimAdi2.Text = row["sto_birim2_ad"].ToString();
                         this.txtCevrim2.Text = (float.Parse(row["sto_birim1_katsayi"].ToString()) * float.Parse(row["sto_birim2_katsayi"].ToString())).ToString();
                     }
-                    else if (str12 == "3")
+                    else if (birimPntr == "3")
                     {
                         this.lblBirimAdi2.Text = row["sto_birim3_ad"].ToString();
                         this.txtCevrim2.Text = (float.Parse(row["sto_birim1_katsayi"].ToString()) * float.Parse(row["sto_birim3_katsayi"].ToString())).ToString();
                     }
-                    else if (str12 == "4")
+                    else if (birimPntr == "4")
                     {
                         this.lblBirimAdi2.Text = row["sto_birim4_ad"].ToString();
                         this.txtCevrim2.Text = (float.Parse(row["sto_birim1_katsayi"].ToString()) * float.Parse(row["sto_birim4_katsayi"].ToString())).ToString();
@@ -2648,8 +2648,8 @@ namespace WS
                     this.sto_detay_takip2 = int.Parse(row["sto_detay_takip"].ToString());
                     if (row["sto_detay_takip"].ToString() == "0")
                     {
-                        double num5 = this.ws.fn_DepodakiMiktar(this.txtStokKodu.Text, this.islemYapilanDepoNo, DateTime.Today);
-                        MessageBox.Show("Bu Ürün deponuzda : " + num5 + "-" + this.lblBirimAdi.Text + " \nbulunmaktadır.");
+                        double depodakiMiktar = this.ws.fn_DepodakiMiktar(this.txtStokKodu.Text, this.islemYapilanDepoNo, DateTime.Today);
+                        MessageBox.Show("Bu Ürün deponuzda : " + depodakiMiktar + "-" + this.lblBirimAdi.Text + " \nbulunmaktadır.");
                         this.txtPartiKodu2.Text = "";
                         this.txtLotNo2.Text = "";
                         this.txtPartiKodu2.Enabled = false;
@@ -2665,7 +2665,7 @@ namespace WS
                             this.txtLotNo2.Text = "";
                             this.txtPartiKodu2.Enabled = true;
                             this.txtLotNo2.Enabled = false;
-                            if (flag)
+                            if (sayimMiktariVar)
                             {
                                 this.txtMiktar2.Text = sayim.ToString();
                             }
@@ -2688,7 +2688,7 @@ namespace WS
                         {
                             this.txtPartiKodu2.Text = "";
                             this.txtLotNo2.Text = "";
-                            if (flag)
+                            if (sayimMiktariVar)
                             {
                                 this.txtMiktar2.Text = sayim.ToString();
                             }
