@@ -1726,20 +1726,20 @@ namespace WS
                                 string belgeNo = this.txtEvrakSeri.Text + this.txtEvrakSira.Text;
                                 int cikisSatirNo = this.ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakNo, this.tip, this.cins, frmTerminalStokVirman.gelenEvrakTip, frmTerminalStokVirman.gelenNormalIade);
                                 int girisSatirNo = cikisSatirNo + 1;
-                                string stokAdi = "";
-                                string stokKodu = "";
+                                string plasiyerKodu = "";
+                                string cariKodu = "";
                                 double stokSatisFiyati = this.ws.StokSatisFiyati(altMiktarStokKodu, this.islemYapilanDepoNo.ToString(), 1);
 
                                 double tutar1 = girisMiktari * stokSatisFiyati;
 
 
-                                double aKullanilmayanDegerStokAdi = 0;
-                                double bKullanilmayanDegerStokAdi = 0;
-                                double cKullanilmayanDegerStokAdi = 0;
-                                double tutarFarklari = 0;
+                                double iskonto1 = 0;
+                                double iskonto2 = 0;
+                                double iskonto3 = 0;
+                                double iskonto4 = 0;
 
-                                string stokAdi2 = "";
-                                string stokKodu2 = "";
+                                string aciklama = "";
+                                string aciklama2 = "";
                                 string dovizCinsi = "TL";
                                 string kardesSatir = "";
                                 int aDurum = 0;
@@ -1754,11 +1754,11 @@ namespace WS
                                 double uniqueAlt = 0;
                                 if (uniqueEtiketMi2) uniqueAlt = this.ws.BarkodTekKoliMiktariDepoda(this.txtBarkod2.Text, this.islemYapilanDepoNo);
 
-                                string[] cikisKaydi = this.ws.StokHarKaydet(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakNo, this.dtEvrakTarihi.Value, belgeNo, cikisSatirNo, this.dtEvrakTarihi.Value, stokAdi, stokKodu, altMiktarStokKodu, stokSatisFiyati, cikisMiktari, 1, tutar1, aKullanilmayanDegerStokAdi, bKullanilmayanDegerStokAdi, cKullanilmayanDegerStokAdi, tutarFarklari, 0, 0, 0, 0, stokAdi2, stokKodu2, this.islemYapilanDepoNo, dovizCinsi, kardesSatir, aDurum, "0", altMiktarPartiKodu, altMiktarLot, frmTerminalStokVirman.gelenDisTicaretTuru, altMiktarLotNo, this.MiroliaTakipNoAna, miroliaTakipNoAlt, 1, this.cins, frmTerminalStokVirman.gelenEvrakTip, frmTerminalStokVirman.gelenNormalIade, 16, "", "", 0, altParti);
+                                string[] cikisKaydi = this.ws.StokHarKaydet(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakNo, this.dtEvrakTarihi.Value, belgeNo, cikisSatirNo, this.dtEvrakTarihi.Value, plasiyerKodu, cariKodu, altMiktarStokKodu, stokSatisFiyati, cikisMiktari, 1, tutar1, iskonto1, iskonto2, iskonto3, iskonto4, 0, 0, 0, 0, aciklama, aciklama2, this.islemYapilanDepoNo, dovizCinsi, kardesSatir, aDurum, "0", altMiktarPartiKodu, altMiktarLot, frmTerminalStokVirman.gelenDisTicaretTuru, altMiktarLotNo, this.MiroliaTakipNoAna, miroliaTakipNoAlt, 1, this.cins, frmTerminalStokVirman.gelenEvrakTip, frmTerminalStokVirman.gelenNormalIade, 16, "", "", 0, altParti);
                                 string[] girisKaydi = new string[] { "-1", "-1", "MESAJ" };
                                 if (cikisKaydi[1] != "-1")
                                 {
-                                    girisKaydi = this.ws.StokHarKaydet(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakNo, this.dtEvrakTarihi.Value, belgeNo, girisSatirNo, this.dtEvrakTarihi.Value, stokAdi, stokKodu, ustMiktarStokKodu, stokSatisFiyati, cikisMiktari, 1, tutar1, aKullanilmayanDegerStokAdi, bKullanilmayanDegerStokAdi, cKullanilmayanDegerStokAdi, tutarFarklari, 0, 0, 0, 0, stokAdi2, stokKodu2, this.islemYapilanDepoNo, dovizCinsi, kardesSatir, aDurum, "0", ustMiktarPartiKodu, ustMiktarlot, frmTerminalStokVirman.gelenDisTicaretTuru, ustMiktarLotNo, this.MiroliaTakipNoAna, miroliaTakipNoAlt, 0, this.cins, frmTerminalStokVirman.gelenEvrakTip, frmTerminalStokVirman.gelenNormalIade, 16, "", "", 0, altSeri);
+                                    girisKaydi = this.ws.StokHarKaydet(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakNo, this.dtEvrakTarihi.Value, belgeNo, girisSatirNo, this.dtEvrakTarihi.Value, plasiyerKodu, cariKodu, ustMiktarStokKodu, stokSatisFiyati, cikisMiktari, 1, tutar1, iskonto1, iskonto2, iskonto3, iskonto4, 0, 0, 0, 0, aciklama, aciklama2, this.islemYapilanDepoNo, dovizCinsi, kardesSatir, aDurum, "0", ustMiktarPartiKodu, ustMiktarlot, frmTerminalStokVirman.gelenDisTicaretTuru, ustMiktarLotNo, this.MiroliaTakipNoAna, miroliaTakipNoAlt, 0, this.cins, frmTerminalStokVirman.gelenEvrakTip, frmTerminalStokVirman.gelenNormalIade, 16, "", "", 0, altSeri);
                                     if (uniqueEtiketKullan && this.uniqueEtiketMi)
                                     {
                                         double etiketKalacakMiktar = uniqueUst - cikisMiktari;
