@@ -1,5 +1,5 @@
-// Namespaces of web references the first commit names in `using` lines (IslemlerOflline.EvrakAktarimiVeKaydi.cs: WSUrunler,
-// WSEticaretOffline; frmTerminalAnaMenu.cs: winSync) but from which no type is used; declared so those lines resolve.
+// Namespaces of web references that the code names in `using` lines (IslemlerOflline: WSUrunler,
+// WSEticaretOffline; frmTerminalAnaMenu: winSync) but from which no type is used; declared so those lines resolve.
 namespace WS.winSync { }
 namespace WS.WSUrunler { }
 namespace WS.WSEticaretOffline { }
