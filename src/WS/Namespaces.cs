@@ -1,6 +1,5 @@
-// Namespaces that the code only imports (a `using` line) and whose types it never names.
-// They stood for library projects and generated folders of the original solution; empty
-// declarations let those `using` lines stand.
+// Namespaces that the code only imports (a `using` line) and whose types it never names;
+// empty declarations let those `using` lines stand.
 namespace KutuphaneKonfigurasyonOlustur { }
 namespace KutuphaneSistemIslemleri { }
 namespace KutuphaneTerminalIslemleri { }
