@@ -284,7 +284,7 @@ namespace WS
                 ds = ws.StokGetir(StokKoduYadaBarkodu);
                 dtGelen = ds.Tables["STOKLAR"];
             }
-            TextBox okunan = Tipi == "BARKOD" ? (TextBox)txtBarkod : txtStokKodu;
+            TextBox okunan = Tipi == "BARKOD" ? txtBarkod : txtStokKodu;
 
             if (dtGelen != null && dtGelen.Rows.Count > 0)
             {
