@@ -29,9 +29,9 @@ namespace WS.DinamikDepo
             Text = baslik;
             ClientSize = new Size(480, 520);
             Font = new Font("Tahoma", 10F);
-            Label lbl1 = new Label(); lbl1.Text = "Depo"; lbl1.SetBounds(8, 12, 90, 24);
+            Label lblDepo = new Label(); lblDepo.Text = "Depo"; lblDepo.SetBounds(8, 12, 90, 24);
             cmbDepo.SetBounds(100, 8, 370, 28); cmbDepo.DropDownStyle = ComboBoxStyle.DropDownList;
-            Label lbl2 = new Label(); lbl2.Text = "Stok/Barkod"; lbl2.SetBounds(8, 46, 90, 24);
+            Label lblStokBarkod = new Label(); lblStokBarkod.Text = "Stok/Barkod"; lblStokBarkod.SetBounds(8, 46, 90, 24);
             txtStokKodu.SetBounds(100, 42, 270, 28);
             btnAra.Text = "Ara"; btnAra.SetBounds(375, 41, 95, 30);
             lblStokAdi.SetBounds(8, 76, 462, 24);
@@ -43,7 +43,7 @@ namespace WS.DinamikDepo
                 lvListeAdres.Columns.Add(kolon, 90);
             btnSecVeDevamEt.Text = "Seç ve Devam Et"; btnSecVeDevamEt.SetBounds(8, 472, 220, 38); btnSecVeDevamEt.Visible = secimVar;
             btnKapat.Text = "Kapat"; btnKapat.SetBounds(350, 472, 120, 38);
-            Controls.AddRange(new Control[] { lbl1, cmbDepo, lbl2, txtStokKodu, btnAra, lblStokAdi, lvListeAdres, btnSecVeDevamEt, btnKapat });
+            Controls.AddRange(new Control[] { lblDepo, cmbDepo, lblStokBarkod, txtStokKodu, btnAra, lblStokAdi, lvListeAdres, btnSecVeDevamEt, btnKapat });
 
             Load += new EventHandler(DinamikDepoListeFormu_Load);
             btnAra.Click += delegate { Listele(); };
