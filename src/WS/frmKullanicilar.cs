@@ -86,10 +86,10 @@ namespace WS
             if (!int.TryParse(txtAlan[2].Text, out depo)) { txtAlan[2].BackColor = Color.Red; txtAlan[2].Focus(); return; }
             if (!int.TryParse(txtAlan[4].Text, out aktif)) { txtAlan[4].BackColor = Color.Red; txtAlan[4].Focus(); return; }
             txtAlan[2].BackColor = txtAlan[4].BackColor = SystemColors.Window;
-            string[] d = new string[kolonlar.Length];
-            for (int i = 0; i < kolonlar.Length; i++) d[i] = txtAlan[i].Text;
-            KullaniciIslemleri.KullaniciKaydet(d[0].Trim(), d[1], depo, d[3], aktif, d[5], d[6], d[7], d[8], d[9], d[10], d[11], d[12],
-                d[13], d[14], d[15], d[16], d[17], d[18], d[19], d[20], d[21]);
+            string[] degerler = new string[kolonlar.Length];
+            for (int i = 0; i < kolonlar.Length; i++) degerler[i] = txtAlan[i].Text;
+            KullaniciIslemleri.KullaniciKaydet(degerler[0].Trim(), degerler[1], depo, degerler[3], aktif, degerler[5], degerler[6], degerler[7], degerler[8], degerler[9], degerler[10], degerler[11], degerler[12],
+                degerler[13], degerler[14], degerler[15], degerler[16], degerler[17], degerler[18], degerler[19], degerler[20], degerler[21]);
             Listele();
         }
 
