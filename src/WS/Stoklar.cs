@@ -32,7 +32,7 @@ namespace WS
             return sonuc;
         }
 
-        private static SqlParameter p(string ad, object deger)
+        private static SqlParameter parametre(string ad, object deger)
         {
             return new SqlParameter(ad, deger ?? DBNull.Value);
         }
@@ -57,7 +57,7 @@ namespace WS
         /// </summary>
         public static string stokKolonOku(string stokKodu, string kolonAdi)
         {
-            return tekDeger("SELECT " + kolonAdi + " AS SONUC FROM STOKLAR WHERE sto_kod=@stokKodu", p("@stokKodu", stokKodu));
+            return tekDeger("SELECT " + kolonAdi + " AS SONUC FROM STOKLAR WHERE sto_kod=@stokKodu", parametre("@stokKodu", stokKodu));
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace WS
         /// </summary>
         public static string stokBarkodNe(string stokKodu)
         {
-            return tekDeger("SELECT TOP 1 bar_kodu FROM BARKOD_TANIMLARI WHERE bar_stokkodu=@stokKodu ORDER BY bar_birimpntr ASC", p("@stokKodu", stokKodu));
+            return tekDeger("SELECT TOP 1 bar_kodu FROM BARKOD_TANIMLARI WHERE bar_stokkodu=@stokKodu ORDER BY bar_birimpntr ASC", parametre("@stokKodu", stokKodu));
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace WS
         public static string stokFiyatiNe(string stokKodu, string depoNo)
         {
             return tekDeger("SELECT TOP 1 sfiyat_fiyati FROM STOK_SATIS_FIYAT_LISTELERI WHERE sfiyat_stokkod=@stokKodu AND sfiyat_listesirano=1 AND (sfiyat_deposirano=@depoNo OR sfiyat_deposirano=0) ORDER BY sfiyat_deposirano DESC",
-                p("@stokKodu", stokKodu), p("@depoNo", depoNo));
+                parametre("@stokKodu", stokKodu), parametre("@depoNo", depoNo));
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace WS
         public static object stokFiyatiDegisiklikTarihi(string stokKodu, string depoNo)
         {
             string tarih = tekDeger("SELECT TOP 1 sfiyat_lastup_date FROM STOK_SATIS_FIYAT_LISTELERI WHERE sfiyat_stokkod=@stokKodu AND sfiyat_listesirano=1 AND (sfiyat_deposirano=@depoNo OR sfiyat_deposirano=0) ORDER BY sfiyat_deposirano DESC",
-                p("@stokKodu", stokKodu), p("@depoNo", depoNo));
+                parametre("@stokKodu", stokKodu), parametre("@depoNo", depoNo));
             DateTime sonuc;
             if (DateTime.TryParse(tarih, out sonuc)) return sonuc;
             return "";
@@ -173,7 +173,7 @@ namespace WS
         /// </summary>
         public static string textDataOku(string stokKodu)
         {
-            return tekDeger("SELECT T.TextData FROM mye_TextData T, STOKLAR S WHERE T.Record_uid=S.sto_Guid AND S.sto_kod=@stokKodu", p("@stokKodu", stokKodu));
+            return tekDeger("SELECT T.TextData FROM mye_TextData T, STOKLAR S WHERE T.Record_uid=S.sto_Guid AND S.sto_kod=@stokKodu", parametre("@stokKodu", stokKodu));
         }
 
         public static bool partiLotKartiVarmi(string partiKodu, string lotNo, string stokKodu)
@@ -187,7 +187,7 @@ namespace WS
         public static string partiLotKartiKolonOku(string partiKodu, string lotNo, string stokKodu, string kolonAdi)
         {
             return tekDeger("SELECT " + kolonAdi + " AS SONUC FROM PARTILOT WHERE pl_partikodu=@partiKodu AND pl_lotno=@lotNo AND pl_stokkodu=@stokKodu",
-                p("@partiKodu", partiKodu), p("@lotNo", lotNo), p("@stokKodu", stokKodu));
+                parametre("@partiKodu", partiKodu), parametre("@lotNo", lotNo), parametre("@stokKodu", stokKodu));
         }
 
         /// <summary>
