@@ -64,13 +64,13 @@ namespace OtomasyonServisi.WSOtomasyon
         }
 
         bool EtiketSatiriYaz(string terminalNo, string kullaniciAdi, string evrakSeri, int evrakSira, DateTime tarih, DateTime kayit, DateTime guncelleme, int depoNo, string stokKodu, string partiKodu, int lotNo,
-                             string seriNo, double miktar, int etiketMiktari, string birim, string barkod, string a1, string a2, string a3, int aktif, string sablon, string yazici, DateTime skt, string ulke)
+                             string seriNo, double miktar, int etiketMiktari, string birim, string barkod, string aciklama1, string aciklama2, string aciklama3, int aktif, string sablon, string yazici, DateTime skt, string ulke)
         {
             if (string.IsNullOrEmpty(stokKodu)) return false;
             return Ekle("MBTETIKETLER", new[] { "VERITABANI", "EVRAKSERI", "EVRAKSIRA", "TERMINALNO", "KULLANICIADI", "TARIH", "KAYITZAMANI", "GUNCELLEMEZAMANI", "DEPONO", "STOKKODU", "PARTIKODU", "LOTNO",
                                                 "SERINUMARASI", "MIKTAR", "ETIKETMIKTARI", "BIRIMKODU", "OKUTULANBARKOD", "ACIKLAMA1", "ACIKLAMA2", "ACIKLAMA3", "AKTIF", "SABLONADI", "YAZICIADI", "SKT", "ULKEADI" },
                 new object[] { VeriTabaniAdi(), evrakSeri ?? "", evrakSira.ToString(), terminalNo ?? "", kullaniciAdi ?? "", tarih, Tarih(kayit), Tarih(guncelleme), depoNo, stokKodu, partiKodu ?? "", lotNo.ToString(),
-                               seriNo ?? "", miktar, etiketMiktari, birim ?? "", barkod ?? "", a1 ?? "", a2 ?? "", a3 ?? "", aktif, sablon ?? "", yazici ?? "", Tarih(skt), ulke ?? "" }) > 0;
+                               seriNo ?? "", miktar, etiketMiktari, birim ?? "", barkod ?? "", aciklama1 ?? "", aciklama2 ?? "", aciklama3 ?? "", aktif, sablon ?? "", yazici ?? "", Tarih(skt), ulke ?? "" }) > 0;
         }
 
         [WebMethod]
