@@ -93,7 +93,7 @@ namespace OtomasyonServisi
             var satirlar = new List<object[]>();
             while (r.Read())
             {
-                var a = new object[n];
+                var satirDegerleri = new object[n];
                 for (int i = 0; i < n; i++)
                 {
                     object v;
@@ -101,51 +101,51 @@ namespace OtomasyonServisi
                     if (r.IsDBNull(i)) v = DBNull.Value;
                     else if (sayisal[i]) { try { v = r.GetString(i); } catch { try { v = r.GetValue(i); } catch { v = DBNull.Value; } } }
                     else { try { v = r.GetValue(i); } catch { try { v = r.GetString(i); } catch { v = DBNull.Value; } } }
-                    a[i] = v;
+                    satirDegerleri[i] = v;
                 }
-                satirlar.Add(a);
+                satirlar.Add(satirDegerleri);
             }
             // a declared type that some stored value does not fit (SQLite keeps what it is given) falls back to text
             for (int i = 0; i < n; i++)
             {
                 if (tipler[i] == null || tipler[i] == typeof(string)) continue;
-                foreach (var a in satirlar)
-                    if (a[i] != DBNull.Value && Donustur(a[i], tipler[i]) == DBNull.Value && !(a[i] is string bos && bos.Trim() == "")) { tipler[i] = typeof(string); t.Columns[i].DataType = typeof(string); break; }
+                foreach (var satirDegerleri in satirlar)
+                    if (satirDegerleri[i] != DBNull.Value && Donustur(satirDegerleri[i], tipler[i]) == DBNull.Value && !(satirDegerleri[i] is string bos && bos.Trim() == "")) { tipler[i] = typeof(string); t.Columns[i].DataType = typeof(string); break; }
             }
             // columns without a declared type (expressions) take the type of their values
             for (int i = 0; i < n; i++)
             {
                 if (tipler[i] != null) continue;
                 Type tip = null;
-                foreach (var a in satirlar)
+                foreach (var satirDegerleri in satirlar)
                 {
-                    if (a[i] == DBNull.Value) continue;
-                    Type vt = a[i] is long || a[i] is int ? typeof(int) : a[i] is double || a[i] is decimal || a[i] is float ? typeof(double) : a[i] is DateTime ? typeof(DateTime) : typeof(string);
+                    if (satirDegerleri[i] == DBNull.Value) continue;
+                    Type vt = satirDegerleri[i] is long || satirDegerleri[i] is int ? typeof(int) : satirDegerleri[i] is double || satirDegerleri[i] is decimal || satirDegerleri[i] is float ? typeof(double) : satirDegerleri[i] is DateTime ? typeof(DateTime) : typeof(string);
                     if (tip == null) tip = vt;
                     else if (tip != vt) tip = (tip == typeof(int) && vt == typeof(double)) || (tip == typeof(double) && vt == typeof(int)) ? typeof(double) : typeof(string);
                 }
-                if (tip == typeof(int) && satirlar.Exists(a => a[i] is long l && (l > int.MaxValue || l < int.MinValue))) tip = typeof(long);
+                if (tip == typeof(int) && satirlar.Exists(satirDegerleri => satirDegerleri[i] is long l && (l > int.MaxValue || l < int.MinValue))) tip = typeof(long);
                 t.Columns[i].DataType = tip ?? typeof(string);
             }
-            foreach (var a in satirlar)
+            foreach (var satirDegerleri in satirlar)
             {
                 var satir = t.NewRow();
-                for (int i = 0; i < n; i++) satir[i] = Donustur(a[i], t.Columns[i].DataType);
+                for (int i = 0; i < n; i++) satir[i] = Donustur(satirDegerleri[i], t.Columns[i].DataType);
                 t.Rows.Add(satir);
             }
             t.AcceptChanges();
         }
 
-        static Type TipBul(string d)
+        static Type TipBul(string tipAdi)
         {
-            if (d == "") return null;
-            if (d.Contains("BIGINT")) return typeof(long);
-            if (d.Contains("INT")) return typeof(int);
-            if (d.Contains("BIT") || d.Contains("BOOL")) return typeof(bool);
-            if (d.Contains("FLOAT") || d.Contains("REAL") || d.Contains("DOUB") || d.Contains("MONEY") || d.Contains("NUMERIC") || d.Contains("DECIMAL")) return typeof(double);
-            if (d.Contains("DATE") || d.Contains("TIME")) return typeof(DateTime);
-            if (d.Contains("UNIQUEIDENTIFIER")) return typeof(string);
-            if (d.Contains("CHAR") || d.Contains("TEXT") || d.Contains("CLOB")) return typeof(string);
+            if (tipAdi == "") return null;
+            if (tipAdi.Contains("BIGINT")) return typeof(long);
+            if (tipAdi.Contains("INT")) return typeof(int);
+            if (tipAdi.Contains("BIT") || tipAdi.Contains("BOOL")) return typeof(bool);
+            if (tipAdi.Contains("FLOAT") || tipAdi.Contains("REAL") || tipAdi.Contains("DOUB") || tipAdi.Contains("MONEY") || tipAdi.Contains("NUMERIC") || tipAdi.Contains("DECIMAL")) return typeof(double);
+            if (tipAdi.Contains("DATE") || tipAdi.Contains("TIME")) return typeof(DateTime);
+            if (tipAdi.Contains("UNIQUEIDENTIFIER")) return typeof(string);
+            if (tipAdi.Contains("CHAR") || tipAdi.Contains("TEXT") || tipAdi.Contains("CLOB")) return typeof(string);
             return null;
         }
 
@@ -242,9 +242,9 @@ namespace OtomasyonServisi
         /// <summary>Inserts one row: column names and values side by side (values as parameters). Answers the new rowid, or -1.</summary>
         public static long Ekle(string tablo, string[] kolonlar, object[] degerler)
         {
-            var p = new string[kolonlar.Length];
-            for (int i = 0; i < p.Length; i++) p[i] = "@p" + i;
-            string sql = "INSERT INTO " + tablo + " (" + string.Join(",", kolonlar) + ") VALUES (" + string.Join(",", p) + ")";
+            var parametreAdlari = new string[kolonlar.Length];
+            for (int i = 0; i < parametreAdlari.Length; i++) parametreAdlari[i] = "@p" + i;
+            string sql = "INSERT INTO " + tablo + " (" + string.Join(",", kolonlar) + ") VALUES (" + string.Join(",", parametreAdlari) + ")";
             try
             {
                 lock (kilit)
@@ -252,7 +252,7 @@ namespace OtomasyonServisi
                 using (var k = Komut(c, sql, degerler))
                 {
                     k.ExecuteNonQuery();
-                    using (var k2 = c.CreateCommand()) { k2.CommandText = "SELECT last_insert_rowid()"; return Convert.ToInt64(k2.ExecuteScalar()); }
+                    using (var kimlikKomutu = c.CreateCommand()) { kimlikKomutu.CommandText = "SELECT last_insert_rowid()"; return Convert.ToInt64(kimlikKomutu.ExecuteScalar()); }
                 }
             }
             catch (Exception ex) { Hata(sql, ex); return -1; }
