@@ -45,31 +45,31 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "LEN", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class Len : SqliteFunction
         {
-            public override object Invoke(object[] a) => Bos(a[0]) ? null : (object)(long)Convert.ToString(a[0], Inv).TrimEnd(' ').Length;
+            public override object Invoke(object[] args) => Bos(args[0]) ? null : (object)(long)Convert.ToString(args[0], Inv).TrimEnd(' ').Length;
         }
 
         [SqliteFunction(Name = "DATALENGTH", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class DataLength : SqliteFunction
         {
-            public override object Invoke(object[] a) => Bos(a[0]) ? null : a[0] is byte[] b ? b.Length : (object)(long)(Convert.ToString(a[0], Inv).Length * 2);
+            public override object Invoke(object[] args) => Bos(args[0]) ? null : args[0] is byte[] b ? b.Length : (object)(long)(Convert.ToString(args[0], Inv).Length * 2);
         }
 
         [SqliteFunction(Name = "YEAR", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class Year : SqliteFunction
         {
-            public override object Invoke(object[] a) => Tarih(a[0], out DateTime d) ? (object)(long)d.Year : null;
+            public override object Invoke(object[] args) => Tarih(args[0], out DateTime d) ? (object)(long)d.Year : null;
         }
 
         [SqliteFunction(Name = "MONTH", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class Month : SqliteFunction
         {
-            public override object Invoke(object[] a) => Tarih(a[0], out DateTime d) ? (object)(long)d.Month : null;
+            public override object Invoke(object[] args) => Tarih(args[0], out DateTime d) ? (object)(long)d.Month : null;
         }
 
         [SqliteFunction(Name = "DAY", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class Day : SqliteFunction
         {
-            public override object Invoke(object[] a) => Tarih(a[0], out DateTime d) ? (object)(long)d.Day : null;
+            public override object Invoke(object[] args) => Tarih(args[0], out DateTime d) ? (object)(long)d.Day : null;
         }
 
         static string Parca(object o)
@@ -95,10 +95,10 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "DATEDIFF", Arguments = 3, FuncType = FunctionType.Scalar)]
         public class DateDiff : SqliteFunction
         {
-            public override object Invoke(object[] a)
+            public override object Invoke(object[] args)
             {
-                if (!Tarih(a[1], out DateTime x) || !Tarih(a[2], out DateTime y)) return null;
-                switch (Parca(a[0]))
+                if (!Tarih(args[1], out DateTime x) || !Tarih(args[2], out DateTime y)) return null;
+                switch (Parca(args[0]))
                 {
                     case "YEAR": return (long)(y.Year - x.Year);
                     case "QUARTER": return (long)((y.Year * 4 + (y.Month - 1) / 3) - (x.Year * 4 + (x.Month - 1) / 3));
@@ -116,11 +116,11 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "DATEADD", Arguments = 3, FuncType = FunctionType.Scalar)]
         public class DateAdd : SqliteFunction
         {
-            public override object Invoke(object[] a)
+            public override object Invoke(object[] args)
             {
-                if (Bos(a[1]) || !Tarih(a[2], out DateTime d)) return null;
-                double n = Convert.ToDouble(a[1], Inv);
-                switch (Parca(a[0]))
+                if (Bos(args[1]) || !Tarih(args[2], out DateTime d)) return null;
+                double n = Convert.ToDouble(args[1], Inv);
+                switch (Parca(args[0]))
                 {
                     case "YEAR": d = d.AddYears((int)n); break;
                     case "QUARTER": d = d.AddMonths((int)n * 3); break;
@@ -139,10 +139,10 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "DATEPART", Arguments = 2, FuncType = FunctionType.Scalar)]
         public class DatePart : SqliteFunction
         {
-            public override object Invoke(object[] a)
+            public override object Invoke(object[] args)
             {
-                if (!Tarih(a[1], out DateTime d)) return null;
-                switch (Parca(a[0]))
+                if (!Tarih(args[1], out DateTime d)) return null;
+                switch (Parca(args[0]))
                 {
                     case "YEAR": return (long)d.Year;
                     case "QUARTER": return (long)((d.Month - 1) / 3 + 1);
@@ -162,23 +162,23 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "CHARINDEX", Arguments = -1, FuncType = FunctionType.Scalar)]
         public class CharIndex : SqliteFunction
         {
-            public override object Invoke(object[] a)
+            public override object Invoke(object[] args)
             {
-                if (a.Length < 2 || Bos(a[0]) || Bos(a[1])) return null;
-                int bas = a.Length > 2 && !Bos(a[2]) ? Math.Max(1, Convert.ToInt32(a[2], Inv)) : 1;
-                string s = Convert.ToString(a[1], Inv);
+                if (args.Length < 2 || Bos(args[0]) || Bos(args[1])) return null;
+                int bas = args.Length > 2 && !Bos(args[2]) ? Math.Max(1, Convert.ToInt32(args[2], Inv)) : 1;
+                string s = Convert.ToString(args[1], Inv);
                 if (bas > s.Length) return 0L;
-                return (long)(s.IndexOf(Convert.ToString(a[0], Inv), bas - 1, StringComparison.OrdinalIgnoreCase) + 1);
+                return (long)(s.IndexOf(Convert.ToString(args[0], Inv), bas - 1, StringComparison.OrdinalIgnoreCase) + 1);
             }
         }
 
         [SqliteFunction(Name = "LEFT", Arguments = 2, FuncType = FunctionType.Scalar)]
         public class Left : SqliteFunction
         {
-            public override object Invoke(object[] a)
+            public override object Invoke(object[] args)
             {
-                if (Bos(a[0]) || Bos(a[1])) return null;
-                string s = Convert.ToString(a[0], Inv); int n = Math.Max(0, Convert.ToInt32(a[1], Inv));
+                if (Bos(args[0]) || Bos(args[1])) return null;
+                string s = Convert.ToString(args[0], Inv); int n = Math.Max(0, Convert.ToInt32(args[1], Inv));
                 return n >= s.Length ? s : s.Substring(0, n);
             }
         }
@@ -186,10 +186,10 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "RIGHT", Arguments = 2, FuncType = FunctionType.Scalar)]
         public class Right : SqliteFunction
         {
-            public override object Invoke(object[] a)
+            public override object Invoke(object[] args)
             {
-                if (Bos(a[0]) || Bos(a[1])) return null;
-                string s = Convert.ToString(a[0], Inv); int n = Math.Max(0, Convert.ToInt32(a[1], Inv));
+                if (Bos(args[0]) || Bos(args[1])) return null;
+                string s = Convert.ToString(args[0], Inv); int n = Math.Max(0, Convert.ToInt32(args[1], Inv));
                 return n >= s.Length ? s : s.Substring(s.Length - n);
             }
         }
@@ -197,16 +197,16 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "NEWID", Arguments = 0, FuncType = FunctionType.Scalar)]
         public class NewId : SqliteFunction
         {
-            public override object Invoke(object[] a) => Guid.NewGuid().ToString().ToUpperInvariant();
+            public override object Invoke(object[] args) => Guid.NewGuid().ToString().ToUpperInvariant();
         }
 
         [SqliteFunction(Name = "CONCAT", Arguments = -1, FuncType = FunctionType.Scalar)]
         public class Concat : SqliteFunction
         {
-            public override object Invoke(object[] a)
+            public override object Invoke(object[] args)
             {
                 var sb = new System.Text.StringBuilder();
-                foreach (var o in a) if (!Bos(o)) sb.Append(Convert.ToString(o, Inv));
+                foreach (var o in args) if (!Bos(o)) sb.Append(Convert.ToString(o, Inv));
                 return sb.ToString();
             }
         }
@@ -214,17 +214,17 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "SPACE", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class Space : SqliteFunction
         {
-            public override object Invoke(object[] a) => Bos(a[0]) ? null : new string(' ', Math.Max(0, Convert.ToInt32(a[0], Inv)));
+            public override object Invoke(object[] args) => Bos(args[0]) ? null : new string(' ', Math.Max(0, Convert.ToInt32(args[0], Inv)));
         }
 
         [SqliteFunction(Name = "REPLICATE", Arguments = 2, FuncType = FunctionType.Scalar)]
         public class Replicate : SqliteFunction
         {
-            public override object Invoke(object[] a)
+            public override object Invoke(object[] args)
             {
-                if (Bos(a[0]) || Bos(a[1])) return null;
+                if (Bos(args[0]) || Bos(args[1])) return null;
                 var sb = new System.Text.StringBuilder();
-                for (int i = 0; i < Convert.ToInt32(a[1], Inv); i++) sb.Append(Convert.ToString(a[0], Inv));
+                for (int i = 0; i < Convert.ToInt32(args[1], Inv); i++) sb.Append(Convert.ToString(args[0], Inv));
                 return sb.ToString();
             }
         }
@@ -232,24 +232,24 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "FLOOR", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class Floor : SqliteFunction
         {
-            public override object Invoke(object[] a) => Bos(a[0]) ? null : (object)Math.Floor(Convert.ToDouble(a[0], Inv));
+            public override object Invoke(object[] args) => Bos(args[0]) ? null : (object)Math.Floor(Convert.ToDouble(args[0], Inv));
         }
 
         [SqliteFunction(Name = "CEILING", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class Ceiling : SqliteFunction
         {
-            public override object Invoke(object[] a) => Bos(a[0]) ? null : (object)Math.Ceiling(Convert.ToDouble(a[0], Inv));
+            public override object Invoke(object[] args) => Bos(args[0]) ? null : (object)Math.Ceiling(Convert.ToDouble(args[0], Inv));
         }
 
         [SqliteFunction(Name = "STR", Arguments = -1, FuncType = FunctionType.Scalar)]
         public class Str : SqliteFunction
         {
-            public override object Invoke(object[] a)
+            public override object Invoke(object[] args)
             {
-                if (a.Length == 0 || Bos(a[0])) return null;
-                int uz = a.Length > 1 ? Convert.ToInt32(a[1], Inv) : 10;
-                int ondalik = a.Length > 2 ? Convert.ToInt32(a[2], Inv) : 0;
-                return Convert.ToDouble(a[0], Inv).ToString("F" + ondalik, Inv).PadLeft(uz);
+                if (args.Length == 0 || Bos(args[0])) return null;
+                int uz = args.Length > 1 ? Convert.ToInt32(args[1], Inv) : 10;
+                int ondalik = args.Length > 2 ? Convert.ToInt32(args[2], Inv) : 0;
+                return Convert.ToDouble(args[0], Inv).ToString("F" + ondalik, Inv).PadLeft(uz);
             }
         }
 
@@ -257,11 +257,11 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "TSQL_CONVERT", Arguments = 3, FuncType = FunctionType.Scalar)]
         public class TsqlConvert : SqliteFunction
         {
-            public override object Invoke(object[] a)
+            public override object Invoke(object[] args)
             {
-                string tip = Convert.ToString(a[0], Inv).ToUpperInvariant();
-                object v = a[1];
-                int stil = Bos(a[2]) ? 0 : Convert.ToInt32(a[2], Inv);
+                string tip = Convert.ToString(args[0], Inv).ToUpperInvariant();
+                object v = args[1];
+                int stil = Bos(args[2]) ? 0 : Convert.ToInt32(args[2], Inv);
                 if (Bos(v)) return null;
                 int uz = -1;
                 int ac = tip.IndexOf('(');
@@ -344,13 +344,13 @@ namespace SqlServerStandIn
 
         /// <summary>Net quantity of a stock in a depot up to the end of the date: entries (sth_tip 0/2 into it) minus
         /// exits (sth_tip 1/2 out of it) in STOK_HAREKETLERI.</summary>
-        static object DepoMiktari(object[] a, string ekKosul)
+        static object DepoMiktari(object[] args, string ekKosul)
         {
-            if (Bos(a[0]) || !Tarih(a[2], out DateTime d)) return null;
-            var degerler = new object[a.Length];
-            degerler[0] = Convert.ToString(a[0], Inv); degerler[1] = Bos(a[1]) ? 0L : (object)(long)Sayi(a[1]);
+            if (Bos(args[0]) || !Tarih(args[2], out DateTime d)) return null;
+            var degerler = new object[args.Length];
+            degerler[0] = Convert.ToString(args[0], Inv); degerler[1] = Bos(args[1]) ? 0L : (object)(long)Sayi(args[1]);
             degerler[2] = d.Date.AddDays(1).ToString("yyyy-MM-dd", Inv);
-            for (int i = 3; i < a.Length; i++) degerler[i] = Bos(a[i]) ? "" : Convert.ToString(a[i], Inv);
+            for (int i = 3; i < args.Length; i++) degerler[i] = Bos(args[i]) ? "" : Convert.ToString(args[i], Inv);
             return Sayi(Oku("SELECT IFNULL(SUM(CASE WHEN sth_tip IN (0,2) AND sth_giris_depo_no=@p1 THEN sth_miktar ELSE 0 END)" +
                             " - SUM(CASE WHEN sth_tip IN (1,2) AND sth_cikis_depo_no=@p1 THEN sth_miktar ELSE 0 END),0) FROM STOK_HAREKETLERI" +
                             " WHERE sth_stok_kod=@p0 AND sth_tarih<@p2 " + ekKosul, degerler));
@@ -361,10 +361,10 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "FN_VERGIYUZDE", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class VergiYuzde : SqliteFunction
         {
-            public override object Invoke(object[] a)
+            public override object Invoke(object[] args)
             {
-                if (Bos(a[0])) return 0.0;
-                string pntr = a[0] is string s ? s.Trim() : ((long)Math.Round(Sayi(a[0]))).ToString(Inv);
+                if (Bos(args[0])) return 0.0;
+                string pntr = args[0] is string s ? s.Trim() : ((long)Math.Round(Sayi(args[0]))).ToString(Inv);
                 return Sayi(Oku("SELECT DEGER FROM MBTSISTEMPARAMETRELERI WHERE PARAMETREADI=@p0 AND DEPOKODU='-1'", "KDVORANI" + pntr));
             }
         }
@@ -373,14 +373,14 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "FN_DEPODAKIMIKTAR", Arguments = 3, FuncType = FunctionType.Scalar)]
         public class DepodakiMiktar : SqliteFunction
         {
-            public override object Invoke(object[] a) => DepoMiktari(a, "");
+            public override object Invoke(object[] args) => DepoMiktari(args, "");
         }
 
         /// <summary>fn_DepodakiPartiliMiktar(stock code, depot, date, lot code, lot number).</summary>
         [SqliteFunction(Name = "FN_DEPODAKIPARTILIMIKTAR", Arguments = 5, FuncType = FunctionType.Scalar)]
         public class DepodakiPartiliMiktar : SqliteFunction
         {
-            public override object Invoke(object[] a) => DepoMiktari(a, "AND sth_parti_kodu=@p3 AND sth_lot_no=@p4");
+            public override object Invoke(object[] args) => DepoMiktari(args, "AND sth_parti_kodu=@p3 AND sth_lot_no=@p4");
         }
 
         /// <summary>fn_DepodakiSeriliMiktar(stock code, depot, date, serial): the net of the serial's active address rows
@@ -388,12 +388,12 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "FN_DEPODAKISERILIMIKTAR", Arguments = 4, FuncType = FunctionType.Scalar)]
         public class DepodakiSeriliMiktar : SqliteFunction
         {
-            public override object Invoke(object[] a)
+            public override object Invoke(object[] args)
             {
-                if (Bos(a[0])) return null;
+                if (Bos(args[0])) return null;
                 return Sayi(Oku("SELECT IFNULL(SUM(CASE WHEN GIRISCIKISTIPI='G' THEN MIKTAR WHEN GIRISCIKISTIPI='C' THEN -MIKTAR ELSE 0 END),0) FROM MBTADRESYERLESIM" +
                                 " WHERE AKTIF=1 AND STOKKODU=@p0 AND DEPONO=@p1 AND SERINUMARASI=@p2",
-                                Convert.ToString(a[0], Inv), (long)Sayi(a[1]), Bos(a[3]) ? "" : Convert.ToString(a[3], Inv)));
+                                Convert.ToString(args[0], Inv), (long)Sayi(args[1]), Bos(args[3]) ? "" : Convert.ToString(args[3], Inv)));
             }
         }
 
@@ -402,7 +402,7 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "FN_DEPOLARDAKIPARTILIMIKTAR", Arguments = 5, FuncType = FunctionType.Scalar)]
         public class DepolardakiPartiliMiktar : SqliteFunction
         {
-            public override object Invoke(object[] a) => DepoMiktari(a, "AND sth_parti_kodu=@p3 AND sth_lot_no=@p4");
+            public override object Invoke(object[] args) => DepoMiktari(args, "AND sth_parti_kodu=@p3 AND sth_lot_no=@p4");
         }
 
         static string Metin(object o) => Bos(o) ? "" : Convert.ToString(o, Inv).Trim();
@@ -425,35 +425,35 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "MIROLIA_ADRESTEKIMIKTAR", Arguments = 3, FuncType = FunctionType.Scalar)]
         public class AdrestekiMiktar : SqliteFunction
         {
-            public override object Invoke(object[] a) => AdresMiktari(a[0], a[1], new[] { "ADRESKODU" }, a[2]);
+            public override object Invoke(object[] args) => AdresMiktari(args[0], args[1], new[] { "ADRESKODU" }, args[2]);
         }
 
         /// <summary>mirolia_adrestekiPartiliMiktar(stock code, lot code, depot, address): every lot number of the lot code.</summary>
         [SqliteFunction(Name = "MIROLIA_ADRESTEKIPARTILIMIKTAR", Arguments = 4, FuncType = FunctionType.Scalar)]
         public class AdrestekiPartiliMiktar : SqliteFunction
         {
-            public override object Invoke(object[] a) => AdresMiktari(a[0], a[2], new[] { "ADRESKODU", "PARTIKODU" }, a[3], a[1]);
+            public override object Invoke(object[] args) => AdresMiktari(args[0], args[2], new[] { "ADRESKODU", "PARTIKODU" }, args[3], args[1]);
         }
 
         /// <summary>mirolia_adrestekiPartiLotMiktar(stock code, lot code, lot number, depot, address).</summary>
         [SqliteFunction(Name = "MIROLIA_ADRESTEKIPARTILOTMIKTAR", Arguments = 5, FuncType = FunctionType.Scalar)]
         public class AdrestekiPartiLotMiktar : SqliteFunction
         {
-            public override object Invoke(object[] a) => AdresMiktari(a[0], a[3], new[] { "ADRESKODU", "PARTIKODU", "LOTNO" }, a[4], a[1], a[2]);
+            public override object Invoke(object[] args) => AdresMiktari(args[0], args[3], new[] { "ADRESKODU", "PARTIKODU", "LOTNO" }, args[4], args[1], args[2]);
         }
 
         /// <summary>mirolia_adrestekiSeriliMiktar(stock code, serial, depot, address).</summary>
         [SqliteFunction(Name = "MIROLIA_ADRESTEKISERILIMIKTAR", Arguments = 4, FuncType = FunctionType.Scalar)]
         public class AdrestekiSeriliMiktar : SqliteFunction
         {
-            public override object Invoke(object[] a) => AdresMiktari(a[0], a[2], new[] { "ADRESKODU", "SERINUMARASI" }, a[3], a[1]);
+            public override object Invoke(object[] args) => AdresMiktari(args[0], args[2], new[] { "ADRESKODU", "SERINUMARASI" }, args[3], args[1]);
         }
 
         /// <summary>mirolia_DepodakiPartiLotMiktar(stock code, lot code, lot number, depot): the lot on every address of the depot.</summary>
         [SqliteFunction(Name = "MIROLIA_DEPODAKIPARTILOTMIKTAR", Arguments = 4, FuncType = FunctionType.Scalar)]
         public class DepodakiPartiLotMiktar : SqliteFunction
         {
-            public override object Invoke(object[] a) => AdresMiktari(a[0], a[3], new[] { "PARTIKODU", "LOTNO" }, a[1], a[2]);
+            public override object Invoke(object[] args) => AdresMiktari(args[0], args[3], new[] { "PARTIKODU", "LOTNO" }, args[1], args[2]);
         }
 
         /// <summary>mirolia_nvarcharToInt(code): the code that follows it, its trailing number one higher with its
@@ -462,10 +462,10 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "MIROLIA_NVARCHARTOINT", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class NvarcharToInt : SqliteFunction
         {
-            public override object Invoke(object[] a)
+            public override object Invoke(object[] args)
             {
-                if (Bos(a[0])) return null;
-                string s = Metin(a[0]);
+                if (Bos(args[0])) return null;
+                string s = Metin(args[0]);
                 int i = s.Length;
                 while (i > 0 && char.IsDigit(s[i - 1])) i--;
                 if (i == s.Length) return s + "1";
@@ -479,8 +479,8 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "FN_STOKSATISFIYATI", Arguments = 3, FuncType = FunctionType.Scalar)]
         public class StokSatisFiyati : SqliteFunction
         {
-            public override object Invoke(object[] a) => Sayi(Oku("SELECT sfiyat_fiyati FROM STOK_SATIS_FIYAT_LISTELERI WHERE sfiyat_stokkod=@p0 AND sfiyat_listesirano=@p1" +
-                " AND sfiyat_deposirano IN (@p2,0) ORDER BY sfiyat_deposirano DESC LIMIT 1", Metin(a[0]), (long)Sayi(a[1]), (long)Sayi(a[2])));
+            public override object Invoke(object[] args) => Sayi(Oku("SELECT sfiyat_fiyati FROM STOK_SATIS_FIYAT_LISTELERI WHERE sfiyat_stokkod=@p0 AND sfiyat_listesirano=@p1" +
+                " AND sfiyat_deposirano IN (@p2,0) ORDER BY sfiyat_deposirano DESC LIMIT 1", Metin(args[0]), (long)Sayi(args[1]), (long)Sayi(args[2])));
         }
 
         /// <summary>fn_KurBul(date, currency, rate kind 1-4): the currency's rate of the newest day up to the date in
@@ -489,12 +489,12 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "FN_KURBUL", Arguments = 3, FuncType = FunctionType.Scalar)]
         public class KurBul : SqliteFunction
         {
-            public override object Invoke(object[] a)
+            public override object Invoke(object[] args)
             {
-                long doviz = (long)Sayi(a[1]), tip = (long)Sayi(a[2]);
+                long doviz = (long)Sayi(args[1]), tip = (long)Sayi(args[2]);
                 if (doviz == 0) return 1.0;
                 if (tip < 1 || tip > 4) tip = 1;
-                if (!Tarih(a[0], out DateTime d)) return null;
+                if (!Tarih(args[0], out DateTime d)) return null;
                 object v = Oku("SELECT dov_fiyat" + tip + " FROM DOVIZ_KURLARI WHERE dov_no=@p0 AND dov_tarih<@p1 ORDER BY dov_tarih DESC LIMIT 1",
                                doviz, d.Date.AddDays(1).ToString("yyyy-MM-dd", Inv));
                 return v == null ? null : (object)Sayi(v);
@@ -506,15 +506,15 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "FN_MIROLIAORTALAMAFIYATHESABIMIZ", Arguments = 2, FuncType = FunctionType.Scalar)]
         public class OrtalamaFiyat : SqliteFunction
         {
-            public override object Invoke(object[] a) => Sayi(Oku("SELECT CASE WHEN SUM(sth_miktar)<>0 THEN SUM(sth_tutar)/SUM(sth_miktar) ELSE 0 END FROM STOK_HAREKETLERI" +
-                " WHERE sth_stok_kod=@p0 AND sth_tip=0 AND instr(@p1,','||sth_giris_depo_no||',')>0", Metin(a[0]), Metin(a[1])));
+            public override object Invoke(object[] args) => Sayi(Oku("SELECT CASE WHEN SUM(sth_miktar)<>0 THEN SUM(sth_tutar)/SUM(sth_miktar) ELSE 0 END FROM STOK_HAREKETLERI" +
+                " WHERE sth_stok_kod=@p0 AND sth_tip=0 AND instr(@p1,','||sth_giris_depo_no||',')>0", Metin(args[0]), Metin(args[1])));
         }
 
         /// <summary>fn_VergiIsim(pointer): the VAT's name with its rate (fn_VergiYuzde), e.g. 'KDV %18'.</summary>
         [SqliteFunction(Name = "FN_VERGIISIM", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class VergiIsim : SqliteFunction
         {
-            public override object Invoke(object[] a) => "KDV %" + Convert.ToDouble(new VergiYuzde().Invoke(a), Inv).ToString(Inv);
+            public override object Invoke(object[] args) => "KDV %" + Convert.ToDouble(new VergiYuzde().Invoke(args), Inv).ToString(Inv);
         }
 
         /// <summary>Name of a code in one of the program's own code lists (the combo boxes of its screens); NULL when
@@ -531,7 +531,7 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "FN_STOKHAREVRTIP", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class StokHarEvrTip : SqliteFunction
         {
-            public override object Invoke(object[] a) => Ad(a[0], "0;Depo Çıkış Fişi", "1;Çıkış İrsaliyesi", "2;Depolar Arası Sevk Fişi", "4;Fatura",
+            public override object Invoke(object[] args) => Ad(args[0], "0;Depo Çıkış Fişi", "1;Çıkış İrsaliyesi", "2;Depolar Arası Sevk Fişi", "4;Fatura",
                 "6;Stok Virman Fişi", "7;Üretim Fişi", "10;Millileştirme Fişi", "12;Depo Giriş Fişi", "13;Giriş İrsaliyesi", "14;Fason Fişi", "17;Depolar Arası Nakliye Fişi");
         }
 
@@ -539,14 +539,14 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "FN_TALEPTEMIN", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class TalepTemin : SqliteFunction
         {
-            public override object Invoke(object[] a) => Ad(a[0], "0;Talep", "1;Temin");
+            public override object Invoke(object[] args) => Ad(args[0], "0;Talep", "1;Temin");
         }
 
         /// <summary>fn_SiparisCins(sip_cins): the order kind, as the order screens list them.</summary>
         [SqliteFunction(Name = "FN_SIPARISCINS", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class SiparisCins : SqliteFunction
         {
-            public override object Invoke(object[] a) => Ad(a[0], "0;Normal Sipariş", "1;Konsinye Sipariş", "2;Proforma Sipariş", "3;Dış Ticaret Siparişi",
+            public override object Invoke(object[] args) => Ad(args[0], "0;Normal Sipariş", "1;Konsinye Sipariş", "2;Proforma Sipariş", "3;Dış Ticaret Siparişi",
                 "4;Fason Siparişi", "5;Dahili Sarf Siparişi", "6;Depolar Arası Sipariş", "7;Satın Alma Talebi", "8;Üretim Talebi", "9;İş Emirleri");
         }
 
@@ -554,21 +554,21 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "FN_CARININISMINIBUL", Arguments = 2, FuncType = FunctionType.Scalar)]
         public class CarininIsminiBul : SqliteFunction
         {
-            public override object Invoke(object[] a) => Sayi(a[0]) != 0 ? null : Oku("SELECT cari_unvan1 FROM CARI_HESAPLAR WHERE cari_kod=@p0", Metin(a[1]));
+            public override object Invoke(object[] args) => Sayi(args[0]) != 0 ? null : Oku("SELECT cari_unvan1 FROM CARI_HESAPLAR WHERE cari_kod=@p0", Metin(args[1]));
         }
 
         /// <summary>fn_Evrak_Kalan_Miktar(quantity, delivered, closed): what is left to deliver of a line, 0 once closed.</summary>
         [SqliteFunction(Name = "FN_EVRAK_KALAN_MIKTAR", Arguments = 3, FuncType = FunctionType.Scalar)]
         public class EvrakKalanMiktar : SqliteFunction
         {
-            public override object Invoke(object[] a) => Sayi(a[2]) != 0 ? 0.0 : Math.Max(0, Sayi(a[0]) - Sayi(a[1]));
+            public override object Invoke(object[] args) => Sayi(args[2]) != 0 ? 0.0 : Math.Max(0, Sayi(args[0]) - Sayi(args[1]));
         }
 
         /// <summary>fn_IsemriAnaUrun(work order code): the product the work order makes (ISEMIRLERI.is_stok_kod).</summary>
         [SqliteFunction(Name = "FN_ISEMRIANAURUN", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class IsemriAnaUrun : SqliteFunction
         {
-            public override object Invoke(object[] a) => Oku("SELECT is_stok_kod FROM ISEMIRLERI WHERE is_Kod=@p0", Metin(a[0]));
+            public override object Invoke(object[] args) => Oku("SELECT is_stok_kod FROM ISEMIRLERI WHERE is_Kod=@p0", Metin(args[0]));
         }
     }
 }
