@@ -251,9 +251,9 @@ namespace OtomasyonServisi.WSOtomasyon
             if (!string.IsNullOrEmpty(id) && Varmi("SELECT 1 FROM MBTSAYIMLAR WHERE OFFLINEID=@p0", id)) return id;
             string stok = StokKoduBul(barkod);
             if (stok == "") return "-1";
-            var b = TabloOku("SELECT bar_partikodu,bar_lotno FROM BARKOD_TANIMLARI WHERE bar_kodu=@p0", "B", barkod ?? "");
-            string parti = b.Rows.Count > 0 ? b.Rows[0][0].ToString() : "";
-            int lot = b.Rows.Count > 0 ? Tam(b.Rows[0][1].ToString()) : 0;
+            var barkodTablosu = TabloOku("SELECT bar_partikodu,bar_lotno FROM BARKOD_TANIMLARI WHERE bar_kodu=@p0", "B", barkod ?? "");
+            string parti = barkodTablosu.Rows.Count > 0 ? barkodTablosu.Rows[0][0].ToString() : "";
+            int lot = barkodTablosu.Rows.Count > 0 ? Tam(barkodTablosu.Rows[0][1].ToString()) : 0;
             var s = SayimSatiriYaz(Tam(evrakSira), Tam(depoKodu), 1, tarih, barkod, stok, parti, lot, "", miktar, adresKodu, "", 0, "");
             if (s[0] == "-1") return "-1";
             return AdresSayimiYaz("", kullaniciAdi, Tam(evrakSira), tarih, Tam(depoKodu), stok, parti, lot, "", miktar, adresKodu, barkod, "", "", 0, id) ? (string.IsNullOrEmpty(id) ? s[0] : id) : "-1";
