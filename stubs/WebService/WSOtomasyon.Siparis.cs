@@ -93,10 +93,10 @@ namespace OtomasyonServisi.WSOtomasyon
             var t = TabloOku("SELECT P.sip_teslim_miktar,P.sip_miktar,P.sip_miktar-IFNULL(P.sip_teslim_miktar,0),P.sip_b_fiyat,P.sip_tutar,P.sip_iskonto_1,P.sip_iskonto_2,P.sip_iskonto_3,P.sip_iskonto_4,P.sip_iskonto_5," +
                              "P.sip_iskonto_6,P.sip_vergi,S.sto_toptan_vergi,P.sip_doviz_cinsi,P.sip_adresno FROM SIPARISLER P LEFT JOIN STOKLAR S ON S.sto_kod=P.sip_stok_kod WHERE P.sip_Guid=@p0",
                              "S", sip_Guid ?? "");
-            var d = new double[15];
-            if (t.Rows.Count > 0) for (int i = 0; i < 15; i++) d[i] = SayiyaCevir(t.Rows[0][i]);
-            d[12] = kdvOraniOku(((long)d[12]).ToString());
-            return d;
+            var bilgiler = new double[15];
+            if (t.Rows.Count > 0) for (int i = 0; i < 15; i++) bilgiler[i] = SayiyaCevir(t.Rows[0][i]);
+            bilgiler[12] = kdvOraniOku(((long)bilgiler[12]).ToString());
+            return bilgiler;
         }
 
         // ---------------------------------------------------------------- order headers
