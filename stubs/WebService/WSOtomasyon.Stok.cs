@@ -14,12 +14,12 @@ namespace OtomasyonServisi.WSOtomasyon
         /// <summary>Quantity of a stock in a depot up to the end of a day: entries (tip 0) and transfers in (tip 2) minus exits (tip 1) and transfers out.</summary>
         static double DepoMiktari(string stokKodu, int depoNo, DateTime tarih, string ekKosul, params object[] ekDegerler)
         {
-            var d = new object[3 + ekDegerler.Length];
-            d[0] = stokKodu ?? ""; d[1] = depoNo; d[2] = Gun(tarih.Date.AddDays(1));
-            Array.Copy(ekDegerler, 0, d, 3, ekDegerler.Length);
+            var degerler = new object[3 + ekDegerler.Length];
+            degerler[0] = stokKodu ?? ""; degerler[1] = depoNo; degerler[2] = Gun(tarih.Date.AddDays(1));
+            Array.Copy(ekDegerler, 0, degerler, 3, ekDegerler.Length);
             return Sayi("SELECT IFNULL(SUM(CASE WHEN sth_tip IN (0,2) AND sth_giris_depo_no=@p1 THEN sth_miktar ELSE 0 END)" +
                         " - SUM(CASE WHEN sth_tip IN (1,2) AND sth_cikis_depo_no=@p1 THEN sth_miktar ELSE 0 END),0) FROM STOK_HAREKETLERI" +
-                        " WHERE sth_stok_kod=@p0 AND sth_tarih<@p2 " + ekKosul, d);
+                        " WHERE sth_stok_kod=@p0 AND sth_tarih<@p2 " + ekKosul, degerler);
         }
 
         /// <summary>Net quantity in MBTADRESYERLESIM (entries 'G' minus exits 'C') of the active rows matching the condition.</summary>
