@@ -31,8 +31,7 @@ namespace OtomasyonServisi.WSOtomasyon
         [WebMethod]
         public string VeriTabaniAdi()
         {
-            var b = new System.Data.SqlClient.SqlConnectionStringBuilder(TSql.BaglantiCumlesi);
-            return b.InitialCatalog;
+            return new System.Data.SqlClient.SqlConnectionStringBuilder(TSql.BaglantiCumlesi).InitialCatalog;
         }
 
         // ---------------------------------------------------------------- licences: a licence server that always refuses
