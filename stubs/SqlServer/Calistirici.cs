@@ -97,11 +97,11 @@ CREATE TEMP VIEW IF NOT EXISTS SYS_DATABASES AS
         /// <summary>Runs a batch; writes its tokens (without the final DONE/DONEPROC). Returns false after an error.</summary>
         public bool Calistir(string sql, Dictionary<string, Parametre> parametreler, TdsYazici y, bool rpc)
         {
-            var b = new Baglam { Degiskenler = parametreler, Y = y, Rpc = rpc };
+            var baglam = new Baglam { Degiskenler = parametreler, Y = y, Rpc = rpc };
             try
             {
                 var agac = TSqlCeviri.Ayristir(TSqlCeviri.Parcala(sql));
-                Dugum(agac, b);
+                Dugum(agac, baglam);
                 return true;
             }
             catch (SqlHatasi h)
@@ -137,13 +137,13 @@ CREATE TEMP VIEW IF NOT EXISTS SYS_DATABASES AS
             return new SqlHatasi(50000, son.Length > 0 ? son : ex.GetType().Name);
         }
 
-        void Dugum(Dugum d, Baglam b)
+        void Dugum(Dugum d, Baglam baglam)
         {
-            if (b.Dur || d == null) return;
+            if (baglam.Dur || d == null) return;
             switch (d)
             {
                 case BlokKomut blok:
-                    foreach (var x in blok.Icerik) { Dugum(x, b); if (b.Dur) return; }
+                    foreach (var x in blok.Icerik) { Dugum(x, baglam); if (baglam.Dur) return; }
                     break;
                 case EgerKomut e:
                     {
@@ -151,16 +151,16 @@ CREATE TEMP VIEW IF NOT EXISTS SYS_DATABASES AS
                         kosul.AddRange(TSqlCeviri.Parcala("SELECT CASE WHEN"));
                         kosul.AddRange(e.Kosul);
                         kosul.AddRange(TSqlCeviri.Parcala("THEN 1 ELSE 0 END"));
-                        var rs = Sorgu(kosul, b);
+                        var rs = Sorgu(kosul, baglam);
                         bool dogru = rs.Satirlar.Count > 0 && Convert.ToInt64(rs.Satirlar[0][0] ?? 0L) == 1;
-                        Dugum(dogru ? e.Ise : e.Degilse, b);
+                        Dugum(dogru ? e.Ise : e.Degilse, baglam);
                         break;
                     }
                 case ObjeKomut o:
                     ObjeKaydet(o);
                     break;
                 case BasitKomut k:
-                    Basit(k.Toklar, b);
+                    Basit(k.Toklar, baglam);
                     break;
             }
         }
@@ -183,15 +183,15 @@ CREATE TEMP VIEW IF NOT EXISTS SYS_DATABASES AS
                 new Dictionary<string, object> { { "@ad", o.Ad }, { "@tip", o.Tur }, { "@metin", o.Metin }, { "@t", simdi } });
         }
 
-        void Basit(List<Tok> t, Baglam b)
+        void Basit(List<Tok> t, Baglam baglam)
         {
             Tok ilk = t[0];
             string u = ilk.U;
-            byte doneTok = b.Rpc ? (byte)0xFF : (byte)0xFD;
+            byte doneTok = baglam.Rpc ? (byte)0xFF : (byte)0xFD;
             switch (u)
             {
                 case "SET":
-                    if (t.Count > 1 && t[1].Tip == TokTip.Degisken) { DegiskenAta(t, b); return; }
+                    if (t.Count > 1 && t[1].Tip == TokTip.Degisken) { DegiskenAta(t, baglam); return; }
                     if (t.Count > 2)
                     {
                         string sec = t[1].U, deger = t[t.Count - 1].U;
@@ -202,9 +202,9 @@ CREATE TEMP VIEW IF NOT EXISTS SYS_DATABASES AS
                 case "USE": case "PRINT": case "COMMIT": case "ROLLBACK": case "RAISERROR": case "GOTO":
                     return;
                 case "RETURN":
-                    b.Dur = true; return;
+                    baglam.Dur = true; return;
                 case "DECLARE":
-                    Declare(t, b); return;
+                    Declare(t, baglam); return;
                 case "EXEC": case "EXECUTE":
                     {
                         string ad = t.Count > 1 ? t[t.Count > 2 && t[1].Tip == TokTip.Degisken && t[2].Sym("=") ? 3 : 1].Metin : "";
@@ -216,50 +216,50 @@ CREATE TEMP VIEW IF NOT EXISTS SYS_DATABASES AS
                     {
                         var d = new List<Tok>(TSqlCeviri.Parcala("DELETE FROM"));
                         d.AddRange(t.Skip(2));
-                        Dml(TSqlCeviri.Cevir(d, x => MetinMi(x, b)), b, 0xC4, doneTok, false);
+                        Dml(TSqlCeviri.Cevir(d, x => MetinMi(x, baglam)), baglam, 0xC4, doneTok, false);
                         return;
                     }
                 case "CREATE":
-                    if (t.Count > 1 && t[1].Is("TABLE")) { Ddl(TSqlCeviri.CreateTableCevir(TSqlCeviri.Cevir(t, x => MetinMi(x, b))), b); return; }
-                    Ddl(TSqlCeviri.Cevir(t, x => MetinMi(x, b)), b);
+                    if (t.Count > 1 && t[1].Is("TABLE")) { Ddl(TSqlCeviri.CreateTableCevir(TSqlCeviri.Cevir(t, x => MetinMi(x, baglam))), baglam); return; }
+                    Ddl(TSqlCeviri.Cevir(t, x => MetinMi(x, baglam)), baglam);
                     return;
                 case "ALTER":
-                    AlterTable(t, b); return;
+                    AlterTable(t, baglam); return;
                 case "DROP":
-                    Ddl(TSqlCeviri.Cevir(t, x => MetinMi(x, b)), b); return;
+                    Ddl(TSqlCeviri.Cevir(t, x => MetinMi(x, baglam)), baglam); return;
                 case "SELECT":
                     if (t.Count > 2 && t[1].Tip == TokTip.Degisken && (t[2].Sym("=") || t[2].Sym("+=")))
-                    { DegiskenAta(t, b); return; }
+                    { DegiskenAta(t, baglam); return; }
                     {
-                        var rs = Sorgu(t, b);
-                        rs.Yaz(b.Y, tarayiciBilgisi, fmtOnly);
-                        b.Y.Done(doneTok, 0x0011, 0xC1, fmtOnly ? 0 : rs.Satirlar.Count);
+                        var rs = Sorgu(t, baglam);
+                        rs.Yaz(baglam.Y, tarayiciBilgisi, fmtOnly);
+                        baglam.Y.Done(doneTok, 0x0011, 0xC1, fmtOnly ? 0 : rs.Satirlar.Count);
                     }
                     return;
                 case "WITH":
                     {
-                        var rs = Sorgu(t, b);
-                        rs.Yaz(b.Y, tarayiciBilgisi, fmtOnly);
-                        b.Y.Done(doneTok, 0x0011, 0xC1, fmtOnly ? 0 : rs.Satirlar.Count);
+                        var rs = Sorgu(t, baglam);
+                        rs.Yaz(baglam.Y, tarayiciBilgisi, fmtOnly);
+                        baglam.Y.Done(doneTok, 0x0011, 0xC1, fmtOnly ? 0 : rs.Satirlar.Count);
                     }
                     return;
                 case "INSERT":
-                    Dml(TSqlCeviri.Cevir(t, x => MetinMi(x, b)), b, 0xC3, doneTok, true); return;
+                    Dml(TSqlCeviri.Cevir(t, x => MetinMi(x, baglam)), baglam, 0xC3, doneTok, true); return;
                 case "UPDATE":
-                    Dml(UpdateFromCevir(TSqlCeviri.Cevir(t, x => MetinMi(x, b))), b, 0xC5, doneTok, true); return;
+                    Dml(UpdateFromCevir(TSqlCeviri.Cevir(t, x => MetinMi(x, baglam))), baglam, 0xC5, doneTok, true); return;
                 case "DELETE":
                     {
-                        var c = TSqlCeviri.Cevir(t, x => MetinMi(x, b));
+                        var c = TSqlCeviri.Cevir(t, x => MetinMi(x, baglam));
                         // DELETE X WHERE ... (FROM is optional in T-SQL)
                         if (c.Count > 1 && !c[1].Is("FROM")) c.Insert(1, new Tok(TokTip.Kelime, "FROM"));
-                        Dml(c, b, 0xC4, doneTok, true); return;
+                        Dml(c, baglam, 0xC4, doneTok, true); return;
                     }
                 default:
-                    Ddl(TSqlCeviri.Cevir(t, x => MetinMi(x, b)), b); return;
+                    Ddl(TSqlCeviri.Cevir(t, x => MetinMi(x, baglam)), baglam); return;
             }
         }
 
-        static bool MetinMi(string ad, Baglam b) => b.Degiskenler.TryGetValue(ad, out Parametre p) && (p.Metin || p.Deger is string);
+        static bool MetinMi(string ad, Baglam baglam) => baglam.Degiskenler.TryGetValue(ad, out Parametre p) && (p.Metin || p.Deger is string);
 
         // UPDATE A SET ... FROM A, B WHERE ...  ->  SQLite 3.33+ UPDATE ... FROM (the target is not repeated in FROM)
         static List<Tok> UpdateFromCevir(List<Tok> t)
@@ -311,28 +311,28 @@ CREATE TEMP VIEW IF NOT EXISTS SYS_DATABASES AS
 
         static string Birles(List<Tok> x) => TSqlCeviri.Birlestir(x);
 
-        void AlterTable(List<Tok> t, Baglam b)
+        void AlterTable(List<Tok> t, Baglam baglam)
         {
             // ALTER TABLE X ADD col type [NULL], col2 type  ->  one ALTER TABLE X ADD COLUMN per column
             if (t.Count > 4 && t[1].Is("TABLE") && t[3].Is("ADD") && !t[4].Is("CONSTRAINT") && !t[4].Is("PRIMARY") && !t[4].Is("FOREIGN"))
             {
-                var c = TSqlCeviri.Cevir(t, x => MetinMi(x, b));
+                var c = TSqlCeviri.Cevir(t, x => MetinMi(x, baglam));
                 var kolonlar = TSqlCeviri.Argumanlar(c, 4, c.Count);
                 foreach (var k in kolonlar)
                 {
                     var d = new List<Tok>(c.GetRange(0, 3));
                     d.AddRange(TSqlCeviri.Parcala("ADD COLUMN"));
                     d.AddRange(k);
-                    Ddl(d, b);
+                    Ddl(d, baglam);
                 }
                 return;
             }
             if (t.Count > 4 && t[1].Is("TABLE") && t[3].Is("ALTER") && t[4].Is("COLUMN"))
                 return; // column type changes: SQLite columns take any type already
-            Ddl(TSqlCeviri.Cevir(t, x => MetinMi(x, b)), b);
+            Ddl(TSqlCeviri.Cevir(t, x => MetinMi(x, baglam)), baglam);
         }
 
-        void Declare(List<Tok> t, Baglam b)
+        void Declare(List<Tok> t, Baglam baglam)
         {
             var tanimlar = TSqlCeviri.Argumanlar(t, 1, t.Count);
             foreach (var x in tanimlar)
@@ -342,19 +342,19 @@ CREATE TEMP VIEW IF NOT EXISTS SYS_DATABASES AS
                 string tip = TSqlCeviri.Birlestir(x.Skip(1)).ToUpperInvariant();
                 p.Metin = tip.Contains("CHAR") || tip.Contains("TEXT");
                 int esit = x.FindIndex(z => z.Sym("="));
-                b.Degiskenler[p.Ad] = p;
+                baglam.Degiskenler[p.Ad] = p;
                 if (esit > 0)
                 {
                     var s = new List<Tok>(TSqlCeviri.Parcala("SELECT"));
                     s.AddRange(x.Skip(esit + 1));
-                    var rs = Sorgu(s, b);
+                    var rs = Sorgu(s, baglam);
                     p.Deger = rs.Satirlar.Count > 0 ? rs.Satirlar[0][0] : null;
                 }
             }
         }
 
         // SET @x = expr  /  SELECT @x = expr, @y = expr FROM ...
-        void DegiskenAta(List<Tok> t, Baglam b)
+        void DegiskenAta(List<Tok> t, Baglam baglam)
         {
             var hedefler = new List<string>();
             var ekle = new List<bool>();
@@ -371,20 +371,20 @@ CREATE TEMP VIEW IF NOT EXISTS SYS_DATABASES AS
             {
                 var x = ogeler[o];
                 if (x.Count < 3 || x[0].Tip != TokTip.Degisken || !(x[1].Sym("=") || x[1].Sym("+="))) throw new SqlHatasi(141, "A SELECT statement that assigns a value to a variable must not be combined with data-retrieval operations.");
-                if (!b.Degiskenler.ContainsKey(x[0].Metin)) throw new SqlHatasi(137, "Must declare the scalar variable \"" + x[0].Metin + "\".");
+                if (!baglam.Degiskenler.ContainsKey(x[0].Metin)) throw new SqlHatasi(137, "Must declare the scalar variable \"" + x[0].Metin + "\".");
                 hedefler.Add(x[0].Metin);
                 ekle.Add(x[1].Sym("+="));
                 if (o > 0) s.Add(new Tok(TokTip.Sembol, ","));
                 s.AddRange(x.Skip(2));
             }
             s.AddRange(t.Skip(son));
-            var rs = Sorgu(s, b);
+            var rs = Sorgu(s, baglam);
             if (rs.Satirlar.Count == 0) return;
-            var son2 = rs.Satirlar[rs.Satirlar.Count - 1];
+            var sonSatir = rs.Satirlar[rs.Satirlar.Count - 1];
             for (int i = 0; i < hedefler.Count; i++)
             {
-                var p = b.Degiskenler[hedefler[i]];
-                object v = son2[i];
+                var p = baglam.Degiskenler[hedefler[i]];
+                object v = sonSatir[i];
                 if (ekle[i] && p.Deger != null && v != null)
                     v = p.Metin ? (object)(Convert.ToString(p.Deger, CultureInfo.InvariantCulture) + Convert.ToString(v, CultureInfo.InvariantCulture)) : Convert.ToDouble(p.Deger, CultureInfo.InvariantCulture) + Convert.ToDouble(v, CultureInfo.InvariantCulture);
                 else if (ekle[i]) v = null;
@@ -393,14 +393,14 @@ CREATE TEMP VIEW IF NOT EXISTS SYS_DATABASES AS
             }
         }
 
-        SqliteCommand Komut(List<Tok> ceviri, Baglam b)
+        SqliteCommand Komut(List<Tok> ceviri, Baglam baglam)
         {
             var cmd = baglanti.CreateCommand();
             var eklenen = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             foreach (var tok in ceviri)
             {
                 if (tok.Tip != TokTip.Degisken || tok.Metin.StartsWith("@@")) continue;
-                if (!b.Degiskenler.TryGetValue(tok.Metin, out Parametre p))
+                if (!baglam.Degiskenler.TryGetValue(tok.Metin, out Parametre p))
                     throw new SqlHatasi(137, "Must declare the scalar variable \"" + tok.Metin + "\".");
                 if (eklenen.Add(tok.Metin)) cmd.Parameters.AddWithValue(tok.Metin, Bagla(p.Deger));
             }
@@ -423,24 +423,24 @@ CREATE TEMP VIEW IF NOT EXISTS SYS_DATABASES AS
             }
         }
 
-        void Ddl(List<Tok> c, Baglam b)
+        void Ddl(List<Tok> c, Baglam baglam)
         {
-            using (var cmd = Komut(c, b)) cmd.ExecuteNonQuery();
+            using (var cmd = Komut(c, baglam)) cmd.ExecuteNonQuery();
         }
 
-        void Dml(List<Tok> c, Baglam b, int komutNo, byte doneTok, bool say)
+        void Dml(List<Tok> c, Baglam baglam, int komutNo, byte doneTok, bool say)
         {
             int n;
-            using (var cmd = Komut(c, b)) n = cmd.ExecuteNonQuery();
+            using (var cmd = Komut(c, baglam)) n = cmd.ExecuteNonQuery();
             if (fmtOnly) return;
-            b.Y.Done(doneTok, 0x0011, komutNo, Math.Max(n, 0));
+            baglam.Y.Done(doneTok, 0x0011, komutNo, Math.Max(n, 0));
         }
 
-        SonucKumesi Sorgu(List<Tok> t, Baglam b)
+        SonucKumesi Sorgu(List<Tok> t, Baglam baglam)
         {
-            var c = TSqlCeviri.Cevir(t, x => MetinMi(x, b));
+            var c = TSqlCeviri.Cevir(t, x => MetinMi(x, baglam));
             var rs = new SonucKumesi();
-            using (var cmd = Komut(c, b))
+            using (var cmd = Komut(c, baglam))
             using (var r = cmd.ExecuteReader())
             {
                 int n = r.FieldCount;
@@ -492,9 +492,9 @@ CREATE TEMP VIEW IF NOT EXISTS SYS_DATABASES AS
             try
             {
                 long uz = r.GetBytes(i, 0, null, 0, 0);
-                var b = new byte[uz];
-                r.GetBytes(i, 0, b, 0, (int)uz);
-                return b;
+                var baytlar = new byte[uz];
+                r.GetBytes(i, 0, baytlar, 0, (int)uz);
+                return baytlar;
             }
             catch { }
             return null;
