@@ -178,15 +178,15 @@ namespace SqlServerStandIn
                 bool tryBlok = i + 1 < t.Count && (t[i + 1].Is("TRY") || t[i + 1].Is("CATCH"));
                 bool catchBlok = tryBlok && t[i + 1].Is("CATCH");
                 i += tryBlok ? 2 : 1;
-                var b = new BlokKomut();
+                var blok = new BlokKomut();
                 while (i < t.Count && !t[i].Is("END"))
                 {
                     var d = Komut(t, ref i);
-                    if (d != null) b.Icerik.Add(d);
+                    if (d != null) blok.Icerik.Add(d);
                 }
                 i++; // END
                 if (tryBlok && i < t.Count && (t[i].Is("TRY") || t[i].Is("CATCH"))) i++;
-                return catchBlok ? new BlokKomut() : b;
+                return catchBlok ? new BlokKomut() : blok;
             }
             if ((ilk.Is("CREATE") || ilk.Is("ALTER")) && i + 1 < t.Count)
             {
