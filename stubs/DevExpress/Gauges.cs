@@ -139,18 +139,18 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
                 int majors = Math.Max(2, s.MajorTickCount);
                 for (int i = 0; i < majors; i++)
                 {
-                    float a = s.StartAngle + span * i / (majors - 1);
-                    Tick(g, c, a, rr, rr * 0.85f, Pens.Black);
+                    float angle = s.StartAngle + span * i / (majors - 1);
+                    Tick(g, c, angle, rr, rr * 0.85f, Pens.Black);
                     float v = s.MinValue + (s.MaxValue - s.MinValue) * i / (majors - 1);
                     string label;
                     try { label = string.Format(CultureInfo.CurrentCulture, string.IsNullOrEmpty(s.MajorTickmark.FormatString) ? "{0}" : s.MajorTickmark.FormatString, v); }
                     catch (FormatException) { label = v.ToString(CultureInfo.CurrentCulture); }
                     var size = g.MeasureString(label, font);
-                    double rad = a * Math.PI / 180;
+                    double rad = angle * Math.PI / 180;
                     g.DrawString(label, font, Brushes.Black, c.X + (float)Math.Cos(rad) * rr * 0.68f - size.Width / 2, c.Y + (float)Math.Sin(rad) * rr * 0.68f - size.Height / 2);
                     if (i < majors - 1)
                         for (int m = 1; m <= s.MinorTickCount; m++)
-                            Tick(g, c, a + span / (majors - 1) * m / (s.MinorTickCount + 1), rr, rr * 0.93f, Pens.Gray);
+                            Tick(g, c, angle + span / (majors - 1) * m / (s.MinorTickCount + 1), rr, rr * 0.93f, Pens.Gray);
                 }
                 string val = s.Value.ToString("#,0.##", CultureInfo.CurrentCulture);
                 var vs = g.MeasureString(val, font);
