@@ -527,9 +527,8 @@ namespace DevExpress.XtraReports.UI
         void DrawText(XRControl c, string text, RectangleF r, Font font, Color fore)
         {
             if (string.IsNullOrEmpty(text)) return;
-            var a = c.TextAlignment;
             var sf = new StringFormat();
-            string s = a.ToString();
+            string s = c.TextAlignment.ToString();
             sf.Alignment = s.EndsWith("Center") ? StringAlignment.Center : s.EndsWith("Right") ? StringAlignment.Far : StringAlignment.Near;
             sf.LineAlignment = s.StartsWith("Middle") ? StringAlignment.Center : s.StartsWith("Bottom") ? StringAlignment.Far : StringAlignment.Near;
             bool wrap = !(c is XRLabel l) || l.WordWrap;
