@@ -313,9 +313,9 @@ namespace DevExpress.XtraCharts
             if (args.Count == 0) return;
             bool stacked = series.All(s => s.IsStacked);
             double max = 0;
-            foreach (var a in args)
+            foreach (var argument in args)
             {
-                var vals = series.SelectMany(s => s.Points.Where(p => p.Argument == a).Select(p => Math.Max(0, p.Value)));
+                var vals = series.SelectMany(s => s.Points.Where(p => p.Argument == argument).Select(p => Math.Max(0, p.Value)));
                 max = Math.Max(max, stacked ? vals.Sum() : (vals.Any() ? vals.Max() : 0));
             }
             if (max <= 0) max = 1;
