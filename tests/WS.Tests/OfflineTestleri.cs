@@ -37,20 +37,20 @@ namespace WS.Tests
 
             public void anaDatabaseKur() { C("anaDatabaseKur"); }
             public void AnaTablolariOlustur() { C("AnaTablolariOlustur"); }
-            public void sirketDatabaseKur(string s) { C("sirketDatabaseKur", s); }
-            public void SirketTablolariOlustur(string s) { C("SirketTablolariOlustur", s); }
-            public void GuncellemeleriYap(string s) { C("GuncellemeleriYap", s); }
+            public void sirketDatabaseKur(string dbSirket) { C("sirketDatabaseKur", dbSirket); }
+            public void SirketTablolariOlustur(string dbSirket) { C("SirketTablolariOlustur", dbSirket); }
+            public void GuncellemeleriYap(string dbSirket) { C("GuncellemeleriYap", dbSirket); }
             public static bool sqlCalistirVeriAlirkenArray(string[] sql, bool mesaj, string cs) { return (bool)Cagir(null, "sqlCalistirVeriAlirkenArray", sql, mesaj, cs); }
-            public bool SayimKaydet(params object[] a) { return (bool)C("SayimKaydet", a); }
-            public DataSet SayimEvragiGetir(string a, string b, string c) { return (DataSet)C("SayimEvragiGetir", a, b, c); }
-            public DataSet BarkodtanStokGetir(string a) { return (DataSet)C("BarkodtanStokGetir", a); }
-            public bool KullaniciGirisKontrol(string a, string b) { return (bool)C("KullaniciGirisKontrol", a, b); }
-            public void IlkVerileriAlSirket(string s, int ilk, DateTime t) { C("IlkVerileriAlSirket", s, ilk, t); }
-            public double StokKdvOrani(string s) { return (double)C("StokKdvOrani", s); }
-            public void SayimAktar(string a, string b, string c) { C("SayimAktar", a, b, c); }
-            public int SayimAktarilamamisKalemSayisi(string a, string b) { return (int)C("SayimAktarilamamisKalemSayisi", a, b); }
-            public void SiparisKontrolEvragiYukle(string a, string b, int c, int d, string e, string f) { C("SiparisKontrolEvragiYukle", a, b, c, d, e, f); }
-            public DataSet StokHarGetir2(params object[] a) { return (DataSet)C("StokHarGetir2", a); }
+            public bool SayimKaydet(params object[] degerler) { return (bool)C("SayimKaydet", degerler); }
+            public DataSet SayimEvragiGetir(string sayimEvrakNo, string sayimNo, string depoNo) { return (DataSet)C("SayimEvragiGetir", sayimEvrakNo, sayimNo, depoNo); }
+            public DataSet BarkodtanStokGetir(string stokKoduYadaBarkodu) { return (DataSet)C("BarkodtanStokGetir", stokKoduYadaBarkodu); }
+            public bool KullaniciGirisKontrol(string kullaniciAdi, string sifre) { return (bool)C("KullaniciGirisKontrol", kullaniciAdi, sifre); }
+            public void IlkVerileriAlSirket(string dbSirket, int ilkKurulumMu, DateTime sonGuncellemeTarihi) { C("IlkVerileriAlSirket", dbSirket, ilkKurulumMu, sonGuncellemeTarihi); }
+            public double StokKdvOrani(string stokKodu) { return (double)C("StokKdvOrani", stokKodu); }
+            public void SayimAktar(string evrakSira, string depoKodu, string sayimNo) { C("SayimAktar", evrakSira, depoKodu, sayimNo); }
+            public int SayimAktarilamamisKalemSayisi(string evrakSira, string depoKodu) { return (int)C("SayimAktarilamamisKalemSayisi", evrakSira, depoKodu); }
+            public void SiparisKontrolEvragiYukle(string evrakSeri, string evrakSira, int sip_tip, int sip_cins, string miroliaEvrakTipi, string miroliaGirisCikisTipi) { C("SiparisKontrolEvragiYukle", evrakSeri, evrakSira, sip_tip, sip_cins, miroliaEvrakTipi, miroliaGirisCikisTipi); }
+            public DataSet StokHarGetir2(params object[] degerler) { return (DataSet)C("StokHarGetir2", degerler); }
         }
 
         public OfflineTestleri()
