@@ -60,9 +60,9 @@ namespace WS.Tests
         /// <summary>A new empty folder for a test's files.</summary>
         public static string YeniKlasor()
         {
-            string d = Path.Combine(Path.GetTempPath(), "ws-tests-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(d);
-            return d;
+            string klasor = Path.Combine(Path.GetTempPath(), "ws-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(klasor);
+            return klasor;
         }
     }
 }

@@ -61,9 +61,9 @@ namespace WS.Tests
 
         static string Yazilan(List<string[]> satirlar, string kontrol)
         {
-            string[] s = satirlar.FirstOrDefault(x => x.Length >= 4 && x[1] == kontrol);
-            Assert.True(s != null, kontrol + " was not printed");
-            return s[3];
+            string[] satir = satirlar.FirstOrDefault(x => x.Length >= 4 && x[1] == kontrol);
+            Assert.True(satir != null, kontrol + " was not printed");
+            return satir[3];
         }
 
         static void YaziciTanimla(string yazici)

@@ -43,10 +43,10 @@ namespace WS.Tests
         /// <summary>Presses a button whose work runs on a thread of its own, and waits until the work gives the button back.</summary>
         static void Bitene(Form f, string dugme)
         {
-            Button b = TerminalOrtami.Kontrol<Button>(f, dugme);
+            Button buton = TerminalOrtami.Kontrol<Button>(f, dugme);
             Tikla(f, dugme + "_Click");
-            for (int i = 0; i < 300 && !b.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
-            Assert.True(b.Enabled, dugme + ": the work did not end");
+            for (int i = 0; i < 300 && !buton.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+            Assert.True(buton.Enabled, dugme + ": the work did not end");
         }
 
         [Fact]

@@ -290,8 +290,8 @@ namespace WS.Tests
         [Fact]
         public void MessageSentIsListedAndMarkedReadWhenTheReceiverOpensIt()
         {
-            string h = Guid.NewGuid().ToString("N").Substring(0, 6);
-            string gonderen = "tt_a_" + h, alici = "tt_b_" + h;
+            string ek = Guid.NewGuid().ToString("N").Substring(0, 6);
+            string gonderen = "tt_a_" + ek, alici = "tt_b_" + ek;
             WSOtomasyon.WebService ws = TerminalOrtami.Servis();
             try
             {
