@@ -1,6 +1,6 @@
 -- Stand-in for SQL Server (TDS on loopback, statements run on SQLite): the schema of the SQLite file
 -- $NORVELIA_STUB_DIR/erp.db (default /tmp/norvelia/erp.db). Only the tables and columns that the program's own SQL
--- reads and writes (gathered by scanning the SQL in src/), in plain SQLite form. Types follow SQL Server's names
+-- reads and writes, in plain SQLite form. Types follow SQL Server's names
 -- (NVARCHAR, FLOAT, DATETIME, UNIQUEIDENTIFIER...) so the stand-in answers with the matching TDS types; dates are
 -- stored as text 'yyyy-MM-dd HH:mm:ss.fff'; GUID columns compare without case like SQL Server's.
 --
