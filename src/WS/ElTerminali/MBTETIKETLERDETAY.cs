@@ -83,7 +83,7 @@ namespace WS
         /// Inserts the given record into MBTETIKETLERDETAY (ID is the identity column) and
         /// reports whether the row was written. Any error gives false.
         /// </summary>
-        public bool Kaydet(MBTETIKETLERDETAY obj)
+        public bool Kaydet(MBTETIKETLERDETAY kayit)
         {
             bool sonuc = false;
             SqlConnection conn = new SqlConnection(frmServerGiris.connString);
@@ -93,18 +93,18 @@ namespace WS
                 string sql = "INSERT INTO MBTETIKETLERDETAY (EVRAKSERI,EVRAKSIRA,TERMINALNO,KULLANICIADI,DEPONO,YAZICIADI,SABLONADI,OKUTULANBARKOD,ETIKETMIKTARI,COKLU,AKTIF,STOKKODU) " +
                              "VALUES (@EVRAKSERI,@EVRAKSIRA,@TERMINALNO,@KULLANICIADI,@DEPONO,@YAZICIADI,@SABLONADI,@OKUTULANBARKOD,@ETIKETMIKTARI,@COKLU,@AKTIF,@STOKKODU)";
                 SqlCommand cmd = new SqlCommand(sql, conn);
-                cmd.Parameters.AddWithValue("@EVRAKSERI", (object)obj.getEVRAKSERI() ?? DBNull.Value);
-                cmd.Parameters.AddWithValue("@EVRAKSIRA", obj.getEVRAKSIRA());
-                cmd.Parameters.AddWithValue("@TERMINALNO", obj.getTERMINALNO());
-                cmd.Parameters.AddWithValue("@KULLANICIADI", (object)obj.getKULLANICIADI() ?? DBNull.Value);
-                cmd.Parameters.AddWithValue("@DEPONO", obj.getDEPONO());
-                cmd.Parameters.AddWithValue("@YAZICIADI", (object)obj.getYAZICIADI() ?? DBNull.Value);
-                cmd.Parameters.AddWithValue("@SABLONADI", (object)obj.getSABLONADI() ?? DBNull.Value);
-                cmd.Parameters.AddWithValue("@OKUTULANBARKOD", (object)obj.getOKUTULANBARKOD() ?? DBNull.Value);
-                cmd.Parameters.AddWithValue("@ETIKETMIKTARI", obj.getETIKETMIKTARI());
-                cmd.Parameters.AddWithValue("@COKLU", obj.getCOKLU());
-                cmd.Parameters.AddWithValue("@AKTIF", obj.getAKTIF());
-                cmd.Parameters.AddWithValue("@STOKKODU", (object)obj.getSTOKKODU() ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@EVRAKSERI", (object)kayit.getEVRAKSERI() ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@EVRAKSIRA", kayit.getEVRAKSIRA());
+                cmd.Parameters.AddWithValue("@TERMINALNO", kayit.getTERMINALNO());
+                cmd.Parameters.AddWithValue("@KULLANICIADI", (object)kayit.getKULLANICIADI() ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@DEPONO", kayit.getDEPONO());
+                cmd.Parameters.AddWithValue("@YAZICIADI", (object)kayit.getYAZICIADI() ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@SABLONADI", (object)kayit.getSABLONADI() ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@OKUTULANBARKOD", (object)kayit.getOKUTULANBARKOD() ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@ETIKETMIKTARI", kayit.getETIKETMIKTARI());
+                cmd.Parameters.AddWithValue("@COKLU", kayit.getCOKLU());
+                cmd.Parameters.AddWithValue("@AKTIF", kayit.getAKTIF());
+                cmd.Parameters.AddWithValue("@STOKKODU", (object)kayit.getSTOKKODU() ?? DBNull.Value);
                 sonuc = cmd.ExecuteNonQuery() > 0;
                 conn.Close();
             }
