@@ -84,17 +84,17 @@ namespace WS
             List<RehberSiparis> secilenler = new List<RehberSiparis>();
             foreach (ListViewItem lvi in lvSiparisler.CheckedItems)
             {
-                RehberSiparis s = new RehberSiparis();
-                s.EvrakSeri = lvi.SubItems[0].Text;
-                s.EvrakSira = lvi.SubItems[1].Text;
-                s.MusteriKodu = lvi.SubItems[2].Text;
-                s.Unvan = lvi.SubItems[3].Text;
-                s.DepoKodu = lvi.SubItems[4].Text;
-                s.StokKodu = "";
-                s.Miktar = double.Parse(lvi.SubItems[5].Text);
-                s.TeslimMiktar = double.Parse(lvi.SubItems[6].Text);
-                s.KalanMiktar = double.Parse(lvi.SubItems[7].Text);
-                secilenler.Add(s);
+                RehberSiparis siparis = new RehberSiparis();
+                siparis.EvrakSeri = lvi.SubItems[0].Text;
+                siparis.EvrakSira = lvi.SubItems[1].Text;
+                siparis.MusteriKodu = lvi.SubItems[2].Text;
+                siparis.Unvan = lvi.SubItems[3].Text;
+                siparis.DepoKodu = lvi.SubItems[4].Text;
+                siparis.StokKodu = "";
+                siparis.Miktar = double.Parse(lvi.SubItems[5].Text);
+                siparis.TeslimMiktar = double.Parse(lvi.SubItems[6].Text);
+                siparis.KalanMiktar = double.Parse(lvi.SubItems[7].Text);
+                secilenler.Add(siparis);
             }
             donusRehberSiparis = secilenler.Count > 0 ? secilenler : null;
             Close();
