@@ -30,9 +30,9 @@ namespace WS.Nakliye.Kontrollu
             Text = "KONTROLLÜ NAKLİYE";
             ClientSize = new Size(480, 520);
             Font = new Font("Tahoma", 10F);
-            Label lbl1 = new Label(); lbl1.Text = "Sipariş Seri"; lbl1.SetBounds(8, 12, 100, 24);
+            Label lblSiparisSeri = new Label(); lblSiparisSeri.Text = "Sipariş Seri"; lblSiparisSeri.SetBounds(8, 12, 100, 24);
             txtEvrakSeri.SetBounds(110, 8, 120, 28);
-            Label lbl2 = new Label(); lbl2.Text = "Sıra"; lbl2.SetBounds(240, 12, 40, 24);
+            Label lblSiparisSira = new Label(); lblSiparisSira.Text = "Sıra"; lblSiparisSira.SetBounds(240, 12, 40, 24);
             txtEvrakSira.SetBounds(285, 8, 80, 28);
             btnGetir.Text = "Getir"; btnGetir.SetBounds(372, 7, 98, 30);
             lvListe.SetBounds(8, 46, 462, 410);
@@ -42,7 +42,7 @@ namespace WS.Nakliye.Kontrollu
                 lvListe.Columns.Add(kolon, 110);
             btnSecveDevamEt.Text = "Seç ve Devam Et"; btnSecveDevamEt.SetBounds(8, 470, 220, 40);
             btnKapat.Text = "Kapat"; btnKapat.SetBounds(350, 470, 120, 40);
-            Controls.AddRange(new Control[] { lbl1, txtEvrakSeri, lbl2, txtEvrakSira, btnGetir, lvListe, btnSecveDevamEt, btnKapat });
+            Controls.AddRange(new Control[] { lblSiparisSeri, txtEvrakSeri, lblSiparisSira, txtEvrakSira, btnGetir, lvListe, btnSecveDevamEt, btnKapat });
             Load += new EventHandler(frmTerminalKontrolluNakliyeBaslangic_Load);
             btnGetir.Click += delegate { SiparisGetir(); };
             txtEvrakSira.KeyDown += delegate (object s, KeyEventArgs e) { if (e.KeyCode == Keys.Enter) SiparisGetir(); };
