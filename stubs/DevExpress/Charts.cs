@@ -130,7 +130,7 @@ namespace DevExpress.XtraCharts
         internal IEnumerable<SeriesPoint> SortedPoints()
         {
             if (SeriesPointsSorting == SortingMode.None) return Points;
-            Func<SeriesPoint, object> key = p => SeriesPointsSortingKey == SeriesPointKey.Argument ? (object)p.Argument
+            Func<SeriesPoint, object> key = p => SeriesPointsSortingKey == SeriesPointKey.Argument ? p.Argument
                 : p.Values.Length > (int)SeriesPointsSortingKey - 1 ? p.Values[(int)SeriesPointsSortingKey - 1] : 0d;
             return SeriesPointsSorting == SortingMode.Ascending ? Points.OrderBy(key) : Points.OrderByDescending(key);
         }
@@ -226,7 +226,7 @@ namespace DevExpress.XtraCharts
             {
                 bool pie = Series.Count > 0 && Series[0].IsPie;
                 if (diagram != null && (diagram is SimpleDiagram) == pie) return diagram;
-                return pie ? (Diagram)simpleDiagram : xyDiagram;
+                return pie ? simpleDiagram : xyDiagram;
             }
             set { diagram = value; Invalidate(); }
         }

@@ -574,7 +574,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 case SummaryItemType.Max:
                     var nums = new List<double>();
                     foreach (var v in values) { try { nums.Add(Convert.ToDouble(v, CultureInfo.CurrentCulture)); } catch (Exception) { } }
-                    if (nums.Count == 0) return item.SummaryType == SummaryItemType.Sum ? (object)0d : null;
+                    if (nums.Count == 0) return item.SummaryType == SummaryItemType.Sum ? 0d : null;
                     return item.SummaryType == SummaryItemType.Sum ? nums.Sum() : item.SummaryType == SummaryItemType.Average ? nums.Average()
                          : item.SummaryType == SummaryItemType.Min ? nums.Min() : nums.Max();
                 default: return null;

@@ -299,7 +299,7 @@ namespace DevExpress.XtraReports.UI
             {
                 DataTable t = !string.IsNullOrEmpty(DataMember) && set.Tables.Contains(DataMember) ? set.Tables[DataMember]
                               : set.Tables.Count > 0 ? set.Tables[0] : null;
-                return t == null ? new object[0] : (IList)t.DefaultView;
+                return t == null ? new object[0] : t.DefaultView;
             }
             if (ds is DataTable table) return table.DefaultView;
             if (ds is BindingSource bs) return bs.List;
