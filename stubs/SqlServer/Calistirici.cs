@@ -386,7 +386,7 @@ CREATE TEMP VIEW IF NOT EXISTS SYS_DATABASES AS
                 var p = baglam.Degiskenler[hedefler[i]];
                 object v = sonSatir[i];
                 if (ekle[i] && p.Deger != null && v != null)
-                    v = p.Metin ? (object)(Convert.ToString(p.Deger, CultureInfo.InvariantCulture) + Convert.ToString(v, CultureInfo.InvariantCulture)) : Convert.ToDouble(p.Deger, CultureInfo.InvariantCulture) + Convert.ToDouble(v, CultureInfo.InvariantCulture);
+                    v = p.Metin ? Convert.ToString(p.Deger, CultureInfo.InvariantCulture) + Convert.ToString(v, CultureInfo.InvariantCulture) : Convert.ToDouble(p.Deger, CultureInfo.InvariantCulture) + Convert.ToDouble(v, CultureInfo.InvariantCulture);
                 else if (ekle[i]) v = null;
                 if (v is DateTime dt) v = dt.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
                 p.Deger = v;

@@ -45,7 +45,7 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "LEN", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class Len : SqliteFunction
         {
-            public override object Invoke(object[] args) => Bos(args[0]) ? null : (object)(long)Convert.ToString(args[0], Inv).TrimEnd(' ').Length;
+            public override object Invoke(object[] args) => Bos(args[0]) ? null : (long)Convert.ToString(args[0], Inv).TrimEnd(' ').Length;
         }
 
         [SqliteFunction(Name = "DATALENGTH", Arguments = 1, FuncType = FunctionType.Scalar)]
@@ -57,19 +57,19 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "YEAR", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class Year : SqliteFunction
         {
-            public override object Invoke(object[] args) => Tarih(args[0], out DateTime d) ? (object)(long)d.Year : null;
+            public override object Invoke(object[] args) => Tarih(args[0], out DateTime d) ? (long)d.Year : null;
         }
 
         [SqliteFunction(Name = "MONTH", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class Month : SqliteFunction
         {
-            public override object Invoke(object[] args) => Tarih(args[0], out DateTime d) ? (object)(long)d.Month : null;
+            public override object Invoke(object[] args) => Tarih(args[0], out DateTime d) ? (long)d.Month : null;
         }
 
         [SqliteFunction(Name = "DAY", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class Day : SqliteFunction
         {
-            public override object Invoke(object[] args) => Tarih(args[0], out DateTime d) ? (object)(long)d.Day : null;
+            public override object Invoke(object[] args) => Tarih(args[0], out DateTime d) ? (long)d.Day : null;
         }
 
         static string Parca(object o)
@@ -232,13 +232,13 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "FLOOR", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class Floor : SqliteFunction
         {
-            public override object Invoke(object[] args) => Bos(args[0]) ? null : (object)Math.Floor(Convert.ToDouble(args[0], Inv));
+            public override object Invoke(object[] args) => Bos(args[0]) ? null : Math.Floor(Convert.ToDouble(args[0], Inv));
         }
 
         [SqliteFunction(Name = "CEILING", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class Ceiling : SqliteFunction
         {
-            public override object Invoke(object[] args) => Bos(args[0]) ? null : (object)Math.Ceiling(Convert.ToDouble(args[0], Inv));
+            public override object Invoke(object[] args) => Bos(args[0]) ? null : Math.Ceiling(Convert.ToDouble(args[0], Inv));
         }
 
         [SqliteFunction(Name = "STR", Arguments = -1, FuncType = FunctionType.Scalar)]
@@ -348,7 +348,7 @@ namespace SqlServerStandIn
         {
             if (Bos(args[0]) || !Tarih(args[2], out DateTime d)) return null;
             var degerler = new object[args.Length];
-            degerler[0] = Convert.ToString(args[0], Inv); degerler[1] = Bos(args[1]) ? 0L : (object)(long)Sayi(args[1]);
+            degerler[0] = Convert.ToString(args[0], Inv); degerler[1] = Bos(args[1]) ? 0L : (long)Sayi(args[1]);
             degerler[2] = d.Date.AddDays(1).ToString("yyyy-MM-dd", Inv);
             for (int i = 3; i < args.Length; i++) degerler[i] = Bos(args[i]) ? "" : Convert.ToString(args[i], Inv);
             return Sayi(Oku("SELECT IFNULL(SUM(CASE WHEN sth_tip IN (0,2) AND sth_giris_depo_no=@p1 THEN sth_miktar ELSE 0 END)" +
@@ -497,7 +497,7 @@ namespace SqlServerStandIn
                 if (!Tarih(args[0], out DateTime d)) return null;
                 object v = Oku("SELECT dov_fiyat" + tip + " FROM DOVIZ_KURLARI WHERE dov_no=@p0 AND dov_tarih<@p1 ORDER BY dov_tarih DESC LIMIT 1",
                                doviz, d.Date.AddDays(1).ToString("yyyy-MM-dd", Inv));
-                return v == null ? null : (object)Sayi(v);
+                return v == null ? null : Sayi(v);
             }
         }
 

@@ -356,7 +356,7 @@ namespace SqlServerStandIn
                 case 0x68: // BITN
                     {
                         Bayt(); int n = Bayt();
-                        p.Deger = n == 0 ? null : (object)(Bayt() != 0);
+                        p.Deger = n == 0 ? null : Bayt() != 0;
                         break;
                     }
                 case 0x6D: // FLTN
@@ -400,7 +400,7 @@ namespace SqlServerStandIn
                 case 0x24: // GUID
                     {
                         Bayt(); int n = Bayt();
-                        p.Deger = n == 0 ? null : (object)new Guid(Baytlar(16));
+                        p.Deger = n == 0 ? null : new Guid(Baytlar(16));
                         break;
                     }
                 case 0xE7: case 0xEF: case 0xA7: case 0xAF: // NVARCHAR, NCHAR, BIGVARCHAR, BIGCHAR
