@@ -155,7 +155,7 @@ namespace OtomasyonServisi
             try
             {
                 if (tip == typeof(string)) return v is DateTime dt ? dt.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture) : Convert.ToString(v, CultureInfo.InvariantCulture);
-                if (tip == typeof(DateTime)) return v is DateTime ? v : (object)TarihCoz(Convert.ToString(v, CultureInfo.InvariantCulture));
+                if (tip == typeof(DateTime)) return v is DateTime ? v : TarihCoz(Convert.ToString(v, CultureInfo.InvariantCulture));
                 if (tip == typeof(bool)) return v is string s ? (s == "1" || s.Equals("true", StringComparison.OrdinalIgnoreCase)) : Convert.ToInt64(v) != 0;
                 if (v is string str && str.Trim() == "") return DBNull.Value;
                 return Convert.ChangeType(v, tip, CultureInfo.InvariantCulture);
