@@ -305,8 +305,7 @@ namespace SqlServerStandIn
                 if (tip.Contains("INT")) return (long)Math.Truncate(Convert.ToDouble(v, Inv));
                 if (tip == "FLOAT" || tip == "REAL" || tip == "DECIMAL" || tip == "NUMERIC" || tip.Contains("MONEY"))
                 {
-                    double d = Convert.ToDouble(v is string s ? s.Trim() : v, Inv);
-                    return d;
+                    return Convert.ToDouble(v is string s ? s.Trim() : v, Inv);
                 }
                 return v;
             }
