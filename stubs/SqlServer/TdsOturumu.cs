@@ -89,14 +89,14 @@ namespace SqlServerStandIn
             return ms.ToArray();
         }
 
-        bool TamOku(byte[] b, int n)
+        bool TamOku(byte[] tampon, int n)
         {
-            int o = 0;
-            while (o < n)
+            int okunan = 0;
+            while (okunan < n)
             {
-                int r = akis.Read(b, o, n - o);
+                int r = akis.Read(tampon, okunan, n - okunan);
                 if (r <= 0) return false;
-                o += r;
+                okunan += r;
             }
             return true;
         }
@@ -299,18 +299,18 @@ namespace SqlServerStandIn
     /// <summary>Reads an RPC request body.</summary>
     public class TdsOkuyucu
     {
-        readonly byte[] b;
-        int o;
-        public TdsOkuyucu(byte[] veri, int baslangic) { b = veri; o = baslangic; }
-        public bool Bitti => o >= b.Length;
-        public byte Bak() => b[o];
-        public byte Bayt() => b[o++];
-        public ushort UInt16() { ushort v = BitConverter.ToUInt16(b, o); o += 2; return v; }
-        public int Int32() { int v = BitConverter.ToInt32(b, o); o += 4; return v; }
-        public uint UInt32() { uint v = BitConverter.ToUInt32(b, o); o += 4; return v; }
-        public long Int64() { long v = BitConverter.ToInt64(b, o); o += 8; return v; }
-        public string Unicode(int karakter) { string s = Encoding.Unicode.GetString(b, o, karakter * 2); o += karakter * 2; return s; }
-        public byte[] Baytlar(int n) { var r = new byte[n]; Buffer.BlockCopy(b, o, r, 0, n); o += n; return r; }
+        readonly byte[] tampon;
+        int konum;
+        public TdsOkuyucu(byte[] veri, int baslangic) { tampon = veri; konum = baslangic; }
+        public bool Bitti => konum >= tampon.Length;
+        public byte Bak() => tampon[konum];
+        public byte Bayt() => tampon[konum++];
+        public ushort UInt16() { ushort v = BitConverter.ToUInt16(tampon, konum); konum += 2; return v; }
+        public int Int32() { int v = BitConverter.ToInt32(tampon, konum); konum += 4; return v; }
+        public uint UInt32() { uint v = BitConverter.ToUInt32(tampon, konum); konum += 4; return v; }
+        public long Int64() { long v = BitConverter.ToInt64(tampon, konum); konum += 8; return v; }
+        public string Unicode(int karakter) { string s = Encoding.Unicode.GetString(tampon, konum, karakter * 2); konum += karakter * 2; return s; }
+        public byte[] Baytlar(int n) { var r = new byte[n]; Buffer.BlockCopy(tampon, konum, r, 0, n); konum += n; return r; }
 
         byte[] Plp()
         {
@@ -321,8 +321,8 @@ namespace SqlServerStandIn
             {
                 uint parca = UInt32();
                 if (parca == 0) break;
-                ms.Write(b, o, (int)parca);
-                o += (int)parca;
+                ms.Write(tampon, konum, (int)parca);
+                konum += (int)parca;
             }
             return ms.ToArray();
         }
@@ -480,41 +480,41 @@ namespace SqlServerStandIn
         public byte[] ToArray() => ms.ToArray();
         public void B(byte v) => ms.WriteByte(v);
         public void U16(int v) { ms.WriteByte((byte)v); ms.WriteByte((byte)(v >> 8)); }
-        public void I32(int v) { var b = BitConverter.GetBytes(v); ms.Write(b, 0, 4); }
-        public void I64(long v) { var b = BitConverter.GetBytes(v); ms.Write(b, 0, 8); }
-        public void Baytlar(byte[] b) => ms.Write(b, 0, b.Length);
+        public void I32(int v) { var baytlar = BitConverter.GetBytes(v); ms.Write(baytlar, 0, 4); }
+        public void I64(long v) { var baytlar = BitConverter.GetBytes(v); ms.Write(baytlar, 0, 8); }
+        public void Baytlar(byte[] baytlar) => ms.Write(baytlar, 0, baytlar.Length);
         public void BVarchar(string s) { s = s ?? ""; B((byte)s.Length); Baytlar(Encoding.Unicode.GetBytes(s)); }
         public void USVarchar(string s) { s = s ?? ""; U16(s.Length); Baytlar(Encoding.Unicode.GetBytes(s)); }
 
-        byte[] Parca(Action<TdsYazici> a) { var t = new TdsYazici(); a(t); return t.ToArray(); }
+        byte[] Parca(Action<TdsYazici> yaz) { var t = new TdsYazici(); yaz(t); return t.ToArray(); }
 
         public void EnvChangeMetin(byte tip, string yeni, string eski)
         {
-            var g = Parca(t => { t.B(tip); t.BVarchar(yeni); t.BVarchar(eski); });
-            B(0xE3); U16(g.Length); Baytlar(g);
+            var govde = Parca(t => { t.B(tip); t.BVarchar(yeni); t.BVarchar(eski); });
+            B(0xE3); U16(govde.Length); Baytlar(govde);
         }
 
         public void EnvChangeBayt(byte tip, byte[] yeni, byte[] eski)
         {
-            var g = Parca(t => { t.B(tip); t.B((byte)yeni.Length); t.Baytlar(yeni); t.B((byte)eski.Length); t.Baytlar(eski); });
-            B(0xE3); U16(g.Length); Baytlar(g);
+            var govde = Parca(t => { t.B(tip); t.B((byte)yeni.Length); t.Baytlar(yeni); t.B((byte)eski.Length); t.Baytlar(eski); });
+            B(0xE3); U16(govde.Length); Baytlar(govde);
         }
 
         public void LoginAck()
         {
-            var g = Parca(t =>
+            var govde = Parca(t =>
             {
                 t.B(1);
                 t.Baytlar(new byte[] { 0x74, 0x00, 0x00, 0x04 });
                 t.BVarchar("Microsoft SQL Server");
                 t.Baytlar(new byte[] { 11, 0, 0x0B, 0xB8 });
             });
-            B(0xAD); U16(g.Length); Baytlar(g);
+            B(0xAD); U16(govde.Length); Baytlar(govde);
         }
 
         void Mesaj(byte token, int no, string metin, byte sinif)
         {
-            var g = Parca(t =>
+            var govde = Parca(t =>
             {
                 t.I32(no); t.B(1); t.B(sinif);
                 t.USVarchar(metin);
@@ -522,7 +522,7 @@ namespace SqlServerStandIn
                 t.BVarchar("");
                 t.I32(1);
             });
-            B(token); U16(g.Length); Baytlar(g);
+            B(token); U16(govde.Length); Baytlar(govde);
         }
 
         public void Hata(int no, string metin, byte sinif) => Mesaj(0xAA, no, metin, sinif);
