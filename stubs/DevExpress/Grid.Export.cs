@@ -288,37 +288,37 @@ namespace DevExpress.XtraGrid
             using (var fs = new FileStream(path, FileMode.Create))
             {
                 var offsets = new List<long>();
-                Action<string> w = s => { var b = Encoding.ASCII.GetBytes(s); fs.Write(b, 0, b.Length); };
+                Action<string> write = s => { var bytes = Encoding.ASCII.GetBytes(s); fs.Write(bytes, 0, bytes.Length); };
                 int n = pages.Count;
                 // objects: 1 catalog, 2 pages, then per page: page, content, image
-                w("%PDF-1.4\n");
-                offsets.Add(fs.Position); w("1 0 obj << /Type /Catalog /Pages 2 0 R >> endobj\n");
+                write("%PDF-1.4\n");
+                offsets.Add(fs.Position); write("1 0 obj << /Type /Catalog /Pages 2 0 R >> endobj\n");
                 var kids = new StringBuilder();
                 for (int i = 0; i < n; i++) kids.Append(3 + i * 3).Append(" 0 R ");
-                offsets.Add(fs.Position); w("2 0 obj << /Type /Pages /Kids [" + kids + "] /Count " + n + " >> endobj\n");
+                offsets.Add(fs.Position); write("2 0 obj << /Type /Pages /Kids [" + kids + "] /Count " + n + " >> endobj\n");
                 for (int i = 0; i < n; i++)
                 {
                     var img = pages[i];
                     float wpt = img.Width / img.HorizontalResolution * 72f, hpt = img.Height / img.VerticalResolution * 72f;
-                    string W = wpt.ToString("0.##", CultureInfo.InvariantCulture), Hh = hpt.ToString("0.##", CultureInfo.InvariantCulture);
+                    string widthText = wpt.ToString("0.##", CultureInfo.InvariantCulture), heightText = hpt.ToString("0.##", CultureInfo.InvariantCulture);
                     int pageObj = 3 + i * 3, contentObj = pageObj + 1, imageObj = pageObj + 2;
                     offsets.Add(fs.Position);
-                    w(pageObj + " 0 obj << /Type /Page /Parent 2 0 R /MediaBox [0 0 " + W + " " + Hh + "] /Resources << /XObject << /Im" + i + " " + imageObj + " 0 R >> >> /Contents " + contentObj + " 0 R >> endobj\n");
-                    string content = "q " + W + " 0 0 " + Hh + " 0 0 cm /Im" + i + " Do Q";
+                    write(pageObj + " 0 obj << /Type /Page /Parent 2 0 R /MediaBox [0 0 " + widthText + " " + heightText + "] /Resources << /XObject << /Im" + i + " " + imageObj + " 0 R >> >> /Contents " + contentObj + " 0 R >> endobj\n");
+                    string content = "q " + widthText + " 0 0 " + heightText + " 0 0 cm /Im" + i + " Do Q";
                     offsets.Add(fs.Position);
-                    w(contentObj + " 0 obj << /Length " + content.Length + " >> stream\n" + content + "\nendstream endobj\n");
+                    write(contentObj + " 0 obj << /Length " + content.Length + " >> stream\n" + content + "\nendstream endobj\n");
                     byte[] jpg;
                     using (var ms = new MemoryStream()) { img.Save(ms, ImageFormat.Jpeg); jpg = ms.ToArray(); }
                     offsets.Add(fs.Position);
-                    w(imageObj + " 0 obj << /Type /XObject /Subtype /Image /Width " + img.Width + " /Height " + img.Height + " /ColorSpace /DeviceRGB /BitsPerComponent 8 /Filter /DCTDecode /Length " + jpg.Length + " >> stream\n");
+                    write(imageObj + " 0 obj << /Type /XObject /Subtype /Image /Width " + img.Width + " /Height " + img.Height + " /ColorSpace /DeviceRGB /BitsPerComponent 8 /Filter /DCTDecode /Length " + jpg.Length + " >> stream\n");
                     fs.Write(jpg, 0, jpg.Length);
-                    w("\nendstream endobj\n");
+                    write("\nendstream endobj\n");
                 }
                 long xref = fs.Position;
                 var sb = new StringBuilder("xref\n0 " + (offsets.Count + 1) + "\n0000000000 65535 f \n");
                 foreach (var o in offsets) sb.Append(o.ToString("0000000000")).Append(" 00000 n \n");
                 sb.Append("trailer << /Size " + (offsets.Count + 1) + " /Root 1 0 R >>\nstartxref\n" + xref + "\n%%EOF\n");
-                w(sb.ToString());
+                write(sb.ToString());
             }
             foreach (var p in pages) p.Dispose();
         }
