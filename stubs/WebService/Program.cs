@@ -129,7 +129,7 @@ namespace OtomasyonServisi
         public override void SendResponseFromMemory(byte[] data, int length) { cikti.Write(data, 0, length); }
         public override void SendResponseFromFile(string filename, long offset, long length)
         {
-            using (var f = File.OpenRead(filename)) { f.Seek(offset, SeekOrigin.Begin); var b = new byte[length]; int n = f.Read(b, 0, b.Length); cikti.Write(b, 0, n); }
+            using (var f = File.OpenRead(filename)) { f.Seek(offset, SeekOrigin.Begin); var tampon = new byte[length]; int n = f.Read(tampon, 0, tampon.Length); cikti.Write(tampon, 0, n); }
         }
         public override void SendResponseFromFile(IntPtr handle, long offset, long length) { }
         public override void FlushResponse(bool finalFlush)
@@ -152,12 +152,12 @@ namespace OtomasyonServisi
                 var r = ctx.Response;
                 r.StatusCode = durum;
                 r.StatusDescription = durumAciklama ?? "";
-                foreach (var b in basliklar)
+                foreach (var baslik in basliklar)
                 {
-                    string ad = b.Key.ToLowerInvariant();
+                    string ad = baslik.Key.ToLowerInvariant();
                     if (ad == "content-length" || ad == "transfer-encoding" || ad == "connection" || ad == "keep-alive" || ad == "server" || ad == "date") continue;
-                    if (ad == "content-type") { r.ContentType = b.Value; continue; }
-                    try { r.AddHeader(b.Key, b.Value); } catch { }
+                    if (ad == "content-type") { r.ContentType = baslik.Value; continue; }
+                    try { r.AddHeader(baslik.Key, baslik.Value); } catch { }
                 }
                 byte[] veri = cikti.ToArray();
                 r.ContentLength64 = veri.Length;
