@@ -266,7 +266,7 @@ namespace DevExpress.XtraCharts
                 float ly = area.Y;
                 foreach (var l in legend)
                 {
-                    using (var b = new SolidBrush(l.Value)) g.FillRectangle(b, area.Right - lw, ly + 3, 10, 10);
+                    using (var brush = new SolidBrush(l.Value)) g.FillRectangle(brush, area.Right - lw, ly + 3, 10, 10);
                     g.DrawString(l.Key ?? "", Font, Brushes.Black, new RectangleF(area.Right - lw + 14, ly, lw - 14, Font.Height + 2), new StringFormat { Trimming = StringTrimming.EllipsisCharacter, FormatFlags = StringFormatFlags.NoWrap });
                     ly += Font.Height + 3;
                     if (ly > area.Bottom) break;
@@ -288,7 +288,7 @@ namespace DevExpress.XtraCharts
             for (int i = 0; i < pts.Count; i++)
             {
                 float sweep = (float)(Math.Max(0, pts[i].Value) / total * 360);
-                using (var b = new SolidBrush(Palette[i % Palette.Length])) g.FillPie(b, r.X, r.Y, r.Width, r.Height, start, sweep);
+                using (var brush = new SolidBrush(Palette[i % Palette.Length])) g.FillPie(brush, r.X, r.Y, r.Width, r.Height, start, sweep);
                 if (s.LabelsVisibility != DefaultBoolean.False && sweep > 8)
                 {
                     double mid = (start + sweep / 2) * Math.PI / 180;
@@ -302,7 +302,7 @@ namespace DevExpress.XtraCharts
             if (s.ViewType == ViewType.Doughnut)
             {
                 float h = d * 0.5f;
-                using (var b = new SolidBrush(BackColor)) g.FillEllipse(b, r.X + (d - h) / 2, r.Y + (d - h) / 2, h, h);
+                using (var brush = new SolidBrush(BackColor)) g.FillEllipse(brush, r.X + (d - h) / 2, r.Y + (d - h) / 2, h, h);
             }
         }
 
@@ -349,7 +349,7 @@ namespace DevExpress.XtraCharts
                     float h = (float)(v / max) * plot.Height;
                     float bx = stacked ? x0 + slot * 0.2f : x0 + slot * 0.1f + si * bw;
                     float by = stacked ? baseY - h : plot.Bottom - h;
-                    using (var b = new SolidBrush(SeriesColor(s, series.IndexOf(s)))) g.FillRectangle(b, bx, by, bw, h);
+                    using (var brush = new SolidBrush(SeriesColor(s, series.IndexOf(s)))) g.FillRectangle(brush, bx, by, bw, h);
                     if (stacked) baseY -= h;
                 }
                 g.DrawString(args[ai], Font, Brushes.Black, new RectangleF(x0, plot.Bottom + 2, slot, labelH), labelFormat);

@@ -65,7 +65,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnPaint(e);
             var cap = new Rectangle(0, 0, Width - 1, CaptionHeight);
-            using (var b = new SolidBrush(SystemColors.ControlDark)) e.Graphics.FillRectangle(b, cap);
+            using (var brush = new SolidBrush(SystemColors.ControlDark)) e.Graphics.FillRectangle(brush, cap);
             TextRenderer.DrawText(e.Graphics, Text ?? "", Font, new Rectangle(4, 0, Width - 8, CaptionHeight),
                 SystemColors.ControlLightLight, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
             e.Graphics.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);

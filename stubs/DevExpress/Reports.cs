@@ -54,8 +54,8 @@ namespace DevExpress.XtraReports.UI
     {
         readonly List<XRBinding> list = new List<XRBinding>();
         public void Add(XRBinding binding) => list.Add(binding);
-        public XRBinding Add(string propertyName, object dataSource, string dataMember) { var b = new XRBinding(propertyName, dataSource, dataMember); list.Add(b); return b; }
-        public XRBinding Add(string propertyName, object dataSource, string dataMember, string formatString) { var b = new XRBinding(propertyName, dataSource, dataMember, formatString); list.Add(b); return b; }
+        public XRBinding Add(string propertyName, object dataSource, string dataMember) { var binding = new XRBinding(propertyName, dataSource, dataMember); list.Add(binding); return binding; }
+        public XRBinding Add(string propertyName, object dataSource, string dataMember, string formatString) { var binding = new XRBinding(propertyName, dataSource, dataMember, formatString); list.Add(binding); return binding; }
         public void Clear() => list.Clear();
         public int Count => list.Count;
         public XRBinding this[string propertyName] => list.Find(b => string.Equals(b.PropertyName, propertyName, StringComparison.OrdinalIgnoreCase));
@@ -451,7 +451,7 @@ namespace DevExpress.XtraReports.UI
         void DrawControl(XRControl c, RectangleF rIn, RectangleF r, object row)
         {
             ApplyBindings(c, row, out string text);
-            if (c.BackColor.A > 0 && !(c is XRLine)) using (var b = new SolidBrush(c.BackColor)) g.FillRectangle(b, r);
+            if (c.BackColor.A > 0 && !(c is XRLine)) using (var brush = new SolidBrush(c.BackColor)) g.FillRectangle(brush, r);
             Color fore = c.ForeColor.A > 0 ? c.ForeColor : Color.Black;
             using (Font font = PxFont(c.Font ?? report.Font ?? SystemFonts.DefaultFont))
             {
@@ -557,18 +557,18 @@ namespace DevExpress.XtraReports.UI
         void ApplyBindings(XRControl c, object row, out string text)
         {
             text = c.Text;
-            foreach (var b in c.DataBindings)
+            foreach (var binding in c.DataBindings)
             {
-                object v = FieldValue(b.DataSource ?? row, row, b.DataMember);
-                if (string.Equals(b.PropertyName, "Text", StringComparison.OrdinalIgnoreCase))
+                object v = FieldValue(binding.DataSource ?? row, row, binding.DataMember);
+                if (string.Equals(binding.PropertyName, "Text", StringComparison.OrdinalIgnoreCase))
                 {
                     if (v == null || v is DBNull) text = "";
-                    else if (!string.IsNullOrEmpty(b.FormatString)) text = b.FormatString.Contains("{0") ? string.Format(b.FormatString, v) : string.Format("{0:" + b.FormatString + "}", v);
+                    else if (!string.IsNullOrEmpty(binding.FormatString)) text = binding.FormatString.Contains("{0") ? string.Format(binding.FormatString, v) : string.Format("{0:" + binding.FormatString + "}", v);
                     else text = Convert.ToString(v);
                 }
                 else
                 {
-                    var prop = TypeDescriptor.GetProperties(c)[b.PropertyName];
+                    var prop = TypeDescriptor.GetProperties(c)[binding.PropertyName];
                     if (prop != null && !prop.IsReadOnly && v != null && !(v is DBNull))
                     {
                         try { prop.SetValue(c, prop.PropertyType.IsInstanceOfType(v) ? v : Convert.ChangeType(v, prop.PropertyType)); } catch (Exception) { }
