@@ -506,8 +506,8 @@ namespace WS
                 {
                     // Formats the stored date to its day and parses it back, which drops the time
                     // part. For example 2014-03-05 17:42 is sent as 2014-03-05 00:00.
-                    String str4 = String.Format("{0:yyyy-MM-dd}", dr1["TARIH"]);
-                    DateTime dtime2 = DateTime.Parse(str4);
+                    String tarihMetni = String.Format("{0:yyyy-MM-dd}", dr1["TARIH"]);
+                    DateTime tarih = DateTime.Parse(tarihMetni);
 
                     // A single web call is made per count row, and it throws if EVRAKSIRA,
                     // DEPOKODU, SAYIMNO or LOTNO do not parse as integers. The throw ends the
@@ -518,7 +518,7 @@ namespace WS
                         int.Parse(dr1["EVRAKSIRA"].ToString()),
                         int.Parse(dr1["DEPOKODU"].ToString()),
                         int.Parse(SAYIMNO),
-                        dtime2,
+                        tarih,
                         dr1["BARKOD"].ToString(),
                         dr1["STOKKODU"].ToString(),
                         dr1["PARTIKODU"].ToString(),
@@ -576,11 +576,11 @@ namespace WS
                 int index = 0;
                 while (dr1.Read())
                 {
-                    String str4 = String.Format("{0:yyyy-MM-dd}", dr1["TARIH"]);
-                    DateTime dtime2 = DateTime.Parse(str4);
-                    String str6 = dr1["BELGENO"].ToString();
-                    String str11 = dr1["MUSTERIKODU"].ToString();
-                    String str12 = dr1["STOKKODU"].ToString();
+                    String tarihMetni = String.Format("{0:yyyy-MM-dd}", dr1["TARIH"]);
+                    DateTime tarih = DateTime.Parse(tarihMetni);
+                    String belgeno = dr1["BELGENO"].ToString();
+                    String carikodu = dr1["MUSTERIKODU"].ToString();
+                    String stokkodu = dr1["STOKKODU"].ToString();
                     double fiyat = double.Parse(dr1["FIYAT"].ToString());
                     double miktar = double.Parse(dr1["MIKTAR"].ToString());
                     double aratoplam = double.Parse(dr1["ARATOPLAM"].ToString());
@@ -616,7 +616,7 @@ namespace WS
                         int[] sonuc = ws.StokHarKaydetIrsaliyeVeDATAgirlikli(
                             frmServerGiris.kullaniciAdi,
                             frmServerGiris.sifre,
-                            EVRAKSERI, int.Parse(EVRAKSIRA), dtime2, str6, index, dtime2, "", str11, str12, fiyat, miktar,
+                            EVRAKSERI, int.Parse(EVRAKSIRA), tarih, belgeno, index, tarih, "", carikodu, stokkodu, fiyat, miktar,
                             1, aratoplam, iskonto1, iskonto2, iskonto3, iskonto4, 0, 0, kdvorani, kdvtoplam, ACIKLAMA, "",
                             HEDEFDEPOKODU, DEPOKODU, DOVIZTIPI, 0, "", ADRESNO,
                             SIPGUID, SSIPGUID,
