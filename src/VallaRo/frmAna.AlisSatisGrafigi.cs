@@ -66,10 +66,10 @@ namespace VallaRo
                     // about which year is meant.
                     conn.Open();
 
-                    string str1 = "";
-                    string str2 = "";
-                    str1 = String.Format("{0:yyyy-MM-dd 00:00:00}", dataStart);
-                    str2 = String.Format("{0:yyyy-MM-dd 23:59:00}", dataEnd);
+                    string tarihBaslangici = "";
+                    string tarihBitisi = "";
+                    tarihBaslangici = String.Format("{0:yyyy-MM-dd 00:00:00}", dataStart);
+                    tarihBitisi = String.Format("{0:yyyy-MM-dd 23:59:00}", dataEnd);
                     // Each SELECT sums without GROUP BY, so it always returns exactly one row,
                     // even for a month with no invoices. ISNULL turns that empty sum into 0, so
                     // the reader always yields twelve rows. UNION would merge identical rows, but
