@@ -157,8 +157,8 @@ namespace WS
             // first ';'. For example, "3;Merkez" gives warehouse 3. A text with no leading number
             // makes Int32.Parse throw.
             string[] ayir = cmbDepo.Text.Split(';');
-            string str1 = ayir[0];
-            islemYapilanDepoNo = Int32.Parse(str1);
+            string depoNo = ayir[0];
+            islemYapilanDepoNo = Int32.Parse(depoNo);
         }
 
         private void btnEvrakMasterSec_Click(object sender, EventArgs e)
@@ -186,11 +186,11 @@ namespace WS
             // The warehouse is parsed again here with a fallback of 1, so an unparsable combo text
             // loads warehouse 1 instead of throwing.
             string[] ayir = cmbDepo.Text.Split(';');
-            string str1 = "1";
+            string depoNo = "1";
             try
             {
-                str1 = ayir[0];
-                islemYapilanDepoNo = Int32.Parse(str1);
+                depoNo = ayir[0];
+                islemYapilanDepoNo = Int32.Parse(depoNo);
             }
             catch
             {
