@@ -160,9 +160,9 @@ namespace WS
         private void cmbDepo_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             string[] arrText = cmbDepo.Text.Split(';');
-            string str = arrText[0];
+            string depoNo = arrText[0];
             // Convert.ToInt32 throws when the text before ';' is not a number.
-            islemYapilanDepoNo = Convert.ToInt32(str);
+            islemYapilanDepoNo = Convert.ToInt32(depoNo);
         }
 
         private void btnEvrakMasterSec_Click(object sender, EventArgs e)
@@ -184,11 +184,11 @@ namespace WS
             DataSet ds = new DataSet();
             string[] arrText = cmbDepo.Text.Split(';');
             // If the warehouse text cannot be parsed, warehouse 1 is used.
-            string str = "1";
+            string depoNo = "1";
             try
             {
-                str = arrText[0];
-                islemYapilanDepoNo = Convert.ToInt32(str);
+                depoNo = arrText[0];
+                islemYapilanDepoNo = Convert.ToInt32(depoNo);
             }
             catch
             {
