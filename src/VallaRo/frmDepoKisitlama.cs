@@ -292,15 +292,15 @@ namespace VallaRo
                 this.lvListeKullanicilar.Items.Clear();
                 while (reader.Read())
                 {
-                    ListViewItem item2 = new ListViewItem();
-                    item2.Text = reader["ID"].ToString();
-                    item2.SubItems.Add(reader["KULLANICIADI"].ToString());
+                    ListViewItem item = new ListViewItem();
+                    item.Text = reader["ID"].ToString();
+                    item.SubItems.Add(reader["KULLANICIADI"].ToString());
                     // Runs one more query and connection per listed row, so refreshing the list
                     // costs one extra round trip for every saved restriction.
-                    item2.SubItems.Add(this.mikroKullaniciAdiNe(reader["KULLANICIADI"].ToString()));
-                    item2.SubItems.Add(reader["EVRAKTIPI"].ToString());
-                    item2.SubItems.Add(reader["DEPOKODLARI"].ToString());
-                    this.lvListeKullanicilar.Items.Add(item2);
+                    item.SubItems.Add(this.mikroKullaniciAdiNe(reader["KULLANICIADI"].ToString()));
+                    item.SubItems.Add(reader["EVRAKTIPI"].ToString());
+                    item.SubItems.Add(reader["DEPOKODLARI"].ToString());
+                    this.lvListeKullanicilar.Items.Add(item);
                 }
                 reader.Close();
                 selectConnection.Close();
@@ -320,8 +320,7 @@ namespace VallaRo
                 {
                     // Column 0 holds the ID of the restriction row, so this is the key passed to
                     // DepoKisitSil.
-                    string text = this.lvListeKullanicilar.Items[i].SubItems[0].Text;
-                    this.secilenSatirID = text;
+                    this.secilenSatirID = this.lvListeKullanicilar.Items[i].SubItems[0].Text;
                     this.btnTerminalSil.Enabled = true;
                 }
             }
@@ -342,14 +341,14 @@ namespace VallaRo
                 SqlCommand command = new SqlCommand("SELECT User_LongName AS KULLANICIADI FROM MikroDesktop..KULLANICILAR where User_no=@id", selectConnection);
                 command.Parameters.AddWithValue("@id", (object)id ?? DBNull.Value);
                 SqlDataReader reader = command.ExecuteReader();
-                string str = "";
+                string kullaniciAdi = "";
                 if (reader.Read())
                 {
-                    str = reader["KULLANICIADI"].ToString();
+                    kullaniciAdi = reader["KULLANICIADI"].ToString();
                 }
                 reader.Close();
                 selectConnection.Close();
-                return str;
+                return kullaniciAdi;
             }
             catch
             {
