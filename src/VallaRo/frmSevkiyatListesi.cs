@@ -331,12 +331,12 @@ namespace VallaRo
         /// </summary>
         private void sicilNoDoldur()
         {
-            string str = "select DISTINCT cari_sicil_no from CARI_HESAPLAR WHERE cari_sicil_no<>'' ORDER BY cari_sicil_no ASC";
+            string sql = "select DISTINCT cari_sicil_no from CARI_HESAPLAR WHERE cari_sicil_no<>'' ORDER BY cari_sicil_no ASC";
             SqlConnection conn = new SqlConnection(WS.frmServerGiris.connString);
             try
             {
                 conn.Open();
-                SqlCommand myCommand = new SqlCommand(str, conn);
+                SqlCommand myCommand = new SqlCommand(sql, conn);
                 SqlDataReader myReader;
                 myReader = myCommand.ExecuteReader();
                 
