@@ -264,13 +264,13 @@ namespace WS
             txtEvrakSeri.Text = evrakSeri;
 
 
-            int num = 0;
+            int evrakSira = 0;
             if (sth_evrakno_sira == "")
-                num = ws.SonStokHarEvrakNoDeposuz(txtEvrakSeri.Text, gelenCins, gelenTip, gelenEvrakTip);
+                evrakSira = ws.SonStokHarEvrakNoDeposuz(txtEvrakSeri.Text, gelenCins, gelenTip, gelenEvrakTip);
             else
-                num = int.Parse(sth_evrakno_sira);
+                evrakSira = int.Parse(sth_evrakno_sira);
 
-            txtEvrakSira.Text = num.ToString();
+            txtEvrakSira.Text = evrakSira.ToString();
             string[] param = new string[2];
             if (gelenEvrakSira.Contains(';'))
             {
@@ -491,21 +491,21 @@ namespace WS
             {
                 return;
             }
-            int num = 0;
-            num = int.Parse(txtEvrakSira.Text);
+            int evrakSira = 0;
+            evrakSira = int.Parse(txtEvrakSira.Text);
 
-            num--;
-            if (num < 0) num = 1;
-            txtEvrakSira.Text = num.ToString();
+            evrakSira--;
+            if (evrakSira < 0) evrakSira = 1;
+            txtEvrakSira.Text = evrakSira.ToString();
 
             EvrakDetayYukle(gelen_sth_tip, gelen_sth_cins);
             yeniEvrakmi = false;
         }
         private void btnYeniFis_Click(object sender, EventArgs e)
         {
-            int num = 0;
-            num = ws.SonStokHarEvrakNoDeposuz(txtEvrakSeri.Text, gelenCins, gelenTip, gelenEvrakTip);
-            txtEvrakSira.Text = num.ToString();
+            int evrakSira = 0;
+            evrakSira = ws.SonStokHarEvrakNoDeposuz(txtEvrakSeri.Text, gelenCins, gelenTip, gelenEvrakTip);
+            txtEvrakSira.Text = evrakSira.ToString();
             EvrakUstBilgiKilitAc();
         }
         private void btnFisNoIleri_Click(object sender, EventArgs e)
@@ -514,10 +514,10 @@ namespace WS
             {
                 return;
             }
-            int num = 0;
-            num = int.Parse(txtEvrakSira.Text);
-            num++;
-            txtEvrakSira.Text = num.ToString();
+            int evrakSira = 0;
+            evrakSira = int.Parse(txtEvrakSira.Text);
+            evrakSira++;
+            txtEvrakSira.Text = evrakSira.ToString();
             EvrakDetayYukle(gelen_sth_tip, gelen_sth_cins);
             yeniEvrakmi = false;
         }
