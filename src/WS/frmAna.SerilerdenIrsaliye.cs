@@ -567,7 +567,7 @@ namespace WS
                         string URETIMID = "";
                         string ACIKLAMADETAY = Guid.NewGuid().ToString();
 
-                        string[] str;
+                        string[] kayitSonucu;
                         // URETIMID is set to "" just above, so this branch always runs here and
                         // the project variants are never reached.
                         if (URETIMID == "")
@@ -576,17 +576,17 @@ namespace WS
                             // at the moment they are passed. The VAT rate and the quantity are
                             // passed unconverted. The stock movement GUID and ACIKLAMADETAY tie
                             // this line to the address records written below.
-                            str = ws.StokHarKaydetIrsaliyeVeDAT(frmServerGiris.kullaniciAdi, frmServerGiris.sifre, evrakSeri, sth_evrakno_sira, tarih, sth_belge_no, IrsStokPntr, belgeTarih, sth_plasiyer_kodu, sth_cari_kodu, sth_stok_kod, sth_fiyat * sth_har_doviz_kuru_dgr, irsalikMiktar, birimPntr, sth_tutar * sth_har_doviz_kuru_dgr, sth_iskonto_tutar1 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar2 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar3 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar4 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar5 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar6 * sth_har_doviz_kuru_dgr, sth_vergi_orani, sth_vergi * sth_har_doviz_kuru_dgr, sth_musteri_kodu, sth_proje_kodu, depoNo, depoNo, faturaDovizi, birimPntr1, sth_alt_doviz_kuru, sth_miktar_carpan1, siparisId, siparisSatirIndex, sth_parti_kodu, sth_lot_no, alimTuru, sth_seri_no, ACIKLAMADETAY, STOK_HAREKET_GUID, sth_stok_har_tip, sth_stok_har_cins, sth_stok_har_evrak_tip, sth_stok_har_normal_iade, 16);
+                            kayitSonucu = ws.StokHarKaydetIrsaliyeVeDAT(frmServerGiris.kullaniciAdi, frmServerGiris.sifre, evrakSeri, sth_evrakno_sira, tarih, sth_belge_no, IrsStokPntr, belgeTarih, sth_plasiyer_kodu, sth_cari_kodu, sth_stok_kod, sth_fiyat * sth_har_doviz_kuru_dgr, irsalikMiktar, birimPntr, sth_tutar * sth_har_doviz_kuru_dgr, sth_iskonto_tutar1 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar2 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar3 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar4 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar5 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar6 * sth_har_doviz_kuru_dgr, sth_vergi_orani, sth_vergi * sth_har_doviz_kuru_dgr, sth_musteri_kodu, sth_proje_kodu, depoNo, depoNo, faturaDovizi, birimPntr1, sth_alt_doviz_kuru, sth_miktar_carpan1, siparisId, siparisSatirIndex, sth_parti_kodu, sth_lot_no, alimTuru, sth_seri_no, ACIKLAMADETAY, STOK_HAREKET_GUID, sth_stok_har_tip, sth_stok_har_cins, sth_stok_har_evrak_tip, sth_stok_har_normal_iade, 16);
                         }
                         else
                         {
-                            str = ws.StokHarKaydetIrsaliyeVeDATWithProject(frmServerGiris.kullaniciAdi, frmServerGiris.sifre, evrakSeri, sth_evrakno_sira, tarih, sth_belge_no, IrsStokPntr, belgeTarih, sth_plasiyer_kodu, sth_cari_kodu, sth_stok_kod, sth_fiyat * sth_har_doviz_kuru_dgr, irsalikMiktar, birimPntr, sth_tutar * sth_har_doviz_kuru_dgr, sth_iskonto_tutar1 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar2 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar3 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar4 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar5 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar6 * sth_har_doviz_kuru_dgr, sth_vergi_orani, sth_vergi * sth_har_doviz_kuru_dgr, sth_musteri_kodu, sth_proje_kodu, depoNo, depoNo, faturaDovizi, birimPntr1, sth_alt_doviz_kuru, sth_miktar_carpan1, siparisId, siparisSatirIndex, sth_parti_kodu, sth_lot_no, alimTuru, sth_seri_no, ACIKLAMADETAY, STOK_HAREKET_GUID, sth_stok_har_tip, sth_stok_har_cins, sth_stok_har_evrak_tip, sth_stok_har_normal_iade, 16, "", URETIMID);
+                            kayitSonucu = ws.StokHarKaydetIrsaliyeVeDATWithProject(frmServerGiris.kullaniciAdi, frmServerGiris.sifre, evrakSeri, sth_evrakno_sira, tarih, sth_belge_no, IrsStokPntr, belgeTarih, sth_plasiyer_kodu, sth_cari_kodu, sth_stok_kod, sth_fiyat * sth_har_doviz_kuru_dgr, irsalikMiktar, birimPntr, sth_tutar * sth_har_doviz_kuru_dgr, sth_iskonto_tutar1 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar2 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar3 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar4 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar5 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar6 * sth_har_doviz_kuru_dgr, sth_vergi_orani, sth_vergi * sth_har_doviz_kuru_dgr, sth_musteri_kodu, sth_proje_kodu, depoNo, depoNo, faturaDovizi, birimPntr1, sth_alt_doviz_kuru, sth_miktar_carpan1, siparisId, siparisSatirIndex, sth_parti_kodu, sth_lot_no, alimTuru, sth_seri_no, ACIKLAMADETAY, STOK_HAREKET_GUID, sth_stok_har_tip, sth_stok_har_cins, sth_stok_har_evrak_tip, sth_stok_har_normal_iade, 16, "", URETIMID);
                         }
                         ws.sqlCalistir(frmServerGiris.kullaniciAdi, frmServerGiris.sifre, "DELETE FROM SIPARISLER_OZET where so_Tipi IS NULL");
 
-                        // A value of "-1" in str[1] means the line was not saved. str[0] and
-                        // str[1] are passed on as the saved line's references.
-                        if (str[1] != "-1")
+                        // A value of "-1" in kayitSonucu[1] means the line was not saved. kayitSonucu[0]
+                        // and kayitSonucu[1] are passed on as the saved line's references.
+                        if (kayitSonucu[1] != "-1")
                         {
 
                             if (eximKodu != "")
@@ -604,7 +604,7 @@ namespace WS
                         }
 
                         int adetEkle = 1;
-                        if (str[1] != "-1")
+                        if (kayitSonucu[1] != "-1")
                         {
                             string sth_create_user = kullaniciId.ToString();
                             string sth_lastup_user = kullaniciId.ToString();
@@ -635,13 +635,13 @@ namespace WS
                                     // The boolean results of the address and serial calls are not
                                     // acted on, so a failure here does not stop the batch or keep
                                     // it pending.
-                                    if (!ws.AdresYerlesimKaydetKolili(sth_create_user, sth_lastup_user, evrakSeri, sth_evrakno_sira, tarih, System.DateTime.Now, System.DateTime.Now, depoNo, sth_stok_kod, sth_parti_kodu, sth_lot_no, sth_seri_no, irsalikMiktar, str[1], str[0], sth_barkod, koliNo, ACIKLAMADETAY, STOK_HAREKET_GUID, hareketTipi, girisCikis, normalIade, 1, adetEkle, seri, sipEvrakSeri + "-" + sipEvrakSira.ToString()))
+                                    if (!ws.AdresYerlesimKaydetKolili(sth_create_user, sth_lastup_user, evrakSeri, sth_evrakno_sira, tarih, System.DateTime.Now, System.DateTime.Now, depoNo, sth_stok_kod, sth_parti_kodu, sth_lot_no, sth_seri_no, irsalikMiktar, kayitSonucu[1], kayitSonucu[0], sth_barkod, koliNo, ACIKLAMADETAY, STOK_HAREKET_GUID, hareketTipi, girisCikis, normalIade, 1, adetEkle, seri, sipEvrakSeri + "-" + sipEvrakSira.ToString()))
                                     {
                                     }
                                 }
                                 else
                                 {
-                                    if (!ws.AdresYerlesimKaydetWithProjectKolili(sth_create_user, sth_lastup_user, evrakSeri, sth_evrakno_sira, tarih, System.DateTime.Now, System.DateTime.Now, depoNo, sth_stok_kod, sth_parti_kodu, sth_lot_no, sth_seri_no, irsalikMiktar, str[1], str[0], sth_barkod, koliNo, ACIKLAMADETAY, STOK_HAREKET_GUID, hareketTipi, girisCikis, normalIade, 1, adetEkle, seri, URETIMID, sipEvrakSeri + "-" + sipEvrakSira.ToString()))
+                                    if (!ws.AdresYerlesimKaydetWithProjectKolili(sth_create_user, sth_lastup_user, evrakSeri, sth_evrakno_sira, tarih, System.DateTime.Now, System.DateTime.Now, depoNo, sth_stok_kod, sth_parti_kodu, sth_lot_no, sth_seri_no, irsalikMiktar, kayitSonucu[1], kayitSonucu[0], sth_barkod, koliNo, ACIKLAMADETAY, STOK_HAREKET_GUID, hareketTipi, girisCikis, normalIade, 1, adetEkle, seri, URETIMID, sipEvrakSeri + "-" + sipEvrakSira.ToString()))
                                     {
 
                                     }
@@ -651,20 +651,20 @@ namespace WS
                             if (detayTakip == 3)
                             {
                                 string refGuid = Guid.NewGuid().ToString().ToUpper();
-                                if (!ws.SeriHareketAktarKaydet(sth_stok_kod, seri, str[0].ToString(), "0"))
+                                if (!ws.SeriHareketAktarKaydet(sth_stok_kod, seri, kayitSonucu[0].ToString(), "0"))
                                 {
 
                                 }
                                 if (URETIMID == "")
                                 {
-                                    if (!ws.AdresYerlesimKaydetKolili(sth_create_user, sth_lastup_user, evrakSeri, sth_evrakno_sira, tarih, System.DateTime.Now, System.DateTime.Now, depoNo, sth_stok_kod, sth_parti_kodu, sth_lot_no, seri, (double)1, str[1], str[0], sth_barkod, koliNo, ACIKLAMADETAY, refGuid, hareketTipi, girisCikis, normalIade, 1, adetEkle, seri, sipEvrakSeri + "-" + sipEvrakSira.ToString()))
+                                    if (!ws.AdresYerlesimKaydetKolili(sth_create_user, sth_lastup_user, evrakSeri, sth_evrakno_sira, tarih, System.DateTime.Now, System.DateTime.Now, depoNo, sth_stok_kod, sth_parti_kodu, sth_lot_no, seri, (double)1, kayitSonucu[1], kayitSonucu[0], sth_barkod, koliNo, ACIKLAMADETAY, refGuid, hareketTipi, girisCikis, normalIade, 1, adetEkle, seri, sipEvrakSeri + "-" + sipEvrakSira.ToString()))
                                     {
 
                                     }
                                 }
                                 else
                                 {
-                                    if (!ws.AdresYerlesimKaydetWithProjectKolili(sth_create_user, sth_lastup_user, evrakSeri, sth_evrakno_sira, tarih, System.DateTime.Now, System.DateTime.Now, depoNo, sth_stok_kod, sth_parti_kodu, sth_lot_no, seri, (double)1, str[1], str[0], sth_barkod, koliNo, ACIKLAMADETAY, refGuid, hareketTipi, girisCikis, normalIade, 1, adetEkle, seri, URETIMID, sipEvrakSeri + "-" + sipEvrakSira.ToString()))
+                                    if (!ws.AdresYerlesimKaydetWithProjectKolili(sth_create_user, sth_lastup_user, evrakSeri, sth_evrakno_sira, tarih, System.DateTime.Now, System.DateTime.Now, depoNo, sth_stok_kod, sth_parti_kodu, sth_lot_no, seri, (double)1, kayitSonucu[1], kayitSonucu[0], sth_barkod, koliNo, ACIKLAMADETAY, refGuid, hareketTipi, girisCikis, normalIade, 1, adetEkle, seri, URETIMID, sipEvrakSeri + "-" + sipEvrakSira.ToString()))
                                     {
 
                                     }
