@@ -657,14 +657,14 @@ namespace WS
                                 }
                                 if (URETIMID == "")
                                 {
-                                    if (!ws.AdresYerlesimKaydetKolili(sth_create_user, sth_lastup_user, evrakSeri, sth_evrakno_sira, tarih, System.DateTime.Now, System.DateTime.Now, depoNo, sth_stok_kod, sth_parti_kodu, sth_lot_no, seri, (double)1, kayitSonucu[1], kayitSonucu[0], sth_barkod, koliNo, ACIKLAMADETAY, refGuid, hareketTipi, girisCikis, normalIade, 1, adetEkle, seri, sipEvrakSeri + "-" + sipEvrakSira.ToString()))
+                                    if (!ws.AdresYerlesimKaydetKolili(sth_create_user, sth_lastup_user, evrakSeri, sth_evrakno_sira, tarih, System.DateTime.Now, System.DateTime.Now, depoNo, sth_stok_kod, sth_parti_kodu, sth_lot_no, seri, 1.0, kayitSonucu[1], kayitSonucu[0], sth_barkod, koliNo, ACIKLAMADETAY, refGuid, hareketTipi, girisCikis, normalIade, 1, adetEkle, seri, sipEvrakSeri + "-" + sipEvrakSira.ToString()))
                                     {
 
                                     }
                                 }
                                 else
                                 {
-                                    if (!ws.AdresYerlesimKaydetWithProjectKolili(sth_create_user, sth_lastup_user, evrakSeri, sth_evrakno_sira, tarih, System.DateTime.Now, System.DateTime.Now, depoNo, sth_stok_kod, sth_parti_kodu, sth_lot_no, seri, (double)1, kayitSonucu[1], kayitSonucu[0], sth_barkod, koliNo, ACIKLAMADETAY, refGuid, hareketTipi, girisCikis, normalIade, 1, adetEkle, seri, URETIMID, sipEvrakSeri + "-" + sipEvrakSira.ToString()))
+                                    if (!ws.AdresYerlesimKaydetWithProjectKolili(sth_create_user, sth_lastup_user, evrakSeri, sth_evrakno_sira, tarih, System.DateTime.Now, System.DateTime.Now, depoNo, sth_stok_kod, sth_parti_kodu, sth_lot_no, seri, 1.0, kayitSonucu[1], kayitSonucu[0], sth_barkod, koliNo, ACIKLAMADETAY, refGuid, hareketTipi, girisCikis, normalIade, 1, adetEkle, seri, URETIMID, sipEvrakSeri + "-" + sipEvrakSira.ToString()))
                                     {
 
                                     }
