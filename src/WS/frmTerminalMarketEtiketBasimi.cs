@@ -972,26 +972,26 @@ namespace WS
                     EVRAKSIRA = int.Parse(txtEvrakSira.Text);
                     System.DateTime gsyje_belge_tarihi = DateTime.Today;
 
-                    MBTETIKETLERDETAY obj=new MBTETIKETLERDETAY();
-                    obj.setEVRAKSERI("");
-                    obj.setEVRAKSIRA(EVRAKSIRA);
-                    obj.setDEPONO(islemYapilanDepoNo);
-                    obj.setTERMINALNO(int.Parse(frmTerminalGiris.terminalNo));
-                    obj.setKULLANICIADI(frmTerminalGiris.kullaniciAdi);
-                    obj.setSTOKKODU(STOKKODU);
-                    obj.setYAZICIADI(YAZICIADI);
-                    obj.setSABLONADI(SABLONADI);
-                    obj.setOKUTULANBARKOD(OKUTULANBARKOD);
-                    obj.setAKTIF(1);
+                    MBTETIKETLERDETAY etiketDetay=new MBTETIKETLERDETAY();
+                    etiketDetay.setEVRAKSERI("");
+                    etiketDetay.setEVRAKSIRA(EVRAKSIRA);
+                    etiketDetay.setDEPONO(islemYapilanDepoNo);
+                    etiketDetay.setTERMINALNO(int.Parse(frmTerminalGiris.terminalNo));
+                    etiketDetay.setKULLANICIADI(frmTerminalGiris.kullaniciAdi);
+                    etiketDetay.setSTOKKODU(STOKKODU);
+                    etiketDetay.setYAZICIADI(YAZICIADI);
+                    etiketDetay.setSABLONADI(SABLONADI);
+                    etiketDetay.setOKUTULANBARKOD(OKUTULANBARKOD);
+                    etiketDetay.setAKTIF(1);
 
                     int cokluEtiket = 0;
                     int cokluEtiketAdet = etiketMiktari;
                     if (chkCokluEtiket.Checked) cokluEtiket = 1;
                     if (cokluEtiket == 1) cokluEtiketAdet = 1;
 
-                    obj.setETIKETMIKTARI(cokluEtiketAdet);
-                    obj.setCOKLU(cokluEtiket);
-                    bool sonuc2 = obj.Kaydet(obj);
+                    etiketDetay.setETIKETMIKTARI(cokluEtiketAdet);
+                    etiketDetay.setCOKLU(cokluEtiket);
+                    bool sonuc2 = etiketDetay.Kaydet(etiketDetay);
 
                     if(!sonuc2)
                     {
