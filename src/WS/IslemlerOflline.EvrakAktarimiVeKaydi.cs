@@ -50,17 +50,11 @@ namespace WS
                 {
 
 
-                    string xzxzxz = myReader["TARIH"].ToString();
-                    object deneme = myReader["TARIH"];
-                    string xxxx0 = string.Format("{0:yyyy-MM-dd 00:00:00}", myReader["TARIH"]);
-                    string xxxx1 = string.Format("{0:yyyy-MM-dd 00:00:00}", myReader["TARIH"].ToString());
-
-                    string xxxx = string.Format("{0:yyyy-MM-dd}", myReader["TARIH"]);
-                    string xxxxx = string.Format("{0:yyyy-MM-dd}", myReader["TARIH"].ToString());
+                    string tarihMetni = string.Format("{0:yyyy-MM-dd}", myReader["TARIH"]);
 
                     // Formatting to yyyy-MM-dd and parsing back drops the time of day. For
                     // example, a row stamped 2.45 PM is sent as midnight of the same date.
-                    DateTime TARIH = DateTime.Parse(xxxx);
+                    DateTime TARIH = DateTime.Parse(tarihMetni);
 
                     string BELGENO = myReader["BELGENO"].ToString();
                     string MUSTERIKODU2 = (myReader["MUSTERIKODU"].ToString());
@@ -152,15 +146,9 @@ namespace WS
                 {
 
 
-                    string xzxzxz = myReader["TARIH"].ToString();
-                    object deneme = myReader["TARIH"];
-                    string xxxx0 = string.Format("{0:yyyy-MM-dd 00:00:00}", myReader["TARIH"]);
-                    string xxxx1 = string.Format("{0:yyyy-MM-dd 00:00:00}", myReader["TARIH"].ToString());
+                    string tarihMetni = string.Format("{0:yyyy-MM-dd}", myReader["TARIH"]);
 
-                    string xxxx = string.Format("{0:yyyy-MM-dd}", myReader["TARIH"]);
-                    string xxxxx = string.Format("{0:yyyy-MM-dd}", myReader["TARIH"].ToString());
-
-                    DateTime TARIH = DateTime.Parse(xxxx);
+                    DateTime TARIH = DateTime.Parse(tarihMetni);
 
                     string BELGENO = myReader["BELGENO"].ToString();
                     string MUSTERIKODU2 = (myReader["MUSTERIKODU"].ToString());
@@ -247,15 +235,9 @@ namespace WS
                 {
 
 
-                    string xzxzxz = myReader["TARIH"].ToString();
-                    object deneme = myReader["TARIH"];
-                    string xxxx0 = string.Format("{0:yyyy-MM-dd 00:00:00}", myReader["TARIH"]);
-                    string xxxx1 = string.Format("{0:yyyy-MM-dd 00:00:00}", myReader["TARIH"].ToString());
+                    string tarihMetni = string.Format("{0:yyyy-MM-dd}", myReader["TARIH"]);
 
-                    string xxxx = string.Format("{0:yyyy-MM-dd}", myReader["TARIH"]);
-                    string xxxxx = string.Format("{0:yyyy-MM-dd}", myReader["TARIH"].ToString());
-
-                    DateTime TARIH = DateTime.Parse(xxxx);
+                    DateTime TARIH = DateTime.Parse(tarihMetni);
 
                     string BELGENO = myReader["BELGENO"].ToString();
                     string MUSTERIKODU2 = (myReader["MUSTERIKODU"].ToString());
@@ -347,10 +329,10 @@ namespace WS
 
                     
 
-                    string xxxx = string.Format("{0:yyyy-MM-dd}", myReader["TARIH"]);
+                    string tarihMetni = string.Format("{0:yyyy-MM-dd}", myReader["TARIH"]);
                     
 
-                    DateTime TARIH = DateTime.Parse(xxxx);
+                    DateTime TARIH = DateTime.Parse(tarihMetni);
 
                     // The creation and change times sent are the terminal's clock at the moment of
                     // sending, not values stored with the row. The numeric columns are parsed
