@@ -230,9 +230,9 @@ namespace WS
                     }
                     txtEvrakSeri.Text = evr_seri1;
 
-                    int miktar = ws.SonStokHarEvrakNoAdresYerlesim(txtEvrakSeri.Text, gelenCins, gelenTip, gelenEvrakTip, islemYapilanDepoNo);
+                    int evrakSira = ws.SonStokHarEvrakNoAdresYerlesim(txtEvrakSeri.Text, gelenCins, gelenTip, gelenEvrakTip, islemYapilanDepoNo);
                     
-                    txtEvrakSira.Text = miktar.ToString();
+                    txtEvrakSira.Text = evrakSira.ToString();
                 }
             }
             else
@@ -249,19 +249,19 @@ namespace WS
                 }
                 txtEvrakSeri.Text = evr_seri1;
 
-                int miktar = ws.SonStokHarEvrakNoAdresYerlesim(txtEvrakSeri.Text, gelenCins, gelenTip, gelenEvrakTip, islemYapilanDepoNo);
+                int evrakSira = ws.SonStokHarEvrakNoAdresYerlesim(txtEvrakSeri.Text, gelenCins, gelenTip, gelenEvrakTip, islemYapilanDepoNo);
                     
-                 txtEvrakSira.Text = miktar.ToString();
+                 txtEvrakSira.Text = evrakSira.ToString();
             }
             #endregion Detaylı Fiş Listesinden girilen evrak tespiti
             
             //Bu Sipariş tabletimden açık mı? Eğer açık ise
-            bool as2;
+            bool sadeceBuTerminaldeAcik;
             try
             {
-                as2= true;
-                as2 = ws.SiparisSadeceBuTerminaldemiAcik(gelenEvrakSeri, gelenEvrakSira,gelen_sip_cins,gelen_sip_tip,gelenMusteriKodu,frmTerminalGiris.kullaniciAdi);
-                if (as2==false)
+                sadeceBuTerminaldeAcik= true;
+                sadeceBuTerminaldeAcik = ws.SiparisSadeceBuTerminaldemiAcik(gelenEvrakSeri, gelenEvrakSira,gelen_sip_cins,gelen_sip_tip,gelenMusteriKodu,frmTerminalGiris.kullaniciAdi);
+                if (sadeceBuTerminaldeAcik==false)
                 {
                     MessageBox.Show("Bu Sipariş Şu an başka terminal tarafından toplanmaktadır ...");
                     return;
@@ -273,14 +273,14 @@ namespace WS
             }
             
             #region Aynı evrak Cari dışında öbür processden birileri tarafından toplanmışmı?
-            bool as1;
+            bool cariDisindaKullanilmis;
             try
             {
-              as1 = ws.StokHarEvrakNoKullanilmismiCariDisinda(txtEvrakSeri.Text,txtEvrakSira.Text, gelenCins, gelenTip, gelenEvrakTip, gelenMusteriKodu);
-              if (as1)
+              cariDisindaKullanilmis = ws.StokHarEvrakNoKullanilmismiCariDisinda(txtEvrakSeri.Text,txtEvrakSira.Text, gelenCins, gelenTip, gelenEvrakTip, gelenMusteriKodu);
+              if (cariDisindaKullanilmis)
               {
-                  int miktar = ws.SonStokHarEvrakNoAdresYerlesim(txtEvrakSeri.Text, gelenCins, gelenTip, gelenEvrakTip, islemYapilanDepoNo);
-                  txtEvrakSira.Text = miktar.ToString();
+                  int evrakSira = ws.SonStokHarEvrakNoAdresYerlesim(txtEvrakSeri.Text, gelenCins, gelenTip, gelenEvrakTip, islemYapilanDepoNo);
+                  txtEvrakSira.Text = evrakSira.ToString();
                   EvrakDetayYukle(gelen_sth_tip, gelen_sth_cins);
               }
                 else
@@ -494,9 +494,9 @@ namespace WS
         }
         private void btnYeniFis_Click(object sender, EventArgs e)
         {
-            int miktar = ws.SonStokHarEvrakNoAdresYerlesim(txtEvrakSeri.Text, gelenCins, gelenTip, gelenEvrakTip, islemYapilanDepoNo);
+            int evrakSira = ws.SonStokHarEvrakNoAdresYerlesim(txtEvrakSeri.Text, gelenCins, gelenTip, gelenEvrakTip, islemYapilanDepoNo);
                     
-            txtEvrakSira.Text = miktar.ToString();
+            txtEvrakSira.Text = evrakSira.ToString();
             EvrakUstBilgiKilitAc();
         }
         private void btnFisNoIleri_Click(object sender, EventArgs e)
@@ -903,11 +903,11 @@ namespace WS
             }
 
             #region Aynı evrak Cari dışında öbür processden birileri tarafından toplanmışmı?
-            bool as1 = ws.StokHarEvrakNoKullanilmismiCariDisinda(txtEvrakSeri.Text, txtEvrakSira.Text, gelenCins, gelenTip, gelenEvrakTip, gelenMusteriKodu);
-            if (as1)
+            bool cariDisindaKullanilmis = ws.StokHarEvrakNoKullanilmismiCariDisinda(txtEvrakSeri.Text, txtEvrakSira.Text, gelenCins, gelenTip, gelenEvrakTip, gelenMusteriKodu);
+            if (cariDisindaKullanilmis)
             {
-                int miktar = ws.SonStokHarEvrakNo(txtEvrakSeri.Text, gelenCins, gelenTip, gelenEvrakTip, islemYapilanDepoNo);
-                txtEvrakSira.Text = miktar.ToString();
+                int evrakSira = ws.SonStokHarEvrakNo(txtEvrakSeri.Text, gelenCins, gelenTip, gelenEvrakTip, islemYapilanDepoNo);
+                txtEvrakSira.Text = evrakSira.ToString();
                 EvrakDetayYukle(gelen_sth_tip, gelen_sth_cins);
             }
             #endregion Aynı evrak Cari dışında öbür processden birileri tarafından toplanmışmı?
@@ -1131,11 +1131,8 @@ namespace WS
                                 
                                 string belgenoFaturaekrani = lblBelgeNo.Text;//Belge No
 
-                                int no10 = ws.StokHarEvrakSatirNoAdresYerlesim(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, no, gelen_sth_tip, gelen_sth_cins, gelenEvrakTip, gelenNormalIade);
+                                int evrakSatirNo = ws.StokHarEvrakSatirNoAdresYerlesim(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, no, gelen_sth_tip, gelen_sth_cins, gelenEvrakTip, gelenNormalIade);
                                 
-                                string plasiyer_kodu35 = gelenPlasiyerKodu;
-
-                                string cari_kodu33 = gelenMusteriKodu;
 
                                 double sthFiyat = 0;
                                 double getiriKDVsizTutariFF = miktar * sthFiyat;
@@ -1302,7 +1299,7 @@ namespace WS
                                     
                                     lblBelgeNo.Text, txtEvrakSeri.Text, no, dtEvrakTarihi.Value, int.Parse(umGTIPLisansTutar.ToString()),
                                     
-                                    dtEvrakTarihi.Value, plasiyer_kodu35, cari_kodu33, stok_kodu,
+                                    dtEvrakTarihi.Value, gelenPlasiyerKodu, gelenMusteriKodu, stok_kodu,
                                     
                                     sthFiyat * dvzkur, miktar, 1, getiriKDVsizTutariFF * dvzkur,
                                     iskonto1Tutar * dvzkur, iskonto2Tutar * dvzkur,
