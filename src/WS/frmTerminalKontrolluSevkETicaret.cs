@@ -616,9 +616,9 @@ namespace WS
             #region Stok_Ekleme
             //Tüm kontrollerden sonra stok hareketi insert ediliyor ...
             string stokKodu = "";
+            string partiKodu = "";
             string seriNo = "";
-            string lotNo = "";
-            int tesellumMakbuzNumarasi = 0;
+            int lotNo = 0;
             double miktar = 0;
             stokKodu = txtStokKodu.Text;
             if (gelen_sth_cins == 2)
@@ -632,10 +632,10 @@ namespace WS
                 }       
             }
             // Dikkat parti ile urun okutulunca partino ve lotno hareker tablosuna dolmuyor.
+            partiKodu = "";
             seriNo = "";
-            lotNo = "";
             string kaynakBarkod = txtBarkod.Text;
-            string depoNo = txtAdresKodu.Text;
+            string adresKodu = txtAdresKodu.Text;
             miktar = Double.Parse(txtMiktar.Text.Replace(".", ","));
             if (cmbBirim.SelectedIndex > 0)
             {
@@ -643,7 +643,7 @@ namespace WS
                 else if (cmbBirim.SelectedIndex == 2) { miktar = (miktar * pay3) / pay; }
                 else if (cmbBirim.SelectedIndex == 3) { miktar = (miktar * pay4) / pay; }
             }
-            tesellumMakbuzNumarasi = 0;
+            lotNo = 0;
             if (sto_detay_takip == 0)
             {
                 double adrestekiMiktar = ws.AdrestekiMiktar(txtStokKodu.Text, "", 0, "", islemYapilanDepoNo.ToString(), txtAdresKodu.Text);
@@ -705,104 +705,104 @@ namespace WS
                 return;
             }
             //Hareketi Ekle...            
-            int isletmeNo = int.Parse(txtEvrakSira.Text);
-            string referansBelgeNo = lblBelgeNo.Text;
-            int siraNo = ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, isletmeNo, gelen_sth_tip, gelen_sth_cins, gelenEvrakTip, gelenNormalIade);
-            string cikisDepoPltKodu = gelenPlasiyerKodu;
-            string girisDepoPltKodu = gelenMusteriKodu;            
-            double sth_aciklama2 = 0;
-            double AraToplam = miktar * sth_aciklama2;            
-            double Ambat2 = 0;
-            double Ambat3 = 0;
-            double Ambat4 = 0;
-            double Ambat5 = 0;
-            double Ambat6 = 0;
-            double Ambat7 = 0;
-            double Ambat12 = 0;
-            string cikisDepoSorormarekod = "";
-            string girisDepoSorormarekod = "";
-            string siparisSorumlulukMrkz = siparisSorumlulukMerkezi;
-            int paketLisetodenmi = 1;
-            string LThar_uid = stokMiktar[1].ToString();
-            string LThar_kasakodu = "0";
+            int evrakSira = int.Parse(txtEvrakSira.Text);
+            string belgeNo = lblBelgeNo.Text;
+            int evrakSatirNo = ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, evrakSira, gelen_sth_tip, gelen_sth_cins, gelenEvrakTip, gelenNormalIade);
+            string plasiyerKodu = gelenPlasiyerKodu;
+            string cariKodu = gelenMusteriKodu;            
+            double birimFiyat = 0;
+            double tutar = miktar * birimFiyat;            
+            double iskonto1 = 0;
+            double iskonto2 = 0;
+            double iskonto3 = 0;
+            double iskonto4 = 0;
+            double iskonto5 = 0;
+            double iskonto6 = 0;
+            double vergiOrani = 0;
+            string ekBilgi1 = "";
+            string ekBilgi2 = "";
+            string sorumlulukMerkezi = siparisSorumlulukMerkezi;
+            int adresNo = 1;
+            string siparisSatirGuid = stokMiktar[1].ToString();
+            string ssipGuid = "0";
             string MiroliaTakipNo = System.Guid.NewGuid().ToString();
             //Iskontolar ve Fiyatlar Siparişten Alınıyor.
-            double[] siparisSatirBilgileri = ws.siparisSatirBilgileri(LThar_uid.ToString());
-            sth_aciklama2 = siparisSatirBilgileri[3];
-            double ndscnt_orani_1 = siparisSatirBilgileri[1];
-            AraToplam = miktar * sth_aciklama2;
+            double[] siparisSatirBilgileri = ws.siparisSatirBilgileri(siparisSatirGuid.ToString());
+            birimFiyat = siparisSatirBilgileri[3];
+            double siparisToplamMiktar = siparisSatirBilgileri[1];
+            tutar = miktar * birimFiyat;
 
-            Ambat2 = siparisSatirBilgileri[5];
-            Ambat3 = siparisSatirBilgileri[6];
-            Ambat4 = siparisSatirBilgileri[7];
-            Ambat5 = siparisSatirBilgileri[8];
-            Ambat6 = siparisSatirBilgileri[9];
-            Ambat7 = siparisSatirBilgileri[10];
-            Ambat12 = siparisSatirBilgileri[12];
-            int srecno_orj_doviz = int.Parse(siparisSatirBilgileri[13].ToString());
+            iskonto1 = siparisSatirBilgileri[5];
+            iskonto2 = siparisSatirBilgileri[6];
+            iskonto3 = siparisSatirBilgileri[7];
+            iskonto4 = siparisSatirBilgileri[8];
+            iskonto5 = siparisSatirBilgileri[9];
+            iskonto6 = siparisSatirBilgileri[10];
+            vergiOrani = siparisSatirBilgileri[12];
+            int dovizCinsi = int.Parse(siparisSatirBilgileri[13].ToString());
 
             //Orijinal satır Doviz Cinsi
-            string srecno_orj_cins = "TL";
-            if (srecno_orj_doviz == 0) { srecno_orj_cins = "TL"; }
-            else if (srecno_orj_doviz == 1) { srecno_orj_cins = "USD"; }
-            else if (srecno_orj_doviz == 2) { srecno_orj_cins = "EUR"; }
-            else { srecno_orj_cins = "TL"; }
-            string cariDovCinsi = cmbDovizTİpi.Text;
-            double harDovizKuru = 1;
-            if (cariDovCinsi != srecno_orj_cins) harDovizKuru = ws.fn_KurBul(dtEvrakTarihi.Value, srecno_orj_doviz.ToString(), "2");
-            paketLisetodenmi = int.Parse(siparisSatirBilgileri[14].ToString());
+            string siparisDovizAdi = "TL";
+            if (dovizCinsi == 0) { siparisDovizAdi = "TL"; }
+            else if (dovizCinsi == 1) { siparisDovizAdi = "USD"; }
+            else if (dovizCinsi == 2) { siparisDovizAdi = "EUR"; }
+            else { siparisDovizAdi = "TL"; }
+            string dovizTipi = cmbDovizTİpi.Text;
+            double kur = 1;
+            if (dovizTipi != siparisDovizAdi) kur = ws.fn_KurBul(dtEvrakTarihi.Value, dovizCinsi.ToString(), "2");
+            adresNo = int.Parse(siparisSatirBilgileri[14].ToString());
             #region İskontolaınların Hesaplanması.
-            double ndscnt_tutari_2 = 0;
-            if (Ambat2 > 0)
+            double iskontoTutari1 = 0;
+            if (iskonto1 > 0)
             {
-                ndscnt_tutari_2 = (Ambat2 / ndscnt_orani_1) * miktar;
+                iskontoTutari1 = (iskonto1 / siparisToplamMiktar) * miktar;
             }
-            double ndscnt_tutari_3 = 0;
-            if (Ambat3 > 0)
+            double iskontoTutari2 = 0;
+            if (iskonto2 > 0)
             {
-                ndscnt_tutari_3 = (Ambat3 / ndscnt_orani_1) * miktar;
+                iskontoTutari2 = (iskonto2 / siparisToplamMiktar) * miktar;
             }
-            double ndscnt_tutari_4 = 0;
-            if (Ambat4 > 0)
+            double iskontoTutari3 = 0;
+            if (iskonto3 > 0)
             {
-                ndscnt_tutari_4 = (Ambat4 / ndscnt_orani_1) * miktar;
+                iskontoTutari3 = (iskonto3 / siparisToplamMiktar) * miktar;
             }
-            double ndscnt_tutari_5 = 0;
-            if (Ambat5 > 0)
+            double iskontoTutari4 = 0;
+            if (iskonto4 > 0)
             {
-                ndscnt_tutari_5 = (Ambat5 / ndscnt_orani_1) * miktar;
+                iskontoTutari4 = (iskonto4 / siparisToplamMiktar) * miktar;
             }
-            double ndscnt_tutari_6 = 0;
-            if (Ambat6 > 0)
+            double iskontoTutari5 = 0;
+            if (iskonto5 > 0)
             {
-                ndscnt_tutari_6 = (Ambat6 / ndscnt_orani_1) * miktar;
+                iskontoTutari5 = (iskonto5 / siparisToplamMiktar) * miktar;
             }
-            double ndscnt_tutari_7 = 0;
-            if (Ambat7 > 0)
+            double iskontoTutari6 = 0;
+            if (iskonto6 > 0)
             {
-                ndscnt_tutari_7 = (Ambat7 / ndscnt_orani_1) * miktar;
+                iskontoTutari6 = (iskonto6 / siparisToplamMiktar) * miktar;
             }
             #endregion İskontolaınların Hesaplanması.
-            double KdvTutar = (Ambat12 * (AraToplam - ndscnt_tutari_2 - ndscnt_tutari_3 - ndscnt_tutari_4 - ndscnt_tutari_5 - ndscnt_tutari_6 - ndscnt_tutari_7)) / 100;
+            double vergiTutari = (vergiOrani * (tutar - iskontoTutari1 - iskontoTutari2 - iskontoTutari3 - iskontoTutari4 - iskontoTutari5 - iskontoTutari6)) / 100;
             
             int paketno = 1;
             if (txtKoliNo.Text != "") { paketno = int.Parse(txtKoliNo.Text); }
             string cihaz_takip = txtBedenNumarasi.Text;
             
             string[] sonuc = ws.StokHarKaydetIrsaliyeVeDATEticaretV2(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre,
-                txtEvrakSeri.Text, isletmeNo, dtEvrakTarihi.Value, referansBelgeNo, siraNo, dtEvrakTarihi.Value,
-                cikisDepoPltKodu, girisDepoPltKodu, stokKodu, sth_aciklama2 * harDovizKuru, miktar, 1, AraToplam * harDovizKuru,
-                ndscnt_tutari_2 * harDovizKuru, ndscnt_tutari_3 * harDovizKuru, ndscnt_tutari_4 * harDovizKuru, ndscnt_tutari_5 * harDovizKuru,
-                ndscnt_tutari_6 * harDovizKuru, ndscnt_tutari_7 * harDovizKuru, Ambat12, KdvTutar * harDovizKuru, cikisDepoSorormarekod, girisDepoSorormarekod,
-                islemYapilanDepoNo, islemYapilanDepoNo, cmbDovizTİpi.Text, srecno_orj_doviz, siparisSorumlulukMrkz, paketLisetodenmi, LThar_uid,
-                LThar_kasakodu, seriNo, tesellumMakbuzNumarasi, gelenDisTicaretTuru, lotNo, MiroliaTakipNoAna, MiroliaTakipNo, gelen_sth_tip, gelen_sth_cins, gelenEvrakTip,
-                gelenNormalIade,16,txtBedenKodu.Text,cihaz_takip,miktar,depoNo,kaynakBarkod,evrakTipi,girisCikisTipi,normalIade, 1, paketno, frmTerminalGiris.terminalNo);
+                txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, belgeNo, evrakSatirNo, dtEvrakTarihi.Value,
+                plasiyerKodu, cariKodu, stokKodu, birimFiyat * kur, miktar, 1, tutar * kur,
+                iskontoTutari1 * kur, iskontoTutari2 * kur, iskontoTutari3 * kur, iskontoTutari4 * kur,
+                iskontoTutari5 * kur, iskontoTutari6 * kur, vergiOrani, vergiTutari * kur, ekBilgi1, ekBilgi2,
+                islemYapilanDepoNo, islemYapilanDepoNo, cmbDovizTİpi.Text, dovizCinsi, sorumlulukMerkezi, adresNo, siparisSatirGuid,
+                ssipGuid, partiKodu, lotNo, gelenDisTicaretTuru, seriNo, MiroliaTakipNoAna, MiroliaTakipNo, gelen_sth_tip, gelen_sth_cins, gelenEvrakTip,
+                gelenNormalIade,16,txtBedenKodu.Text,cihaz_takip,miktar,adresKodu,kaynakBarkod,evrakTipi,girisCikisTipi,normalIade, 1, paketno, frmTerminalGiris.terminalNo);
             if (sonuc[0] != "-1")
             {
                 if (txtBedenKodu.Text != "" && sonuc[1] != "-1")
                 {
-                    ws.BedenSiparisTeslimMiktarGuncelle(sonuc[0], LThar_uid, cihaz_takip);
-                    ws.BedenStokHareketMiktarGuncelle(sonuc[0], txtEvrakSeri.Text, isletmeNo.ToString(), stokKodu, cihaz_takip,evrakTipi);
+                    ws.BedenSiparisTeslimMiktarGuncelle(sonuc[0], siparisSatirGuid, cihaz_takip);
+                    ws.BedenStokHareketMiktarGuncelle(sonuc[0], txtEvrakSeri.Text, evrakSira.ToString(), stokKodu, cihaz_takip,evrakTipi);
                 }
             }
             double kalanMiktar = ws.SiparistenKalanTeslimMiktari(gelenEvrakSeri, gelenEvrakSira);
