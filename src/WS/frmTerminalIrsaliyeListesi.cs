@@ -199,7 +199,7 @@ namespace WS
             ds = ws.IrsaliyeGetir(evrakSeri, evrakSira, sth_tip, sth_cins, sth_normal_iade, sth_evrakTip);
             DataTable dt = ds.Tables[0];
             lvListeUstBilgi.Items.Clear();
-            string str1 = ""; DateTime tarh1 = DateTime.Today;
+            string girisDepoNo = ""; DateTime evrakTarihi = DateTime.Today;
             if (dt == null)
             {
                 MessageBox.Show("Evrak Bilgileri Yüklenemedi");
@@ -219,10 +219,10 @@ namespace WS
                     ListViewItem item = new ListViewItem(row["sth_RECno"].ToString());
                     item.SubItems.Add(row["sth_stok_kod"].ToString());
                     item.SubItems.Add(row["sto_isim"].ToString());
-                    str1 = row["sth_giris_depo_no"].ToString();
+                    girisDepoNo = row["sth_giris_depo_no"].ToString();
                     // int.Parse throws on an empty or non-numeric value, so a line without an
                     // entry warehouse aborts the whole detail load.
-                    islemYapilanDepoNo = int.Parse(str1);
+                    islemYapilanDepoNo = int.Parse(girisDepoNo);
 
                     sth_belge_no = row["sth_belge_no"].ToString();
                     sth_adresno = int.Parse(row["sth_adres_no"].ToString());
@@ -236,7 +236,7 @@ namespace WS
                     sth_disticaret_turu = int.Parse(row["sth_disticaret_turu"].ToString());
                     sth_exim_kodu = row["sth_exim_kodu"].ToString();
                     sth_sip_uid = row["sth_sip_uid"].ToString();
-                    tarh1 = DateTime.Parse(row["sth_tarih"].ToString());
+                    evrakTarihi = DateTime.Parse(row["sth_tarih"].ToString());
                     item.SubItems.Add(row["sth_miktar"].ToString());
                     item.SubItems.Add(row["sth_satirno"].ToString());
                     item.SubItems.Add(row["sth_adres_no"].ToString());
