@@ -203,8 +203,8 @@ namespace WS
 
             lvListeUstBilgi.Items.Clear();
 
-            string strD = "";
-            DateTime dtD = DateTime.Today;
+            string satirDepoNo = "";
+            DateTime satirTarihi = DateTime.Today;
 
             if (dtDetay == null) 
             {
@@ -224,9 +224,9 @@ namespace WS
                     // holds the last line's warehouse, and btnSecveDevamEt_Click reuses that
                     // value. The date is parsed but never used, and a value that cannot be parsed
                     // throws.
-                    strD = dt["bkmkb_depono"].ToString();
-                    islemYapilanDepoNo = Int32.Parse(strD);
-                    dtD = DateTime.Parse(dt["bkmkb_tarihi"].ToString());
+                    satirDepoNo = dt["bkmkb_depono"].ToString();
+                    islemYapilanDepoNo = Int32.Parse(satirDepoNo);
+                    satirTarihi = DateTime.Parse(dt["bkmkb_tarihi"].ToString());
                     liDetay.SubItems.Add(dt["bkmkb_miktari"].ToString());
                     liDetay.SubItems.Add(dt["bkmkb_satirno"].ToString());
                     liDetay.SubItems.Add(dt["bkmkb_adres_no"].ToString());
