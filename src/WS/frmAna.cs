@@ -25,12 +25,12 @@ namespace WS
             chartPieSiparisKarsilamaOrani.Series.Clear();
             DateTime dtTarih1 = dtRapor1.Value;
             DateTime dtTarih2 = dtRapor2.Value;
-            string t1 = ""; string t2 = "";
+            string tarihBaslangici = ""; string tarihBitisi = "";
 
-            t1 = string.Format("{0:yyyy-MM-dd 00:00:00}", dtTarih1);
+            tarihBaslangici = string.Format("{0:yyyy-MM-dd 00:00:00}", dtTarih1);
             // The range ends at 23:59:00 of the end day. Because BETWEEN is inclusive at both
             // ends, rows stamped later in that last minute are not counted.
-            t2 = string.Format("{0:yyyy-MM-dd 23:59:00}", dtTarih2);
+            tarihBitisi = string.Format("{0:yyyy-MM-dd 23:59:00}", dtTarih2);
 
 
             // "Today" is taken from the local clock at call time, so the today gauge follows the
@@ -43,9 +43,9 @@ namespace WS
                 // SET DATEFORMAT ymd makes the server read the 'yyyy-MM-dd hh:mm:ss' literals as
                 // year-month-day whatever its language setting is. Only approved orders
                 // (sip_OnaylayanKulNo > 0) with sip_tip=0 and sip_cins=0 are counted.
-                string sqlSiparisToplamı = "SET DATEFORMAT ymd SELECT SUM(sip_miktar) AS SONUC FROM SIPARISLER WHERE sip_tarih BETWEEN '" + t1 + "' AND '" + t2 + "' and sip_tip=0 and sip_cins=0 and sip_OnaylayanKulNo>0";
+                string sqlSiparisToplamı = "SET DATEFORMAT ymd SELECT SUM(sip_miktar) AS SONUC FROM SIPARISLER WHERE sip_tarih BETWEEN '" + tarihBaslangici + "' AND '" + tarihBitisi + "' and sip_tip=0 and sip_cins=0 and sip_OnaylayanKulNo>0";
                 float genelToplamSiparis = sorgudanSayiDondur(sqlSiparisToplamı);
-                string sqlSevkToplamı = "SET DATEFORMAT ymd SELECT SUM(sip_teslim_miktar) AS SONUC FROM SIPARISLER WHERE sip_tarih BETWEEN '" + t1 + "' AND '" + t2 + "' and sip_tip=0 and sip_cins=0 and sip_OnaylayanKulNo>0";
+                string sqlSevkToplamı = "SET DATEFORMAT ymd SELECT SUM(sip_teslim_miktar) AS SONUC FROM SIPARISLER WHERE sip_tarih BETWEEN '" + tarihBaslangici + "' AND '" + tarihBitisi + "' and sip_tip=0 and sip_cins=0 and sip_OnaylayanKulNo>0";
                 float genelToplamSevk = sorgudanSayiDondur(sqlSevkToplamı);
 
                 Series series1 = new Series("Degerler", ViewType.Doughnut);
@@ -126,10 +126,10 @@ namespace WS
             chartPieSiparisKarsilamaOraniTutarsal.Series.Clear();
             DateTime dtTarih1 = dtRapor1.Value;
             DateTime dtTarih2 = dtRapor2.Value;
-            string t1 = ""; string t2 = "";
+            string tarihBaslangici = ""; string tarihBitisi = "";
 
-            t1 = string.Format("{0:yyyy-MM-dd 00:00:00}", dtTarih1);
-            t2 = string.Format("{0:yyyy-MM-dd 23:59:00}", dtTarih2);
+            tarihBaslangici = string.Format("{0:yyyy-MM-dd 00:00:00}", dtTarih1);
+            tarihBitisi = string.Format("{0:yyyy-MM-dd 23:59:00}", dtTarih2);
 
 
             string bugun1 = string.Format("{0:yyyy-MM-dd 00:00:00}", DateTime.Today);
@@ -139,9 +139,9 @@ namespace WS
 
             // The amount is quantity × unit price × exchange rate per row, summed over the range.
             // A row with 10 units at 5.00 and a rate of 2 adds 100.
-            string sqlSiparisToplamıTutar = "SET DATEFORMAT ymd SELECT SUM(sip_miktar*sip_b_fiyat*sip_doviz_kuru) AS SONUC FROM SIPARISLER WHERE sip_tarih BETWEEN '" + t1 + "' AND '" + t2 + "' and sip_tip=0 and sip_cins=0 and sip_OnaylayanKulNo>0";
+            string sqlSiparisToplamıTutar = "SET DATEFORMAT ymd SELECT SUM(sip_miktar*sip_b_fiyat*sip_doviz_kuru) AS SONUC FROM SIPARISLER WHERE sip_tarih BETWEEN '" + tarihBaslangici + "' AND '" + tarihBitisi + "' and sip_tip=0 and sip_cins=0 and sip_OnaylayanKulNo>0";
             float genelToplamSiparisTutar = sorgudanSayiDondur(sqlSiparisToplamıTutar);
-            string sqlSevkToplamıTutar = "SET DATEFORMAT ymd SELECT SUM(sip_teslim_miktar*sip_b_fiyat*sip_doviz_kuru) AS SONUC FROM SIPARISLER WHERE sip_tarih BETWEEN '" + t1 + "' AND '" + t2 + "' and sip_tip=0 and sip_cins=0 and sip_OnaylayanKulNo>0";
+            string sqlSevkToplamıTutar = "SET DATEFORMAT ymd SELECT SUM(sip_teslim_miktar*sip_b_fiyat*sip_doviz_kuru) AS SONUC FROM SIPARISLER WHERE sip_tarih BETWEEN '" + tarihBaslangici + "' AND '" + tarihBitisi + "' and sip_tip=0 and sip_cins=0 and sip_OnaylayanKulNo>0";
             float genelToplamSevkTutar = sorgudanSayiDondur(sqlSevkToplamıTutar);
             // The amount chart plots shares, not totals: delivered amount divided by ordered
             // amount for the delivered slice, the rest making up the ordered slice. For example,
@@ -175,10 +175,10 @@ namespace WS
 
             DateTime dtTarih1 = dtRapor1.Value;
             DateTime dtTarih2 = dtRapor2.Value;
-            string t1 = ""; string t2 = "";
+            string tarihBaslangici = ""; string tarihBitisi = "";
 
-            t1 = string.Format("{0:yyyy-MM-dd 00:00:00}", dtTarih1);
-            t2 = string.Format("{0:yyyy-MM-dd 23:59:00}", dtTarih2);
+            tarihBaslangici = string.Format("{0:yyyy-MM-dd 00:00:00}", dtTarih1);
+            tarihBitisi = string.Format("{0:yyyy-MM-dd 23:59:00}", dtTarih2);
 
 
             string bugun1 = string.Format("{0:yyyy-MM-dd 00:00:00}", DateTime.Today);
