@@ -115,19 +115,19 @@ namespace WS
 
         private void cmbDepo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string Text1 = cmbDepo.Text;
-            string[] Strlist1 = Text1.Split(';');
-            string St1 = Strlist1[0];
+            string depoMetni = cmbDepo.Text;
+            string[] parcalar = depoMetni.Split(';');
+            string depoNo = parcalar[0];
             // int.Parse throws if the text before the first ';' is not a number.
-            islemYapilanDepoNoUretim = int.Parse(St1);
+            islemYapilanDepoNoUretim = int.Parse(depoNo);
         }
 
         private void cmbGonderecekDepo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string Text1 = cmbGonderecekDepo.Text;
-            string[] Strlist1 = Text1.Split(';');
-            string St1 = Strlist1[0];
-            islemYapilanDepoNoUretimeGonderecekKaynakDepo = int.Parse(St1);
+            string depoMetni = cmbGonderecekDepo.Text;
+            string[] parcalar = depoMetni.Split(';');
+            string depoNo = parcalar[0];
+            islemYapilanDepoNoUretimeGonderecekKaynakDepo = int.Parse(depoNo);
             // A non-empty reply means the warehouse uses a stock issue method, kept in fifoTipi;
             // an empty reply clears both fields.
             string fifoNotmalmi = ws.depodaUgulanacakDepoTipiIrsaliye(islemYapilanDepoNoUretimeGonderecekKaynakDepo.ToString());
@@ -155,16 +155,16 @@ namespace WS
         void EvrakDetayYukle(string secilenIsEmriNo)
         {
             DataSet myDataSet = new DataSet();
-            string Text1 = cmbGonderecekDepo.Text;
-            string[] Strlist1 = Text1.Split(';');
+            string depoMetni = cmbGonderecekDepo.Text;
+            string[] parcalar = depoMetni.Split(';');
             // Fallback source warehouse 1 is used whenever the combo text does not parse.
-            string St1 = "1";
+            string depoNo = "1";
             try
             {
-                St1 = Strlist1[0];
+                depoNo = parcalar[0];
                 // Parses again instead of trusting the field, so typed or unselected text is also
                 // handled.
-                islemYapilanDepoNoUretimeGonderecekKaynakDepo = int.Parse(St1);
+                islemYapilanDepoNoUretimeGonderecekKaynakDepo = int.Parse(depoNo);
             }
             catch 
             {
