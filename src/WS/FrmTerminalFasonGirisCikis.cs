@@ -1970,9 +1970,9 @@ namespace WS
 
         private void cmbDepo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string[] ddd = cmbDepo.Text.Split(';');
-            string islemYapilanDepoNo_ = ddd[0];
-            islemYapilanDepoNo = int.Parse(islemYapilanDepoNo_);
+            string[] parcalar = cmbDepo.Text.Split(';');
+            string depoNo = parcalar[0];
+            islemYapilanDepoNo = int.Parse(depoNo);
 
 
             if (frmTerminalGiris.varsayilanAdresDepoNoOlsun)
@@ -2915,19 +2915,19 @@ namespace WS
         private void cmbPlasiyer_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            string[] ddd = cmbPlasiyer.Text.Split(';');
-            string sok = ddd[0];
+            string[] parcalar = cmbPlasiyer.Text.Split(';');
+            string plasiyerKodu = parcalar[0];
 
-            secilenPlasiyerKodu = sok;
+            secilenPlasiyerKodu = plasiyerKodu;
         }
 
         private void cmbSorumlukMerkezi_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            string[] ddd = cmbSorumlukMerkezi.Text.Split(';');
-            string sok = ddd[0];
+            string[] parcalar = cmbSorumlukMerkezi.Text.Split(';');
+            string sorumlulukMerkezi = parcalar[0];
 
-            secilenSorumlulukMerkezi = sok;
+            secilenSorumlulukMerkezi = sorumlulukMerkezi;
         }
 
         private void btnSon5AlisSatis_Click(object sender, EventArgs e)
