@@ -1351,14 +1351,14 @@ namespace VallaRo
                                 System.Threading.Thread.Sleep(2000);
 
 
-                                SqlConnection myConnection223 = new SqlConnection(WS.frmServerGiris.connString);
-                                myConnection223.Open();
-                                SqlCommand myUpdateCommand = new SqlCommand("UPDATE ZZZ_MBTETIKETLERIMIZ SET YAZDIRILDIMI=1,YAZDIRMASAYISI=YAZDIRMASAYISI+1 WHERE ID=@ID", myConnection223);
+                                SqlConnection myUpdateConnection = new SqlConnection(WS.frmServerGiris.connString);
+                                myUpdateConnection.Open();
+                                SqlCommand myUpdateCommand = new SqlCommand("UPDATE ZZZ_MBTETIKETLERIMIZ SET YAZDIRILDIMI=1,YAZDIRMASAYISI=YAZDIRMASAYISI+1 WHERE ID=@ID", myUpdateConnection);
                                 myUpdateCommand.Parameters.AddWithValue("@ID", ID);
                                 // The count rises by one per copy. After N copies, YAZDIRMASAYISI
                                 // has grown by N.
                                 myUpdateCommand.ExecuteNonQuery();
-                                myConnection223.Close();
+                                myUpdateConnection.Close();
 
 
 
@@ -1371,12 +1371,12 @@ namespace VallaRo
                             {
                                 System.Threading.Thread.Sleep(2000);
 
-                                SqlConnection myConnection223 = new SqlConnection(WS.frmServerGiris.connString);
-                                myConnection223.Open();
-                                SqlCommand myUpdateCommand = new SqlCommand("UPDATE ZZZ_MBTETIKETLERIMIZ SET YAZDIRILDIMI=1,YAZDIRMASAYISI=YAZDIRMASAYISI+1 WHERE ID=@ID", myConnection223);
+                                SqlConnection myUpdateConnection = new SqlConnection(WS.frmServerGiris.connString);
+                                myUpdateConnection.Open();
+                                SqlCommand myUpdateCommand = new SqlCommand("UPDATE ZZZ_MBTETIKETLERIMIZ SET YAZDIRILDIMI=1,YAZDIRMASAYISI=YAZDIRMASAYISI+1 WHERE ID=@ID", myUpdateConnection);
                                 myUpdateCommand.Parameters.AddWithValue("@ID", ID);
                                 myUpdateCommand.ExecuteNonQuery();
-                                myConnection223.Close();
+                                myUpdateConnection.Close();
                             }
                         }
                     }
