@@ -689,7 +689,7 @@ namespace WS
                         if (sip_cins == 0)
                             frmTerminalKontrolluSevk.gelenDisTicaretTuru = 0;
                         else if (sip_cins == 3)
-                            frmTerminalKontrolluSevk.gelenDisTicaretTuru = 3;
+                            frmTerminalKontrolluSevk.gelenDisTicaretTuru = (int)Terminal_StokHareketleri_Dis_Ticaret_Kodu.IHRACAT;
 
                         frmTerminalKontrolluSevk.girisCikisTipi = "G";
                     }

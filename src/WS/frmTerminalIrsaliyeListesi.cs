@@ -400,18 +400,18 @@ namespace WS
                             // For outgoing notes the foreign-trade type overrides the kind sent to
                             // the shipment screen: type 3 forces kind 12, type 2 forces kind 2;
                             // any other type keeps the note's own kind.
-                            if (sth_disticaret_turu == 3)
+                            if (sth_disticaret_turu == (int)Terminal_StokHareketleri_Dis_Ticaret_Kodu.IHRACAT)
                             {
-                                frmTerminalKontrolluSevk.gelen_sth_cins = 12;
-                                frmTerminalKontrolluSevk.gelenCins = 12;
-                                frmTerminalKontrolluSevk.gelenDisTicaretTuru = 3;
+                                frmTerminalKontrolluSevk.gelen_sth_cins = (int)Terminal_StokHareketleriCins.IHRACAT_IRSALIYESI;
+                                frmTerminalKontrolluSevk.gelenCins = (int)Terminal_StokHareketleriCins.IHRACAT_IRSALIYESI;
+                                frmTerminalKontrolluSevk.gelenDisTicaretTuru = (int)Terminal_StokHareketleri_Dis_Ticaret_Kodu.IHRACAT;
                                 MessageBox.Show("Seçmiş Olduğunuz Sipariş İhracat İrsaliyesi olarak açılacaktır.");
                             }
-                            else if(sth_disticaret_turu ==2)
+                            else if(sth_disticaret_turu ==(int)Terminal_StokHareketleri_Dis_Ticaret_Kodu.IHRACAT_KAYITLI_MAL_SATIS)
                             {
                                 frmTerminalKontrolluSevk.gelen_sth_cins = 2;
                                 frmTerminalKontrolluSevk.gelenCins = 2;
-                                frmTerminalKontrolluSevk.gelenDisTicaretTuru = 2;
+                                frmTerminalKontrolluSevk.gelenDisTicaretTuru = (int)Terminal_StokHareketleri_Dis_Ticaret_Kodu.IHRACAT_KAYITLI_MAL_SATIS;
                                 MessageBox.Show("Seçmiş Olduğunuz Sipariş İhracat Kayıtlı Satış İrsaliyesi olarak açılacaktır.");
                             }
                             frmTerminalKontrolluSevk.evrakTipi = "SIPARISSEVK";
@@ -423,7 +423,7 @@ namespace WS
                             // For incoming notes only order kinds 0 and 3 reach this branch, so
                             // the foreign-trade type always ends up as 0 or 3 here.
                             if (sip_cins == 0) frmTerminalKontrolluSevk.gelenDisTicaretTuru = 0;
-                            else if (sip_cins == 3) frmTerminalKontrolluSevk.gelenDisTicaretTuru = 3;
+                            else if (sip_cins == 3) frmTerminalKontrolluSevk.gelenDisTicaretTuru = (int)Terminal_StokHareketleri_Dis_Ticaret_Kodu.IHRACAT;
                             frmTerminalKontrolluSevk.girisCikisTipi = "G";
                         }
                         frmTerminalKontrolluSevk frm = new frmTerminalKontrolluSevk();
