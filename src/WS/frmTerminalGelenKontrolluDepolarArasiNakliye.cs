@@ -453,12 +453,12 @@ namespace WS
             {
                 if (StokKodu.Split(';').Length == 4)
                 {
-                    string[] ABC = StokKodu.Split(';');
-                    string stokKodu = ABC[0];
+                    string[] barkodDizi = StokKodu.Split(';');
+                    string stokKodu = barkodDizi[0];
                     txtStokAdi.Text = ws.stokAdiNe(stokKodu);
-                    string partiKodu = ABC[1].ToUpper();
-                    string lotNo = ABC[2];
-                    string miktar = ABC[3];
+                    string partiKodu = barkodDizi[1].ToUpper();
+                    string lotNo = barkodDizi[2];
+                    string miktar = barkodDizi[3];
                     stokBulundumu = true;
                     txtStokKodu.Text = stokKodu;
                     txtPartiKodu.Text = partiKodu;
@@ -471,13 +471,13 @@ namespace WS
                 }
                 if (StokKodu.Split(';').Length == 5)
                 {
-                    string[] ABC = StokKodu.Split(';');
-                    string stokKodu = ABC[0];
+                    string[] barkodDizi = StokKodu.Split(';');
+                    string stokKodu = barkodDizi[0];
                     txtStokAdi.Text = ws.stokAdiNe(stokKodu);
-                    string partiKodu = ABC[1].ToUpper();
-                    string paletNo = ABC[2];
-                    string partiLotRef = ABC[3];
-                    string miktar = ABC[4];
+                    string partiKodu = barkodDizi[1].ToUpper();
+                    string paletNo = barkodDizi[2];
+                    string partiLotRef = barkodDizi[3];
+                    string miktar = barkodDizi[4];
                     stokBulundumu = true;
                     txtStokKodu.Text = stokKodu;
                     txtPartiKodu.Text = partiKodu;
