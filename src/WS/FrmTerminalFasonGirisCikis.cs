@@ -363,7 +363,7 @@ namespace WS
 
             lvListeUstBilgi.Items.Clear();
 
-            string aaa = "";
+            string girisDepoNo = "";
             DateTime dt = DateTime.Today;
 
             if (dataTable == null)
@@ -379,7 +379,7 @@ namespace WS
                     ListViewItem lvi = new ListViewItem(dataRow["sth_RECno"].ToString());
                     lvi.SubItems.Add(dataRow["sth_stok_kod"].ToString());
                     lvi.SubItems.Add(dataRow["sto_isim"].ToString());
-                    aaa = dataRow["sth_giris_depo_no"].ToString();
+                    girisDepoNo = dataRow["sth_giris_depo_no"].ToString();
                     txtMusteriKodu.Text = dataRow["sth_cari_kodu"].ToString();
                     txtBelgeNo.Text = dataRow["sth_belge_no"].ToString();
 
@@ -391,7 +391,7 @@ namespace WS
                     }
                     dt = DateTime.Parse(dataRow["sth_tarih"].ToString());
 
-                    EvrakUstBilgiKilitle(aaa, dt, tip, cins);
+                    EvrakUstBilgiKilitle(girisDepoNo, dt, tip, cins);
 
 
 
@@ -2824,12 +2824,12 @@ namespace WS
             if (e.KeyCode == Keys.Return)
             {
 
-                string AaA = txtMusteriKodu.Text;
+                string girilenKod = txtMusteriKodu.Text;
                 string musterKodu = "";
-                if (musterKodu == "") musterKodu = ws.stokTedarikcisiKim(AaA);
+                if (musterKodu == "") musterKodu = ws.stokTedarikcisiKim(girilenKod);
                 if (musterKodu == "")
                 {
-                    musterKodu = ws.stokTedarikcisiKimDepoBazli(AaA, islemYapilanDepoNo.ToString());
+                    musterKodu = ws.stokTedarikcisiKimDepoBazli(girilenKod, islemYapilanDepoNo.ToString());
                 }
 
                 if (musterKodu != "")
