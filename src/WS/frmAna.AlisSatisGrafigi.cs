@@ -106,10 +106,10 @@ namespace WS
                 // are consumed in a single forward pass.
                 SqlDataReader oku = komut.ExecuteReader();
 
-                int abc = 0;
+                int i = 0;
                 // Series was cleared just above, so Count is 0 here and the loop body does not run
                 // on this path.
-                while (abc <= chartControl1.Series.Count - 1)
+                while (i <= chartControl1.Series.Count - 1)
                 {
                     chartControl1.Series.Remove(ocakAlis);chartControl1.Series.Remove(subatAlis);chartControl1.Series.Remove(martAlis);chartControl1.Series.Remove(nisanAlis);
                     chartControl1.Series.Remove(mayisAlis);chartControl1.Series.Remove(haziranAlis);
@@ -118,7 +118,7 @@ namespace WS
                     chartControl1.Series.Remove(subatSatis);chartControl1.Series.Remove(martSatis);chartControl1.Series.Remove(nisanSatis);
                     chartControl1.Series.Remove(mayisSatis);chartControl1.Series.Remove(haziranSatis);chartControl1.Series.Remove(temmuzSatis);chartControl1.Series.Remove(agustosSatis);
                     chartControl1.Series.Remove(eylulSatis);chartControl1.Series.Remove(ekimSatis);chartControl1.Series.Remove(kasimSatis);chartControl1.Series.Remove(araliksSatis);
-                    abc++;
+                    i++;
                 }
 
 
