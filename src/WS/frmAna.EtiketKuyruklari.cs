@@ -1292,7 +1292,7 @@ namespace WS
                     SqlCommand sqlcommandTerminalNo = new SqlCommand("Select * FROM MBTETIKETLER WHERE AKTIF=1 AND SABLONADI IN ('BuyukEtiket','DagiticiEtiket','KucukEtiket') AND TERMINALNO=@terminalNo", connTerminalNo);
                     sqlcommandTerminalNo.Parameters.AddWithValue("@terminalNo", terminalNo);
                     SqlDataReader sqldrEtiket = sqlcommandTerminalNo.ExecuteReader();
-                    int xx = 0;
+                    int islenenSayisi = 0;
                     while (sqldrEtiket.Read())
                     {
                         string stoKod = sqldrEtiket["STOKKODU"].ToString();
@@ -1588,7 +1588,7 @@ namespace WS
                         sqlcommandEtiketGonder.ExecuteNonQuery();
                         connEtiket.Close();
 
-                        xx += 1;
+                        islenenSayisi += 1;
                     }
                     sqldrEtiket.Close();
                     connTerminalNo.Close();
@@ -1638,7 +1638,7 @@ namespace WS
                     SqlCommand sqlcommandTerminalNo = new SqlCommand("Select * FROM MBTETIKETLER WHERE AKTIF=1 AND SABLONADI IN ('ALBA') AND TERMINALNO=@terminalNo", connTerminalNo);
                     sqlcommandTerminalNo.Parameters.AddWithValue("@terminalNo", terminalNo);
                     SqlDataReader sqldrEtiket = sqlcommandTerminalNo.ExecuteReader();
-                    int xx = 0;
+                    int islenenSayisi = 0;
                     // The list is renewed for each ALBA row read, so each print binds only the
                     // current job's row.
                     VallaRo.EtiketSablonlari.PartiLotEtiketiAlbaClass sataZemin = new VallaRo.EtiketSablonlari.PartiLotEtiketiAlbaClass();
@@ -1694,7 +1694,7 @@ namespace WS
                         sqlcommandEtiketGonder.ExecuteNonQuery();
                         connEtiket.Close();
 
-                        xx += 1;
+                        islenenSayisi += 1;
                     }
                     sqldrEtiket.Close();
                     connTerminalNo.Close();
