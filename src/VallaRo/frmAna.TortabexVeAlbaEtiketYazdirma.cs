@@ -43,7 +43,7 @@ namespace VallaRo
                     SqlCommand sqlcommandTerminalNo = new SqlCommand("Select * FROM MBTETIKETLER WHERE AKTIF=1 AND SABLONADI IN ('BuyukEtiket','DagiticiEtiket','KucukEtiket') AND TERMINALNO=@terminalNo", connTerminalNo);
                     sqlcommandTerminalNo.Parameters.AddWithValue("@terminalNo", terminalNo);
                     SqlDataReader sqldrEtiket = sqlcommandTerminalNo.ExecuteReader();
-                    int xx = 0;
+                    int islenenSayisi = 0;
                     while (sqldrEtiket.Read())
                     {
                         string stoKod = sqldrEtiket["STOKKODU"].ToString();
@@ -339,7 +339,7 @@ namespace VallaRo
                         sqlcommandEtiketGonder.ExecuteNonQuery();
                         connEtiket.Close();
 
-                        xx += 1;
+                        islenenSayisi += 1;
                     }
                     sqldrEtiket.Close();
                     connTerminalNo.Close();
@@ -389,7 +389,7 @@ namespace VallaRo
                     SqlCommand sqlcommandTerminalNo = new SqlCommand("Select * FROM MBTETIKETLER WHERE AKTIF=1 AND SABLONADI IN ('ALBA') AND TERMINALNO=@terminalNo", connTerminalNo);
                     sqlcommandTerminalNo.Parameters.AddWithValue("@terminalNo", terminalNo);
                     SqlDataReader sqldrEtiket = sqlcommandTerminalNo.ExecuteReader();
-                    int xx = 0;
+                    int islenenSayisi = 0;
                     // The list is renewed for each ALBA row read, so each print binds only the
                     // current job's row.
                     PartiLotEtiketiAlbaClass sataZemin = new PartiLotEtiketiAlbaClass();
@@ -445,7 +445,7 @@ namespace VallaRo
                         sqlcommandEtiketGonder.ExecuteNonQuery();
                         connEtiket.Close();
 
-                        xx += 1;
+                        islenenSayisi += 1;
                     }
                     sqldrEtiket.Close();
                     connTerminalNo.Close();
