@@ -286,7 +286,7 @@ namespace WS
 
 
 
-            string dsfs="";
+            string evrakSeri="";
 
 
 
@@ -294,7 +294,7 @@ namespace WS
 
             {
 
-                dsfs = "M" + frmTerminalGiris.terminalNo;
+                evrakSeri = "M" + frmTerminalGiris.terminalNo;
 
             }
 
@@ -304,19 +304,19 @@ namespace WS
 
             {
 
-                dsfs = frmTerminalGiris.EVRAKSERIONEK+frmTerminalGiris.kullaniciAdi;
+                evrakSeri = frmTerminalGiris.EVRAKSERIONEK+frmTerminalGiris.kullaniciAdi;
 
             }
 
-            else if (dsfs == "")
+            else if (evrakSeri == "")
 
             {
 
-                dsfs = ws.SonStokHarEvrakSeri(islemYapilanDepoNo.ToString(),gelenCins, gelenTip,gelenEvrakTip);
+                evrakSeri = ws.SonStokHarEvrakSeri(islemYapilanDepoNo.ToString(),gelenCins, gelenTip,gelenEvrakTip);
 
             }
 
-            txtEvrakSeri.Text = dsfs;
+            txtEvrakSeri.Text = evrakSeri;
 
 
 
@@ -954,9 +954,9 @@ namespace WS
 
             {
 
-                string dsfs = ws.SonStokHarEvrakSeri(islemYapilanDepoNo.ToString(), gelenCins, gelenTip, gelenEvrakTip);
+                string evrakSeri = ws.SonStokHarEvrakSeri(islemYapilanDepoNo.ToString(), gelenCins, gelenTip, gelenEvrakTip);
 
-                txtEvrakSeri.Text = dsfs;
+                txtEvrakSeri.Text = evrakSeri;
 
             }
 
@@ -972,9 +972,9 @@ namespace WS
 
 
 
-            int ss = ws.SonStokHarEvrakNo(txtEvrakSeri.Text, gelenCins, gelenTip, gelenEvrakTip, islemYapilanDepoNo);
+            int evrakSira = ws.SonStokHarEvrakNo(txtEvrakSeri.Text, gelenCins, gelenTip, gelenEvrakTip, islemYapilanDepoNo);
 
-            txtEvrakSira.Text = ss.ToString();
+            txtEvrakSira.Text = evrakSira.ToString();
 
             EvrakUstBilgiKilitAc();
 
@@ -1136,9 +1136,9 @@ namespace WS
 
                     string[] bilgiler = aranacakKod.Split(';');
 
-                    string sfd = bilgiler[0];
+                    string stokKodu = bilgiler[0];
 
-                    txtStokAdi.Text = ws.stokAdiNe(sfd);
+                    txtStokAdi.Text = ws.stokAdiNe(stokKodu);
 
                     string partikodu = bilgiler[1].ToUpper();
 
@@ -1148,7 +1148,7 @@ namespace WS
 
                     stokBulundumu = true;
 
-                    txtStokKodu.Text = sfd;
+                    txtStokKodu.Text = stokKodu;
 
                     txtPartiKodu.Text = partikodu;
 
@@ -1168,9 +1168,9 @@ namespace WS
 
                     string[] bilgiler = aranacakKod.Split(';');
 
-                    string sfd = bilgiler[0];
+                    string stokKodu = bilgiler[0];
 
-                    txtStokAdi.Text = ws.stokAdiNe(sfd);
+                    txtStokAdi.Text = ws.stokAdiNe(stokKodu);
 
                     string partikodu = bilgiler[1].ToUpper();
 
@@ -1186,7 +1186,7 @@ namespace WS
 
                     stokBulundumu = true;
 
-                    txtStokKodu.Text = sfd;
+                    txtStokKodu.Text = stokKodu;
 
                     txtPartiKodu.Text = partikodu;
 
@@ -4156,13 +4156,13 @@ namespace WS
 
             #region Evrak yapısı Buradan da yapılmak istenir ise Yapı özel olacağı için direk SonStokHarEvrakNo Alıyoruz
 
-            string dsfs = "";
+            string evrakSeri = "";
 
             if (frmTerminalGiris.seriNoElterminalineGoremi)
 
             {
 
-                dsfs = "M" + frmTerminalGiris.terminalNo;
+                evrakSeri = "M" + frmTerminalGiris.terminalNo;
 
             }
 
@@ -4174,15 +4174,15 @@ namespace WS
 
             {
 
-                dsfs = frmTerminalGiris.EVRAKSERIONEK + frmTerminalGiris.kullaniciAdi;
+                evrakSeri = frmTerminalGiris.EVRAKSERIONEK + frmTerminalGiris.kullaniciAdi;
 
             }
 
-            else if (dsfs == "")
+            else if (evrakSeri == "")
 
             {
 
-                dsfs = ws.SonStokHarEvrakSeri(islemYapilanDepoNo.ToString(),gelenCins, gelenTip,gelenEvrakTip);
+                evrakSeri = ws.SonStokHarEvrakSeri(islemYapilanDepoNo.ToString(),gelenCins, gelenTip,gelenEvrakTip);
 
             }
 
@@ -4194,15 +4194,15 @@ namespace WS
 
             {
 
-                dsfs = datSeriParametresi + frmTerminalGiris.terminalNo;
+                evrakSeri = datSeriParametresi + frmTerminalGiris.terminalNo;
 
             }
 
-            if (dsfs == "")
+            if (evrakSeri == "")
 
             {
 
-                dsfs = "M" + frmTerminalGiris.terminalNo;
+                evrakSeri = "M" + frmTerminalGiris.terminalNo;
 
             }
 
@@ -4212,13 +4212,13 @@ namespace WS
 
 
 
-            txtEvrakSeri.Text = dsfs;
+            txtEvrakSeri.Text = evrakSeri;
 
 
 
-            int ss = ws.SonStokHarEvrakNo(txtEvrakSeri.Text, gelenCins, gelenTip,gelenEvrakTip, islemYapilanDepoNo) + 1;
+            int evrakSira = ws.SonStokHarEvrakNo(txtEvrakSeri.Text, gelenCins, gelenTip,gelenEvrakTip, islemYapilanDepoNo) + 1;
 
-            txtEvrakSira.Text = ss.ToString();
+            txtEvrakSira.Text = evrakSira.ToString();
 
 
 
