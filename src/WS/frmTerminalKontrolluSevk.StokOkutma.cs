@@ -509,9 +509,9 @@ namespace WS
                                     }
                                     string TarihFormat = string.Format("{0:" + Tarih + "}", DateTime.Today);
 
-                                    string[] sss = frmTerminalGiris.OTOMATIKPARTILOTPARAMETRESI.Split('.');
+                                    string[] parcalar = frmTerminalGiris.OTOMATIKPARTILOTPARAMETRESI.Split('.');
                                     string son = "";
-                                    if (sss.Length > 0)
+                                    if (parcalar.Length > 0)
                                     {
                                         son = ".";
                                     }
