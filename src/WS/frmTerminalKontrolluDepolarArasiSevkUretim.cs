@@ -1010,8 +1010,8 @@ namespace WS
                                 txtPartiKodu.SelectAll();
                                 txtPartiKodu.Focus();
                             }
-                            double urh = ws.fn_DepodakiMiktar(txtStokKodu.Text, islemYapilanDepoNo, DateTime.Today);
-                            lblDepodakiMiktar.Text = urh.ToString();
+                            double depodakiMiktar = ws.fn_DepodakiMiktar(txtStokKodu.Text, islemYapilanDepoNo, DateTime.Today);
+                            lblDepodakiMiktar.Text = depodakiMiktar.ToString();
                             double prtl = 0;
                             if (txtPartiKodu.Text != "")
                             {
