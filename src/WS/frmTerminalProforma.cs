@@ -659,8 +659,8 @@ namespace WS
                         cevrim = float.Parse(txtCevrim.Text);
                         sto_detay_takip = int.Parse(dr["sto_detay_takip"].ToString());
 
-                        double dpd = ws.fn_DepodakiMiktar(txtStokKodu.Text, islemYapilanDepoNo, System.DateTime.Today);
-                        MessageBox.Show("Bu Ürün deponuzda : " + dpd + "-" + lblBirimAdi.Text + " \nbulunmaktadır.");
+                        double depodakiMiktar = ws.fn_DepodakiMiktar(txtStokKodu.Text, islemYapilanDepoNo, System.DateTime.Today);
+                        MessageBox.Show("Bu Ürün deponuzda : " + depodakiMiktar + "-" + lblBirimAdi.Text + " \nbulunmaktadır.");
 
                         if (unıqlukmu == true)
                         {
