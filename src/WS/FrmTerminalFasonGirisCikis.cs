@@ -692,7 +692,7 @@ namespace WS
                     txtStokAdi.Text = ws.stokAdiNe(stokKodu);
                     string partiKodu = Kelime[1].ToUpper();
                     string klNo = Kelime[2];
-                    string olc = Kelime[3];
+                    string partiLotRef = Kelime[3];
                     string miktar = Kelime[4];
 
 
