@@ -2954,7 +2954,7 @@ namespace WS
         {
             string yazicictisi = cmbYazicilar2.Items[cmbYazicilar2.SelectedIndex].ToString();
             string selectedRepConnectIfAnyField = cmbEtiketTipi2.Items[cmbEtiketTipi2.SelectedIndex].ToString();
-            DateTime ffdf = DateTime.Today;
+            DateTime etiketTarihi = DateTime.Today;
 
 
             bool kaydetmeyeCalistirici = ws.EtiketKaydetEvraktan(frmTerminalGiris.terminalNo, frmTerminalGiris.kullaniciAdi, 0, DateTime.Today, DateTime.Today, DateTime.Today,
@@ -2963,7 +2963,7 @@ namespace WS
                                           int.Parse(txtEtiketMiktari.Text),
                                            lblBirimAdi.Text, ws.stokBarkodNe(secilenStokKodu), "", "",
                                            lblBirimAdi.Text, 1,
-                                           selectedRepConnectIfAnyField, yazicictisi, "", "", ffdf, txtEvrakSeri.Text, txtEvrakSira.Text);
+                                           selectedRepConnectIfAnyField, yazicictisi, "", "", etiketTarihi, txtEvrakSeri.Text, txtEvrakSira.Text);
 
 
 
