@@ -830,7 +830,7 @@ namespace WS
             else
             {
                 string dest = "";
-                string srsc = "";
+                string kurulumKlasoru = "";
 
                 try
                 {
@@ -841,7 +841,7 @@ namespace WS
                 }
                 catch
                 {
-                    MessageBox.Show("Guncelleme Yapılamadı. Manuel deneyiniz.\n1-Guncelleme.exe Olmayabilir.\n2-Program " + srsc + " Klasorunde kurulu olmalıdır.");
+                    MessageBox.Show("Guncelleme Yapılamadı. Manuel deneyiniz.\n1-Guncelleme.exe Olmayabilir.\n2-Program " + kurulumKlasoru + " Klasorunde kurulu olmalıdır.");
                 }
             }
             
