@@ -1223,10 +1223,10 @@ namespace WS
                         userid = frmTerminalGiris.kullaniciAdi;
 
                         string evrSeri = txtEvrakSeri.Text;
-                        int depoo = int.Parse(gelenKaynakDepo);
+                        int kaynakDepoNo = int.Parse(gelenKaynakDepo);
                         DateTime mbttarihi = dtEvrakTarihi.Value;
 
-                        if (ws.AdresYerlesimKaydet(trmNo, userid, evrSeri, siraNo, mbttarihi, DateTime.Now, DateTime.Now, depoo, stokKodu, partiKodu, lotNo, seriNumarasi, miktar, satirKayitDurumu[1], satirKayitDurumu[0], MiroliaGiris, barkod, MiroliaTakipNoAna, MiroliaYerlesimGuid, evrakTipi, "G", normalIade, 1, 0, uniqueEtiketBarkodu))
+                        if (ws.AdresYerlesimKaydet(trmNo, userid, evrSeri, siraNo, mbttarihi, DateTime.Now, DateTime.Now, kaynakDepoNo, stokKodu, partiKodu, lotNo, seriNumarasi, miktar, satirKayitDurumu[1], satirKayitDurumu[0], MiroliaGiris, barkod, MiroliaTakipNoAna, MiroliaYerlesimGuid, evrakTipi, "G", normalIade, 1, 0, uniqueEtiketBarkodu))
                         {
                             if (sto_detay_takip != 3)
                             {
@@ -1250,7 +1250,7 @@ namespace WS
                                     {
                                         MessageBox.Show(seriKodu + " Seri Numarası Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                     }
-                                    if (!ws.AdresYerlesimKaydet(trmNo, userid, evrSeri, siraNo, mbttarihi, DateTime.Now, DateTime.Now, depoo, stokKodu, partiKodu, lotNo, seriKodu, 1, satirKayitDurumu[1], satirKayitDurumu[0], MiroliaGiris, barkod, MiroliaTakipNoAna, MiroliaYerlesimGuid, evrakTipi, "G", normalIade, 1, 0, uniqueEtiketBarkodu))
+                                    if (!ws.AdresYerlesimKaydet(trmNo, userid, evrSeri, siraNo, mbttarihi, DateTime.Now, DateTime.Now, kaynakDepoNo, stokKodu, partiKodu, lotNo, seriKodu, 1, satirKayitDurumu[1], satirKayitDurumu[0], MiroliaGiris, barkod, MiroliaTakipNoAna, MiroliaYerlesimGuid, evrakTipi, "G", normalIade, 1, 0, uniqueEtiketBarkodu))
                                     {
                                         MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                     }
