@@ -952,10 +952,10 @@ namespace WS
                         if (row["sto_detay_takip"].ToString() == "0")
                         {
 
-                            double drty = ws.fn_DepodakiMiktar(txtStokKodu.Text, islemYapilanDepoNo, DateTime.Today);
-                            double htdh = ws.fn_DepodakiMiktar(txtStokKodu.Text, islemYapilacakHedefDepo, DateTime.Today);
-                            lblKaynakDepoMiktari.Text = "K.D: " + drty;
-                            lblHedefDepoMiktari.Text = "H.D: " + htdh;
+                            double kaynakDepoMiktari = ws.fn_DepodakiMiktar(txtStokKodu.Text, islemYapilanDepoNo, DateTime.Today);
+                            double hedefDepoMiktari = ws.fn_DepodakiMiktar(txtStokKodu.Text, islemYapilacakHedefDepo, DateTime.Today);
+                            lblKaynakDepoMiktari.Text = "K.D: " + kaynakDepoMiktari;
+                            lblHedefDepoMiktari.Text = "H.D: " + hedefDepoMiktari;
 
                             txtPartiKodu.Text = "";
                             txtLotNo.Text = "";
@@ -1012,12 +1012,12 @@ namespace WS
                             }
                             double depodakiMiktar = ws.fn_DepodakiMiktar(txtStokKodu.Text, islemYapilanDepoNo, DateTime.Today);
                             lblDepodakiMiktar.Text = depodakiMiktar.ToString();
-                            double prtl = 0;
+                            double partiliMiktar = 0;
                             if (txtPartiKodu.Text != "")
                             {
-                                prtl = ws.fn_DepodakiPartiliMiktar(txtStokKodu.Text, islemYapilanDepoNo, DateTime.Today.AddDays(1), txtPartiKodu.Text, Int32.Parse(txtLotNo.Text));
+                                partiliMiktar = ws.fn_DepodakiPartiliMiktar(txtStokKodu.Text, islemYapilanDepoNo, DateTime.Today.AddDays(1), txtPartiKodu.Text, Int32.Parse(txtLotNo.Text));
                             }
-                            lblPartiliMiktar.Text = prtl.ToString();
+                            lblPartiliMiktar.Text = partiliMiktar.ToString();
                         }
                         else if (row["sto_detay_takip"].ToString() == "3")
                         {
