@@ -258,16 +258,16 @@ namespace WS
         #region Diger Islemler
         private void cmbPlasiyer_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string[] ptut = cmbPlasiyer.Text.Split(';');
-            string plko = ptut[0];
-            secilenPlasiyerKodu = plko;
+            string[] parcalar = cmbPlasiyer.Text.Split(';');
+            string plasiyerKodu = parcalar[0];
+            secilenPlasiyerKodu = plasiyerKodu;
         }
 
         private void cmbSorumlukMerkezi_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string[] ptut = cmbSorumlukMerkezi.Text.Split(';');
-            string smko = ptut[0];
-            secilenSorumlulukMerkezi = smko;
+            string[] parcalar = cmbSorumlukMerkezi.Text.Split(';');
+            string sorumlulukMerkezi = parcalar[0];
+            secilenSorumlulukMerkezi = sorumlulukMerkezi;
         }
 
         #endregion
