@@ -169,8 +169,8 @@ namespace WS
             // depot number.
             string[] Dizi = cmbDepoKodu.Text.Split(';');
 
-            string Metin1 = Dizi[0];
-            islemYapilanDepoNo = Int32.Parse(Metin1);
+            string depoNo = Dizi[0];
+            islemYapilanDepoNo = Int32.Parse(depoNo);
             Yazicilar();
         }
     }
