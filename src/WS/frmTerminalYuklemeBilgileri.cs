@@ -41,7 +41,7 @@ namespace WS
         private void EvrakDetayYukle()
         {
             System.Data.DataSet ds = new System.Data.DataSet();
-            string sql = string.Concat(new object[] { "SELECT * FROM E_IRSALIYE_DETAYLARI WITH ( UPDLOCK , INDEX = NDX_E_IRSALIYE_DETAYLARI_00 ) WHERE eir_evrakno_seri='", SqlMetin(_eir_evrakno_seri), "' and eir_evrakno_sira='", SqlMetin(_eir_evrakno_sira), "' and eir_evrak_tip=", _eir_evrak_tip, " AND eir_tipi=3 AND eir_stok_konsinye=0 AND eir_tip=", _eir_tip });
+            string sql = "SELECT * FROM E_IRSALIYE_DETAYLARI WITH ( UPDLOCK , INDEX = NDX_E_IRSALIYE_DETAYLARI_00 ) WHERE eir_evrakno_seri='" + SqlMetin(_eir_evrakno_seri) + "' and eir_evrakno_sira='" + SqlMetin(_eir_evrakno_sira) + "' and eir_evrak_tip=" + _eir_evrak_tip + " AND eir_tipi=3 AND eir_stok_konsinye=0 AND eir_tip=" + _eir_tip;
             ds = ws.DataSetDondur(sql, "E_IRSALIYE_DETAYLARI");
             System.Data.DataTable tablo = ds.Tables[0];
             if (tablo == null) return;
