@@ -636,8 +636,7 @@ namespace WS
                                                 if (guncelle)
                                                 {
                                                     double kalanKoliMiktari = koliMiktari - okutulanMiktar;
-                                                    string[] guncellemeParcalari = new string[] { "UPDATE ZZZ_MBTETIKETLERIMIZ SET KUTUMIKTARI='", kalanKoliMiktari.ToString().Replace(",", "."), "' WHERE BARKODTEK='", this.txtBarkod.Text.Replace("'", "''"), "'" };
-                                                    string sqlCommand = string.Concat(guncellemeParcalari);
+                                                    string sqlCommand = "UPDATE ZZZ_MBTETIKETLERIMIZ SET KUTUMIKTARI='" + kalanKoliMiktari.ToString().Replace(",", ".") + "' WHERE BARKODTEK='" + this.txtBarkod.Text.Replace("'", "''") + "'";
                                                     this.ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, sqlCommand);
                                                     guncelle = false;
                                                 }
