@@ -26,15 +26,14 @@ namespace WS
             {
                 connectionC.Open();
 
-                string[] sqlCommandArray = new string[] { "SELECT T1.BARKODTEK,T1.STOKKODU,T1.PARTIKODU,T1.LOTNO,T1.DEPONO,T1.ADRESKODU,SUM(T1.MIKTAR) AS MIKTAR FROM ",
-                                                           "( SELECT BARKODTEK,STOKKODU,PARTIKODU,LOTNO,DEPONO,ADRESKODU" ,
-                                                           " ,SUM(CASE WHEN GIRISCIKISTIPI='C' THEN MIKTAR*-1 ELSE MIKTAR END) AS MIKTAR " ,
-                                                           " FROM MBTADRESYERLESIM WHERE BARKODTEK<>'' " ,
-                                                           " AND BARKODTEK NOT IN (SELECT BARKODTEK FROM MBTADRESYERLESIM WHERE GIRISCIKISTIPI='C' AND EVRAKTIPI='SATISIRSALIYESI' AND BARKODTEK<>'' AND NOT BARKODTEK IS NULL) ",
-                                                           " AND DEPONO=@DEPONO AND AKTIF=1" ,
-                                                           " GROUP BY BARKODTEK,STOKKODU,PARTIKODU,LOTNO,DEPONO,ADRESKODU) T1 " ,
-                                                           " WHERE BARKODTEK=@BARKODTEK AND ADRESKODU=@ADRESKODU GROUP BY T1.BARKODTEK,T1.STOKKODU,T1.PARTIKODU,T1.LOTNO,T1.DEPONO,T1.ADRESKODU HAVING SUM(T1.MIKTAR)<>0" };
-                string sql = string.Concat(sqlCommandArray);
+                string sql = "SELECT T1.BARKODTEK,T1.STOKKODU,T1.PARTIKODU,T1.LOTNO,T1.DEPONO,T1.ADRESKODU,SUM(T1.MIKTAR) AS MIKTAR FROM " +
+                                                           "( SELECT BARKODTEK,STOKKODU,PARTIKODU,LOTNO,DEPONO,ADRESKODU" +
+                                                           " ,SUM(CASE WHEN GIRISCIKISTIPI='C' THEN MIKTAR*-1 ELSE MIKTAR END) AS MIKTAR " +
+                                                           " FROM MBTADRESYERLESIM WHERE BARKODTEK<>'' " +
+                                                           " AND BARKODTEK NOT IN (SELECT BARKODTEK FROM MBTADRESYERLESIM WHERE GIRISCIKISTIPI='C' AND EVRAKTIPI='SATISIRSALIYESI' AND BARKODTEK<>'' AND NOT BARKODTEK IS NULL) " +
+                                                           " AND DEPONO=@DEPONO AND AKTIF=1" +
+                                                           " GROUP BY BARKODTEK,STOKKODU,PARTIKODU,LOTNO,DEPONO,ADRESKODU) T1 " +
+                                                           " WHERE BARKODTEK=@BARKODTEK AND ADRESKODU=@ADRESKODU GROUP BY T1.BARKODTEK,T1.STOKKODU,T1.PARTIKODU,T1.LOTNO,T1.DEPONO,T1.ADRESKODU HAVING SUM(T1.MIKTAR)<>0";
                 var sqlCommand = new SqlCommand(sql, connectionC);
                 sqlCommand.Parameters.AddWithValue("@DEPONO", kaynakDepo);
                 sqlCommand.Parameters.AddWithValue("@BARKODTEK", barkod);
