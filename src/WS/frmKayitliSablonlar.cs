@@ -448,8 +448,8 @@ namespace WS
                 // still reaches the branches below.
                 if (!System.IO.File.Exists(this.secilenDosyaYolu))
                 {
-                    string text = "http://www.sablonmerkezi.example/Downloads/sablonlar/Sablon.repx";
-                    MessageBox.Show(text + " nden Dosyayı programın kurulu olduğu klasore kopyalamanız gereklidir. Kopyalama sonucunda uygulama hata verir ise en son kurulum dosyası ile tekrar kurulum yapılmalıdır.", "Güncelleme Bilgisi");
+                    string sablonAdresi = "http://www.sablonmerkezi.example/Downloads/sablonlar/Sablon.repx";
+                    MessageBox.Show(sablonAdresi + " nden Dosyayı programın kurulu olduğu klasore kopyalamanız gereklidir. Kopyalama sonucunda uygulama hata verir ise en son kurulum dosyası ile tekrar kurulum yapılmalıdır.", "Güncelleme Bilgisi");
                     if (this.secilenDosyaYolu != "")
                     {
                         return;
