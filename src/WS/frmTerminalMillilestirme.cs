@@ -2936,10 +2936,10 @@ namespace WS
 
             fisSira = int.Parse(txtEvrakSira.Text);
             string evrakNo = txtEvrakSeri.Text + txtEvrakSira.Text;
-            int rivishareket = ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, fisSira,tip, cins,gelenEvrakTip, gelenNormalIade);
+            int evrakSatirNo = ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, fisSira,tip, cins,gelenEvrakTip, gelenNormalIade);
 
-            string caridepmrk = "";
-            string carikod = "";
+            string aciklama = "";
+            string aciklama2 = "";
 
             double birimFiyat = 0;
 
@@ -2954,7 +2954,7 @@ namespace WS
 
 
 
-            double birimFiyatDoviz = (islemYapilacakMiktar * birimFiyat);
+            double tutar = (islemYapilacakMiktar * birimFiyat);
 
             double iskonto1 = 0;
 
@@ -2968,28 +2968,28 @@ namespace WS
 
             double iskonto6 = 0;
 
-            double masraf1 = 0;
+            double vergiTutari = 0;
 
-            string emirnox = "";
+            string sorumlulukMerkezi = "";
 
-            string belgeno = "";
+            string plasiyerKodu = "";
 
             string dovizkod = "TL";
 
-            string anaBirim = "";
+            string cariKodu = "";
 
-            int cevrim = 1;
+            int adresNo = 1;
 
-            string ambalaj = "0";
+            string siparisGuid = "0";
 
-            string mikroNot = "0";
+            string ssipGuid = "0";
 
             string miroliaLokalStokHar_uuid = System.Guid.NewGuid().ToString();
 
 
             double dovizkuru = 1;
 
-            double masraflar = 0;
+            double vergiOrani = 0;
 
             if (evrakTipi == "MILLILESTIRME")
             {
@@ -3006,7 +3006,7 @@ namespace WS
 
                 birimFiyat = d1[1];
 
-                birimFiyatDoviz = (islemYapilacakMiktar * birimFiyat);
+                tutar = (islemYapilacakMiktar * birimFiyat);
 
 
 
@@ -3078,9 +3078,9 @@ namespace WS
 
             {
 
-                    string[] kayitDegerDondur = ws.StokHarKaydetIrsaliyeVeDAT(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, fisSira,dtEvrakTarihi.Value,evrakNo,rivishareket,dtEvrakTarihi.Value,belgeno,anaBirim, stokKodu, birimFiyat*dovizkuru, islemYapilacakMiktar, 1, birimFiyatDoviz*dovizkuru, iskonto1*dovizkuru, iskonto2*dovizkuru,
+                    string[] kayitDegerDondur = ws.StokHarKaydetIrsaliyeVeDAT(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, fisSira,dtEvrakTarihi.Value,evrakNo,evrakSatirNo,dtEvrakTarihi.Value,plasiyerKodu,cariKodu, stokKodu, birimFiyat*dovizkuru, islemYapilacakMiktar, 1, tutar*dovizkuru, iskonto1*dovizkuru, iskonto2*dovizkuru,
 
-                        iskonto3*dovizkuru, iskonto4*dovizkuru, iskonto5*dovizkuru, iskonto6*dovizkuru, masraflar, masraf1 * dovizkuru, caridepmrk, carikod, islemYapilacakHedefDepo, islemYapilanDepoNo, dovizkod, 0, emirnox, cevrim, ambalaj, mikroNot, partiKodu, lotNo, gelenDisTicaretTuru, seriNo, MiroliaTakipNoAna, miroliaLokalStokHar_uuid,tip,cins,gelenEvrakTip,gelenNormalIade, 16);
+                        iskonto3*dovizkuru, iskonto4*dovizkuru, iskonto5*dovizkuru, iskonto6*dovizkuru, vergiOrani, vergiTutari * dovizkuru, aciklama, aciklama2, islemYapilacakHedefDepo, islemYapilanDepoNo, dovizkod, 0, sorumlulukMerkezi, adresNo, siparisGuid, ssipGuid, partiKodu, lotNo, gelenDisTicaretTuru, seriNo, MiroliaTakipNoAna, miroliaLokalStokHar_uuid,tip,cins,gelenEvrakTip,gelenNormalIade, 16);
 
 
 
