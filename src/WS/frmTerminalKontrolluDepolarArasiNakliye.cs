@@ -1241,7 +1241,7 @@ namespace WS
 				// Değişkenleri Hazırlıyorum
 				string  stokKodu="";
 				string  partiKodu="";
-				string  skt="";
+				string  seriNo="";
 				string  barkod="";
 				string  depoAdresKodu="";
 				int		depoNo=0;
@@ -1249,7 +1249,7 @@ namespace WS
 				double	miktar=0;
 				stokKodu = txtStokKodu.Text ;
                 partiKodu=txtPartiKodu.Text ;
-                skt= "";
+                seriNo= "";
 				barkod=txtBarkod.Text ;
 				depoAdresKodu=txtAdresKodu.Text ;
 				miktar=double.Parse(txtMiktar.Text.Replace (".",","));
@@ -1403,85 +1403,85 @@ namespace WS
                     }
                     else
                     {
-                        int depoSatirNo = int.Parse(this.txtEvrakSira.Text);
-						string guidGelen;
+                        int evrakSira = int.Parse(this.txtEvrakSira.Text);
+						string belgeNo;
 						int satirNo;
-                        satirNo = ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, depoSatirNo, tip, cins, gelenEvrakTip, gelenNormalIade);
+                        satirNo = ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, evrakSira, tip, cins, gelenEvrakTip, gelenNormalIade);
                         
 						// Mikro Stok Fiş Kaydını yapıyor.
 
-                        guidGelen = txtEvrakSeri.Text + txtEvrakSira.Text;
+                        belgeNo = txtEvrakSeri.Text + txtEvrakSira.Text;
                         string[] veriSonucOnay;
-                        string adres = "";
-						string sip_subeno_sonucta = "";
+                        string plasiyerKodu = "";
+						string cariKodu = "";
                         double fiyat = ws.StokSatisFiyati(stokKodu, islemYapilanDepoNo.ToString(), 1);
                         double tutar = miktar * fiyat;
-                        double kdv;
-                        kdv = 0;
-                        double kdvOrani;
-                        kdvOrani = 0;
-                        double iskontotutar1;
-                        iskontotutar1 = 0;
-                        double iskontotutar2;
-                        iskontotutar2 = 0;
-                        double iskontotutar3;
-                        iskontotutar3 = 0;
-                        double iskontotutar4;
-                        iskontotutar4 = 0;
-                        double iskontotutar5;
-                        iskontotutar5 = 0;
-                        double iskontotutar6;
-                        iskontotutar6 = 0;
-                        string iskontoturu;
-                        iskontoturu = "";
-                        string iskontoyuzdesi;
-                        iskontoyuzdesi = "";
+                        double iskonto1;
+                        iskonto1 = 0;
+                        double iskonto2;
+                        iskonto2 = 0;
+                        double iskonto3;
+                        iskonto3 = 0;
+                        double iskonto4;
+                        iskonto4 = 0;
+                        double iskonto5;
+                        iskonto5 = 0;
+                        double iskonto6;
+                        iskonto6 = 0;
+                        double vergiOrani;
+                        vergiOrani = 0;
+                        double vergiTutari;
+                        vergiTutari = 0;
+                        string aciklama;
+                        aciklama = "";
+                        string aciklama2;
+                        aciklama2 = "";
 
 						string dvzTipi="TL";
-						string sattDepartmani="";
-						int sattSubeKodu=0;
-						string talepNumarası="0";
-						string siparisNo=donenBilgi[1].ToString();
+						string sorumlulukMerkezi="";
+						int adresNo=0;
+						string siparisGuid="0";
+						string depoSiparisGuid=donenBilgi[1].ToString();
                         
                         string master_guid=Guid.NewGuid().ToString();
 						veriSonucOnay = ws.StokHarKaydetIrsaliyeVeDATNakliye(
 							frmTerminalGiris.kullaniciAdi,
 							frmTerminalGiris.sifre,
 							txtEvrakSeri.Text, 
-							depoSatirNo, 
+							evrakSira, 
 							dtEvrakTarihi.Value, 
-							guidGelen, 
+							belgeNo, 
 							satirNo, 
 							dtEvrakTarihi.Value, 
-							adres, 
-							sip_subeno_sonucta, 
+							plasiyerKodu, 
+							cariKodu, 
 							stokKodu, 
 							fiyat, 
 							miktar, 
 							1, 
 							tutar, 
-							kdv, 
-							kdvOrani, 
-							iskontotutar1, 
-							iskontotutar2, 
-							iskontotutar3, 
-							iskontotutar4, 
-							iskontotutar5, 
-							iskontotutar6, 
-							iskontoturu, 
-							iskontoyuzdesi, 
+							iskonto1, 
+							iskonto2, 
+							iskonto3, 
+							iskonto4, 
+							iskonto5, 
+							iskonto6, 
+							vergiOrani, 
+							vergiTutari, 
+							aciklama, 
+							aciklama2, 
 							islemYapilacakNakliyeDepo, 
 							islemYapilanDepoNo, 
 							dvzTipi, 
 							0,
-							sattDepartmani, 
-							sattSubeKodu,
-							talepNumarası, 
-							siparisNo,
+							sorumlulukMerkezi, 
+							adresNo,
+							siparisGuid, 
+							depoSiparisGuid,
 							partiKodu,
 							lotNo,
 							gelenDisTicaretTuru,
-							skt,
+							seriNo,
 							MiroliaTakipNoAna,
 							master_guid,tip,
 							cins,gelenEvrakTip,gelenNormalIade,16,
@@ -1503,7 +1503,7 @@ namespace WS
 								if(ws.AdresYerlesimKaydet(eTmNo,
 									eKllncKdu,
 									txtEvrakSeri.Text,
-									depoSatirNo,
+									evrakSira,
 									dtEvrakTarihi.Value,
 									DateTime.Now,
 									DateTime.Now,
@@ -1511,7 +1511,7 @@ namespace WS
 									stokKodu,
 									partiKodu,
 									lotNo,
-									skt,
+									seriNo,
 									miktar,
 									veriSonucOnay[1],
 									veriSonucOnay[0],
@@ -1531,7 +1531,7 @@ namespace WS
                                     if (!ws.AdresYerlesimKaydet(eTmNo,
                                         eKllncKdu,
                                         txtEvrakSeri.Text,
-                                        depoSatirNo,
+                                        evrakSira,
                                         dtEvrakTarihi.Value,
                                         DateTime.Now,
                                         DateTime.Now,
@@ -1539,7 +1539,7 @@ namespace WS
                                         stokKodu,
                                         partiKodu,
                                         lotNo,
-                                        skt,
+                                        seriNo,
                                         miktar,
                                         veriSonucOnay[1],
                                         veriSonucOnay[0],
@@ -1575,7 +1575,7 @@ namespace WS
                                         if (!ws.AdresYerlesimKaydet(eTmNo,
                                          eKllncKdu,
                                          txtEvrakSeri.Text,
-                                         depoSatirNo,
+                                         evrakSira,
                                          dtEvrakTarihi.Value,
                                          DateTime.Now,
                                          DateTime.Now,
@@ -1604,7 +1604,7 @@ namespace WS
                                         if (!ws.AdresYerlesimKaydet(eTmNo,
                                          eKllncKdu,
                                          txtEvrakSeri.Text,
-                                         depoSatirNo,
+                                         evrakSira,
                                          dtEvrakTarihi.Value,
                                          DateTime.Now,
                                          DateTime.Now,
