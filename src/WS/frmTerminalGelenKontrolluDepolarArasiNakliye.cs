@@ -1142,29 +1142,29 @@ namespace WS
                 //''SKT kontrolü-----END
             {
                 siraNo = int.Parse(txtEvrakSira.Text);
-                string stokHarID = txtEvrakSeri.Text + txtEvrakSira.Text;
+                string belgeNo = txtEvrakSeri.Text + txtEvrakSira.Text;
                 int satirNo = ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, siraNo, tip, cins, gelenEvrakTip, gelenNormalIade);
 
-                string irsaliyeSeri = "";
-                string irsaliyeSiraNo = "";
+                string plasiyerKodu = "";
+                string cariKodu = "";
 
                 double birimFiyat = ws.StokSatisFiyati(stokKodu, islemYapilanDepoNo.ToString(), 1);
                 double tutar = miktar * birimFiyat;
-                double detay1 = 0;
-                double detay2 = 0;
-                double detay3 = 0;
-                double detay4 = 0;
-                double detay5 = 0;
-                double detay6 = 0;
-                double detay7 = 0;
-                double detay8 = 0;
-                string detay9 = "";
-                string detay10 = "";
+                double iskonto1 = 0;
+                double iskonto2 = 0;
+                double iskonto3 = 0;
+                double iskonto4 = 0;
+                double iskonto5 = 0;
+                double iskonto6 = 0;
+                double vergiOrani = 0;
+                double vergiTutari = 0;
+                string aciklama = "";
+                string aciklama2 = "";
                 string dovizTuru = "TL";
-                string belgeNo = "";
-                int seriTopluGirisiYapilsinMi = 0;
-                string kaynakSiraNo = "0";
-                string girisSiparis = durum[1].ToString();
+                string sorumlulukMerkezi = "";
+                int adresNo = 0;
+                string siparisGuid = "0";
+                string depoSiparisGuid = durum[1].ToString();
                 string MiroliaYerlesimGuid = System.Guid.NewGuid().ToString();
                 string[] satirKayitDurumu = ws.StokHarKaydetIrsaliyeVeDAT(
                                                                            frmTerminalGiris.kullaniciAdi,
@@ -1172,34 +1172,34 @@ namespace WS
                                                                            txtEvrakSeri.Text,
                                                                            siraNo,
                                                                            dtEvrakTarihi.Value,
-                                                                           stokHarID,
+                                                                           belgeNo,
                                                                            satirNo,
                                                                            dtEvrakTarihi.Value,
-                                                                           irsaliyeSeri,
-                                                                           irsaliyeSiraNo,
+                                                                           plasiyerKodu,
+                                                                           cariKodu,
                                                                            stokKodu,
                                                                            birimFiyat,
                                                                            miktar,
                                                                            1,
                                                                            tutar,
-                                                                           detay1,
-                                                                           detay2,
-                                                                           detay3,
-                                                                           detay4,
-                                                                           detay5,
-                                                                           detay6,
-                                                                           detay7,
-                                                                           detay8,
-                                                                           detay9,
-                                                                           detay10,
+                                                                           iskonto1,
+                                                                           iskonto2,
+                                                                           iskonto3,
+                                                                           iskonto4,
+                                                                           iskonto5,
+                                                                           iskonto6,
+                                                                           vergiOrani,
+                                                                           vergiTutari,
+                                                                           aciklama,
+                                                                           aciklama2,
                                                                            islemYapilacakHedefDepo,
                                                                            islemYapilanDepoNo,
                                                                            dovizTuru,
                                                                            0,
-                                                                           belgeNo,
-                                                                           seriTopluGirisiYapilsinMi,
-                                                                           kaynakSiraNo,
-                                                                           girisSiparis,
+                                                                           sorumlulukMerkezi,
+                                                                           adresNo,
+                                                                           siparisGuid,
+                                                                           depoSiparisGuid,
                                                                            partiKodu,
                                                                            lotNo,
                                                                            gelenDisTicaretTuru,
