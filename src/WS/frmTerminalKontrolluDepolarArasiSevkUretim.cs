@@ -1317,21 +1317,21 @@ namespace WS
                                 // MİKTAR NEGATİF KONTROLLERİ 
                                 string stokKodu = "";
                                 string partiKodu = "";
-                                string lotNo = "";
+                                string seriNo = "";
                                 string barkod = "";
                                 string adresKodu = "";
-                                int depoNo = 0;
+                                int lotNo = 0;
                                 double miktar = 0;
 
                                 stokKodu = txtStokKodu.Text;
                                 partiKodu = txtPartiKodu.Text;
-                                lotNo = "";
+                                seriNo = "";
                                 barkod = txtBarkod.Text;
                                 adresKodu = txtAdresKodu.Text;
                                 miktar = double.Parse(txtMiktar.Text.Replace(".", ","));
                                 if (txtLotNo.Text != "")
                                 {
-                                    depoNo = Int32.Parse(txtLotNo.Text);
+                                    lotNo = Int32.Parse(txtLotNo.Text);
                                 }
 
                                 if (uniqueEtiketMi && frmTerminalGiris.dinamikDepoAktif)
@@ -1492,11 +1492,11 @@ namespace WS
                                 {
 
                                     int evrakSirano = Int32.Parse(txtEvrakSira.Text);
-                                    string kaynakID = txtEvrakSeri.Text + txtEvrakSira.Text;
+                                    string belgeNo = txtEvrakSeri.Text + txtEvrakSira.Text;
 
-                                    int sthar_RECno = ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, evrakSirano, tip, cins, gelenEvrakTip, gelenNormalIade);
-                                    string evrakCariKodu = "";
-                                    string evrakCariUnvani = "";
+                                    int evrakSatirNo = ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, evrakSirano, tip, cins, gelenEvrakTip, gelenNormalIade);
+                                    string plasiyerKodu = "";
+                                    string cariKodu = "";
 
                                     double fiyat = 0;
                                     string fiyatListesi = ws.parametreDegerOku("DEPOFIYAT", "-1");
@@ -1516,24 +1516,24 @@ namespace WS
 
 
                                     double tutar = miktar * fiyat;
-                                    double sthar_malbedeli_kdvli = 0;
-                                    double sthar_malbedeli_kdvsiz = 0;
-                                    double sthar_kdv_tutari = 0;
-                                    double sthar_iskonto_tutari = 0;
-                                    double sthar_masraf_tutari = 0;
-                                    double sthar_genel_toplam = 0;
-                                    double sthar_doviz_kuru = 0;
-                                    string sthar_serial_batch_no = "";
-                                    string sthar_doviz_ismi = "";
+                                    double iskonto1 = 0;
+                                    double iskonto2 = 0;
+                                    double iskonto3 = 0;
+                                    double iskonto4 = 0;
+                                    double iskonto5 = 0;
+                                    double iskonto6 = 0;
+                                    double vergiOrani = 0;
+                                    string aciklama = "";
+                                    string aciklama2 = "";
                                     string dovizIsmi = "TL";
-                                    string fatirsno = "";
-                                    int cariSubeNo = 0;
-                                    string isl_kod = "0";
-                                    string spec_recid_dbref = "0";
+                                    string sorumlulukMerkezi = "";
+                                    int adresNo = 0;
+                                    string siparisGuid = "0";
+                                    string ssipGuid = "0";
                                     string DictGuid = System.Guid.NewGuid().ToString();
                                     string[] kayitbilgileri = ws.StokHarKaydetIrsaliyeVeDATWithProject(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, evrakSirano,
-                                            dtEvrakTarihi.Value, kaynakID, sthar_RECno, dtEvrakTarihi.Value, evrakCariKodu, evrakCariUnvani, stokKodu, fiyat, miktar, 1, tutar, sthar_malbedeli_kdvli, sthar_malbedeli_kdvsiz, sthar_kdv_tutari, sthar_iskonto_tutari, sthar_masraf_tutari, sthar_genel_toplam, sthar_doviz_kuru, 0,
-                                            sthar_serial_batch_no, sthar_doviz_ismi, islemYapilacakHedefDepo, islemYapilanDepoNo, dovizIsmi, 0, fatirsno, cariSubeNo, isl_kod, spec_recid_dbref, partiKodu, depoNo, gelenDisTicaretTuru,lotNo,MiroliaTakipNoAna, DictGuid,tip,cins,gelenEvrakTip,gelenNormalIade,16,gelenIsEmriNo,gelenProjeKodu);
+                                            dtEvrakTarihi.Value, belgeNo, evrakSatirNo, dtEvrakTarihi.Value, plasiyerKodu, cariKodu, stokKodu, fiyat, miktar, 1, tutar, iskonto1, iskonto2, iskonto3, iskonto4, iskonto5, iskonto6, vergiOrani, 0,
+                                            aciklama, aciklama2, islemYapilacakHedefDepo, islemYapilanDepoNo, dovizIsmi, 0, sorumlulukMerkezi, adresNo, siparisGuid, ssipGuid, partiKodu, lotNo, gelenDisTicaretTuru,seriNo,MiroliaTakipNoAna, DictGuid,tip,cins,gelenEvrakTip,gelenNormalIade,16,gelenIsEmriNo,gelenProjeKodu);
                                     string adrkod = txtHedefAdresKodu.Text;
                                     if (frmTerminalGiris.adresYerlesimKaydet)
                                     {
@@ -1545,10 +1545,10 @@ namespace WS
 
                                             terminalNo = frmTerminalGiris.terminalNo;
                                             kullaniciKodu = frmTerminalGiris.kullaniciAdi;
-                                            if (ws.AdresYerlesimKaydet(terminalNo, kullaniciKodu, txtEvrakSeri.Text, evrakSirano, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, Int32.Parse(gelenHedefDepo), stokKodu, partiKodu, depoNo, lotNo, miktar, kayitbilgileri[1], kayitbilgileri[0], adrkod, barkod, MiroliaTakipNoAna,DictGuid,evrakTipi,"G",normalIade,1,Int32.Parse(txtKoliNo.Text),uniqueEtiketBarkodu) == true)
+                                            if (ws.AdresYerlesimKaydet(terminalNo, kullaniciKodu, txtEvrakSeri.Text, evrakSirano, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, Int32.Parse(gelenHedefDepo), stokKodu, partiKodu, lotNo, seriNo, miktar, kayitbilgileri[1], kayitbilgileri[0], adrkod, barkod, MiroliaTakipNoAna,DictGuid,evrakTipi,"G",normalIade,1,Int32.Parse(txtKoliNo.Text),uniqueEtiketBarkodu) == true)
                                             {
                                                if(sto_detay_takip !=3) { 
-                                                if (ws.AdresYerlesimKaydet(terminalNo, kullaniciKodu, txtEvrakSeri.Text, evrakSirano, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, Int32.Parse(gelenKaynakDepo), stokKodu, partiKodu, depoNo, lotNo, miktar, kayitbilgileri[1], kayitbilgileri[0], adresKodu, barkod, MiroliaTakipNoAna,DictGuid,evrakTipi, "C",normalIade,1,Int32.Parse(txtKoliNo.Text),uniqueEtiketBarkodu) == false)
+                                                if (ws.AdresYerlesimKaydet(terminalNo, kullaniciKodu, txtEvrakSeri.Text, evrakSirano, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, Int32.Parse(gelenKaynakDepo), stokKodu, partiKodu, lotNo, seriNo, miktar, kayitbilgileri[1], kayitbilgileri[0], adresKodu, barkod, MiroliaTakipNoAna,DictGuid,evrakTipi, "C",normalIade,1,Int32.Parse(txtKoliNo.Text),uniqueEtiketBarkodu) == false)
                                                 {
                                                     MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                 }
@@ -1565,12 +1565,12 @@ namespace WS
                                                             MessageBox.Show(seriKodu + " Seri Numarası Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                         }
 
-                                                        if (ws.AdresYerlesimKaydet(terminalNo, kullaniciKodu, txtEvrakSeri.Text, evrakSirano, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, Int32.Parse(gelenHedefDepo), stokKodu, partiKodu, depoNo, seriKodu, 1, kayitbilgileri[1], kayitbilgileri[0], adrkod, barkod, MiroliaTakipNoAna,DictGuid, evrakTipi, "G", normalIade, 1, Int32.Parse(txtKoliNo.Text), uniqueEtiketBarkodu) == false)
+                                                        if (ws.AdresYerlesimKaydet(terminalNo, kullaniciKodu, txtEvrakSeri.Text, evrakSirano, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, Int32.Parse(gelenHedefDepo), stokKodu, partiKodu, lotNo, seriKodu, 1, kayitbilgileri[1], kayitbilgileri[0], adrkod, barkod, MiroliaTakipNoAna,DictGuid, evrakTipi, "G", normalIade, 1, Int32.Parse(txtKoliNo.Text), uniqueEtiketBarkodu) == false)
                                                         {
                                                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                         }
 
-                                                        if (ws.AdresYerlesimKaydet(terminalNo, kullaniciKodu, txtEvrakSeri.Text, evrakSirano, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, Int32.Parse(gelenKaynakDepo), stokKodu, partiKodu, depoNo, seriKodu, 1, kayitbilgileri[1], kayitbilgileri[0],  WS.Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, MiroliaTakipNoAna, DictGuid, evrakTipi, "C", normalIade, 1, Int32.Parse(txtKoliNo.Text), uniqueEtiketBarkodu) == false)
+                                                        if (ws.AdresYerlesimKaydet(terminalNo, kullaniciKodu, txtEvrakSeri.Text, evrakSirano, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, Int32.Parse(gelenKaynakDepo), stokKodu, partiKodu, lotNo, seriKodu, 1, kayitbilgileri[1], kayitbilgileri[0],  WS.Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, MiroliaTakipNoAna, DictGuid, evrakTipi, "C", normalIade, 1, Int32.Parse(txtKoliNo.Text), uniqueEtiketBarkodu) == false)
                                                         {
                                                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                         }
