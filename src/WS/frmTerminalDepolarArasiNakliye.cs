@@ -995,7 +995,7 @@ namespace WS
                         }
                         string StokKodu = "";
                         string PartiKodu = "";
-                        string LotNo = "";
+                        string SeriNo = "";
                         string Barkod = "";
                         string AdresKodu = "";
                         int lotno = 0;
@@ -1004,7 +1004,7 @@ namespace WS
 
                         StokKodu = txtStokKodu.Text;
                         PartiKodu = txtPartiKodu.Text;
-                        LotNo = "";
+                        SeriNo = "";
                         Barkod = txtBarkod.Text;
                         AdresKodu = txtAdresKodu.Text;
 
@@ -1103,35 +1103,35 @@ namespace WS
                         fisSira = Convert.ToInt32(txtEvrakSira.Text);
                         string fisNo = txtEvrakSeri.Text + txtEvrakSira.Text;
                         int fisSatirNo = ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, fisSira, tip, cins, gelenEvrakTip, gelenNormalIade);
-                        string CariKodu = "";
-                        string CariAdi = "";
+                        string plasiyerKodu = "";
+                        string cariKodu = "";
                         double stokBirimFiyati = ws.StokSatisFiyati(StokKodu, islemYapilanDepoNo.ToString(), 1);
                         double tutar = Miktar * stokBirimFiyati;
-                        double partiKdvTutari = 0;
-                        double partiIskontoTutari = 0;
-                        double partiKdvsizTutari = 0;
-                        double partiIskontosuzTutari = 0;
-                        double partiFiyat = 0;
-                        double partiOzelKdvTutari = 0;
-                        double partiTevKatTutari = 0;
-                        double partiTevKatsizTutar = 0;
-                        string serino = "";
-                        string projeKodu = "";
+                        double iskonto1 = 0;
+                        double iskonto2 = 0;
+                        double iskonto3 = 0;
+                        double iskonto4 = 0;
+                        double iskonto5 = 0;
+                        double iskonto6 = 0;
+                        double vergiOrani = 0;
+                        double vergiTutari = 0;
+                        string aciklama = "";
+                        string aciklama2 = "";
                         string pDoviz = "TL";
-                        string pNot = "";
-                        int lotluMiktar = 0;
-                        string dovtutari = "0";
-                        string dovfiyat = "0";
+                        string sorumlulukMerkezi = "";
+                        int adresNo = 0;
+                        string siparisGuid = "0";
+                        string ssipGuid = "0";
                         string MiroliaTakipNo = Guid.NewGuid().ToString();
                         string[] kayitSonucu = ws.StokHarKaydetIrsaliyeVeDATNakliye(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, fisSira, dtEvrakTarihi.Value, fisNo, fisSatirNo,
-                                                                                  dtEvrakTarihi.Value, CariKodu, CariAdi, StokKodu, stokBirimFiyati, Miktar, 1, tutar, partiKdvTutari, partiIskontoTutari,
-                                                                                  partiKdvsizTutari, partiIskontosuzTutari, partiFiyat, partiOzelKdvTutari, partiTevKatTutari, partiTevKatsizTutar, serino,
-                                                                                  projeKodu, islemYapilacakNakliyeDepo, islemYapilanDepoNo, pDoviz, 0, pNot,
-                                                                                  lotluMiktar, dovtutari, dovfiyat,
+                                                                                  dtEvrakTarihi.Value, plasiyerKodu, cariKodu, StokKodu, stokBirimFiyati, Miktar, 1, tutar, iskonto1, iskonto2,
+                                                                                  iskonto3, iskonto4, iskonto5, iskonto6, vergiOrani, vergiTutari, aciklama,
+                                                                                  aciklama2, islemYapilacakNakliyeDepo, islemYapilanDepoNo, pDoviz, 0, sorumlulukMerkezi,
+                                                                                  adresNo, siparisGuid, ssipGuid,
                                                                                   PartiKodu,
                                                                                   lotno,
                                                                                   gelenDisTicaretTuru,
-                                                                                  LotNo,
+                                                                                  SeriNo,
                                                                                   MiroliaTakipNoAna,
                                                                                   MiroliaTakipNo,
                                                                                   tip, cins, gelenEvrakTip, gelenNormalIade, 16, islemSonundeGidecegiDepoNo, 0);
@@ -1144,13 +1144,13 @@ namespace WS
                                 TerminalNo = frmTerminalGiris.terminalNo;
                                 KullaniciKodu = frmTerminalGiris.kullaniciAdi;
                                 if (ws.AdresYerlesimKaydet(TerminalNo, KullaniciKodu, txtEvrakSeri.Text, fisSira, dtEvrakTarihi.Value, DateTime.Now,
-                                  DateTime.Now, islemYapilanDepoNo, StokKodu, PartiKodu, lotno, LotNo, Miktar, kayitSonucu[1], kayitSonucu[0], AdresKodu, Barkod, MiroliaTakipNoAna,
+                                  DateTime.Now, islemYapilanDepoNo, StokKodu, PartiKodu, lotno, SeriNo, Miktar, kayitSonucu[1], kayitSonucu[0], AdresKodu, Barkod, MiroliaTakipNoAna,
                                   MiroliaTakipNo, evrakTipi, "C", normalIade, 1, Convert.ToInt32(txtKoliNo.Text), uniqueEtiketBarkodu) == true)
                                 {
                                     if (sto_detay_takip != 3)
                                     {
                                         if (ws.AdresYerlesimKaydet(TerminalNo, KullaniciKodu, txtEvrakSeri.Text, fisSira, dtEvrakTarihi.Value, DateTime.Now,
-                                      DateTime.Now, islemYapilacakNakliyeDepo, StokKodu, PartiKodu, lotno, LotNo, Miktar, kayitSonucu[1], kayitSonucu[0], HedefAdresKodu, Barkod, MiroliaTakipNoAna,
+                                      DateTime.Now, islemYapilacakNakliyeDepo, StokKodu, PartiKodu, lotno, SeriNo, Miktar, kayitSonucu[1], kayitSonucu[0], HedefAdresKodu, Barkod, MiroliaTakipNoAna,
                                       MiroliaTakipNo, evrakTipi, "G", normalIade, 1, Convert.ToInt32(txtKoliNo.Text), uniqueEtiketBarkodu) == false)
                                         {
                                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
