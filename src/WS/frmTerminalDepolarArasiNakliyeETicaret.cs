@@ -799,20 +799,20 @@ namespace WS
             }
 
             string stokKodu = "";
-            string cariKodu = "";
-            string projeKodu = "";
+            string partiKodu = "";
+            string seriNumarasi = "";
             string kaynakBarkod = "";
             string adresKodu = "";
-            int cariDepo = 0;
+            int lotNo = 0;
             int evrakSira = 0;
             double Miktar = 0;
             stokKodu = txtStokKodu.Text;
-            cariKodu = "";
-            projeKodu = "";
+            partiKodu = "";
+            seriNumarasi = "";
             kaynakBarkod = txtBarkod.Text;
             adresKodu = txtAdresKodu.Text;
             Miktar = double.Parse(txtMiktar.Text.Replace(".", ","));
-            cariDepo = 0;
+            lotNo = 0;
             string hedefAdresKodu = txtHedefAdresKodu.Text;
 
             if (ws.parametreDegerOku("NEGATIFIZINDEPO", islemYapilanDepoNo.ToString()) == "")
@@ -839,49 +839,49 @@ namespace WS
             }
 
             evrakSira = int.Parse(txtEvrakSira.Text);
-            string recnoid = txtEvrakSeri.Text + txtEvrakSira.Text;
+            string belgeNo = txtEvrakSeri.Text + txtEvrakSira.Text;
             int sth_satirno = ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, evrakSira, tip, cins, gelenEvrakTip, gelenNormalIade);
-            string SubeKodu = "";
-            string SubeKoduAdi = "";
+            string plasiyerKodu = "";
+            string cariKodu = "";
             double tlFiyat = ws.fn_SonAlisFiyati(stokKodu, islemYapilanDepoNo.ToString());
             double tlTutar_ = (Miktar) * tlFiyat;
-            double dongusel_sabit_deger1 = 0;
-            double dongusel_sabit_deger2 = 0;
-            double sth_ham_maliyet = 0;
-            double sth_ham_maliyet_2 = 0;
-            double sth_masraf_maliyeti = 0;
-            double sth_masraf_maliyeti_2 = 0;
-            double ekDeger1 = 0;
-            double ekDeger2 = 0;
-            string sth_proje_kodu = "";
-            string sth_cari_kodu = "";
-            string sth_cari_para_birimi = "TL";
-            string sth_cari_depo_no = islemYapilanDepoNo.ToString();
-            int sth_cari_para_birimi_karsiligi = 1;
-            string sth_cari_ozel_saha_1 = "0";
-            string sth_cari_ozel_saha_2 = "0";
+            double iskonto1 = 0;
+            double iskonto2 = 0;
+            double iskonto3 = 0;
+            double iskonto4 = 0;
+            double iskonto5 = 0;
+            double iskonto6 = 0;
+            double vergiOrani = 0;
+            double vergiTutari = 0;
+            string aciklama = "";
+            string aciklama2 = "";
+            string dovizKodu = "TL";
+            string sorumlulukMerkezi = islemYapilanDepoNo.ToString();
+            int adresNo = 1;
+            string siparisGuid = "0";
+            string ssipGuid = "0";
             string hareketGuid = Guid.NewGuid().ToString();
 
             string[] donenSiparisStok = ws.StokHarKaydetIrsaliyeVeDATNakliyeV2(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value,
-                                                                            recnoid, sth_satirno, dtEvrakTarihi.Value, SubeKodu, SubeKoduAdi, stokKodu,
-                                                                            tlFiyat, Miktar, 1, tlTutar_, dongusel_sabit_deger1, dongusel_sabit_deger2, sth_ham_maliyet, sth_ham_maliyet_2, sth_masraf_maliyeti, sth_masraf_maliyeti_2, ekDeger1, ekDeger2,
-                                                                            sth_proje_kodu, sth_cari_kodu, islemYapilacakNakliyeDepo, islemYapilanDepoNo, sth_cari_para_birimi, 0, sth_cari_depo_no, sth_cari_para_birimi_karsiligi, sth_cari_ozel_saha_1, sth_cari_ozel_saha_2, cariKodu,
-                                                                            cariDepo, gelenDisTicaretTuru, projeKodu, MiroliaTakipNoAna, hareketGuid, tip, cins, gelenEvrakTip, gelenNormalIade, 16, islemSonundeGidecegiDepoNo, 0, txtBedenKodu.Text, txtBedenNumarasi.Text, Miktar, evrakTipi);
+                                                                            belgeNo, sth_satirno, dtEvrakTarihi.Value, plasiyerKodu, cariKodu, stokKodu,
+                                                                            tlFiyat, Miktar, 1, tlTutar_, iskonto1, iskonto2, iskonto3, iskonto4, iskonto5, iskonto6, vergiOrani, vergiTutari,
+                                                                            aciklama, aciklama2, islemYapilacakNakliyeDepo, islemYapilanDepoNo, dovizKodu, 0, sorumlulukMerkezi, adresNo, siparisGuid, ssipGuid, partiKodu,
+                                                                            lotNo, gelenDisTicaretTuru, seriNumarasi, MiroliaTakipNoAna, hareketGuid, tip, cins, gelenEvrakTip, gelenNormalIade, 16, islemSonundeGidecegiDepoNo, 0, txtBedenKodu.Text, txtBedenNumarasi.Text, Miktar, evrakTipi);
             if (frmTerminalGiris.adresYerlesimKaydet)
             {
                 if (donenSiparisStok[1] != "-1")
                 {
-                    string sube_kodu = "";
+                    string terminalNo = "";
                     string kullanan = "";
-                    sube_kodu = frmTerminalGiris.terminalNo;
+                    terminalNo = frmTerminalGiris.terminalNo;
                     kullanan = frmTerminalGiris.kullaniciAdi;
 
                     #region ADRES YERLESİM Kayıt
-                    if (ws.AdresYerlesimKaydetEticaret(sube_kodu, kullanan, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, cariKodu, cariDepo, projeKodu, Miktar, donenSiparisStok[1], donenSiparisStok[0], adresKodu, kaynakBarkod, MiroliaTakipNoAna, hareketGuid, evrakTipi, "C", normalIade, 1, 0, txtBedenKodu.Text, txtBedenNumarasi.Text, txtModelKodu.Text))
+                    if (ws.AdresYerlesimKaydetEticaret(terminalNo, kullanan, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, seriNumarasi, Miktar, donenSiparisStok[1], donenSiparisStok[0], adresKodu, kaynakBarkod, MiroliaTakipNoAna, hareketGuid, evrakTipi, "C", normalIade, 1, 0, txtBedenKodu.Text, txtBedenNumarasi.Text, txtModelKodu.Text))
                     {
                         if (sto_detay_takip != 3)
                         {
-                            if (!ws.AdresYerlesimKaydetEticaret(sube_kodu, kullanan, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilacakNakliyeDepo, stokKodu, cariKodu, cariDepo, projeKodu, Miktar, donenSiparisStok[1], donenSiparisStok[0], hedefAdresKodu, kaynakBarkod, MiroliaTakipNoAna, hareketGuid, evrakTipi, "G", normalIade, 1, 0, txtBedenKodu.Text, txtBedenNumarasi.Text, txtModelKodu.Text))
+                            if (!ws.AdresYerlesimKaydetEticaret(terminalNo, kullanan, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilacakNakliyeDepo, stokKodu, partiKodu, lotNo, seriNumarasi, Miktar, donenSiparisStok[1], donenSiparisStok[0], hedefAdresKodu, kaynakBarkod, MiroliaTakipNoAna, hareketGuid, evrakTipi, "G", normalIade, 1, 0, txtBedenKodu.Text, txtBedenNumarasi.Text, txtModelKodu.Text))
                             {
                                 MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                             }
@@ -900,11 +900,11 @@ namespace WS
                                 {
                                     MessageBox.Show(seriNo + " Seri Numarası Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                                 }
-                                if (!ws.AdresYerlesimKaydet(sube_kodu, kullanan, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilacakNakliyeDepo, stokKodu, cariKodu, cariDepo, seriNo, 1, donenSiparisStok[1], donenSiparisStok[0], hedefAdresKodu, kaynakBarkod, MiroliaTakipNoAna, guid, evrakTipi, "G", normalIade, 1, 0, uniqueEtiketBarkodu))
+                                if (!ws.AdresYerlesimKaydet(terminalNo, kullanan, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilacakNakliyeDepo, stokKodu, partiKodu, lotNo, seriNo, 1, donenSiparisStok[1], donenSiparisStok[0], hedefAdresKodu, kaynakBarkod, MiroliaTakipNoAna, guid, evrakTipi, "G", normalIade, 1, 0, uniqueEtiketBarkodu))
                                 {
                                     MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                                 }
-                                if (!ws.AdresYerlesimKaydet(sube_kodu, kullanan, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, cariKodu, cariDepo, seriNo, 1, donenSiparisStok[1], donenSiparisStok[0], WS.Terminal_SeriListesi.okutulanSeriler[i].adresKodu, kaynakBarkod, MiroliaTakipNoAna, guid, evrakTipi, "C", normalIade, 1, 0, uniqueEtiketBarkodu))
+                                if (!ws.AdresYerlesimKaydet(terminalNo, kullanan, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, seriNo, 1, donenSiparisStok[1], donenSiparisStok[0], WS.Terminal_SeriListesi.okutulanSeriler[i].adresKodu, kaynakBarkod, MiroliaTakipNoAna, guid, evrakTipi, "C", normalIade, 1, 0, uniqueEtiketBarkodu))
                                 {
                                     MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                                 }
