@@ -883,33 +883,33 @@ namespace WS
 
             int evno = int.Parse(txtEvrakSira.Text);
 
-            string evrakno_seri = txtEvrakSeri.Text + txtEvrakSira.Text;
+            string belgeNo = txtEvrakSeri.Text + txtEvrakSira.Text;
             int siraNo = ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, evno, tip, cins, gelenEvrakTip, gelenNormalIade);
-            string belgeno = "";
+            string plasiyerKodu = "";
             string cariKodu = txtMusteriKodu.Text;
             double fiyati = double.Parse(txtFiyat.Text);
             double tutari = miktar * fiyati;
-            double iskontoTutari = 0;
-            double iskontoMasrafOran = 0;
-            double iskontoMasrafTutar = 0;
-            double iskontocari = 0;
-            double iskontocari1 = 0;
-            double iskontocari2 = 0;
+            double iskonto1 = 0;
+            double iskonto2 = 0;
+            double iskonto3 = 0;
+            double iskonto4 = 0;
+            double iskonto5 = 0;
+            double iskonto6 = 0;
             double kdv_orani = ws.kdvOraniOku(stokKdvOrani);
             double kdv = tutari * kdv_orani / 100;
-            string gcKodu = "";
-            string aciklama1 = "";
+            string aciklama = "";
+            string aciklama2 = "";
             string doviz_cinsi = "TL";
-            string r_sistem = islemYapilanDepoNo.ToString();
-            int onayDurumu = 1;
-            string sevkemri = "0";
+            string sorumlulukMerkezi = islemYapilanDepoNo.ToString();
+            int adresNo = 1;
+            string siparisGuid = "0";
             string uniqeUID = Guid.NewGuid().ToString();
             string bedennumarasi = txtBedenNumarasi.Text;
             string[] donenDeger = ws.StokHarKaydet(
-                frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, evno, dtEvrakTarihi.Value, evrakno_seri, siraNo,
-                dtEvrakTarihi.Value, belgeno, cariKodu, stokKodu, fiyati, miktar, 1, tutari, iskontoTutari, iskontoMasrafOran, iskontoMasrafTutar,
-                iskontocari, iskontocari1, iskontocari2, kdv_orani, kdv, gcKodu, aciklama1, islemYapilanDepoNo, doviz_cinsi, r_sistem, onayDurumu,
-                sevkemri, beden_kodu, detaytakip_, gelenDisTicaretTuru, parti_kodu, MiroliaTakipNoAna, uniqeUID, tip, cins, gelenEvrakTip, gelenNormalIade, 16,
+                frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, evno, dtEvrakTarihi.Value, belgeNo, siraNo,
+                dtEvrakTarihi.Value, plasiyerKodu, cariKodu, stokKodu, fiyati, miktar, 1, tutari, iskonto1, iskonto2, iskonto3,
+                iskonto4, iskonto5, iskonto6, kdv_orani, kdv, aciklama, aciklama2, islemYapilanDepoNo, doviz_cinsi, sorumlulukMerkezi, adresNo,
+                siparisGuid, beden_kodu, detaytakip_, gelenDisTicaretTuru, parti_kodu, MiroliaTakipNoAna, uniqeUID, tip, cins, gelenEvrakTip, gelenNormalIade, 16,
                 txtBedenKodu.Text, bedennumarasi, miktar,"");
             int koliNo = 1;
             if (txtKoliNo.Text != "")
