@@ -832,13 +832,13 @@ namespace WS
                         string ABPdetayID = System.Guid.NewGuid().ToString();
                         if (miktar > 0)
                         {
-                            string kl_kullanici = "", kl_sifre = "";
-                            kl_kullanici = frmTerminalGiris.terminalNo;
-                            kl_sifre = frmTerminalGiris.kullaniciAdi;
+                            string terminalNo = "", kullaniciAdi = "";
+                            terminalNo = frmTerminalGiris.terminalNo;
+                            kullaniciAdi = frmTerminalGiris.kullaniciAdi;
 
                             if (sto_detay_takip != 3)
                             {
-                                if (!ws.AdresYerlesimKaydet(kl_kullanici, kl_sifre, txtEvrakSeri.Text, siraNo, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stoKodu, partiKodu, lot, seri, miktar, adrSiraSayisi.ToString(), "0", adrKodu, barkod, MiroliaTakipNoAna, ABPdetayID, "URETIMESEVK", "C", normalIade, 1, 0, uniqueEtiketBarkodu))
+                                if (!ws.AdresYerlesimKaydet(terminalNo, kullaniciAdi, txtEvrakSeri.Text, siraNo, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stoKodu, partiKodu, lot, seri, miktar, adrSiraSayisi.ToString(), "0", adrKodu, barkod, MiroliaTakipNoAna, ABPdetayID, "URETIMESEVK", "C", normalIade, 1, 0, uniqueEtiketBarkodu))
                                 {
                                     MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxDefaultButton.Button1);
                                 }
@@ -851,7 +851,7 @@ namespace WS
                                 {
                                     string serix = Terminal_SeriListesi.okutulanSeriler[i].seriNumarasi;
                                     ABPdetayID = System.Guid.NewGuid().ToString().ToUpper();
-                                    if (!ws.AdresYerlesimKaydet(kl_kullanici, kl_sifre, txtEvrakSeri.Text, siraNo, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stoKodu, partiKodu, lot, serix, 1, adrSiraSayisi.ToString(), "0", Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, MiroliaTakipNoAna, ABPdetayID, "URETIMESEVK", "C", normalIade, 1, 0, uniqueEtiketBarkodu))
+                                    if (!ws.AdresYerlesimKaydet(terminalNo, kullaniciAdi, txtEvrakSeri.Text, siraNo, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stoKodu, partiKodu, lot, serix, 1, adrSiraSayisi.ToString(), "0", Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, MiroliaTakipNoAna, ABPdetayID, "URETIMESEVK", "C", normalIade, 1, 0, uniqueEtiketBarkodu))
                                     {
                                         MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxDefaultButton.Button1);
                                     }
