@@ -738,7 +738,7 @@ namespace WS
             int lotno = 0;
             string okutulan_barkod = "";
             string AdresKodu = "";
-            string harekettipi = "";
+            string serino = "";
             int SIRANO = 0;
             double miktar = 0;
             stok_kodu = txtStokKodu.Text;
@@ -747,10 +747,10 @@ namespace WS
             okutulan_barkod = txtBarkod.Text;
             AdresKodu = txtAdresKodu.Text;
             miktar = double.Parse(txtMiktar.Text.Replace(".", ","));
-            harekettipi = "";
+            serino = "";
             SIRANO = int.Parse(txtEvrakSira.Text);
 
-            int normaldeme = ws.AdresYerlesimSatirNo(txtEvrakSeri.Text, SIRANO);
+            int adresSatirNo = ws.AdresYerlesimSatirNo(txtEvrakSeri.Text, SIRANO);
 
             string MiroliaTakipNo = System.Guid.NewGuid().ToString();
 
@@ -835,8 +835,8 @@ namespace WS
                     {
                         if (!ws.AdresYerlesimKaydet(TERMINALNO, KULLANICIKODU,
                             txtEvrakSeri.Text, SIRANO, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now,
-                            islemYapilanDepoNo, stok_kodu, parti_kodu, lotno, harekettipi,
-                            miktar, normaldeme.ToString(), "0", AdresKodu, okutulan_barkod, MiroliaTakipNoAna,
+                            islemYapilanDepoNo, stok_kodu, parti_kodu, lotno, serino,
+                            miktar, adresSatirNo.ToString(), "0", AdresKodu, okutulan_barkod, MiroliaTakipNoAna,
                             MiroliaTakipNo, "YERDEGISTIRME", "C", normalIade, 1, 0, ""))
                         {
                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata",
@@ -845,8 +845,8 @@ namespace WS
                         }
                         if (!ws.AdresYerlesimKaydet(TERMINALNO, KULLANICIKODU,
                             txtEvrakSeri.Text, SIRANO, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now,
-                            islemYapilanDepoNo, stok_kodu, parti_kodu, lotno, harekettipi,
-                            miktar, normaldeme.ToString(), "0", AdresKodu1, okutulan_barkod, MiroliaTakipNoAna,
+                            islemYapilanDepoNo, stok_kodu, parti_kodu, lotno, serino,
+                            miktar, adresSatirNo.ToString(), "0", AdresKodu1, okutulan_barkod, MiroliaTakipNoAna,
                             MiroliaTakipNo, "YERDEGISTIRME", "G", normalIade, 1, 0, ""))
                         {
                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata",
@@ -857,8 +857,8 @@ namespace WS
                     {
                         if (!ws.AdresYerlesimKaydetEticaret(TERMINALNO, KULLANICIKODU,
                             txtEvrakSeri.Text, SIRANO, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now,
-                            islemYapilanDepoNo, stok_kodu, parti_kodu, lotno, harekettipi,
-                            miktar, normaldeme.ToString(), "0", AdresKodu, okutulan_barkod, MiroliaTakipNoAna,
+                            islemYapilanDepoNo, stok_kodu, parti_kodu, lotno, serino,
+                            miktar, adresSatirNo.ToString(), "0", AdresKodu, okutulan_barkod, MiroliaTakipNoAna,
                             MiroliaTakipNo, "YERDEGISTIRME", "C", normalIade, 1, 0, txtBedenKodu.Text, txtBedenNumarasi.Text, txtModelKodu.Text))
                         {
                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata",
@@ -867,8 +867,8 @@ namespace WS
                         }
                         if (!ws.AdresYerlesimKaydetEticaret(TERMINALNO, KULLANICIKODU,
                             txtEvrakSeri.Text, SIRANO, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now,
-                            islemYapilanDepoNo, stok_kodu, parti_kodu, lotno, harekettipi,
-                            miktar, normaldeme.ToString(), "0", AdresKodu1, okutulan_barkod, MiroliaTakipNoAna,
+                            islemYapilanDepoNo, stok_kodu, parti_kodu, lotno, serino,
+                            miktar, adresSatirNo.ToString(), "0", AdresKodu1, okutulan_barkod, MiroliaTakipNoAna,
                             MiroliaTakipNo, "YERDEGISTIRME", "G", normalIade, 1, 0, txtBedenKodu.Text, txtBedenNumarasi.Text, txtModelKodu.Text))
                         {
                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata",
@@ -991,7 +991,7 @@ namespace WS
             int lotno = 0;
             string okutulan_barkod = "";
             string AdresKodu = "";
-            string harekettipi = "";
+            string serino = "";
             int SIRANO = 0;
             double miktar = 0;
             stok_kodu = txtStokKodu.Text;
@@ -1000,10 +1000,10 @@ namespace WS
             okutulan_barkod = txtHizliBarkod.Text;
             AdresKodu = txtHizliKaynakAdres.Text;
             miktar = double.Parse(txtMiktar.Text.Replace(".", ","));
-            harekettipi = "";
+            serino = "";
             SIRANO = int.Parse(txtEvrakSira.Text);
 
-            int normaldeme = ws.AdresYerlesimSatirNo(txtEvrakSeri.Text, SIRANO);
+            int adresSatirNo = ws.AdresYerlesimSatirNo(txtEvrakSeri.Text, SIRANO);
 
             string MiroliaTakipNo = System.Guid.NewGuid().ToString();
 
@@ -1088,8 +1088,8 @@ namespace WS
                     {
                         if (!ws.AdresYerlesimKaydet(TERMINALNO, KULLANICIKODU,
                             txtEvrakSeri.Text, SIRANO, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now,
-                            islemYapilanDepoNo, stok_kodu, parti_kodu, lotno, harekettipi,
-                            miktar, normaldeme.ToString(), "0", AdresKodu, okutulan_barkod, MiroliaTakipNoAna,
+                            islemYapilanDepoNo, stok_kodu, parti_kodu, lotno, serino,
+                            miktar, adresSatirNo.ToString(), "0", AdresKodu, okutulan_barkod, MiroliaTakipNoAna,
                             MiroliaTakipNo, "YERDEGISTIRME", "C", normalIade, 1, 0, ""))
                         {
                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata",
@@ -1098,8 +1098,8 @@ namespace WS
                         }
                         if (!ws.AdresYerlesimKaydet(TERMINALNO, KULLANICIKODU,
                             txtEvrakSeri.Text, SIRANO, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now,
-                            islemYapilanDepoNo, stok_kodu, parti_kodu, lotno, harekettipi,
-                            miktar, normaldeme.ToString(), "0", AdresKodu1, okutulan_barkod, MiroliaTakipNoAna,
+                            islemYapilanDepoNo, stok_kodu, parti_kodu, lotno, serino,
+                            miktar, adresSatirNo.ToString(), "0", AdresKodu1, okutulan_barkod, MiroliaTakipNoAna,
                             MiroliaTakipNo, "YERDEGISTIRME", "G", normalIade, 1, 0, ""))
                         {
                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata",
@@ -1110,8 +1110,8 @@ namespace WS
                     {
                         if (!ws.AdresYerlesimKaydetEticaret(TERMINALNO, KULLANICIKODU,
                             txtEvrakSeri.Text, SIRANO, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now,
-                            islemYapilanDepoNo, stok_kodu, parti_kodu, lotno, harekettipi,
-                            miktar, normaldeme.ToString(), "0", AdresKodu, okutulan_barkod, MiroliaTakipNoAna,
+                            islemYapilanDepoNo, stok_kodu, parti_kodu, lotno, serino,
+                            miktar, adresSatirNo.ToString(), "0", AdresKodu, okutulan_barkod, MiroliaTakipNoAna,
                             MiroliaTakipNo, "YERDEGISTIRME", "C", normalIade, 1, 0, txtBedenKodu.Text, txtBedenNumarasi.Text, txtModelKodu.Text))
                         {
                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata",
@@ -1120,8 +1120,8 @@ namespace WS
                         }
                         if (!ws.AdresYerlesimKaydetEticaret(TERMINALNO, KULLANICIKODU,
                             txtEvrakSeri.Text, SIRANO, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now,
-                            islemYapilanDepoNo, stok_kodu, parti_kodu, lotno, harekettipi,
-                            miktar, normaldeme.ToString(), "0", AdresKodu1, okutulan_barkod, MiroliaTakipNoAna,
+                            islemYapilanDepoNo, stok_kodu, parti_kodu, lotno, serino,
+                            miktar, adresSatirNo.ToString(), "0", AdresKodu1, okutulan_barkod, MiroliaTakipNoAna,
                             MiroliaTakipNo, "YERDEGISTIRME", "G", normalIade, 1, 0, txtBedenKodu.Text, txtBedenNumarasi.Text, txtModelKodu.Text))
                         {
                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata",
