@@ -901,10 +901,10 @@ namespace WS
 
                         string stkKodu = "";
                         string partKodu = "";
-                        string LtNumrs = "";
+                        string seriNo = "";
                         string brkdNo = ""; ;
                         string adrsKodu;
-                        int SKT = 0;
+                        int lotNo = 0;
                         int StkDetayTkp = 0;
 
                         double miktar = 0;
@@ -913,7 +913,7 @@ namespace WS
                         partKodu = txtPartiKodu.Text;
                         // The lot-number string sent for non-serial items is always empty. For
                         // serial items the same parameter carries the serial number instead.
-                        LtNumrs = "";
+                        seriNo = "";
                         brkdNo = txtBarkod.Text;
                         adrsKodu = txtAdresKodu.Text;
 
@@ -922,11 +922,11 @@ namespace WS
                         // in this method parse the raw text.
                         miktar = double.Parse(txtMiktar.Text.Replace(".", ","));
 
-                        // SKT stays 0 when the lot field is empty. Otherwise it is the lot number
+                        // lotNo stays 0 when the lot field is empty. Otherwise it is the lot number
                         // as an integer.
                         if (txtLotNo.Text != "")
                         {
-                            SKT = int.Parse(txtLotNo.Text);
+                            lotNo = int.Parse(txtLotNo.Text);
                         }
 
                         #region Negatife Düşürme
@@ -968,14 +968,14 @@ namespace WS
                                     // Batch-tracked items are checked against the balance of that
                                     // exact batch/lot, both in the warehouse and at the source
                                     // address.
-                                    depodakiParLotMiktar = ws.fn_DepodakiPartiliMiktar(txtStokKodu.Text, islemYapilanDepoNo, dtEvrakTarihi.Value, txtPartiKodu.Text, SKT);
+                                    depodakiParLotMiktar = ws.fn_DepodakiPartiliMiktar(txtStokKodu.Text, islemYapilanDepoNo, dtEvrakTarihi.Value, txtPartiKodu.Text, lotNo);
                                     if (miktar > depodakiParLotMiktar)
                                     {
                                         MessageBox.Show("İşlem Yaptığınız " + islemYapilanDepoNo.ToString() + " Depoda\nParti Lotu Negatife düşüremezsiniz!");
                                         return;
                                     }
 
-                                    double stoktakiMiktar = ws.AdrestekiMiktar(txtStokKodu.Text, txtPartiKodu.Text, SKT, "", islemYapilanDepoNo.ToString(), txtAdresKodu.Text);
+                                    double stoktakiMiktar = ws.AdrestekiMiktar(txtStokKodu.Text, txtPartiKodu.Text, lotNo, "", islemYapilanDepoNo.ToString(), txtAdresKodu.Text);
                                     if (miktar > stoktakiMiktar)
                                     {
                                         MessageBox.Show("İşlem Yaptığınız " + txtAdresKodu.Text + " Depoda\nAdresinde Stoğu Negatife düşüremezsiniz!");
@@ -1062,14 +1062,14 @@ namespace WS
                                 if (sto_detay_takip != 3)
                                 {
                                     //KAYNAK ADINA AZALT
-                                    if (ws.AdresYerlesimKaydet(MiroliaAdrYrlstrmRegNo, MiroliaAdrYrlstrmUsrNm, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stkKodu, partKodu, SKT, LtNumrs, miktar, SatirNo.ToString(), kalanMiktarDegerleri[1].ToString(), adrsKodu, brkdNo, MiroliaTakipNoAna, AdrMiroliaTakipNo, "SIPARISTOPLAMA", "C", normalIade, 1, 0,"") == false)
+                                    if (ws.AdresYerlesimKaydet(MiroliaAdrYrlstrmRegNo, MiroliaAdrYrlstrmUsrNm, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stkKodu, partKodu, lotNo, seriNo, miktar, SatirNo.ToString(), kalanMiktarDegerleri[1].ToString(), adrsKodu, brkdNo, MiroliaTakipNoAna, AdrMiroliaTakipNo, "SIPARISTOPLAMA", "C", normalIade, 1, 0,"") == false)
                                     {
                                         MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                         return;
                                     }
 
                                     //HEDEF ADINA ARTIR
-                                    if (ws.AdresYerlesimKaydet(MiroliaAdrYrlstrmRegNo, MiroliaAdrYrlstrmUsrNm, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stkKodu, partKodu, SKT, LtNumrs, miktar, SatirNo.ToString(), kalanMiktarDegerleri[1].ToString(), hdef_adr, brkdNo, MiroliaTakipNoAna, AdrMiroliaTakipNo, "SIPARISTOPLAMA", "G", normalIade, 1, 0,"") == false)
+                                    if (ws.AdresYerlesimKaydet(MiroliaAdrYrlstrmRegNo, MiroliaAdrYrlstrmUsrNm, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stkKodu, partKodu, lotNo, seriNo, miktar, SatirNo.ToString(), kalanMiktarDegerleri[1].ToString(), hdef_adr, brkdNo, MiroliaTakipNoAna, AdrMiroliaTakipNo, "SIPARISTOPLAMA", "G", normalIade, 1, 0,"") == false)
                                     {
                                         MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                     }
@@ -1090,14 +1090,14 @@ namespace WS
                                         string gelenSeriNumarasi = Terminal_SeriListesi.okutulanSeriler[i].seriNumarasi;
                                         AdrMiroliaTakipNo = Guid.NewGuid().ToString().ToUpper();
 
-                                        if (ws.AdresYerlesimKaydet(MiroliaAdrYrlstrmRegNo, MiroliaAdrYrlstrmUsrNm, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stkKodu, partKodu, SKT, gelenSeriNumarasi, 1d, SatirNo.ToString(), kalanMiktarDegerleri[1].ToString(), Terminal_SeriListesi.okutulanSeriler[i].adresKodu, brkdNo, MiroliaTakipNoAna, AdrMiroliaTakipNo, "SIPARISTOPLAMA", "C", normalIade, 1, 0,"") == false)
+                                        if (ws.AdresYerlesimKaydet(MiroliaAdrYrlstrmRegNo, MiroliaAdrYrlstrmUsrNm, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stkKodu, partKodu, lotNo, gelenSeriNumarasi, 1d, SatirNo.ToString(), kalanMiktarDegerleri[1].ToString(), Terminal_SeriListesi.okutulanSeriler[i].adresKodu, brkdNo, MiroliaTakipNoAna, AdrMiroliaTakipNo, "SIPARISTOPLAMA", "C", normalIade, 1, 0,"") == false)
                                         {
                                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                             continue;
                                         }
 
                                         //HEDEF ADINA ARTIR
-                                        if (ws.AdresYerlesimKaydet(MiroliaAdrYrlstrmRegNo, MiroliaAdrYrlstrmUsrNm, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stkKodu, partKodu, SKT, gelenSeriNumarasi, 1d, SatirNo.ToString(), kalanMiktarDegerleri[1].ToString(), hdef_adr, brkdNo, MiroliaTakipNoAna, AdrMiroliaTakipNo, "SIPARISTOPLAMA", "G", normalIade, 1, 0,"") == false)
+                                        if (ws.AdresYerlesimKaydet(MiroliaAdrYrlstrmRegNo, MiroliaAdrYrlstrmUsrNm, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stkKodu, partKodu, lotNo, gelenSeriNumarasi, 1d, SatirNo.ToString(), kalanMiktarDegerleri[1].ToString(), hdef_adr, brkdNo, MiroliaTakipNoAna, AdrMiroliaTakipNo, "SIPARISTOPLAMA", "G", normalIade, 1, 0,"") == false)
                                         {
                                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                         }
