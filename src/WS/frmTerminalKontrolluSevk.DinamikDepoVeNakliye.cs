@@ -425,13 +425,13 @@ namespace WS
             string sth_adres = HedefAdresKoduNakliye;
 
             sth_evrakno_sira = EvrakSiraNakliye;
-            string sth_aciklama = txtEvrakSeri.Text +"-"+txtEvrakSira.Text;
+            string sth_belgeno = txtEvrakSeri.Text +"-"+txtEvrakSira.Text;
             // The line number is fetched from the web service per call, for the slip's serial,
             // number and type values.
             int sth_sathir_no = ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, EvrakSeriNakliye, EvrakSiraNakliye, sth_tip, sth_cins, sth_evraktip, sth_normal_iade);
 
             string sth_plasiyer_kodu = "";
-            string sth_proje_kodu = "";
+            string sth_cari_kodu = "";
             double BirimFiyat = ws.StokSatisFiyati(sth_stok_kod, islemYapilanDepoNo.ToString(), 1);
             // The amount is the quantity times the first sales price for the depot, e.g. 3 × 12.5
             // = 37.5.
@@ -442,29 +442,29 @@ namespace WS
             double sth_iskonto4 = 0;
             double sth_iskonto5 = 0;
             double sth_iskonto6 = 0;
-            double sth_masraf1 = 0;
-            double sth_masraf2 = 0;
-            string sth_lot_takip = "";
-            string sth_belgeno = "";
+            double sth_vergi_pntr = 0;
+            double sth_vergi = 0;
+            string sth_aciklama = "";
+            string sth_aciklama2 = "";
             string sth_doviz_cinsi = "TL";
-            string sth_doviz_kuru = "";
+            string sth_stok_sormerk = "";
             int sth_adresno = 1;
             string sth_sip_uid = "0";
-            string sth_sip_satirno = "0";
-            string sth_cari = "";
+            string sth_ssip_uid = "0";
+            string sth_seri_no = "";
             // One GUID ties the stock movement and both address entries together.
             string masterGuid = Guid.NewGuid().ToString();
 
-            string[] dondurulecekMaliyet = ws.StokHarKaydetIrsaliyeVeDATNakliye(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, EvrakSeriNakliye, EvrakSiraNakliye,
+            string[] kayitSonucu = ws.StokHarKaydetIrsaliyeVeDATNakliye(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, EvrakSeriNakliye, EvrakSiraNakliye,
                 dtEvrakTarihi.Value,
-                    sth_aciklama, sth_sathir_no, dtEvrakTarihi.Value,
-                    sth_plasiyer_kodu, sth_proje_kodu, sth_stok_kod, BirimFiyat,
+                    sth_belgeno, sth_sathir_no, dtEvrakTarihi.Value,
+                    sth_plasiyer_kodu, sth_cari_kodu, sth_stok_kod, BirimFiyat,
                     sth_miktar, 1, sth_tutar, sth_iskonto1, sth_iskonto2, sth_iskonto3,
-                    sth_iskonto4, sth_iskonto5, sth_iskonto6, sth_masraf1, sth_masraf2,
-                    sth_lot_takip, sth_belgeno, NakliyeDepo, islemYapilanDepoNo,
-                    sth_doviz_cinsi, 0, sth_doviz_kuru,
-                    sth_adresno, sth_sip_uid, sth_sip_satirno, sth_parti_kodu, sth_lot_no,
-                    gelenDisTicaretTuru, sth_cari, MiroliaTakipNoAna, masterGuid,
+                    sth_iskonto4, sth_iskonto5, sth_iskonto6, sth_vergi_pntr, sth_vergi,
+                    sth_aciklama, sth_aciklama2, NakliyeDepo, islemYapilanDepoNo,
+                    sth_doviz_cinsi, 0, sth_stok_sormerk,
+                    sth_adresno, sth_sip_uid, sth_ssip_uid, sth_parti_kodu, sth_lot_no,
+                    gelenDisTicaretTuru, sth_seri_no, MiroliaTakipNoAna, masterGuid,
                     sth_tip, sth_cins, sth_evraktip, sth_normal_iade, 16, HedefDepo, 0);
 
             if (frmTerminalGiris.dinamikDepoAktif)
@@ -472,7 +472,7 @@ namespace WS
 
                 // A value of "-1" in the second element of the result marks a failed stock record.
                 // Both elements are then passed into the address entries.
-                if (dondurulecekMaliyet[1] != "-1")
+                if (kayitSonucu[1] != "-1")
                 {
 
                     string terminalNo = ""; string kullaniciAdi = "";
@@ -482,7 +482,7 @@ namespace WS
                     // The exit entry ("C") is recorded at the source address in the working depot
                     // first.
                     bool kayitd = ws.AdresYerlesimKaydet(terminalNo, kullaniciAdi, EvrakSeriNakliye, EvrakSiraNakliye, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo,
-                            sth_stok_kod, sth_parti_kodu, sth_lot_no, "", sth_miktar, dondurulecekMaliyet[1], dondurulecekMaliyet[0],
+                            sth_stok_kod, sth_parti_kodu, sth_lot_no, "", sth_miktar, kayitSonucu[1], kayitSonucu[0],
                             KaynakAdresKoduNakliye, sth_barkod, MiroliaTakipNoAna, masterGuid, evrakTipiNakliye, "C", normalIade, 1, 0, "");
 
 
@@ -498,7 +498,7 @@ namespace WS
                         if (sto_detay_takip != 3)
                         {
                             bool kayitd2 = ws.AdresYerlesimKaydet(terminalNo, kullaniciAdi, EvrakSeriNakliye, EvrakSiraNakliye, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, NakliyeDepo,
-                            sth_stok_kod, sth_parti_kodu, sth_lot_no, "", sth_miktar, dondurulecekMaliyet[1], dondurulecekMaliyet[0],
+                            sth_stok_kod, sth_parti_kodu, sth_lot_no, "", sth_miktar, kayitSonucu[1], kayitSonucu[0],
                             HedefAdresKoduNakliye, sth_barkod, MiroliaTakipNoAna, masterGuid, evrakTipiNakliye, "G", normalIade, 1, 0, "");
 
                             if (!kayitd2)
