@@ -1358,13 +1358,13 @@ namespace WS
 
             string OkunanPlasiyerKodu = gelenPlasiyerKodu;
             string cariKodu = gelenMusteriKodu;
-            string OtvBirimi = "";
-            string iskBirimi = "";
-            string plasiyerKodu = siparisSorumlulukMerkezi;
+            string aciklama = "";
+            string aciklama2 = "";
+            string sorumlulukMerkezi = siparisSorumlulukMerkezi;
 
-            int fiyatTipi = 1;
+            int adresNo = 1;
             string siparisSatirID = SiparisStokKalanMiktar[1].ToString();
-            string calismaAlaniNummber = "0";
+            string ssipGuid = "0";
             string GUID = Guid.NewGuid().ToString();
 
             //Sipariş satırının fiyat, iskonto, vergi ve döviz bilgileri alınıyor.
@@ -1406,7 +1406,7 @@ namespace WS
                 ilkDovizToplanacakKur = ws.fn_KurBul(dtEvrakTarihi.Value, kaydedilecekDovizCinsi.ToString(),
                                                      "2");
             }
-            fiyatTipi = int.Parse(siparisSatirBilgileri[14].ToString());
+            adresNo = int.Parse(siparisSatirBilgileri[14].ToString());
 
             //Sipariş iskontoları sevk edilen miktara oranlanıyor.
             double satirIskonto1 = 0;
@@ -1461,13 +1461,13 @@ namespace WS
                                                           satirIskonto6*ilkDovizToplanacakKur,
                                                           kdvOrani,
                                                           kdvTutari*ilkDovizToplanacakKur,
-                                                          OtvBirimi,
-                                                          iskBirimi, islemYapilanDepoNo, islemYapilanDepoNo,
+                                                          aciklama,
+                                                          aciklama2, islemYapilanDepoNo, islemYapilanDepoNo,
                                                           kaydedilecekDovizCinsiTl,
                                                           kaydedilecekDovizCinsi,
-                                                          plasiyerKodu,
-                                                          fiyatTipi, siparisSatirID,
-                                                          calismaAlaniNummber, OkunanPartiKodu,
+                                                          sorumlulukMerkezi,
+                                                          adresNo, siparisSatirID,
+                                                          ssipGuid, OkunanPartiKodu,
                                                           OkunanLotNo,
                                                           gelenDisTicaretTuru,
                                                           OkunanSeri, MiroliaTakipNoAna,
@@ -1481,13 +1481,13 @@ namespace WS
                 if (evrakkaydet[1] != "-1")
                 {
                     string terminalNo = "";
-                    string dibsiId = "";
+                    string kullaniciAdi = "";
                     terminalNo = frmTerminalGiris.terminalNo;
-                    dibsiId = frmTerminalGiris.kullaniciAdi;
+                    kullaniciAdi = frmTerminalGiris.kullaniciAdi;
                     if (!(sto_detay_takip == 3))
                     {
                         if (
-                            !ws.AdresYerlesimKaydet(terminalNo, dibsiId, txtEvrakSeri.Text, OkunanEvrakNo,
+                            !ws.AdresYerlesimKaydet(terminalNo, kullaniciAdi, txtEvrakSeri.Text, OkunanEvrakNo,
                                                       dtEvrakTarihi.Value, DateTime.Now, DateTime.Now,
                                                       islemYapilanDepoNo, OkunanStokKodu, OkunanPartiKodu,
                                                       OkunanLotNo, OkunanSeri, OkunanMiktar,
@@ -1510,7 +1510,7 @@ namespace WS
                                                 MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
 
                             if (
-                                !ws.AdresYerlesimKaydet(terminalNo, dibsiId, txtEvrakSeri.Text,
+                                !ws.AdresYerlesimKaydet(terminalNo, kullaniciAdi, txtEvrakSeri.Text,
                                                           OkunanEvrakNo,
                                                           dtEvrakTarihi.Value, DateTime.Now, DateTime.Now,
                                                           islemYapilanDepoNo, OkunanStokKodu, OkunanPartiKodu,
