@@ -1121,14 +1121,14 @@ namespace WS
                                 {
                                     string stokKodu = "";
                                     string partiKodu = "";
-                                    string uretimAyrac = "";
+                                    string seriNo = "";
                                     string barkodTek = "";
                                     string adresKoduHedef = "";
                                     int lotNo = 0;
                                     double cikisMiktari = 0;
                                     stokKodu = txtStokKodu.Text;
                                     partiKodu = txtPartiKodu.Text;
-                                    uretimAyrac = "";
+                                    seriNo = "";
                                     barkodTek = txtBarkod.Text;
                                     adresKoduHedef = txtAdresKodu.Text;
                                     cikisMiktari = double.Parse(txtMiktar.Text.Replace(".", ","));
@@ -1406,12 +1406,12 @@ namespace WS
                                                 ServisKullaniciAdi = frmTerminalGiris.kullaniciAdi;
                                                 if (this.sto_detay_takip != 3)
                                                 {
-                                                    if (!ws.AdresYerlesimKaydetSiparisToplama(ServisTerminalNo, ServisKullaniciAdi, kontrolEvrakSeri, satirNo, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, uretimAyrac, cikisMiktari, YerlesimSatirNo.ToString(), siparisBilgileri[1].ToString(), adresKoduHedef, barkodTek, MiroliaTakipNoAna, takipNo, "SIPARISTOPLAMA", "C", normalIade, 1, int.Parse(txtKoliNo.Text), uniqueEtiketBarkodu, txtRampaNo.Text, frmTerminalSiparisToplama.gelenProjeKodu, ""))
+                                                    if (!ws.AdresYerlesimKaydetSiparisToplama(ServisTerminalNo, ServisKullaniciAdi, kontrolEvrakSeri, satirNo, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, seriNo, cikisMiktari, YerlesimSatirNo.ToString(), siparisBilgileri[1].ToString(), adresKoduHedef, barkodTek, MiroliaTakipNoAna, takipNo, "SIPARISTOPLAMA", "C", normalIade, 1, int.Parse(txtKoliNo.Text), uniqueEtiketBarkodu, txtRampaNo.Text, frmTerminalSiparisToplama.gelenProjeKodu, ""))
                                                     {
                                                         MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                         return;
                                                     }
-                                                    if (!ws.AdresYerlesimKaydetSiparisToplama(ServisTerminalNo, ServisKullaniciAdi, kontrolEvrakSeri, satirNo, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, uretimAyrac, cikisMiktari, YerlesimSatirNo.ToString(), siparisBilgileri[1].ToString(), adresKoduKaynak, barkodTek, MiroliaTakipNoAna, takipNo, "SIPARISTOPLAMA", "G", normalIade, 1, int.Parse(txtKoliNo.Text), uniqueEtiketBarkodu, txtRampaNo.Text, frmTerminalSiparisToplama.gelenProjeKodu, ""))
+                                                    if (!ws.AdresYerlesimKaydetSiparisToplama(ServisTerminalNo, ServisKullaniciAdi, kontrolEvrakSeri, satirNo, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, seriNo, cikisMiktari, YerlesimSatirNo.ToString(), siparisBilgileri[1].ToString(), adresKoduKaynak, barkodTek, MiroliaTakipNoAna, takipNo, "SIPARISTOPLAMA", "G", normalIade, 1, int.Parse(txtKoliNo.Text), uniqueEtiketBarkodu, txtRampaNo.Text, frmTerminalSiparisToplama.gelenProjeKodu, ""))
                                                     {
                                                         MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                     }
@@ -1466,7 +1466,7 @@ namespace WS
         {
             string stokKodu = "";
             string partiKodu = "";
-            string uretimAyrac = "";
+            string seriNo = "";
             string barkodTek = "";
             string adresKoduHedef = "";
             int lotNo = 0;
@@ -1474,7 +1474,7 @@ namespace WS
             double cikisMiktari = 0;
             stokKodu = txtStokKodu.Text;
             partiKodu = txtPartiKodu.Text;
-            uretimAyrac = "";
+            seriNo = "";
             barkodTek = txtBarkod.Text;
             adresKoduHedef = txtAdresKodu.Text;
             cikisMiktari = double.Parse(txtMiktar.Text.Replace(".", ","));
@@ -1536,12 +1536,12 @@ namespace WS
                     ServisKullaniciAdi = frmTerminalGiris.kullaniciAdi;
                     if (this.sto_detay_takip != 3)
                     {
-                        if (!ws.AdresYerlesimKaydetSiparisToplama(ServisTerminalNo, ServisKullaniciAdi, kontrolEvrakSeri, satirNo, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, uretimAyrac, cikisMiktari, YerlesimSatirNo.ToString(), siparisBilgileri[1].ToString(), adresKoduHedef, barkodTek, MiroliaTakipNoAna, takipNo, evrakTipi, girisCikisTipi, normalIade, 1, koliNo, uniqueEtiketBarkodu, txtRampaNo.Text, frmTerminalSiparisToplama.gelenProjeKodu, ""))
+                        if (!ws.AdresYerlesimKaydetSiparisToplama(ServisTerminalNo, ServisKullaniciAdi, kontrolEvrakSeri, satirNo, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, seriNo, cikisMiktari, YerlesimSatirNo.ToString(), siparisBilgileri[1].ToString(), adresKoduHedef, barkodTek, MiroliaTakipNoAna, takipNo, evrakTipi, girisCikisTipi, normalIade, 1, koliNo, uniqueEtiketBarkodu, txtRampaNo.Text, frmTerminalSiparisToplama.gelenProjeKodu, ""))
                         {
                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                             return;
                         }
-                        if (!ws.AdresYerlesimKaydetSiparisToplama(ServisTerminalNo, ServisKullaniciAdi, kontrolEvrakSeri, satirNo, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, uretimAyrac, cikisMiktari, YerlesimSatirNo.ToString(), siparisBilgileri[1].ToString(), "SHA", barkodTek, MiroliaTakipNoAna, takipNo, evrakTipi, "G", normalIade, 1, koliNo, uniqueEtiketBarkodu, txtRampaNo.Text, frmTerminalSiparisToplama.gelenProjeKodu, ""))
+                        if (!ws.AdresYerlesimKaydetSiparisToplama(ServisTerminalNo, ServisKullaniciAdi, kontrolEvrakSeri, satirNo, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, seriNo, cikisMiktari, YerlesimSatirNo.ToString(), siparisBilgileri[1].ToString(), "SHA", barkodTek, MiroliaTakipNoAna, takipNo, evrakTipi, "G", normalIade, 1, koliNo, uniqueEtiketBarkodu, txtRampaNo.Text, frmTerminalSiparisToplama.gelenProjeKodu, ""))
                         {
                             MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                         }
