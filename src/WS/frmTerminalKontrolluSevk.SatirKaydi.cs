@@ -219,17 +219,17 @@ namespace WS
                         }
                         else
                         {
-                            string gtestok = "";
-                            string istgtpartino = "";
-                            string istgtaciklama = "";
+                            string stokKodu = "";
+                            string partiKodu = "";
+                            string seriNo = "";
                             string barkod = "";
-                            string istgtadreskodu = "";
-                            int kutuNo = 0;
+                            string adresKodu = "";
+                            int lotNo = 0;
                             double okutulanMiktar = 0.0;
-                            gtestok = this.txtStokKodu.Text;
+                            stokKodu = this.txtStokKodu.Text;
                             if (gelen_sth_cins == 2)
                             {
-                                bool cikabilir = this.ws.StokCikabilirmiIhracatKayitli(gtestok);
+                                bool cikabilir = this.ws.StokCikabilirmiIhracatKayitli(stokKodu);
                                 if (!cikabilir)
                                 {
                                     MessageBox.Show("İhraç Kayıtlı İrsaliye de stok kısıtı bulunduğundan bu Ürünü bu irsaliyede sevk edemezsiniz!!!!");
@@ -237,10 +237,10 @@ namespace WS
                                     return;
                                 }
                             }
-                            istgtpartino = this.txtPartiKodu.Text;
-                            istgtaciklama = "";
+                            partiKodu = this.txtPartiKodu.Text;
+                            seriNo = "";
                             barkod = this.txtBarkod.Text;
-                            istgtadreskodu = this.txtAdresKodu.Text;
+                            adresKodu = this.txtAdresKodu.Text;
                             okutulanMiktar = double.Parse(this.txtMiktar.Text.Replace(".", ","));
                             if (this.cmbBirim.SelectedIndex > 0)
                             {
@@ -259,11 +259,11 @@ namespace WS
                             }
                             if (this.txtLotNo.Text != "")
                             {
-                                kutuNo = int.Parse(this.txtLotNo.Text);
+                                lotNo = int.Parse(this.txtLotNo.Text);
                             }
-                            if ((istgtpartino != "") && (girisCikisTipi == "C"))
+                            if ((partiKodu != "") && (girisCikisTipi == "C"))
                             {
-                                bool kisitVar = this.ws.partiLotKisitVarmiPartiPartiLotKartiAdresBazli(islemYapilanDepoNo.ToString(), this.txtAdresKodu.Text, gtestok, istgtpartino, kutuNo.ToString());
+                                bool kisitVar = this.ws.partiLotKisitVarmiPartiPartiLotKartiAdresBazli(islemYapilanDepoNo.ToString(), this.txtAdresKodu.Text, stokKodu, partiKodu, lotNo.ToString());
                                 if (kisitVar)
                                 {
                                     MessageBox.Show("Bu Partilotta KISITLAMA bulunmaktadır.\nSevkiyatı Yapılamaz.");
@@ -366,9 +366,9 @@ namespace WS
                             {
                                 koliMiktari = this.ws.BarkodTekKoliMiktariDepoda(this.txtBarkod.Text, islemYapilanDepoNo);
                             }
-                            string[] kalanBilgisi = (ParcaliSevkiyatKodu != "") ? this.ws.SiparisStokKalanMiktarParcali(gelenEvrakSeri, gelenEvrakSira, gtestok, gelen_sip_tip.ToString(), gelen_sip_cins.ToString(), ParcaliSevkiyatKodu) : this.ws.SiparisStokKalanMiktar(gelenEvrakSeri, gelenEvrakSira, gtestok, gelen_sip_tip.ToString(), gelen_sip_cins.ToString());
-                            double siparisToplamMiktar = this.ws.SiparistekiToplamMiktar(gelenEvrakSeri, gelenEvrakSira, gtestok, gelen_sip_tip.ToString(), gelen_sip_cins.ToString());
-                            double teslimMiktar = this.ws.SiparistekiToplamTeslimMiktar(gelenEvrakSeri, gelenEvrakSira, gtestok, gelen_sip_tip.ToString(), gelen_sip_cins.ToString());
+                            string[] kalanBilgisi = (ParcaliSevkiyatKodu != "") ? this.ws.SiparisStokKalanMiktarParcali(gelenEvrakSeri, gelenEvrakSira, stokKodu, gelen_sip_tip.ToString(), gelen_sip_cins.ToString(), ParcaliSevkiyatKodu) : this.ws.SiparisStokKalanMiktar(gelenEvrakSeri, gelenEvrakSira, stokKodu, gelen_sip_tip.ToString(), gelen_sip_cins.ToString());
+                            double siparisToplamMiktar = this.ws.SiparistekiToplamMiktar(gelenEvrakSeri, gelenEvrakSira, stokKodu, gelen_sip_tip.ToString(), gelen_sip_cins.ToString());
+                            double teslimMiktar = this.ws.SiparistekiToplamTeslimMiktar(gelenEvrakSeri, gelenEvrakSira, stokKodu, gelen_sip_tip.ToString(), gelen_sip_cins.ToString());
                             double toleransMiktar = 0.0;
                             if (girisCikisTipi == "G")
                             {
@@ -511,7 +511,7 @@ namespace WS
                                         }
                                         else
                                         {
-                                            string satirTipi = "0";
+                                            string ssipGuid = "0";
                                             string kayitGuid = Guid.NewGuid().ToString();
                                             double[] satirBilgileri = this.ws.siparisSatirBilgileri(siparisSatirGuid.ToString());
                                             birimFiyat = satirBilgileri[3];
@@ -624,11 +624,11 @@ namespace WS
                                             string[] kayitSonucu = new string[0];
                                             if (gelenProjeKodu == "")
                                             {
-                                                kayitSonucu = this.ws.StokHarKaydetIrsaliyeVeDAT(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, belgeNo, evrakSatirNo, this.dtpEvraginKayitTarihi.Value, plasiyerKodu, cariKodu, gtestok, birimFiyat * kur, okutulanMiktar, 1, tutar * kur, iskontoTutari1 * kur, iskontoTutari2 * kur, iskontoTutari3 * kur, iskontoTutari4 * kur, iskontoTutari5 * kur, iskontoTutari6 * kur, vergiOrani, vergiTutari * kur, ekBilgi1, ekBilgi2, islemYapilanDepoNo, islemYapilanDepoNo, dovizTipi, dovizCinsi, sorumlulukMerkezi, satir, siparisSatirGuid, satirTipi, istgtpartino, kutuNo, gelenDisTicaretTuru, istgtaciklama, this.MiroliaTakipNoAna, kayitGuid, gelen_sth_tip, gelen_sth_cins, gelenEvrakTip, gelenNormalIade, 16);
+                                                kayitSonucu = this.ws.StokHarKaydetIrsaliyeVeDAT(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, belgeNo, evrakSatirNo, this.dtpEvraginKayitTarihi.Value, plasiyerKodu, cariKodu, stokKodu, birimFiyat * kur, okutulanMiktar, 1, tutar * kur, iskontoTutari1 * kur, iskontoTutari2 * kur, iskontoTutari3 * kur, iskontoTutari4 * kur, iskontoTutari5 * kur, iskontoTutari6 * kur, vergiOrani, vergiTutari * kur, ekBilgi1, ekBilgi2, islemYapilanDepoNo, islemYapilanDepoNo, dovizTipi, dovizCinsi, sorumlulukMerkezi, satir, siparisSatirGuid, ssipGuid, partiKodu, lotNo, gelenDisTicaretTuru, seriNo, this.MiroliaTakipNoAna, kayitGuid, gelen_sth_tip, gelen_sth_cins, gelenEvrakTip, gelenNormalIade, 16);
                                             }
                                             else
                                             {
-                                                kayitSonucu = this.ws.StokHarKaydetIrsaliyeVeDATWithProject(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, belgeNo, evrakSatirNo, this.dtpEvraginKayitTarihi.Value, plasiyerKodu, cariKodu, gtestok, birimFiyat * kur, okutulanMiktar, 1, tutar * kur, iskontoTutari1 * kur, iskontoTutari2 * kur, iskontoTutari3 * kur, iskontoTutari4 * kur, iskontoTutari5 * kur, iskontoTutari6 * kur, vergiOrani, vergiTutari * kur, ekBilgi1, ekBilgi2, islemYapilanDepoNo, islemYapilanDepoNo, dovizTipi, dovizCinsi, sorumlulukMerkezi, satir, siparisSatirGuid, satirTipi, istgtpartino, kutuNo, gelenDisTicaretTuru, istgtaciklama, this.MiroliaTakipNoAna, kayitGuid, gelen_sth_tip, gelen_sth_cins, gelenEvrakTip, gelenNormalIade, 16, "", gelenProjeKodu);
+                                                kayitSonucu = this.ws.StokHarKaydetIrsaliyeVeDATWithProject(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, belgeNo, evrakSatirNo, this.dtpEvraginKayitTarihi.Value, plasiyerKodu, cariKodu, stokKodu, birimFiyat * kur, okutulanMiktar, 1, tutar * kur, iskontoTutari1 * kur, iskontoTutari2 * kur, iskontoTutari3 * kur, iskontoTutari4 * kur, iskontoTutari5 * kur, iskontoTutari6 * kur, vergiOrani, vergiTutari * kur, ekBilgi1, ekBilgi2, islemYapilanDepoNo, islemYapilanDepoNo, dovizTipi, dovizCinsi, sorumlulukMerkezi, satir, siparisSatirGuid, ssipGuid, partiKodu, lotNo, gelenDisTicaretTuru, seriNo, this.MiroliaTakipNoAna, kayitGuid, gelen_sth_tip, gelen_sth_cins, gelenEvrakTip, gelenNormalIade, 16, "", gelenProjeKodu);
                                             }
                                             this.ws.sqlCalistir(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, "DELETE FROM SIPARISLER_OZET where so_Tipi IS NULL");
                                             if (kayitSonucu[1] != "-1")
@@ -663,12 +663,12 @@ namespace WS
                                                     {
                                                         if (gelenProjeKodu == "")
                                                         {
-                                                            if (!this.ws.AdresYerlesimKaydet(terminalNo, kullaniciId, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, islemYapilanDepoNo, gtestok, istgtpartino, kutuNo, istgtaciklama, okutulanMiktar, kayitSonucu[1], kayitSonucu[0], istgtadreskodu, barkod, this.MiroliaTakipNoAna, kayitGuid, evrakTipi, girisCikisTipi, normalIade, 1, koliNo, this.uniqueEtiketBarkodu))
+                                                            if (!this.ws.AdresYerlesimKaydet(terminalNo, kullaniciId, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, seriNo, okutulanMiktar, kayitSonucu[1], kayitSonucu[0], adresKodu, barkod, this.MiroliaTakipNoAna, kayitGuid, evrakTipi, girisCikisTipi, normalIade, 1, koliNo, this.uniqueEtiketBarkodu))
                                                             {
                                                                 MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                             }
                                                         }
-                                                        else if (!this.ws.AdresYerlesimKaydetWithProject(terminalNo, kullaniciId, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, islemYapilanDepoNo, gtestok, istgtpartino, kutuNo, istgtaciklama, okutulanMiktar, kayitSonucu[1], kayitSonucu[0], istgtadreskodu, barkod, this.MiroliaTakipNoAna, kayitGuid, evrakTipi, girisCikisTipi, normalIade, 1, koliNo, this.uniqueEtiketBarkodu, gelenProjeKodu))
+                                                        else if (!this.ws.AdresYerlesimKaydetWithProject(terminalNo, kullaniciId, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, seriNo, okutulanMiktar, kayitSonucu[1], kayitSonucu[0], adresKodu, barkod, this.MiroliaTakipNoAna, kayitGuid, evrakTipi, girisCikisTipi, normalIade, 1, koliNo, this.uniqueEtiketBarkodu, gelenProjeKodu))
                                                         {
                                                             MessageBox.Show("Projeli Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                         }
@@ -683,18 +683,18 @@ namespace WS
                                                         {
                                                             string item = Terminal_SeriListesi.okutulanSeriler[i].seriNumarasi;
                                                             kayitGuid = Guid.NewGuid().ToString().ToUpper();
-                                                            if (!this.ws.SeriHareketAktarKaydet(gtestok, item, kayitSonucu[0].ToString(), "0"))
+                                                            if (!this.ws.SeriHareketAktarKaydet(stokKodu, item, kayitSonucu[0].ToString(), "0"))
                                                             {
                                                                 MessageBox.Show(item + " Seri Numarası Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                             }
                                                             if (gelenProjeKodu == "")
                                                             {
-                                                                if (!this.ws.AdresYerlesimKaydet(terminalNo, kullaniciId, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, islemYapilanDepoNo, gtestok, istgtpartino, kutuNo, item, 1.0, kayitSonucu[1], kayitSonucu[0], Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, this.MiroliaTakipNoAna, kayitGuid, evrakTipi, girisCikisTipi, normalIade, 1, koliNo, this.uniqueEtiketBarkodu))
+                                                                if (!this.ws.AdresYerlesimKaydet(terminalNo, kullaniciId, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, item, 1.0, kayitSonucu[1], kayitSonucu[0], Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, this.MiroliaTakipNoAna, kayitGuid, evrakTipi, girisCikisTipi, normalIade, 1, koliNo, this.uniqueEtiketBarkodu))
                                                                 {
                                                                     MessageBox.Show("Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                                 }
                                                             }
-                                                            else if (!this.ws.AdresYerlesimKaydetWithProject(terminalNo, kullaniciId, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, islemYapilanDepoNo, gtestok, istgtpartino, kutuNo, item, 1.0, kayitSonucu[1], kayitSonucu[0], Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, this.MiroliaTakipNoAna, kayitGuid, evrakTipi, girisCikisTipi, normalIade, 1, koliNo, this.uniqueEtiketBarkodu, gelenProjeKodu))
+                                                            else if (!this.ws.AdresYerlesimKaydetWithProject(terminalNo, kullaniciId, this.txtEvrakSeri.Text, evrakSira, this.dtEvrakTarihi.Value, DateTime.Now, DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, item, 1.0, kayitSonucu[1], kayitSonucu[0], Terminal_SeriListesi.okutulanSeriler[i].adresKodu, barkod, this.MiroliaTakipNoAna, kayitGuid, evrakTipi, girisCikisTipi, normalIade, 1, koliNo, this.uniqueEtiketBarkodu, gelenProjeKodu))
                                                             {
                                                                 MessageBox.Show("Projeli Adres Yerlesim Kayıt edilemedi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                                                             }
