@@ -1244,9 +1244,9 @@ namespace WS
                     sth_lot_no = int.Parse(txtLotNo.Text);
                 }
                 sth_evrakno_sira = int.Parse(txtEvrakSira.Text);
-                string sth_evrakno_seri = txtEvrakSeri.Text + "-" + txtEvrakSira.Text;
+                string sth_belge_no = txtEvrakSeri.Text + "-" + txtEvrakSira.Text;
                 int sth_satir_no = ws.StokHarEvrakSatirNo(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, sth_evrakno_sira, tip, cins, gelenEvrakTip, gelenNormalIade);
-                string sth_fileid = "";
+                string sth_plasiyer_kodu = "";
                 string sth_cari_kodu = txtMusteriKodu.Text;
                 double sth_fiyat = double.Parse(txtFiyat.Text);
                 double sth_tutar = sth_miktar * sth_fiyat;
@@ -1259,20 +1259,20 @@ namespace WS
                 double sth_vergi_pntr = ws.kdvOraniOku(stokKdvOrani);
                 double sth_vergi = sth_tutar * sth_vergi_pntr / 100;
                 string sth_aciklama = "";
-                string sth_hareket_tipi = "";
-                string sth_parti_kod = "TL";
-                string sth_aciklama2 = cmbSorumlukMerkezi.Text;
+                string sth_aciklama2 = "";
+                string sth_doviz_kodu = "TL";
+                string sth_stok_sormerk = cmbSorumlukMerkezi.Text;
 
 
                 if (secilenAdresNo == "") secilenAdresNo = "1";
-                int poz = int.Parse(secilenAdresNo);
-                string har_doviz_cinsi = "0";
+                int sth_adres_no = int.Parse(secilenAdresNo);
+                string sth_sip_uid = "0";
                 string sth_GUID = Guid.NewGuid().ToString();
 
                 if (sth_parti_kodu != "" && sth_lot_no == 0) sth_lot_no = 1;
-                string[] kaydetmeyeCalistirici = ws.StokHarKaydet(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, sth_evrakno_sira, dtEvrakTarihi.Value, sth_evrakno_seri, sth_satir_no,
-                    dtEvrakTarihi.Value, sth_fileid, sth_cari_kodu, sth_stok_kod, sth_fiyat, sth_miktar, 1, sth_tutar, sth_iskonto1, sth_iskonto2, sth_iskonto3, sth_iskonto4, sth_iskonto5, sth_iskonto6, sth_vergi_pntr, sth_vergi, sth_aciklama, sth_hareket_tipi,
-                    int.Parse(islemYapilanDepoNo.ToString()), sth_parti_kod, sth_aciklama2, poz, har_doviz_cinsi, sth_parti_kodu, sth_lot_no, gelenDisTicaretTuru, sth_seri_no, MiroliaTakipNoAna, sth_GUID, tip, cins,
+                string[] kaydetmeyeCalistirici = ws.StokHarKaydet(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, sth_evrakno_sira, dtEvrakTarihi.Value, sth_belge_no, sth_satir_no,
+                    dtEvrakTarihi.Value, sth_plasiyer_kodu, sth_cari_kodu, sth_stok_kod, sth_fiyat, sth_miktar, 1, sth_tutar, sth_iskonto1, sth_iskonto2, sth_iskonto3, sth_iskonto4, sth_iskonto5, sth_iskonto6, sth_vergi_pntr, sth_vergi, sth_aciklama, sth_aciklama2,
+                    int.Parse(islemYapilanDepoNo.ToString()), sth_doviz_kodu, sth_stok_sormerk, sth_adres_no, sth_sip_uid, sth_parti_kodu, sth_lot_no, gelenDisTicaretTuru, sth_seri_no, MiroliaTakipNoAna, sth_GUID, tip, cins,
                     gelenEvrakTip, gelenNormalIade, 16, "", "", 0, txtIsEmriNo.Text);
 
                 int koliNo = 1;
@@ -1795,23 +1795,23 @@ namespace WS
                                     double sth_vergi_pntr = ws.kdvOraniOku(stokKdvOrani);
                                     double sth_vergi = sth_tutar * sth_vergi_pntr / 100;
                                     string sth_aciklama = "";
-                                    string sth_hareket_tipi = "";
-                                    string sth_parti_kod = "TL";
-                                    string sth_aciklama2 = secilenSorumlulukMerkezi;
+                                    string sth_aciklama2 = "";
+                                    string sth_doviz_kodu = "TL";
+                                    string sth_stok_sormerk = secilenSorumlulukMerkezi;
 
-                                    int poz = 1;
+                                    int sth_adres_no = 1;
                                     string projeKoduSonucu = "";
 
 
 
                                     projeKoduSonucu = ws.IsEmriProjeKoduGetir(txtIsEmriNo.Text);
 
-                                    string har_doviz_cinsi = "0";
+                                    string sth_sip_uid = "0";
                                     string sth_GUID = Guid.NewGuid().ToString();
 
                                     //Fiş Satırı Kaydediyor
-                                    string[] kaydetmeyeCalistirici = ws.StokHarKaydetIsEmriBaglantili(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, sth_evrakno_sira, dtEvrakTarihi.Value, sth_belge_no, sth_satir_no, dtEvrakTarihi.Value, secilenPlasiyerKodu, sth_cari_kodu, sth_stok_kod, sth_fiyat, sth_miktar, 1, sth_tutar, sth_iskonto1, sth_iskonto2, sth_iskonto3, sth_iskonto4, sth_iskonto5, sth_iskonto6, sth_vergi_pntr, sth_vergi, sth_aciklama, sth_hareket_tipi,
-                                        int.Parse(islemYapilanDepoNo.ToString()), sth_parti_kod, sth_aciklama2, poz, har_doviz_cinsi, sth_parti_kodu, sth_lot_no, gelenDisTicaretTuru, sth_seri_no, MiroliaTakipNoAna, sth_GUID, tip, cins, FrmTerminalFasonGirisCikis.gelenEvrakTip, FrmTerminalFasonGirisCikis.gelenNormalIade, 16,
+                                    string[] kaydetmeyeCalistirici = ws.StokHarKaydetIsEmriBaglantili(frmTerminalGiris.kullaniciAdi, frmTerminalGiris.sifre, txtEvrakSeri.Text, sth_evrakno_sira, dtEvrakTarihi.Value, sth_belge_no, sth_satir_no, dtEvrakTarihi.Value, secilenPlasiyerKodu, sth_cari_kodu, sth_stok_kod, sth_fiyat, sth_miktar, 1, sth_tutar, sth_iskonto1, sth_iskonto2, sth_iskonto3, sth_iskonto4, sth_iskonto5, sth_iskonto6, sth_vergi_pntr, sth_vergi, sth_aciklama, sth_aciklama2,
+                                        int.Parse(islemYapilanDepoNo.ToString()), sth_doviz_kodu, sth_stok_sormerk, sth_adres_no, sth_sip_uid, sth_parti_kodu, sth_lot_no, gelenDisTicaretTuru, sth_seri_no, MiroliaTakipNoAna, sth_GUID, tip, cins, FrmTerminalFasonGirisCikis.gelenEvrakTip, FrmTerminalFasonGirisCikis.gelenNormalIade, 16,
                                         "", "", 0, txtIsEmriNo.Text, projeKoduSonucu);
 
 
