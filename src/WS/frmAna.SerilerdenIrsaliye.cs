@@ -301,7 +301,7 @@ namespace WS
                         // Next line number for this delivery note, based on series, sequence
                         // number and the four type codes. It is fetched once per serial, so each
                         // serial lands on its own line.
-                        int IrsStokPntr = ws.StokHarEvrakSatirNo(frmServerGiris.kullaniciAdi, frmServerGiris.sifre, evrakSeri, sth_evrakno_sira, sth_stok_har_tip, sth_stok_har_cins, sth_stok_har_evrak_tip, sth_stok_har_normal_iade);
+                        int sth_satirno = ws.StokHarEvrakSatirNo(frmServerGiris.kullaniciAdi, frmServerGiris.sifre, evrakSeri, sth_evrakno_sira, sth_stok_har_tip, sth_stok_har_cins, sth_stok_har_evrak_tip, sth_stok_har_normal_iade);
                         string sth_plasiyer_kodu = plasiyerKodu;
                         string sth_cari_kodu = cariKod;
                         double sth_fiyat = 0;
@@ -326,16 +326,16 @@ namespace WS
                         double sth_iskonto_tutar6 = 0;
                         double sth_vergi_orani = 0;
                         double sth_vergi = 0;
-                        string sth_musteri_kodu = "";
-                        string sth_proje_kodu = "";
+                        string sth_aciklama = "";
+                        string sth_aciklama2 = "";
                         double sth_har_doviz_cinsi = dovizCinsi;
                         string sth_har_doviz_kuru = dovizCinsi.ToString();
-                        string sth_alt_doviz_kuru = cariSrmMerkezi;
-                        int sth_miktar_carpan1 = 1;
+                        string sth_stok_sormerk = cariSrmMerkezi;
+                        int sth_adres_no = 1;
                         // The order line GUID. It keys the order detail lookup, the unit lookup,
                         // the special rate lookup and the link stored on the stock movement.
                         string siparisId = bilgiler[1].ToString();//siparis Id
-                        string siparisSatirIndex = "0";
+                        string sth_ssip_uid = "0";
 
                         string STOK_HAREKET_GUID = Guid.NewGuid().ToString();
 
@@ -386,7 +386,7 @@ namespace WS
                         sth_iskonto5 = arrBilgiler1[9];
                         sth_iskonto6 = arrBilgiler1[10];
                         sth_vergi_orani = arrBilgiler1[12];
-                        int birimPntr1 = int.Parse(arrBilgiler1[13].ToString());
+                        int siparisDovizCinsi = int.Parse(arrBilgiler1[13].ToString());
 
                         // Transaction currency code: 0 TL, 1 USD, 2 EUR. Any other code is treated
                         // as TL.
@@ -412,15 +412,15 @@ namespace WS
 
                         // The price currency comes from order detail index 13 and uses the same
                         // 0/1/2 mapping, with TL as the default.
-                        if (birimPntr1 == 0)
+                        if (siparisDovizCinsi == 0)
                         {
                             fiyatDovizi = "TL";
                         }
-                        else if (birimPntr1 == 1)
+                        else if (siparisDovizCinsi == 1)
                         {
                             fiyatDovizi = "USD";
                         }
-                        else if (birimPntr1 == 2)
+                        else if (siparisDovizCinsi == 2)
                         {
                             fiyatDovizi = "EUR";
                         }
@@ -462,11 +462,11 @@ namespace WS
                         }
                         else if (sth_har_doviz_kuru != faturaDovizi)
                         {
-                            sth_har_doviz_kuru_dgr = ws.fn_KurBul(tarih, birimPntr1.ToString(), SicakCariCalismaSekli);
+                            sth_har_doviz_kuru_dgr = ws.fn_KurBul(tarih, siparisDovizCinsi.ToString(), SicakCariCalismaSekli);
                         }
                         else if (faturaDovizi != fiyatDovizi)
                         {
-                            sth_har_doviz_kuru_dgr = ws.fn_KurBul(tarih, birimPntr1.ToString(), SicakCariCalismaSekli);
+                            sth_har_doviz_kuru_dgr = ws.fn_KurBul(tarih, siparisDovizCinsi.ToString(), SicakCariCalismaSekli);
                         }
 
 
@@ -486,7 +486,7 @@ namespace WS
 
                                 if (alinanOzelKur == 0)
                                 {
-                                    sth_har_doviz_kuru_dgr = ws.fn_KurBul(tarih, birimPntr1.ToString(), SicakCariCalismaSekli);
+                                    sth_har_doviz_kuru_dgr = ws.fn_KurBul(tarih, siparisDovizCinsi.ToString(), SicakCariCalismaSekli);
                                 }
                             }
                         }
@@ -499,7 +499,7 @@ namespace WS
 
                         // The multiplier is stored as an int, so a fractional value at index 14
                         // makes int.Parse throw.
-                        sth_miktar_carpan1 = int.Parse(arrBilgiler1[14].ToString());
+                        sth_adres_no = int.Parse(arrBilgiler1[14].ToString());
                         if (sth_iskonto1 > 0)
                         {
                             ozelKur = arrBilgiler1[15];
@@ -576,11 +576,11 @@ namespace WS
                             // at the moment they are passed. The VAT rate and the quantity are
                             // passed unconverted. The stock movement GUID and ACIKLAMADETAY tie
                             // this line to the address records written below.
-                            kayitSonucu = ws.StokHarKaydetIrsaliyeVeDAT(frmServerGiris.kullaniciAdi, frmServerGiris.sifre, evrakSeri, sth_evrakno_sira, tarih, sth_belge_no, IrsStokPntr, belgeTarih, sth_plasiyer_kodu, sth_cari_kodu, sth_stok_kod, sth_fiyat * sth_har_doviz_kuru_dgr, irsalikMiktar, birimPntr, sth_tutar * sth_har_doviz_kuru_dgr, sth_iskonto_tutar1 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar2 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar3 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar4 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar5 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar6 * sth_har_doviz_kuru_dgr, sth_vergi_orani, sth_vergi * sth_har_doviz_kuru_dgr, sth_musteri_kodu, sth_proje_kodu, depoNo, depoNo, faturaDovizi, birimPntr1, sth_alt_doviz_kuru, sth_miktar_carpan1, siparisId, siparisSatirIndex, sth_parti_kodu, sth_lot_no, alimTuru, sth_seri_no, ACIKLAMADETAY, STOK_HAREKET_GUID, sth_stok_har_tip, sth_stok_har_cins, sth_stok_har_evrak_tip, sth_stok_har_normal_iade, 16);
+                            kayitSonucu = ws.StokHarKaydetIrsaliyeVeDAT(frmServerGiris.kullaniciAdi, frmServerGiris.sifre, evrakSeri, sth_evrakno_sira, tarih, sth_belge_no, sth_satirno, belgeTarih, sth_plasiyer_kodu, sth_cari_kodu, sth_stok_kod, sth_fiyat * sth_har_doviz_kuru_dgr, irsalikMiktar, birimPntr, sth_tutar * sth_har_doviz_kuru_dgr, sth_iskonto_tutar1 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar2 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar3 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar4 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar5 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar6 * sth_har_doviz_kuru_dgr, sth_vergi_orani, sth_vergi * sth_har_doviz_kuru_dgr, sth_aciklama, sth_aciklama2, depoNo, depoNo, faturaDovizi, siparisDovizCinsi, sth_stok_sormerk, sth_adres_no, siparisId, sth_ssip_uid, sth_parti_kodu, sth_lot_no, alimTuru, sth_seri_no, ACIKLAMADETAY, STOK_HAREKET_GUID, sth_stok_har_tip, sth_stok_har_cins, sth_stok_har_evrak_tip, sth_stok_har_normal_iade, 16);
                         }
                         else
                         {
-                            kayitSonucu = ws.StokHarKaydetIrsaliyeVeDATWithProject(frmServerGiris.kullaniciAdi, frmServerGiris.sifre, evrakSeri, sth_evrakno_sira, tarih, sth_belge_no, IrsStokPntr, belgeTarih, sth_plasiyer_kodu, sth_cari_kodu, sth_stok_kod, sth_fiyat * sth_har_doviz_kuru_dgr, irsalikMiktar, birimPntr, sth_tutar * sth_har_doviz_kuru_dgr, sth_iskonto_tutar1 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar2 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar3 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar4 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar5 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar6 * sth_har_doviz_kuru_dgr, sth_vergi_orani, sth_vergi * sth_har_doviz_kuru_dgr, sth_musteri_kodu, sth_proje_kodu, depoNo, depoNo, faturaDovizi, birimPntr1, sth_alt_doviz_kuru, sth_miktar_carpan1, siparisId, siparisSatirIndex, sth_parti_kodu, sth_lot_no, alimTuru, sth_seri_no, ACIKLAMADETAY, STOK_HAREKET_GUID, sth_stok_har_tip, sth_stok_har_cins, sth_stok_har_evrak_tip, sth_stok_har_normal_iade, 16, "", URETIMID);
+                            kayitSonucu = ws.StokHarKaydetIrsaliyeVeDATWithProject(frmServerGiris.kullaniciAdi, frmServerGiris.sifre, evrakSeri, sth_evrakno_sira, tarih, sth_belge_no, sth_satirno, belgeTarih, sth_plasiyer_kodu, sth_cari_kodu, sth_stok_kod, sth_fiyat * sth_har_doviz_kuru_dgr, irsalikMiktar, birimPntr, sth_tutar * sth_har_doviz_kuru_dgr, sth_iskonto_tutar1 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar2 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar3 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar4 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar5 * sth_har_doviz_kuru_dgr, sth_iskonto_tutar6 * sth_har_doviz_kuru_dgr, sth_vergi_orani, sth_vergi * sth_har_doviz_kuru_dgr, sth_aciklama, sth_aciklama2, depoNo, depoNo, faturaDovizi, siparisDovizCinsi, sth_stok_sormerk, sth_adres_no, siparisId, sth_ssip_uid, sth_parti_kodu, sth_lot_no, alimTuru, sth_seri_no, ACIKLAMADETAY, STOK_HAREKET_GUID, sth_stok_har_tip, sth_stok_har_cins, sth_stok_har_evrak_tip, sth_stok_har_normal_iade, 16, "", URETIMID);
                         }
                         ws.sqlCalistir(frmServerGiris.kullaniciAdi, frmServerGiris.sifre, "DELETE FROM SIPARISLER_OZET where so_Tipi IS NULL");
 
