@@ -480,22 +480,22 @@ namespace WS
 
 
                     string StokKodu = "";
-                    string Dip = "";
-                    string StokAdi = "";
+                    string PartiKodu = "";
+                    string SeriNo = "";
                     string BarkodNo = "";
                     string AdresKodu = "";
                     double SatirMiktari;
 
                     StokKodu = txtStokKodu.Text;
-                    Dip = "";
-                    StokAdi = "";
+                    PartiKodu = "";
+                    SeriNo = "";
                     BarkodNo = txtBarkod.Text;
                     AdresKodu = txtAdresKodu.Text;
                     SatirMiktari = double.Parse(txtMiktar.Text.Replace(".", ","));
                     // A zero quantity is never saved; the box only gets focus back.
                     if (SatirMiktari == 0) { txtMiktar.SelectAll(); txtMiktar.Focus(); return; }
 
-                    int sip_Guid = 0;
+                    int LotNo = 0;
                     if (normalIade == "IADE")
                     {
                         // For returns of ordinary slips (gelenTip 0), the item must have been sold
@@ -581,7 +581,7 @@ namespace WS
                     // The line number is requested from the service for this series and number
                     // right before saving, so each saved line gets its own number.
                     FisSiraneNo = int.Parse(txtEvrakSira.Text);
-                    string fisnofisno = txtEvrakSeri.Text + txtEvrakSira.Text;
+                    string belgeNo = txtEvrakSeri.Text + txtEvrakSira.Text;
                     int fisSatirNo = ws.StokHarEvrakSatirNo(frmServerGiris.kullaniciAdi, frmServerGiris.sifre, txtEvrakSeri.Text, FisSiraneNo, tip, cins, gelenEvrakTip, gelenNormalIade);
                     string plasiyerKodu = frmServerGiris.kullaniciAdi;
                     string cariKodu = txtMusteriKodu.Text;
@@ -621,16 +621,16 @@ namespace WS
                     if (evrakTipi == "SATISIRSALIYESI")
                     {
                         sonucFatura = ws.StokHarKaydet_DAT_V2(frmServerGiris.kullaniciAdi, frmServerGiris.sifre, txtEvrakSeri.Text, FisSiraneNo, dtEvrakTarihi.Value,
-                                                              fisnofisno, fisSatirNo, dtEvrakTarihi.Value, plasiyerKodu, cariKodu, StokKodu, birimFiyat, SatirMiktari, 1, tutar,
+                                                              belgeNo, fisSatirNo, dtEvrakTarihi.Value, plasiyerKodu, cariKodu, StokKodu, birimFiyat, SatirMiktari, 1, tutar,
                                                               iskonto1, iskonto2, iskonto3, iskonto4, iskonto5, iskonto6, vergiPntr, vergi, aciklama, aciklama2, islemYapilanDepoNo, islemYapilanDepoNo,
-                                                              dovizKodu, sormerk, AdresNo, siparisGuid, Dip, sip_Guid, gelenDisTicaretTuru, StokAdi, MiroliaTakipNoAna, deger2, tip, cins, gelenEvrakTip, gelenNormalIade, 16,txtBedenKodu.Text, ixnodexBarkodu, SatirMiktari);
+                                                              dovizKodu, sormerk, AdresNo, siparisGuid, PartiKodu, LotNo, gelenDisTicaretTuru, SeriNo, MiroliaTakipNoAna, deger2, tip, cins, gelenEvrakTip, gelenNormalIade, 16,txtBedenKodu.Text, ixnodexBarkodu, SatirMiktari);
                     }
                     else if (evrakTipi == "SATISFATURASI")
                     {
                         sonucFatura = FaturaKaydet_V2(frmServerGiris.kullaniciAdi, frmServerGiris.sifre, txtEvrakSeri.Text, FisSiraneNo, dtEvrakTarihi.Value,
-                                                      fisnofisno, fisSatirNo, dtEvrakTarihi.Value, plasiyerKodu, cariKodu, StokKodu, birimFiyat, SatirMiktari, 1, tutar,
+                                                      belgeNo, fisSatirNo, dtEvrakTarihi.Value, plasiyerKodu, cariKodu, StokKodu, birimFiyat, SatirMiktari, 1, tutar,
                                                       iskonto1, iskonto2, iskonto3, iskonto4, iskonto5, iskonto6, vergiPntr, vergi, aciklama, aciklama2, islemYapilanDepoNo, islemYapilanDepoNo,
-                                                      dovizKodu, sormerk, AdresNo, siparisGuid, Dip, sip_Guid, gelenDisTicaretTuru, StokAdi, MiroliaTakipNoAna, deger2, tip, cins, gelenEvrakTip, gelenNormalIade, 16, txtBedenKodu.Text, ixnodexBarkodu, SatirMiktari);
+                                                      dovizKodu, sormerk, AdresNo, siparisGuid, PartiKodu, LotNo, gelenDisTicaretTuru, SeriNo, MiroliaTakipNoAna, deger2, tip, cins, gelenEvrakTip, gelenNormalIade, 16, txtBedenKodu.Text, ixnodexBarkodu, SatirMiktari);
                     }
                     int KoliAdeti = 1;
                     // The box count defaults to 1. The text in txtKoliNo must be an integer when
@@ -647,15 +647,15 @@ namespace WS
                         if (sonucFatura[1] != "-1")
                         {
                             string terminalNo = "";
-                            string sormerKodu = "";
+                            string kullaniciAdi = "";
                             terminalNo = frmServerGiris.terminalNo;
-                            sormerKodu = frmServerGiris.kullaniciAdi;
+                            kullaniciAdi = frmServerGiris.kullaniciAdi;
                             // Items with sto_detay_takip 3 get no bin placement, which matches the
                             // bin check above that leaves them out.
                             if (sto_detay_takip != 3)
                             {
-                                if (!ws.AdresYerlesimKaydetEticaret(terminalNo, sormerKodu, txtEvrakSeri.Text, FisSiraneNo, dtEvrakTarihi.Value,
-                                                  System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, StokKodu, Dip, sip_Guid, StokAdi, SatirMiktari,
+                                if (!ws.AdresYerlesimKaydetEticaret(terminalNo, kullaniciAdi, txtEvrakSeri.Text, FisSiraneNo, dtEvrakTarihi.Value,
+                                                  System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, StokKodu, PartiKodu, LotNo, SeriNo, SatirMiktari,
                                                   sonucFatura[1], sonucFatura[0], AdresKodu, BarkodNo, MiroliaTakipNoAna, deger2, evrakTipi, girisCikisTipi, normalIade, 1, KoliAdeti,txtBedenKodu.Text,txtBedenNumarasi.Text,txtModelKodu.Text))
                                 {
 
