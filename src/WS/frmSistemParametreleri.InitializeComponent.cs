@@ -119,6 +119,7 @@ namespace WS
             this.cmbAlisIrsaliyesiFiyat = new System.Windows.Forms.ComboBox();
             this.cmbBirimNumarasi = new System.Windows.Forms.ComboBox();
             this.cmbBolgeIlıskiTablosu = new System.Windows.Forms.ComboBox();
+            this.txtBolgeKolonu = new System.Windows.Forms.TextBox();
             this.cmbDATDepo = new System.Windows.Forms.ComboBox();
             this.cmbDepoFiyat = new System.Windows.Forms.ComboBox();
             this.cmbDepoKodu = new System.Windows.Forms.ComboBox();
@@ -482,6 +483,18 @@ namespace WS
             pnl_cmbBolgeIlıskiTablosu.Controls.Add(lbl_cmbBolgeIlıskiTablosu);
             pnl_cmbBolgeIlıskiTablosu.Controls.Add(this.cmbBolgeIlıskiTablosu);
             this.flpGenel.Controls.Add(pnl_cmbBolgeIlıskiTablosu);
+            System.Windows.Forms.Panel pnl_txtBolgeKolonu = new System.Windows.Forms.Panel();
+            pnl_txtBolgeKolonu.Size = new System.Drawing.Size(340, 26);
+            System.Windows.Forms.Label lbl_txtBolgeKolonu = new System.Windows.Forms.Label();
+            lbl_txtBolgeKolonu.Text = "Bolge Kolonu";
+            lbl_txtBolgeKolonu.Location = new System.Drawing.Point(0, 4);
+            lbl_txtBolgeKolonu.Size = new System.Drawing.Size(170, 18);
+            this.txtBolgeKolonu.Location = new System.Drawing.Point(172, 2);
+            this.txtBolgeKolonu.Size = new System.Drawing.Size(165, 21);
+            this.txtBolgeKolonu.TabIndex = 186;
+            pnl_txtBolgeKolonu.Controls.Add(lbl_txtBolgeKolonu);
+            pnl_txtBolgeKolonu.Controls.Add(this.txtBolgeKolonu);
+            this.flpGenel.Controls.Add(pnl_txtBolgeKolonu);
             System.Windows.Forms.Panel pnl_cmbDATDepo = new System.Windows.Forms.Panel();
             pnl_cmbDATDepo.Size = new System.Drawing.Size(340, 26);
             System.Windows.Forms.Label lbl_cmbDATDepo = new System.Windows.Forms.Label();
@@ -2071,6 +2084,7 @@ namespace WS
         private System.Windows.Forms.ComboBox cmbAlisIrsaliyesiFiyat;
         private System.Windows.Forms.ComboBox cmbBirimNumarasi;
         private System.Windows.Forms.ComboBox cmbBolgeIlıskiTablosu;
+        private System.Windows.Forms.TextBox txtBolgeKolonu;
         private System.Windows.Forms.ComboBox cmbDATDepo;
         private System.Windows.Forms.ComboBox cmbDepoFiyat;
         private System.Windows.Forms.ComboBox cmbDepoKodu;

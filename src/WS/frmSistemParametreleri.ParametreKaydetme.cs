@@ -259,7 +259,7 @@ namespace WS
             // unlike the guarded fields above.
             SistemIslemleri.parametreKaydet(SistemParametreleriTanimlari.YERLIURETIMKOLONU.ToString(), cmbYerliUretim.Text, "-1");
             SistemIslemleri.parametreKaydet(SistemParametreleriTanimlari.BOLGEILISKITABLOSU.ToString(), cmbBolgeIlıskiTablosu.Text, "-1");
-            SistemIslemleri.parametreKaydet(SistemParametreleriTanimlari.BOLGEKOLONU.ToString(), txtMagazalarArasiDATStokEkKriter.Text, "-1");
+            SistemIslemleri.parametreKaydet(SistemParametreleriTanimlari.BOLGEKOLONU.ToString(), txtBolgeKolonu.Text, "-1");
             SistemIslemleri.parametreKaydet(SistemParametreleriTanimlari.YERLIURETIMDEGERI.ToString(), txtYerliUretimDegeri.Text, "-1");
 
             // An empty unit number is replaced by the first list entry, which also changes what

@@ -266,7 +266,7 @@ namespace WS
             else
                 this.chkBolgeyeYerlestirmeZorunlu.Checked = false;
 
-            txtMagazalarArasiDATStokEkKriter.Text = SistemIslemleri.parametreDegerOku(SistemParametreleriTanimlari.BOLGEKOLONU.ToString(), "-1");
+            txtBolgeKolonu.Text = SistemIslemleri.parametreDegerOku(SistemParametreleriTanimlari.BOLGEKOLONU.ToString(), "-1");
             cmbBolgeIlıskiTablosu.Text = SistemIslemleri.parametreDegerOku(SistemParametreleriTanimlari.BOLGEILISKITABLOSU.ToString(), "-1");
 
             if (SistemIslemleri.parametreDegerOku(SistemParametreleriTanimlari.SIPARISTOPLAMAFARKLIMUSTERIIZIN.ToString(), "-1") == "E")

@@ -314,5 +314,33 @@ namespace WS.Tests
                 else SistemIslemleri.parametreKaydet(ad, onceki, "-1");
             }
         }
+
+        // frmSistemParametreleri: the region column was loaded into and saved from the store-transfer criterion box,
+        // so it never showed and a save stored that criterion as the region column.
+        [Fact]
+        public void SystemParametersKeepTheRegionColumnApartFromTheStoreTransferCriterion()
+        {
+            DataTable onceki = Tablo("SELECT PARAMETREADI,DEGER,DEPOKODU FROM MBTSISTEMPARAMETRELERI");
+            SistemIslemleri.parametreKaydet(SistemParametreleriTanimlari.BOLGEKOLONU.ToString(), "sto_bolge", "-1");
+            SistemIslemleri.parametreKaydet(SistemParametreleriTanimlari.MAGAZADATEKKRITER.ToString(), "sto_tst=1", "-1");
+            try
+            {
+                using (frmSistemParametreleri form = new frmSistemParametreleri())
+                {
+                    Ac(form);
+                    Assert.Equal("sto_tst=1", Alan<TextBox>(form, "txtMagazalarArasiDATStokEkKriter").Text);
+                    Assert.Equal("sto_bolge", Alan<TextBox>(form, "txtBolgeKolonu").Text);
+                    Tikla(form, "btnKaydet_Click");
+                }
+                Assert.Equal("sto_bolge", SistemIslemleri.parametreDegerOku(SistemParametreleriTanimlari.BOLGEKOLONU.ToString(), "-1"));
+            }
+            finally
+            {
+                // the save writes every parameter of the screen: put the table back as it was
+                SistemIslemleri.sqlCalistir("DELETE FROM MBTSISTEMPARAMETRELERI", false, "", "");
+                foreach (DataRow r in onceki.Rows)
+                    TerminalOrtami.Sql("INSERT INTO MBTSISTEMPARAMETRELERI (PARAMETREADI,DEGER,DEPOKODU) VALUES (@p0,@p1,@p2)", r.ItemArray);
+            }
+        }
     }
 }
