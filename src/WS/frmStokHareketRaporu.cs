@@ -782,7 +782,7 @@ namespace WS
 
         /// <summary>
         /// Runs the report query and binds its first result table to the grid. The grid is unbound
-        /// before the fill, so if the query throws, the error is swallowed and the grid is left
+        /// before the fill, so if the query throws, the error message is shown and the grid is left
         /// empty instead of showing stale rows.
         /// </summary>
         private void raporla(string sqlSorguRapor, params SqlParameter[] parametreler)
@@ -812,9 +812,10 @@ namespace WS
                 this.gridControl1.DataSource = dataSet.Tables[0];
                 connection.Close();
             }
-            catch
+            catch (Exception exception)
             {
                 connection.Close();
+                MessageBox.Show(exception.Message, "Error");
             }
         }
 

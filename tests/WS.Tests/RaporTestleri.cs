@@ -182,5 +182,18 @@ namespace WS.Tests
             }
             finally { frm.Close(); }
         }
+
+        [Fact]
+        public void StockMovementReportShowsWhyItsQueryFailed()
+        {
+            Form frm = Ortam.MenudenAc<frmStokHareketRaporu>("toolStripMenuItem5_Click");
+            try
+            {
+                TerminalOrtami.Kontrol<TextBox>(frm, "txtStokKodu").Text = "STK001";
+                frmServerGiris.connString = "Data Source=127.0.0.1,1;Initial Catalog=YOK;User ID=sa;Password=x;Connect Timeout=1";
+                Assert.Single(MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(frm, "btnSorgula_Click", frm, EventArgs.Empty)));
+            }
+            finally { Ortam.SunucuAyarlari(); frm.Close(); }
+        }
     }
 }
