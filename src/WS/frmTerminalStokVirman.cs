@@ -1672,7 +1672,7 @@ namespace WS
 
                             if (uniqueEtiketMi)
                             {
-                                if (girisMiktari > cikisMiktari)
+                                if (double.Parse(this.kutuMiktari.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture) > cikisMiktari)
                                 {
                                     if (MessageBox.Show("Palet yada Koliniz Bölünecektir.\nOnaylıyor musunuz?", "SORU", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2).ToString() == "OK")
                                     {

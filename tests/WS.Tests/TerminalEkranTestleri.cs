@@ -419,6 +419,53 @@ namespace WS.Tests
             }
         }
 
+        // Fault: the pallet split of a unique label compared the two quantities the line had just required equal, so it never
+        // ran and the label kept its full box quantity; it is split when less than the label's box is transferred.
+        [Fact]
+        public void StockTransferOfPartOfAUniqueLabelLeavesTheRestOnTheLabel()
+        {
+            using (var cikan = new TerminalOrtami.TestStogu())
+            using (var giren = new TerminalOrtami.TestStogu())
+            {
+                cikan.Giris(1, 10);
+                string seri = "TU" + cikan.Kod.Substring(2, 4), etiket = "TU" + cikan.Kod;
+                TerminalOrtami.Sql("INSERT INTO ZZZ_MBTETIKETLERIMIZ (BARKODTEK,STOKKODU,PARTIKODU,LOTNO,KUTUMIKTARI,DEPOKODU,PALETNO) VALUES (@p0,@p1,'','0',10,'1','1')", etiket, cikan.Kod);
+                TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (EVRAKSERI,DEPONO,ADRESKODU,STOKKODU,MIKTAR,GIRISCIKISTIPI,BARKODTEK,AKTIF) VALUES (@p0,1,'A-01-01',@p1,10,'G',@p2,1)", seri, cikan.Kod, etiket);
+                TerminalOrtami.GirisYapilmis("depo", "STOKVIRMAN");
+                frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+                using (ModalSurucu surucu = new ModalSurucu())
+                {
+                    try
+                    {
+                        surucu.Adim<frmTerminalStokVirman>(frm =>
+                        {
+                            TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
+                            TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text = "1";
+                            TerminalOrtami.Yaz(frm, "txtBarkod", etiket);
+                            TerminalOrtami.Yaz(frm, "txtBarkod2", giren.Barkod);
+                            TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar2").Text = "4";
+                            TerminalOrtami.Yaz(frm, "txtMiktar", "4");
+                            frm.Close();
+                        });
+                        using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
+                            TerminalOrtami.Cagir(menu, "btnStokVirman_Click", menu, EventArgs.Empty);
+
+                        Assert.Null(surucu.Hata);
+                        Assert.Equal(0, surucu.KalanAdim);
+                        Assert.Contains(surucu.Mesajlar, m => m.StartsWith("Palet yada Koliniz Bölünecektir."));
+                        Assert.Equal(2, TerminalOrtami.Satirlar("SELECT sth_miktar FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0 AND sth_miktar=4", seri).Count);
+                        Assert.Equal(6.0, Convert.ToDouble(TerminalOrtami.Deger("SELECT KUTUMIKTARI FROM ZZZ_MBTETIKETLERIMIZ WHERE BARKODTEK=@p0", etiket)));
+                    }
+                    finally
+                    {
+                        TerminalOrtami.Sql("DELETE FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri);
+                        TerminalOrtami.Sql("DELETE FROM MBTADRESYERLESIM WHERE EVRAKSERI=@p0", seri);
+                        TerminalOrtami.Sql("DELETE FROM ZZZ_MBTETIKETLERIMIZ WHERE BARKODTEK=@p0", etiket);
+                    }
+                }
+            }
+        }
+
         // FrmTerminalFasonGirisCikis: a changed line linked to an order set the order's delivered quantity to zero (the sum
         // took its own zero variable), and a deleted one left it unchanged (the order link was read after the delete).
         [Fact]
