@@ -444,7 +444,7 @@ namespace WS
                                 txtMiktar.Enabled = true;
                             }
 
-                            if (OkutulanIsEmriNo == "")
+                            if (uniqueEtiketMi && OkutulanIsEmriNo == "")
                             {
                                 MessageBox.Show("UNIQUE Etiket Yanlış Basılmış. Etikete ait bir işemri seçilmemiş.\nİşleme devam edemezsiniz.\nDoğru işemrini seçip etiketlerini tekrar basınız ve işleme devam ediniz.");
                                 return;
@@ -480,7 +480,7 @@ namespace WS
 
                             if (URETIMTIPI == "NORMAL")
                             {
-                                islemYapilanDepoNo = int.Parse(ws.IsEmriDepoNoGetir(OkutulanIsEmriNo, row["sto_kod"].ToString()));
+                                if (OkutulanIsEmriNo != "") islemYapilanDepoNo = int.Parse(ws.IsEmriDepoNoGetir(OkutulanIsEmriNo, row["sto_kod"].ToString()));
                             }
                             else
                             {
@@ -492,13 +492,13 @@ namespace WS
                             txtAdresKodu.Text = islemYapilanDepoNo.ToString();
 
 
-                            if (URETIMTIPI == "NORMAL")
+                            if (OkutulanIsEmriNo != "" && URETIMTIPI == "NORMAL")
                             {
                                 lblEvrakSeri.Text = ws.MiroliaUretimdenEvrakSeri(URETIMTIPI);
                                 lblEvrakSira.Text = ws.MiroliaUretimdenEvrakSiraNormal(lblEvrakSeri.Text, OkutulanIsEmriNo).ToString();
 
                             }
-                            else
+                            else if (OkutulanIsEmriNo != "")
                             {
                                 lblEvrakSeri.Text = ws.MiroliaUretimdenEvrakSeri(URETIMTIPI);
                                 lblEvrakSira.Text = ws.MiroliaUretimdenEvrakSiraFire(lblEvrakSeri.Text, OkutulanIsEmriNo).ToString();

@@ -51,6 +51,43 @@ namespace WS.Tests
             }
         }
 
+        // Fault: the error of a unique label printed without its work order showed for every ordinary barcode or stock code
+        // too, so such an item was never loaded; it stays the unique label's, and an item without a work order keeps the
+        // screen's slip and depot.
+        [Fact]
+        public void ScrapSlipSavesAnOrdinaryBarcodeWithoutAWorkOrder()
+        {
+            bool uretimAktif = frmTerminalGiris.uretimAktif;
+            frmTerminalUretim frm = null;
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                try
+                {
+                    TerminalOrtami.GirisYapilmis("2", "");
+                    frmTerminalGiris.uretimAktif = true;
+                    using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
+                        TerminalOrtami.Cagir(menu, "btnFire_Click", menu, EventArgs.Empty);
+                    frm = Application.OpenForms.OfType<frmTerminalUretim>().Last();
+                    string sira = TerminalOrtami.Kontrol<Label>(frm, "lblEvrakSira").Text;
+
+                    var mesajlar = MesajKutusu.Kapatarak(() => TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod));
+                    Assert.DoesNotContain(mesajlar, m => m.StartsWith("UNIQUE Etiket"));
+                    Assert.Equal(stok.Adi, TerminalOrtami.Kontrol<TextBox>(frm, "txtStokAdi").Text);
+                    Assert.Empty(MesajKutusu.Kapatarak(() => TerminalOrtami.Yaz(frm, "txtMiktar", "3")));
+
+                    var hareket = TerminalOrtami.Satirlar("SELECT sth_evrakno_seri,sth_evrakno_sira,sth_miktar,sth_giris_depo_no FROM STOK_HAREKETLERI WHERE sth_stok_kod=@p0", stok.Kod);
+                    Assert.Equal(new[] { "FIRE;" + sira + ";3;130" }, hareket.Select(s => string.Join(";", s.Select(Convert.ToString))).ToArray());
+                }
+                finally
+                {
+                    if (frm != null) { frm.Hide(); frm.Dispose(); }
+                    frmTerminalGiris.uretimAktif = uretimAktif;
+                    TerminalOrtami.Sql("DELETE FROM MBTEVRAKTAKIP WHERE MBTTAKIPNO IN (SELECT TAKIPNO FROM MBTURETIM WHERE STOKKODU=@p0)", stok.Kod);
+                    TerminalOrtami.Sql("DELETE FROM MBTURETIM WHERE STOKKODU=@p0", stok.Kod);
+                }
+            }
+        }
+
         [Fact]
         public void PermissionSavedForTheErpUserIsLoadedForItsLogin()
         {
