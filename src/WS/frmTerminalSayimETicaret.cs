@@ -180,7 +180,7 @@ namespace WS
 
 
                 ws.Url = frmTerminalGiris.WebServisUrl;
-                int evrakSira = int.Parse(DateTime.Today.Year.ToString() + DateTime.Today.Month.ToString() + DateTime.Today.Day.ToString() + islemYapilanDepoNo);
+                int evrakSira = int.Parse(DateTime.Today.Year.ToString() + DateTime.Today.Month.ToString("00") + DateTime.Today.Day.ToString("00") + islemYapilanDepoNo);
 
                 txtEvrakSira.Text = evrakSira.ToString();
                 dtEvrakTarihi.Value = DateTime.Today;
@@ -1110,7 +1110,7 @@ namespace WS
             string depoNo = depo[0];
             islemYapilanDepoNo = int.Parse(depoNo);
 
-            int evrakSira = int.Parse(DateTime.Today.Year.ToString() + DateTime.Today.Month.ToString() + DateTime.Today.Day.ToString() + islemYapilanDepoNo);
+            int evrakSira = int.Parse(DateTime.Today.Year.ToString() + DateTime.Today.Month.ToString("00") + DateTime.Today.Day.ToString("00") + islemYapilanDepoNo);
 
             txtEvrakSira.Text = evrakSira.ToString();
         }
