@@ -314,6 +314,46 @@ namespace WS.Tests
             }
         }
 
+        // also frmTerminalMillilestirme: Enter on the address tab checked the typed address but listed the contents of the
+        // entry tab's address box
+        [Fact]
+        public void NationalisationAddressTabListsTheTypedAddress()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            using (ModalSurucu surucu = new ModalSurucu())
+            {
+                string adres = "TM-" + stok.Kod.Substring(2, 6);
+                string[] listelenen = null;
+                try
+                {
+                    TerminalOrtami.GirisYapilmis("depo", "");
+                    frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+                    new Terminal_Antrepolar().IListDepoListesiYukle();
+                    surucu.Adim<frmTerminalMillilestirme>(frm =>
+                    {
+                        TerminalOrtami.Sql("INSERT INTO MBTADRESKODLARI (DEPONO,ADRESKODU) VALUES (@p0,@p1)", frm.islemYapilanDepoNo.ToString(), adres);
+                        TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (DEPONO,ADRESKODU,STOKKODU,MIKTAR,GIRISCIKISTIPI,AKTIF) VALUES (@p0,@p1,@p2,5,'G',1)", frm.islemYapilanDepoNo, adres, stok.Kod);
+                        TerminalOrtami.Yaz(frm, "txtDinamikDepoAdresKodu", adres);
+                        listelenen = TerminalOrtami.Kontrol<ListView>(frm, "lvListeAdres").Items.Cast<ListViewItem>().Select(i => i.SubItems[3].Text + ";" + i.SubItems[4].Text).ToArray();
+                        frm.Close();
+                    });
+                    using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
+                    {
+                        TerminalOrtami.Alan<TextBox>(menu, "txtEximKodu").Text = "EX2024001";
+                        TerminalOrtami.Cagir(menu, "btnMillilestirme_Click", menu, EventArgs.Empty);
+                    }
+
+                    Assert.Null(surucu.Hata);
+                    Assert.Equal(0, surucu.KalanAdim);
+                    Assert.Equal(new[] { adres + ";5" }, listelenen);
+                }
+                finally
+                {
+                    TerminalOrtami.Sql("DELETE FROM MBTADRESKODLARI WHERE ADRESKODU=@p0", adres);
+                }
+            }
+        }
+
         [Fact]
         public void BatchTrackedItemIsShippedFromTheSeededOrderWithoutALotNumber()
         {
