@@ -1544,11 +1544,6 @@ namespace WS
 
                                         if (Terminal_SeriListesi.okutulanSeriler.Count == 0)
                                         {
-                                            return;
-                                        }
-
-                                        if (Terminal_SeriListesi.okutulanSeriler.Count == 0)
-                                        {
                                             WS.frmTerminalSeriTopluGirisi.okutulacakStokKodu = txtStokKodu.Text;
                                             frmTerminalSeriTopluGirisi f = new frmTerminalSeriTopluGirisi();
                                             f.ShowDialog();

@@ -961,10 +961,6 @@ namespace WS
                             {
                                 if (Terminal_SeriListesi.okutulanSeriler.Count == 0)
                                 {
-                                    return;
-                                }
-                                if (Terminal_SeriListesi.okutulanSeriler.Count == 0)
-                                {
                                     frmTerminalSeriTopluGirisi.okutulacakStokKodu = txtStokKodu.Text;
                                     frmTerminalSeriTopluGirisi sn = new frmTerminalSeriTopluGirisi();
                                     sn.ShowDialog();

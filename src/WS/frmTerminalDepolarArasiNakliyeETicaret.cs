@@ -774,10 +774,6 @@ namespace WS
                 {
                     if (WS.Terminal_SeriListesi.okutulanSeriler.Count == 0)
                     {
-                        return;
-                    }
-                    if (WS.Terminal_SeriListesi.okutulanSeriler.Count == 0)
-                    {
                         WS.frmTerminalSeriTopluGirisi.okutulacakStokKodu = txtStokKodu.Text;
                         WS.frmTerminalSeriTopluGirisi frmTerminalSeriTopluGirisi1 = new WS.frmTerminalSeriTopluGirisi();
                         frmTerminalSeriTopluGirisi1.ShowDialog();

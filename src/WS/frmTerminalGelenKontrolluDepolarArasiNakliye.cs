@@ -960,10 +960,6 @@ namespace WS
                 {
                     if (Terminal_SeriListesi.okutulanSeriler.Count == 0)
                     {
-                        return;
-                    }
-                    if (Terminal_SeriListesi.okutulanSeriler.Count == 0)
-                    {
                         frmTerminalSeriTopluGirisi.okutulacakStokKodu = txtStokKodu.Text;
                         frmTerminalSeriTopluGirisi seriGirisFormu = new frmTerminalSeriTopluGirisi();
                         seriGirisFormu.ShowDialog();

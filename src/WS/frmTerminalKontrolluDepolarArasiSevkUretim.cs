@@ -1279,7 +1279,6 @@ namespace WS
                                 {
                                     while (true)
                                     {
-                                        if (WS.Terminal_SeriListesi.okutulanSeriler.Count == 0) { return; }
                                         if (WS.Terminal_SeriListesi.okutulanSeriler.Count == 0)
                                         {
                                             WS.frmTerminalSeriTopluGirisi.okutulacakStokKodu = txtStokKodu.Text;

@@ -194,10 +194,6 @@ namespace WS
                             {
                                 if (Terminal_SeriListesi.okutulanSeriler.Count == 0)
                                 {
-                                    return;
-                                }
-                                if (Terminal_SeriListesi.okutulanSeriler.Count == 0)
-                                {
                                     frmTerminalSeriTopluGirisi.okutulacakStokKodu = this.txtStokKodu.Text;
                                     frmTerminalSeriTopluGirisi t = new frmTerminalSeriTopluGirisi();
                                     t.ShowDialog();

@@ -590,10 +590,6 @@ namespace WS
                 while (true)
                 {
                     if (Terminal_SeriListesi.okutulanSeriler.Count == 0)
-                    {                        
-                        return;
-                    }
-                    if (Terminal_SeriListesi.okutulanSeriler.Count == 0)
                     {
                         frmTerminalSeriTopluGirisi.okutulacakStokKodu = txtStokKodu.Text;
                         frmTerminalSeriTopluGirisi frmStr = new frmTerminalSeriTopluGirisi();

@@ -1007,11 +1007,6 @@ namespace WS
                                     //Kontrol Edelim
                                     if (Terminal_SeriListesi.okutulanSeriler.Count == 0)
                                     {
-                                        return;
-                                    }
-
-                                    if (Terminal_SeriListesi.okutulanSeriler.Count == 0)
-                                    {
                                         frmTerminalSeriTopluGirisi.okutulacakStokKodu = txtStokKodu.Text;
                                         frmTerminalSeriTopluGirisi fa = new frmTerminalSeriTopluGirisi();
                                         fa.ShowDialog();

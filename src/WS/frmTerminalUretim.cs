@@ -829,16 +829,9 @@ namespace WS
                 {
                     if (Terminal_SeriListesi.okutulanSeriler.Count == 0)
                     {
-                        return;
-                    }
-                    else
-                    {
-                        if (Terminal_SeriListesi.okutulanSeriler.Count == 0)
-                        {
-                            frmTerminalSeriTopluGirisi.okutulacakStokKodu = txtStokKodu.Text;
-                            frmTerminalSeriTopluGirisi seriGiris = new frmTerminalSeriTopluGirisi();
-                            seriGiris.ShowDialog();
-                        }
+                        frmTerminalSeriTopluGirisi.okutulacakStokKodu = txtStokKodu.Text;
+                        frmTerminalSeriTopluGirisi seriGiris = new frmTerminalSeriTopluGirisi();
+                        seriGiris.ShowDialog();
                     }
 
                     if (Terminal_SeriListesi.okutulanMiktar == 0)

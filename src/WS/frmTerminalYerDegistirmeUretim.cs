@@ -735,7 +735,6 @@ namespace WS
                     {
                         while (true)
                         {
-                            if (Terminal_SeriListesi.okutulanSeriler.Count == 0) return;
                             if (Terminal_SeriListesi.okutulanSeriler.Count == 0)
                             {
                                 frmTerminalSeriTopluGirisi.maksimumMiktar = 1;

@@ -473,5 +473,59 @@ namespace WS.Tests
                 Assert.Equal(0, Convert.ToInt32(TerminalOrtami.Deger("SELECT COUNT(*) FROM STOK_HAREKETLERI WHERE sth_stok_kod=@p0", stok.Kod)));
             }
         }
+
+        /// <summary>The dispatch of the order of SiparisliStok with its stock read, the step given the screen; the steps of
+        /// ekAdimlar come after it.</summary>
+        static void SevkEkraninda(ModalSurucu surucu, TerminalOrtami.TestStogu stok, string seri, Action<frmTerminalKontrolluSevk> islem, Action ekAdimlar = null)
+        {
+            surucu.Adim<frmTerminalKontrolluSiparisBaslangic>(frm =>
+            {
+                SiparisiSec(frm, "120.01.001", seri);
+                DevamButonu(frm).PerformClick();
+            });
+            surucu.Adim<frmTerminalKontrolluSevk>(frm =>
+            {
+                TerminalOrtami.Cagir(frm, "btnYeniFis_Click", null, EventArgs.Empty);
+                TerminalOrtami.Kontrol<DateTimePicker>(frm, "dtEvrakTarihi").Value = DateTime.Today;
+                TextBox evrakSeri = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri");
+                evrakSeri.Text = seri;
+                TerminalOrtami.Cagir(frm, "txtEvrakSeri_LostFocus", evrakSeri, EventArgs.Empty);
+                TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod);
+                islem(frm);
+                frm.Close();
+            });
+            if (ekAdimlar != null) ekAdimlar();
+            using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
+                TerminalOrtami.Cagir(menu, "btnSiparisSevk_Click", menu, EventArgs.Empty);
+            Assert.Null(surucu.Hata);
+        }
+
+        // fault: frmTerminalKontrolluSevk.SatirKaydi.cs:195, a serial-tracked line added with no serial read returned
+        // silently, before the serial entry it means to open again
+        [Fact]
+        public void SerialTrackedLineWithoutSerialsOpensTheSerialEntryAgain()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            using (ModalSurucu surucu = new ModalSurucu())
+            {
+                string seri = SiparisliStok(stok, "TS");
+                TerminalOrtami.Sql("UPDATE STOKLAR SET sto_detay_takip=3 WHERE sto_kod=@p0", stok.Kod);
+                SevkEkraninda(surucu, stok, seri, frm =>
+                {
+                    // "Seri Okuma yapmadınız. Vazgeçmek ister misiniz?" answered Yes
+                    surucu.Cevap = DialogResult.Yes;
+                    TerminalOrtami.Yaz(frm, "txtMiktar", "1");
+                }, () =>
+                {
+                    // the serial entry that reading the stock opens, then the one adding the line opens, closed with no
+                    // serial read
+                    surucu.Adim<frmTerminalSeriTopluGirisi>(f => f.Close());
+                    surucu.Adim<frmTerminalSeriTopluGirisi>(f => f.Close());
+                });
+
+                Assert.Equal(0, surucu.KalanAdim);
+                Assert.Contains(surucu.Mesajlar, m => m.Contains("Seri Okuma yapmadınız"));
+            }
+        }
     }
 }
