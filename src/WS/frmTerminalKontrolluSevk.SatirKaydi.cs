@@ -167,7 +167,10 @@ namespace WS
                                     }
                                     else
                                     {
-                                        this.ws.partiLotKaydetSKTli(this.txtStokKodu.Text, this.txtPartiKodu.Text, int.Parse(this.txtLotNo.Text), this.dtpSKT.Value);
+                                        this.txtPartiKodu.BackColor = Color.Red;
+                                        this.txtPartiKodu.SelectAll();
+                                        this.txtPartiKodu.Focus();
+                                        return;
                                     }
                                     continue;
                                 }

@@ -527,5 +527,39 @@ namespace WS.Tests
                 Assert.Contains(surucu.Mesajlar, m => m.Contains("Seri Okuma yapmadınız"));
             }
         }
+
+        // fault: frmTerminalKontrolluSevk.SatirKaydi.cs:168, the missing lot card was opened though the user answered No
+        [Fact]
+        public void MissingLotCardRefusedIsNotOpened()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            using (ModalSurucu surucu = new ModalSurucu())
+            {
+                string seri = SiparisliStok(stok, "TR");
+                TerminalOrtami.Sql("UPDATE STOKLAR SET sto_detay_takip=2 WHERE sto_kod=@p0", stok.Kod);
+                Terminal_KullaniciYetkileri.PARTI_LOT_KARTI = 1;
+                Color renk = Color.Empty;
+                try
+                {
+                    SevkEkraninda(surucu, stok, seri, frm =>
+                    {
+                        TerminalOrtami.Kontrol<TextBox>(frm, "txtPartiKodu").Text = "PX";
+                        TerminalOrtami.Kontrol<TextBox>(frm, "txtLotNo").Text = "1";
+                        surucu.Cevap = DialogResult.No;
+                        TerminalOrtami.Yaz(frm, "txtMiktar", "2");
+                        renk = TerminalOrtami.Kontrol<TextBox>(frm, "txtPartiKodu").BackColor;
+                    });
+
+                    Assert.Contains(surucu.Mesajlar, m => m.Contains("Parti Lot Kartının Açılmasını"));
+                    Assert.Equal(0, Convert.ToInt32(TerminalOrtami.Deger("SELECT COUNT(*) FROM PARTILOT WHERE pl_stokkodu=@p0", stok.Kod)));
+                    Assert.Equal(Color.Red, renk);
+                }
+                finally
+                {
+                    Terminal_KullaniciYetkileri.PARTI_LOT_KARTI = 0;
+                    TerminalOrtami.Sql("DELETE FROM PARTILOT WHERE pl_stokkodu=@p0", stok.Kod);
+                }
+            }
+        }
     }
 }
