@@ -381,7 +381,7 @@ namespace WS
                             // turned into dots before parsing.
                             DepolarArasiNakliyeKaydet(evrakSeriNakliye, evrakSiraNakliye, 2, 6, 17, 0, "DEPOSEVK",
                                  StokKoduNakliye, PartiKoduNakliye, int.Parse(LotNoNakliye), islemYapilanDepoNo.ToString(),
-                                nakliyeDepoNo, double.Parse(MiktarNakliye.Replace(",", ".")), islemYapilanDepoNo, int.Parse(nakliyeDepoNo), int.Parse(hedefDepoNo));
+                                nakliyeDepoNo, double.Parse(MiktarNakliye.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture), islemYapilanDepoNo, int.Parse(nakliyeDepoNo), int.Parse(hedefDepoNo));
                             // Each line waits half a second, so a ten-line slip adds about five
                             // seconds.
                             System.Threading.Thread.Sleep(500);

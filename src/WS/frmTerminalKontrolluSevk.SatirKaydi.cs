@@ -406,7 +406,7 @@ namespace WS
                                     kalanBilgisi[0] = (acikMiktar + toleransMiktar).ToString();
                                 }
                             }
-                            kalanMiktar = double.Parse(kalanBilgisi[0].Replace(",", "."));
+                            kalanMiktar = double.Parse(kalanBilgisi[0].Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
                             if (kalanMiktar < 0.0)
                             {
                                 MessageBox.Show("Bu ürün Sipariş Listesinde bulunmamaktadır?");
@@ -436,11 +436,11 @@ namespace WS
                                             return;
                                         }
                                     }
-                                    if (this.uniqueEtiketMi && (koliMiktari > double.Parse(kalanBilgisi[0].Replace(".", ","))))
+                                    if (this.uniqueEtiketMi && (koliMiktari > double.Parse(kalanBilgisi[0].Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture)))
                                     {
                                         if (MessageBox.Show("Sevk edilen Miktar Sipariş Miktarından büyüktür Koli Bölünecektir.\nOnaylıyor musunuz?", "SORU", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2).ToString() == "OK")
                                         {
-                                            okutulanMiktar = double.Parse(kalanBilgisi[0].Replace(".", ","));
+                                            okutulanMiktar = double.Parse(kalanBilgisi[0].Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
                                             guncelle = true;
                                         }
                                         else
