@@ -614,7 +614,7 @@ namespace WS
                     Cursor.Current = Cursors.WaitCursor;
                     string yaziciAdi = cmbYazicilar.Items[cmbYazicilar.SelectedIndex].ToString();
                     string etiketTipi = cmbEtiketTipi.Items[cmbEtiketTipi.SelectedIndex].ToString();
-                    if (ws.SevkiyatEtiketiKaydet(frmTerminalGiris.terminalNo, frmTerminalGiris.kullaniciAdi, gelenEvrakSeri, int.Parse(gelenEvrakSira), dtEvrakTarihi.Value, dtEvrakTarihi.Value, dtEvrakTarihi.Value, txtEvrakSeri.Text, int.Parse(txtEvrakSira.Text), 1, etiketTipi, yaziciAdi, int.Parse(txtSevkiyatEtiketiSayisi.Text)))
+                    if (ws.SevkiyatEtiketiKaydet(frmTerminalGiris.terminalNo, frmTerminalGiris.kullaniciAdi, gelenEvrakSeri.Split(';')[0], int.Parse(gelenEvrakSira.Split(';')[0]), dtEvrakTarihi.Value, dtEvrakTarihi.Value, dtEvrakTarihi.Value, txtEvrakSeri.Text, int.Parse(txtEvrakSira.Text), 1, etiketTipi, yaziciAdi, int.Parse(txtSevkiyatEtiketiSayisi.Text)))
                     {
                         Cursor.Current = Cursors.Default;
                         MessageBox.Show("Yazıcıya Gönderildi");

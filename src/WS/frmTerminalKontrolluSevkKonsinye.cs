@@ -2073,7 +2073,7 @@ namespace WS
             {
                 string printerName = cmbYazicilar.Items[cmbYazicilar.SelectedIndex].ToString();
                 string selectedRaporName = cmbEtiketTipi.Items[cmbEtiketTipi.SelectedIndex].ToString();
-                ws.SevkiyatEtiketiKaydet(frmTerminalGiris.terminalNo, frmTerminalGiris.kullaniciAdi, gelenEvrakSeri, int.Parse(gelenEvrakSira), dtEvrakTarihi.Value, dtEvrakTarihi.Value, dtEvrakTarihi.Value, txtEvrakSeri.Text, int.Parse(txtEvrakSira.Text), 1, selectedRaporName,
+                ws.SevkiyatEtiketiKaydet(frmTerminalGiris.terminalNo, frmTerminalGiris.kullaniciAdi, gelenEvrakSeri.Split(';')[0], int.Parse(gelenEvrakSira.Split(';')[0]), dtEvrakTarihi.Value, dtEvrakTarihi.Value, dtEvrakTarihi.Value, txtEvrakSeri.Text, int.Parse(txtEvrakSira.Text), 1, selectedRaporName,
                 printerName, 1);
                 MessageBox.Show("Yazıcıya Gönderildi");    
             }

@@ -584,5 +584,57 @@ namespace WS.Tests
                 Assert.Equal(0, Convert.ToInt32(TerminalOrtami.Deger("SELECT COUNT(*) FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri)));
             }
         }
+
+        // fault: frmTerminalKontrolluSevk.EkranOlaylari.cs:617, the shipment label of a dispatch of several orders parsed
+        // the joined order numbers ("1;1") and crashed
+        [Fact]
+        public void ShipmentLabelOfADispatchOfTwoOrdersCarriesTheFirstOrder()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            using (ModalSurucu surucu = new ModalSurucu())
+            {
+                string seri = SiparisliStok(stok, "TK"), ikinci = seri + "B", irsaliye = seri + "I";
+                Assert.NotEqual("-1", TerminalOrtami.Servis().SiparisKaydet("depo", "1234", ikinci, 1, "120.01.001", DateTime.Today, stok.Kod, 2, 1, "", 0, 0)[0]);
+                // a line of the dispatch already saved
+                TerminalOrtami.Sql("INSERT INTO STOK_HAREKETLERI (sth_Guid,sth_tarih,sth_belge_tarih,sth_tip,sth_cins,sth_normal_iade,sth_evraktip,sth_evrakno_seri,sth_evrakno_sira,sth_satirno,sth_stok_kod,sth_cari_kodu,sth_miktar,sth_cikis_depo_no,sth_giris_depo_no) " +
+                                   "VALUES (@p0,@p1,@p1,1,0,0,1,@p2,1,0,@p3,'120.01.001',1,1,1)", Guid.NewGuid().ToString(), DateTime.Today, irsaliye, stok.Kod);
+                try
+                {
+                    surucu.Adim<frmTerminalKontrolluSiparisBaslangic>(frm =>
+                    {
+                        TerminalOrtami.Kontrol<TextBox>(frm, "txtMusteriKodu").Text = "120.01.001";
+                        TerminalOrtami.Kontrol<CheckBox>(frm, "chkOnayli").Checked = false;
+                        TerminalOrtami.Cagir(frm, "btnAra_Click", null, EventArgs.Empty);
+                        foreach (ListViewItem i in TerminalOrtami.Kontrol<ListView>(frm, "lvListeMaster").Items)
+                            i.Checked = i.Text == seri || i.Text == ikinci;
+                        TerminalOrtami.Cagir(frm, "btnEvrakMasterSec_Click", null, EventArgs.Empty);
+                        DevamButonu(frm).PerformClick();
+                    });
+                    surucu.Adim<frmTerminalKontrolluSevk>(frm =>
+                    {
+                        Assert.Equal("1;1", frmTerminalKontrolluSevk.gelenEvrakSira);
+                        TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = irsaliye;
+                        TextBox evrakSira = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira");
+                        evrakSira.Text = "1";
+                        TerminalOrtami.Cagir(frm, "txtEvrakSira_LostFocus", evrakSira, EventArgs.Empty);
+                        TerminalOrtami.Kontrol<TextBox>(frm, "txtSevkiyatEtiketiSayisi").Text = "1";
+                        TerminalOrtami.Cagir(frm, "btnSevkEtiketiBas_Click", null, EventArgs.Empty);
+                        frm.Close();
+                    });
+                    using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
+                        TerminalOrtami.Cagir(menu, "btnSiparisSevk_Click", menu, EventArgs.Empty);
+
+                    Assert.Null(surucu.Hata);
+                    Assert.Equal(0, surucu.KalanAdim);
+                    Assert.Contains("Yazıcıya Gönderildi", surucu.Mesajlar);
+                    var etiket = TerminalOrtami.Satirlar("SELECT EVRAKSERI,EVRAKSIRA FROM MBTSEVKIYATETIKETLERI WHERE IRSALIYESERI=@p0", irsaliye);
+                    Assert.Equal(new[] { seri, "1" }, Assert.Single(etiket).Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)).ToArray());
+                }
+                finally
+                {
+                    TerminalOrtami.Sql("DELETE FROM MBTSEVKIYATETIKETLERI WHERE IRSALIYESERI=@p0", irsaliye);
+                }
+            }
+        }
     }
 }
