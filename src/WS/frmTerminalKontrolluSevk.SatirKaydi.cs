@@ -240,7 +240,7 @@ namespace WS
                             seriNo = "";
                             barkod = this.txtBarkod.Text;
                             adresKodu = this.txtAdresKodu.Text;
-                            okutulanMiktar = double.Parse(this.txtMiktar.Text.Replace(".", ","));
+                            okutulanMiktar = double.Parse(this.txtMiktar.Text.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
                             if (this.cmbBirim.SelectedIndex > 0)
                             {
                                 if (this.cmbBirim.SelectedIndex == 1)

@@ -563,25 +563,27 @@ namespace WS.Tests
         }
 
         // fault: frmTerminalKontrolluSevk.SatirKaydi.cs:410, under a decimal comma culture the remaining 2,5 of the order
-        // was read as 25, so more than the order was shipped
+        // was read as 25, so more than the order was shipped; :243, under the invariant culture a quantity of 2.5 was
+        // read as 25
         [Fact]
-        public void FractionalRemainderOfTheOrderStopsAnOverShipment()
+        public void FractionalQuantitiesKeepTheirValueAndStopAnOverShipment()
         {
             using (var stok = new TerminalOrtami.TestStogu())
             using (ModalSurucu surucu = new ModalSurucu())
             {
                 string seri = SiparisliStok(stok, "TF");
-                TerminalOrtami.Sql("UPDATE SIPARISLER SET sip_teslim_miktar=2.5 WHERE sip_evrakno_seri=@p0", seri);
                 SevkEkraninda(surucu, stok, seri, frm =>
                 {
+                    TerminalOrtami.Yaz(frm, "txtMiktar", "2.5");
+                    TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod);
                     CultureInfo onceki = System.Threading.Thread.CurrentThread.CurrentCulture;
                     System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
                     try { TerminalOrtami.Yaz(frm, "txtMiktar", "3"); }
                     finally { System.Threading.Thread.CurrentThread.CurrentCulture = onceki; }
                 });
 
-                Assert.Contains(surucu.Mesajlar, m => m.Contains("fazla sevk edemezsiniz"));
-                Assert.Equal(0, Convert.ToInt32(TerminalOrtami.Deger("SELECT COUNT(*) FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri)));
+                Assert.Equal(new[] { "Bu ürünü fazla sevk edemezsiniz" }, surucu.Mesajlar.Select(m => m.Split('\n')[0]).ToArray());
+                Assert.Equal(2.5, Convert.ToDouble(TerminalOrtami.Deger("SELECT SUM(sth_miktar) FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri)));
             }
         }
 
