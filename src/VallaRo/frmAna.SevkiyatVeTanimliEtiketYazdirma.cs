@@ -328,12 +328,11 @@ namespace VallaRo
                 SqlCommand komutOku = new SqlCommand(selectEtiketler, connEtiket);
                 komutOku.Parameters.AddWithValue("@bilgisayarAdi", frmGiris.bilgisayarAdi ?? "");
                 okuEtiketler = komutOku.ExecuteReader();
-                // The list is created once, outside the loop, so it grows with each job. The Nth
-                // label printed in this call gets N rows as its data source, while the label
-                // fields set below come from the current row only.
-                EtiketClass etiketMaster = new EtiketClass();
                 while (okuEtiketler.Read())
                 {
+                    // A list of its own for each job, so each label gets only its own row as its
+                    // data source.
+                    EtiketClass etiketMaster = new EtiketClass();
                     EtiketClass etiketlist = new EtiketClass();
 
                     // A scanned barcode on the job wins. Otherwise, the stock's registered barcode
