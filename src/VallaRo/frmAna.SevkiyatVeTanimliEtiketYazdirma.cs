@@ -306,6 +306,7 @@ namespace VallaRo
         private void EtiketYazDevexSistemeTanimliOlanlar()
         {
             SqlConnection connEtiket = new SqlConnection(frmGiris.connString);
+            int etiketId = 0;
 
             try
             {
@@ -330,6 +331,7 @@ namespace VallaRo
                 okuEtiketler = komutOku.ExecuteReader();
                 while (okuEtiketler.Read())
                 {
+                    etiketId = Convert.ToInt32(okuEtiketler["ID"]);
                     // A list of its own for each job, so each label gets only its own row as its
                     // data source.
                     EtiketClass etiketMaster = new EtiketClass();
@@ -435,7 +437,7 @@ namespace VallaRo
                         }
                         catch { }
                         // A non-numeric ETIKETMIKTARI throws here. The outer catch then ends the
-                        // whole batch, and this row stays active.
+                        // whole batch and takes this row off the queue.
                         int etiketMiktari = Int32.Parse(okuEtiketler["ETIKETMIKTARI"].ToString());
                         // Counts above 10 are reduced to 1, not to 10. For example, 12 prints one
                         // copy and 10 prints ten. A count of 0 or less prints nothing, but the row
@@ -527,6 +529,10 @@ namespace VallaRo
             catch
             {
                 connEtiket.Close();
+                // A row that cannot be printed is taken off the queue, so the rows after it are
+                // reached on the next pass.
+                if (etiketId != 0)
+                    Islemlerimiz.sqlCalistir("UPDATE MBTETIKETLER SET AKTIF=0 WHERE ID=" + etiketId, false, "", "");
             }
         }
     }

@@ -21,6 +21,7 @@ namespace WS
         {
             
             SqlConnection conekle = new SqlConnection(frmServerGiris.connString);
+            int etiketId = 0;
             try
             {
                 string Terminal = "0";
@@ -55,6 +56,7 @@ namespace WS
                 // caller has to invoke this repeatedly to drain the queue.
                 while (dr.Read()) //Siradaki eklerin yazdirilmasi islemi
                 {
+                    etiketId = Convert.ToInt32(dr["ID"]);
                     EtiketClass eclist = new EtiketClass();
                     // When a barcode was scanned it fills all five barcode fields; otherwise four
                     // take the stock barcode and the fifth encodes party and lot, e.g. party P1
@@ -181,7 +183,7 @@ namespace WS
                         }
                         // Marking the entry inactive after printing keeps it from being picked
                         // again by the TOP 1 query on the next pass; if Print throws, the outer
-                        // catch skips this update and the entry stays queued.
+                        // catch marks it inactive instead and shows the error.
                         SistemIslemleri.sqlCalistir("UPDATE MBTETIKETLER SET AKTIF=0 WHERE ID=" + dr["ID"].ToString(), false, "", "");
                     }
                     else if (dosyaAdi == "RafEtiketi")
@@ -319,10 +321,14 @@ namespace WS
                 dr.Close();
                 conekle.Close();
             }
-            catch (Exception)
+            catch (Exception hata)
             {
                conekle.Close();
-
+               // An entry that cannot be printed is taken off the queue, so the TOP 1 query
+               // reaches the next one on the following pass.
+               if (etiketId != 0)
+                   SistemIslemleri.sqlCalistir("UPDATE MBTETIKETLER SET AKTIF=0 WHERE ID=" + etiketId, false, "", "");
+               lblSistemMesaji.Text = "Hata : " + hata.Message;
             }
         }
 

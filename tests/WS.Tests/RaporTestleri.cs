@@ -135,6 +135,26 @@ namespace WS.Tests
         }
 
         [Fact]
+        public void AnEntryThatCannotBePrintedLeavesTheQueueSoTheNextOneIsPrinted()
+        {
+            string dosya = YaziciDosyasi("TST_SRV_SIRA");
+            YaziciTanimla("TST_SRV_SIRA");
+            EtiketKuyrugaEkle("TST_SRV_SIRA", "RafEtiketi", "STK001", "", 1);
+            EtiketKuyrugaEkle("TST_SRV_SIRA", "RafEtiketi", "STK002", "", 1);
+            // The first entry asks for 2.5 labels, no whole number; the second waits behind it.
+            SistemIslemleri.sqlCalistir("UPDATE MBTETIKETLER SET ETIKETMIKTARI=2.5 WHERE YAZICIADI='TST_SRV_SIRA' AND STOKKODU='STK001'", false, "", "");
+            SistemIslemleri.sqlCalistir("UPDATE MBTETIKETLER SET TERMINALNO='1' WHERE YAZICIADI='TST_SRV_SIRA' AND STOKKODU='STK002'", false, "", "");
+
+            KuyrukGecisi();
+            KuyrukGecisi();
+
+            List<string[]> basilan = Basilanlar(dosya);
+            Assert.Equal(1, IsSayisi(basilan));
+            Assert.Equal("SEKER 5 KG", Yazilan(basilan, "lblUrunAdi1"));
+            Assert.Equal(0, AktifSatir("TST_SRV_SIRA"));
+        }
+
+        [Fact]
         public void SmallLabelPrintsItsStockTextAndBarcode()
         {
             // Filled as frmAna's small-label run (EtiketYazDevexTortabex) fills it for stock
