@@ -439,11 +439,11 @@ namespace WS
                         }
                         else if ((dovizCinsi == 1))
                         {
-                            faturaDovizi = "EUR";
+                            faturaDovizi = "USD";
                         }
                         else if ((dovizCinsi == 2))
                         {
-                            faturaDovizi = "USD";
+                            faturaDovizi = "EUR";
                         }
 
                         double sth_har_doviz_kuru_dgr = 1;

@@ -15,8 +15,9 @@ namespace WS.Tests
     /// Label printing: the queue pass of frmAna (timerYazdirma → EtiketYazDevexSistemeTanimliOlanlar)
     /// prints a queued MBTETIKETLER row through its report to the printer stand-in, and the small
     /// label (KucukEtiket) prints what its printing code puts in it. Each test uses its own printer
-    /// name and computer name, so only its own queue rows match. And the stock movement report
-    /// (frmStokHareketRaporu) for one customer.
+    /// name and computer name, so only its own queue rows match. The serial-to-waybill job of frmAna
+    /// (timerSerilerdenIrsaliyeOlustur) on queued batches (MBTOKUTULANSERILER) of a test stock's order.
+    /// And the stock movement report (frmStokHareketRaporu) for one customer.
     /// </summary>
     public class RaporTestleri : IDisposable
     {
@@ -182,6 +183,57 @@ namespace WS.Tests
             Assert.Equal("Miktar: 6-ADET", Yazilan(basilan, "lblMiktar"));
             Assert.NotEqual("", skt);
             Assert.Equal("T.E.Tük.Tarihi:" + skt, Yazilan(basilan, "lblSKT"));
+        }
+
+        /// <summary>An order TSI/1 of 5 of the stock for customer 120.01.001, priced 10 in USD (currency 1).</summary>
+        static void DovizliSiparis(TerminalOrtami.TestStogu stok)
+        {
+            Assert.NotEqual("-1", TerminalOrtami.Servis().SiparisKaydet("admin", "1234", "TSI", 1, "120.01.001", DateTime.Today, stok.Kod, 5, 1, "", 0, 0)[0]);
+            TerminalOrtami.Sql("UPDATE SIPARISLER SET sip_b_fiyat=10, sip_tutar=50, sip_doviz_cinsi=1 WHERE sip_stok_kod=@p0", stok.Kod);
+        }
+
+        /// <summary>A queued batch of serials ("seri;barkod;stok;miktar" joined by '|') for dispatch TSI/sira of order TSI/1;
+        /// a lower sira is queued earlier.</summary>
+        static void SeriPaketiEkle(int sira, int dovizCinsi, string detay)
+        {
+            TerminalOrtami.Sql("INSERT INTO MBTOKUTULANSERILER (AKTIF,sth_create_user,sth_create_date,sth_tarih,sth_belge_tarih,sth_evrakno_seri,sth_evrakno_sira,sth_detay,sth_tip,sth_cins," +
+                "sth_normal_iade,sth_evraktip,sth_giris_depo_no,sth_cikis_depo_no,sth_adres_no,sth_har_doviz_cinsi,sth_disticaret_turu,sth_cari_kodu,sth_sip_evrakno_seri,sth_sip_evrakno_sira,sth_sip_tip,sth_sip_cins) " +
+                "VALUES (1,1,@p0,@p1,@p1,'TSI',@p2,@p3,1,0,0,1,1,1,1,@p4,0,'120.01.001','TSI',1,0,0)", DateTime.Today.AddYears(-1).AddMinutes(sira), DateTime.Today, sira, detay, dovizCinsi);
+        }
+
+        /// <summary>Ticks of the serial-to-waybill job; gives the unit prices of the dispatch lines written, by dispatch number.</summary>
+        static List<object[]> SeriPaketleriniIsle(TerminalOrtami.TestStogu stok, int tik)
+        {
+            using (frmAna ana = new frmAna())
+                for (int i = 0; i < tik; i++)
+                    TerminalOrtami.Cagir(ana, "timerSerilerdenIrsaliyeOlustur_Tick", ana, EventArgs.Empty);
+            return TerminalOrtami.Satirlar("SELECT sth_evrakno_sira, sth_b_fiyat FROM STOK_HAREKETLERI WHERE sth_evrakno_seri='TSI' AND sth_stok_kod=@p0 ORDER BY sth_evrakno_sira, sth_satirno", stok.Kod);
+        }
+
+        static void SeriKuyrugunuTemizle(TerminalOrtami.TestStogu stok)
+        {
+            TerminalOrtami.Sql("DELETE FROM MBTOKUTULANSERILER WHERE sth_evrakno_seri='TSI'");
+            TerminalOrtami.Sql("DELETE FROM CIHAZ_HAREKETLERI WHERE ChHar_StokKodu=@p0", stok.Kod);
+        }
+
+        [Fact]
+        public void SerialBatchIsBookedAtTheOrderPriceInItsOwnCurrency()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                try
+                {
+                    DovizliSiparis(stok);
+                    // A dispatch in USD (currency 1) of the USD-priced order takes the price as it is.
+                    SeriPaketiEkle(1, 1, "TSN1;" + stok.Barkod + ";" + stok.Kod + ";1");
+
+                    List<object[]> satirlar = SeriPaketleriniIsle(stok, 1);
+
+                    Assert.Single(satirlar);
+                    Assert.Equal(10.0, Convert.ToDouble(satirlar[0][1]), 2);
+                }
+                finally { SeriKuyrugunuTemizle(stok); }
+            }
         }
 
         [Fact]
