@@ -453,10 +453,11 @@ namespace WS
                         string SicakCariCalismaSekli = ws.cariDovizCalismaSekli(cariKod);
 
 
-                        // When the two currency names match, prices are passed on unchanged.
-                        // Otherwise a rate is fetched for the document date, using the price
-                        // currency code and the customer's currency working mode.
-                        if (sth_har_doviz_kuru == faturaDovizi)
+                        // When the transaction, invoice and price currency names all match, prices
+                        // are passed on unchanged. Otherwise a rate is fetched for the document
+                        // date, using the price currency code and the customer's currency working
+                        // mode.
+                        if (sth_har_doviz_kuru == faturaDovizi && faturaDovizi == fiyatDovizi)
                         {
                             sth_har_doviz_kuru_dgr = 1;
                         }
@@ -478,7 +479,7 @@ namespace WS
                         string ozelKurAdi = ws.parametreDegerOku("SIPARISOZELKUR", "-1");
                         if (ozelKurAdi != "")
                         {
-                            if (sth_har_doviz_kuru != faturaDovizi)
+                            if (sth_har_doviz_kuru != faturaDovizi || faturaDovizi != fiyatDovizi)
                             {
                                 double alinanOzelKur = SiparisOzelKuru(siparisId, ozelKurAdi);
 

@@ -224,13 +224,16 @@ namespace WS.Tests
                 try
                 {
                     DovizliSiparis(stok);
-                    // A dispatch in USD (currency 1) of the USD-priced order takes the price as it is.
+                    // A dispatch in USD (currency 1) of the USD-priced order takes the price as it is; one in
+                    // TL (0) takes it at today's USD rate of the seed, 32.10.
                     SeriPaketiEkle(1, 1, "TSN1;" + stok.Barkod + ";" + stok.Kod + ";1");
+                    SeriPaketiEkle(2, 0, "TSN2;" + stok.Barkod + ";" + stok.Kod + ";1");
 
-                    List<object[]> satirlar = SeriPaketleriniIsle(stok, 1);
+                    List<object[]> satirlar = SeriPaketleriniIsle(stok, 2);
 
-                    Assert.Single(satirlar);
+                    Assert.Equal(2, satirlar.Count);
                     Assert.Equal(10.0, Convert.ToDouble(satirlar[0][1]), 2);
+                    Assert.Equal(321.0, Convert.ToDouble(satirlar[1][1]), 2);
                 }
                 finally { SeriKuyrugunuTemizle(stok); }
             }
