@@ -562,7 +562,7 @@ namespace WS
                                             string dovizTipi = this.cmbDovizTipi.Text;
                                             double kur = 1.0;
                                             string musteriKodu = this.ws.cariDovizCalismaSekli(gelenMusteriKodu);
-                                            if (sipDovizAdi == dovizTipi)
+                                            if (sipDovizAdi == dovizTipi && dovizTipi == siparisDovizAdi)
                                             {
                                                 kur = 1.0;
                                             }
@@ -577,7 +577,7 @@ namespace WS
                                             string ozelKurParametresi = this.ws.parametreDegerOku("SIPARISOZELKUR", "-1");
                                             if (ozelKurParametresi != "")
                                             {
-                                                if (sipDovizAdi != dovizTipi)
+                                                if (sipDovizAdi != dovizTipi || dovizTipi != siparisDovizAdi)
                                                 {
                                                     double ozelKur = this.SiparisOzelKuru(siparisSatirGuid, ozelKurParametresi);
                                                     kur = ozelKur;
