@@ -138,17 +138,18 @@ namespace WS
         #region timerSerilerdenIrsaliyeOlustur_Tick
         /// <summary>
         /// Each tick handles at most one queued batch: the oldest MBTOKUTULANSERILER row with
-        /// AKTIF=1. The row is set to AKTIF=0 only after all of its serial lines have been sent.
-        /// Any exception is swallowed, so the row stays active and is tried again on the next tick.
-        /// A row that always fails therefore blocks every newer row behind it.
+        /// AKTIF=1. The row is set to AKTIF=0 after all of its serial lines have been sent, or
+        /// when one of them fails; the error is then shown in lblSistemMesaji, and the newer rows
+        /// are reached on the next ticks.
         /// </summary>
         private void timerSerilerdenIrsaliyeOlustur_Tick(object sender, EventArgs e)
         {
 
 
             // This connection is used only to read the queue row. All writes go through the ws
-            // service calls.
+            // service calls, except that the catch takes a failed row off the queue directly.
             SqlConnection conn = new SqlConnection(frmServerGiris.connString);
+            string id = "";
 
 
             try
@@ -188,9 +189,9 @@ namespace WS
                 // connection.
                 if (dr.Read())
                 {
-                    string id = dr["ID"].ToString();
+                    id = dr["ID"].ToString();
                     // A NULL column becomes "" through ToString, and int.Parse or DateTime.Parse
-                    // then throws. The catch swallows it, so the batch stays pending.
+                    // then throws. The catch then takes the batch off the queue.
                     int kullaniciId = int.Parse(dr["sth_create_user"].ToString());
                     DateTime tarih = DateTime.Parse(dr["sth_tarih"].ToString());
                     DateTime belgeTarih = DateTime.Parse(dr["sth_belge_tarih"].ToString());
@@ -225,8 +226,8 @@ namespace WS
                     // sth_detay holds one serial per '|'-separated entry, each as
                     // "seri;barkod;stokKodu;miktar". An entry with fewer than four ';' fields
                     // throws, and so does a trailing '|' that leaves an empty entry. Lines already
-                    // written by earlier iterations stay written while the row remains active, so
-                    // the next tick sends them again.
+                    // written by earlier iterations stay written, and the catch takes the row off
+                    // the queue so they are not sent again.
                     string[] arrSerilerSatir = gelenDetay.Split('|');
                     for (int i = 0; i < arrSerilerSatir.Length; i++)
                     {
@@ -676,16 +677,19 @@ namespace WS
 
 
 
-                    // The batch is marked done only after every serial line has been attempted,
-                    // including lines whose save returned "-1".
+                    // Without an error the batch is marked done after every serial line has been
+                    // attempted, including lines whose save returned "-1".
                     ws.sqlCalistir(frmServerGiris.kullaniciAdi, frmServerGiris.sifre, "UPDATE MBTOKUTULANSERILER SET AKTIF=0 WHERE ID=" + id);
                 }
                 dr.Close();
                 conn.Close();
             }
-            catch
+            catch (Exception hata)
             {
                 conn.Close();
+                if (id != "")
+                    SistemIslemleri.sqlCalistir("UPDATE MBTOKUTULANSERILER SET AKTIF=0 WHERE ID=" + id, false, "", "");
+                lblSistemMesaji.Text = "Hata : " + hata.Message;
             }
         }
         #endregion

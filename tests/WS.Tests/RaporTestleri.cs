@@ -201,11 +201,17 @@ namespace WS.Tests
                 "VALUES (1,1,@p0,@p1,@p1,'TSI',@p2,@p3,1,0,0,1,1,1,1,@p4,0,'120.01.001','TSI',1,0,0)", DateTime.Today.AddYears(-1).AddMinutes(sira), DateTime.Today, sira, detay, dovizCinsi);
         }
 
-        /// <summary>Ticks of the serial-to-waybill job; gives the unit prices of the dispatch lines written, by dispatch number.</summary>
-        static List<object[]> SeriPaketleriniIsle(TerminalOrtami.TestStogu stok, int tik)
+        static long BekleyenSeriPaketi()
+        {
+            return Convert.ToInt64(TerminalOrtami.Deger("SELECT COUNT(*) FROM MBTOKUTULANSERILER WHERE sth_evrakno_seri='TSI' AND AKTIF=1"));
+        }
+
+        /// <summary>Ticks of the serial-to-waybill job (at most 20) until the test's batches are done; gives the unit prices of
+        /// the dispatch lines written, by dispatch number.</summary>
+        static List<object[]> SeriPaketleriniIsle(TerminalOrtami.TestStogu stok)
         {
             using (frmAna ana = new frmAna())
-                for (int i = 0; i < tik; i++)
+                for (int i = 0; i < 20 && BekleyenSeriPaketi() > 0; i++)
                     TerminalOrtami.Cagir(ana, "timerSerilerdenIrsaliyeOlustur_Tick", ana, EventArgs.Empty);
             return TerminalOrtami.Satirlar("SELECT sth_evrakno_sira, sth_b_fiyat FROM STOK_HAREKETLERI WHERE sth_evrakno_seri='TSI' AND sth_stok_kod=@p0 ORDER BY sth_evrakno_sira, sth_satirno", stok.Kod);
         }
@@ -229,11 +235,32 @@ namespace WS.Tests
                     SeriPaketiEkle(1, 1, "TSN1;" + stok.Barkod + ";" + stok.Kod + ";1");
                     SeriPaketiEkle(2, 0, "TSN2;" + stok.Barkod + ";" + stok.Kod + ";1");
 
-                    List<object[]> satirlar = SeriPaketleriniIsle(stok, 2);
+                    List<object[]> satirlar = SeriPaketleriniIsle(stok);
 
                     Assert.Equal(2, satirlar.Count);
                     Assert.Equal(10.0, Convert.ToDouble(satirlar[0][1]), 2);
                     Assert.Equal(321.0, Convert.ToDouble(satirlar[1][1]), 2);
+                }
+                finally { SeriKuyrugunuTemizle(stok); }
+            }
+        }
+
+        [Fact]
+        public void SerialBatchWithABadEntryIsNotWrittenAgainNorHoldsBackTheNextBatch()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                try
+                {
+                    DovizliSiparis(stok);
+                    // The first batch's second entry has no barcode, stock or quantity.
+                    SeriPaketiEkle(1, 1, "TSN1;" + stok.Barkod + ";" + stok.Kod + ";1|TSN2");
+                    SeriPaketiEkle(2, 1, "TSN3;" + stok.Barkod + ";" + stok.Kod + ";1");
+
+                    List<object[]> satirlar = SeriPaketleriniIsle(stok);
+
+                    Assert.Equal(new[] { "1", "2" }, satirlar.Select(x => Convert.ToString(x[0])).ToArray());
+                    Assert.Equal(0L, BekleyenSeriPaketi());
                 }
                 finally { SeriKuyrugunuTemizle(stok); }
             }
