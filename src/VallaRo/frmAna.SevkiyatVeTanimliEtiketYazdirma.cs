@@ -13,6 +13,7 @@ namespace VallaRo
         private void EtiketYazDevexSevkiyat()
         {
             SqlConnection connSevkiyat = new SqlConnection(frmGiris.connString);
+            int etiketId = 0;
 
             try
             {
@@ -28,6 +29,7 @@ namespace VallaRo
                 // shipment job at most. The rest wait for later calls, lowest TERMINALNO first.
                 if(okuEtiketler.Read())
                 {
+                    etiketId = Convert.ToInt32(okuEtiketler["ID"]);
                     string irsaliyeSeri = "";
                     string irsaliyeSira = "";
                     string evrakSeri = "";
@@ -175,6 +177,10 @@ namespace VallaRo
             catch(Exception cis)
             {
                 connSevkiyat.Close();
+                // A job that cannot be printed is taken off the queue, so the next one is read on
+                // the following pass.
+                if (etiketId != 0)
+                    Islemlerimiz.sqlCalistir("UPDATE MBTSEVKIYATETIKETLERI SET AKTIF=0 WHERE ID=" + etiketId, false, "", "");
             }
         }
 

@@ -975,6 +975,7 @@ namespace WS
         private void EtiketYazDevexSevkiyat()
         {
             SqlConnection connSevkiyat = new SqlConnection(frmServerGiris.connString);
+            int etiketId = 0;
 
             try
             {
@@ -990,6 +991,7 @@ namespace WS
                 // shipment job at most. The rest wait for later calls, lowest TERMINALNO first.
                 if(okuEtiketler.Read())
                 {
+                    etiketId = Convert.ToInt32(okuEtiketler["ID"]);
                     string irsaliyeSeri = "";
                     string irsaliyeSira = "";
                     string evrakSeri = "";
@@ -1137,6 +1139,11 @@ namespace WS
             catch(Exception cis)
             {
                 connSevkiyat.Close();
+                // A job that cannot be printed is taken off the queue, so the next one is read on
+                // the following pass.
+                if (etiketId != 0)
+                    SistemIslemleri.sqlCalistir("UPDATE MBTSEVKIYATETIKETLERI SET AKTIF=0 WHERE ID=" + etiketId, false, "", "");
+                lblSistemMesaji.Text = "Hata : " + cis.Message;
             }
         }
 
