@@ -793,7 +793,7 @@ namespace WS
             }
         }
 
-        private static void sqlCalistir(string sql, bool mesajCiksinmi, string islemYanitMesaji, string hataMesaji, params SqlParameter[] parametreler)
+        public static void sqlCalistir(string sql, bool mesajCiksinmi, string islemYanitMesaji, string hataMesaji, params SqlParameter[] parametreler)
         {
             SqlConnection baglan = new SqlConnection(frmServerGiris.connString);
             try

@@ -1142,7 +1142,7 @@ namespace WS
                 // A job that cannot be printed is taken off the queue, so the next one is read on
                 // the following pass.
                 if (etiketId != 0)
-                    SistemIslemleri.sqlCalistir("UPDATE MBTSEVKIYATETIKETLERI SET AKTIF=0 WHERE ID=" + etiketId, false, "", "");
+                    SistemIslemleri.sqlCalistir("UPDATE MBTSEVKIYATETIKETLERI SET AKTIF=0 WHERE ID=@ID", false, "", "", new SqlParameter("@ID", etiketId));
                 lblSistemMesaji.Text = "Hata : " + cis.Message;
             }
         }

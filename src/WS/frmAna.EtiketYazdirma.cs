@@ -327,7 +327,7 @@ namespace WS
                // An entry that cannot be printed is taken off the queue, so the TOP 1 query
                // reaches the next one on the following pass.
                if (etiketId != 0)
-                   SistemIslemleri.sqlCalistir("UPDATE MBTETIKETLER SET AKTIF=0 WHERE ID=" + etiketId, false, "", "");
+                   SistemIslemleri.sqlCalistir("UPDATE MBTETIKETLER SET AKTIF=0 WHERE ID=@ID", false, "", "", new SqlParameter("@ID", etiketId));
                lblSistemMesaji.Text = "Hata : " + hata.Message;
             }
         }

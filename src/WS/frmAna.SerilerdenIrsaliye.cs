@@ -688,7 +688,7 @@ namespace WS
             {
                 conn.Close();
                 if (id != "")
-                    SistemIslemleri.sqlCalistir("UPDATE MBTOKUTULANSERILER SET AKTIF=0 WHERE ID=" + id, false, "", "");
+                    SistemIslemleri.sqlCalistir("UPDATE MBTOKUTULANSERILER SET AKTIF=0 WHERE ID=@ID", false, "", "", new SqlParameter("@ID", id));
                 lblSistemMesaji.Text = "Hata : " + hata.Message;
             }
         }
