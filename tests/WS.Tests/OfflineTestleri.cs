@@ -126,7 +126,7 @@ namespace WS.Tests
         [Fact]
         public void CompanyFillFromTheWebServiceBringsTheSeededStockCards()
         {
-            // The pull asks again without end while the service fails, so it gets a time limit here.
+            // The pull waits on the service, so it gets a time limit here.
             Task doldur = Task.Run(() => isl.IlkVerileriAlSirket("TSTSRV", 1, DateTime.Now));
             Assert.True(doldur.Wait(TimeSpan.FromMinutes(3)), "IlkVerileriAlSirket did not finish");
 
@@ -139,6 +139,24 @@ namespace WS.Tests
             Assert.Equal(8.0, isl.StokKdvOrani("STK001"));
             // The users come from the server too: the seeded terminal user logs in offline.
             Assert.True(isl.KullaniciGirisKontrol("depo", "1234"));
+        }
+
+        // IslemlerOflline.IlkVerileriAlSirket asked a service that did not answer again without end and never returned.
+        [Fact]
+        public void CompanyFillStopsWithAMessageWhenTheWebServiceDoesNotAnswer()
+        {
+            frmServerGiris.webServiceUrlOffline = "http://127.0.0.1:1/WSOtomasyonOffline/WebService.asmx";
+            System.Collections.Generic.List<string> mesajlar = null;
+            try
+            {
+                Task doldur = Task.Run(() => mesajlar = MesajKutusu.Kapatarak(() => isl.IlkVerileriAlSirket("TSTSRV", 1, DateTime.Now)));
+                Assert.True(doldur.Wait(TimeSpan.FromSeconds(60)), "IlkVerileriAlSirket did not finish");
+            }
+            finally
+            {
+                Ortam.SunucuAyarlari();
+            }
+            Assert.Contains("MBTKULLANICILAR Verileri Alinirken Hata Olustu", Assert.Single(mesajlar));
         }
 
         [Fact]
