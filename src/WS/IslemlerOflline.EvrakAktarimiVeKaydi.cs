@@ -222,7 +222,7 @@ namespace WS
                 myConn.Open();
 
 
-                string komut = "SELECT * FROM EVRAKLARIM WHERE EVRAKSERI='" + TirnakKacir(EVRAKSERI) + "' AND EVRAKSIRA='" + TirnakKacir(EVRAKSIRA) + "' AND EVRAKTIPI='" + TirnakKacir(EVRAKTIPI) + "' AND GIRISCIKISTIPI='" + TirnakKacir(GIRISCIKISTIPI) + "' AND NORMALIADE='" + TirnakKacir(NORMALIADE) + "' AND AKTARILDI=0";
+                string komut = "SELECT * FROM EVRAKLARIM WHERE EVRAKSERI='" + TirnakKacir(EVRAKSERI) + "' AND EVRAKSIRA='" + TirnakKacir(EVRAKSIRA) + "' AND EVRAKTIPI='" + TirnakKacir(EVRAKTIPI) + "' AND GIRISCIKISTIPI='" + TirnakKacir(GIRISCIKISTIPI) + "' AND NORMALIADE='" + TirnakKacir(NORMALIADE) + "' ORDER BY ID";
 
                 SqlCeCommand myCommand = new SqlCeCommand(komut, myConn);
 
@@ -233,7 +233,9 @@ namespace WS
 
                 while (myReader.Read())
                 {
-
+                    // Lines sent before are read too, only to keep their numbers: a line is
+                    // numbered by its place in the document, so a later transfer goes on after them.
+                    if (myReader["AKTARILDI"].ToString() != "0") { adet = adet + 1; continue; }
 
                     string tarihMetni = string.Format("{0:yyyy-MM-dd}", myReader["TARIH"]);
 
@@ -268,9 +270,9 @@ namespace WS
                     string ACIKLAMA = myReader["ACIKLAMA"].ToString();
                     
                     // adet is passed as the line number. It starts at 0 and goes up for every row
-                    // read, whether or not the service accepted it, so numbering follows read
-                    // order. TAKIPNO is passed in two argument positions, and the document date is
-                    // sent for both date arguments.
+                    // read, sent before or not and whether or not the service accepted it, so
+                    // numbering follows the document's order. TAKIPNO is passed in two argument
+                    // positions, and the document date is sent for both date arguments.
                     int[] returnValue = ws.StokHarKaydetAgirlikli(frmServerGiris.kullaniciAdi, frmServerGiris.sifre, EVRAKSERI, int.Parse(EVRAKSIRA), TARIH, BELGENO,adet, TARIH, "", MUSTERIKODU2, STOKKODU, FIYAT, MIKTAR, 1, ARATOPLAM, ISKONTO1, ISKONTO2, ISKONTO3, ISKONTO4, 0, 0, KDVORANI, KDVTOPLAMI, ACIKLAMA, "", DEPOKODU, DOVIZTIPI, "", ADRESNO, SIPGUID, PARTIKODU, LOTNO, 0, SERINO, TAKIPNO, TAKIPNO, sth_tip, sth_cins, sth_evraktip, sth_normal_iade, sth_fileid, NETAGIRLIK, BRUTAGIRLIK);
                     if (returnValue[0] > -1)
                     {

@@ -563,7 +563,7 @@ namespace WS
             try
             {
                 cn.Open();
-                String sql1 = "SELECT * FROM EVRAKLARIM WHERE EVRAKSERI=@EVRAKSERI AND EVRAKSIRA=@EVRAKSIRA AND EVRAKTIPI=@EVRAKTIPI AND GIRISCIKISTIPI=@GIRISCIKISTIPI AND NORMALIADE=@NORMALIADE AND AKTARILDI=0";
+                String sql1 = "SELECT * FROM EVRAKLARIM WHERE EVRAKSERI=@EVRAKSERI AND EVRAKSIRA=@EVRAKSIRA AND EVRAKTIPI=@EVRAKTIPI AND GIRISCIKISTIPI=@GIRISCIKISTIPI AND NORMALIADE=@NORMALIADE ORDER BY ID";
                 SqlCeCommand cmd1 = new SqlCeCommand(sql1, cn);
                 ParametreEkle(cmd1, "@EVRAKSERI", EVRAKSERI);
                 ParametreEkle(cmd1, "@EVRAKSIRA", EVRAKSIRA);
@@ -576,6 +576,9 @@ namespace WS
                 int index = 0;
                 while (dr1.Read())
                 {
+                    // Lines sent before are read too, only to keep their numbers: a line is
+                    // numbered by its place in the document, so a later transfer goes on after them.
+                    if (dr1["AKTARILDI"].ToString() != "0") { index++; continue; }
                     String tarihMetni = String.Format("{0:yyyy-MM-dd}", dr1["TARIH"]);
                     DateTime tarih = DateTime.Parse(tarihMetni);
                     String belgeno = dr1["BELGENO"].ToString();
@@ -611,8 +614,8 @@ namespace WS
                     // sent again goes out with a different GUID.
                     string takipno = degerBosIse(dr1["TAKIPNO"].ToString().ToUpper(), System.Guid.NewGuid().ToString());
 
-                        // index counts the rows read, not the rows accepted, so line numbers stay
-                        // in reading order even when some lines are rejected.
+                        // index counts the rows read, sent before or not, not the rows accepted, so
+                        // line numbers stay in the document's order even when some lines are rejected.
                         int[] sonuc = ws.StokHarKaydetIrsaliyeVeDATAgirlikli(
                             frmServerGiris.kullaniciAdi,
                             frmServerGiris.sifre,

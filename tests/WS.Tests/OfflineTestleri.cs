@@ -51,6 +51,7 @@ namespace WS.Tests
             public int SayimAktarilamamisKalemSayisi(string evrakSira, string depoKodu) { return (int)C("SayimAktarilamamisKalemSayisi", evrakSira, depoKodu); }
             public void SiparisKontrolEvragiYukle(string evrakSeri, string evrakSira, int sip_tip, int sip_cins, string miroliaEvrakTipi, string miroliaGirisCikisTipi) { C("SiparisKontrolEvragiYukle", evrakSeri, evrakSira, sip_tip, sip_cins, miroliaEvrakTipi, miroliaGirisCikisTipi); }
             public DataSet StokHarGetir2(params object[] degerler) { return (DataSet)C("StokHarGetir2", degerler); }
+            public void Aktar(string ad, string seri) { C(ad, seri, "1", "IRSALIYE", "C", "NORMAL", "", 1, 0, 1, 0, 1); }
         }
 
         public OfflineTestleri()
@@ -185,6 +186,34 @@ namespace WS.Tests
                     Assert.Equal(1, Convert.ToInt32(oku[0]));
                     Assert.Equal(5.0, Convert.ToDouble(oku[1]));
                 }
+            }
+        }
+
+        // IslemlerOflline.EvrakAktarEvrakBagimsiz and EvrakAktar numbered the lines of a second transfer from 0 again,
+        // onto the line numbers the first one had stored on the server.
+        [Theory]
+        [InlineData("EvrakAktarEvrakBagimsiz")]
+        [InlineData("EvrakAktar")]
+        public void LinesSentInALaterTransferTakeTheNextLineNumbers(string aktarim)
+        {
+            frmServerGiris.kullaniciAdi = "depo";
+            frmServerGiris.sifre = "1234";
+            string seri = "TO" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
+            try
+            {
+                foreach (string stok in new[] { "STK001", "STK002" })
+                {
+                    Assert.True(Oflline.sqlCalistirVeriAlirkenArray(new[] { "INSERT INTO EVRAKLARIM (EVRAKSERI,EVRAKSIRA,SATIRNO,TARIH,DEPOKODU,HEDEFDEPOKODU,STOKKODU,PARTIKODU,LOTNO,SERINO,MIKTAR,FIYAT," +
+                        "ISKONTO1,ISKONTO2,ISKONTO3,ISKONTO4,KDVORANI,KDVTOPLAMI,ARATOPLAM,EVRAKTIPI,GIRISCIKISTIPI,NORMALIADE,ADRESNO,AKTARILDI,NETAGIRLIK,BRUTAGIRLIK) " +
+                        "VALUES ('" + seri + "',1,0,'" + DateTime.Today.ToString("yyyy-MM-dd") + "','1','1','" + stok + "','',0,'',1,10,0,0,0,0,18,1.8,10,'IRSALIYE','C','NORMAL',0,0,0,0)" }, false, "Data Source=" + klasor + "/TSTSRV"));
+                    isl.Aktar(aktarim, seri);
+                }
+                Assert.Equal(new[] { "STK001;0", "STK002;1" }, TerminalOrtami.Satirlar("SELECT sth_stok_kod,sth_satirno FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0 ORDER BY sth_stok_kod", seri)
+                    .Select(r => r[0] + ";" + r[1]).ToArray());
+            }
+            finally
+            {
+                TerminalOrtami.Sql("DELETE FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri);
             }
         }
 
