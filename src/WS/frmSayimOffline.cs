@@ -393,9 +393,9 @@ namespace WS
         }
         /// <summary>
         /// Posts every active, approved line of the count for the chosen depot in ID order. For
-        /// each line it saves the count through SayimKaydetBedenli, then records the address entry
-        /// only when the first result is not "-1", and then always sets AKTIF=0. A line that the
-        /// service rejects is still deactivated and is not picked up again. The first exception
+        /// each line it saves the count through SayimKaydetBedenli, then, only when the first
+        /// result is not "-1", records the address entry and sets AKTIF=0. A line that the
+        /// service rejects stays active and is picked up again by the next run. The first exception
         /// stops the loop with no message, and lines already posted stay deactivated.
         /// </summary>
         private void sayimKesinlestir()
@@ -441,11 +441,12 @@ namespace WS
                         ws.AdresSayimKaydetBedenMiktar(oku["TERMINALNO"].ToString(), oku["KULLANICIADI"].ToString(), "", evrakSira, DateTime.Parse(oku["TARIH"].ToString()), DateTime.Now, DateTime.Now,
                             int.Parse(oku["DEPONO"].ToString()), oku["STOKKODU"].ToString(), oku["PARTIKODU"].ToString(), int.Parse(oku["LOTNO"].ToString()), oku["SERINUMARASI"].ToString(), double.Parse(oku["MIKTAR"].ToString()), sonuc[1], sonuc[0], oku["ADRESKODU"].ToString(), oku["OKUTULANBARKOD"].ToString(), sonuc[0],
                             sonuc[0], "SAYIM", "", "NORMAL", int.Parse("1"), oku["BEDENKODU"].ToString(), oku["BEDENNUMARASI"].ToString(), 1); 
+                        // Deactivation runs once per posted line, which is why the select filters
+                        // on AKTIF=1. Run again, it picks up only the lines left over, the rejected
+                        // ones among them.
+                        SistemIslemleri.sqlCalistir("UPDATE MBTSAYIMLAROFFLINE SET AKTIF=0 WHERE ID='" + oku["ID"].ToString() + "'", false, "", "");
                     }
                     lblMesaj.Text = cmbDepo.Text + " " + oku["OKUTULANBARKOD"].ToString() + " Kesinleştirmesi yapılıyor....";
-                    // Deactivation runs once per line, which is why the select filters on AKTIF=1.
-                    // Run again, it picks up only the lines left over.
-                    SistemIslemleri.sqlCalistir("UPDATE MBTSAYIMLAROFFLINE SET AKTIF=0 WHERE ID='" + oku["ID"].ToString() + "'", false, "", "");
                     sayac++;
                 }
                 oku.Close();

@@ -47,6 +47,39 @@ namespace WS.Tests
             }
         }
 
+        // frmSayimOffline.sayimKesinlestir closed a line the web service refused (an unknown stock) as if it had been posted.
+        [Fact]
+        public void OfflineCountPostingClosesOnlyTheLinesTheServiceTook()
+        {
+            Ortam.SunucuAyarlari();
+            string evrak = new Random().Next(8000000, 8999999).ToString();
+            foreach (string stok in new[] { "STK001", "YOKSTOK" })
+                TerminalOrtami.Sql("INSERT INTO MBTSAYIMLAROFFLINE (EVRAKSIRA,DEPONO,STOKKODU,PARTIKODU,LOTNO,SERINUMARASI,MIKTAR,ADRESKODU,BEDENKODU,BEDENNUMARASI,ONAY,AKTIF,TERMINALNO,KULLANICIADI,TARIH,OKUTULANBARKOD) " +
+                                   "VALUES (@p0,1,@p1,'','0','',3,'','','','1',1,'1','depo',@p2,'')", evrak, stok, DateTime.Today);
+            frmSayimOffline frm = new frmSayimOffline();
+            try
+            {
+                frm.Show();
+                ComboBox depo = TerminalOrtami.Kontrol<ComboBox>(frm, "cmbDepo");
+                depo.SelectedIndex = depo.Items.IndexOf("1");
+                TerminalOrtami.Kontrol<TextBox>(frm, "txtSayimNo").Text = evrak;
+                Button kesinlestir = TerminalOrtami.Kontrol<Button>(frm, "btnKesinlestir");
+                TerminalOrtami.Cagir(frm, "btnKesinlestir_Click", frm, EventArgs.Empty);
+                for (int i = 0; i < 300 && !kesinlestir.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+                Assert.True(kesinlestir.Enabled, "posting did not end");
+
+                Assert.Equal(new[] { "STK001;0", "YOKSTOK;1" }, TerminalOrtami.Satirlar("SELECT STOKKODU,AKTIF FROM MBTSAYIMLAROFFLINE WHERE EVRAKSIRA=@p0 ORDER BY STOKKODU", evrak)
+                    .Select(r => r[0] + ";" + r[1]).ToArray());
+            }
+            finally
+            {
+                Kapat(frm);
+                TerminalOrtami.Sql("DELETE FROM MBTSAYIMLAROFFLINE WHERE EVRAKSIRA=@p0", evrak);
+                TerminalOrtami.Sql("DELETE FROM MBTSAYIMLAR WHERE EVRAKSIRA=@p0", evrak);
+                TerminalOrtami.Sql("DELETE FROM SAYIM_SONUCLARI WHERE sym_evrakno=@p0", evrak);
+            }
+        }
+
         [Fact]
         public void TwoItemsAreCountedOnOneAddressUntilItsCountIsApproved()
         {
