@@ -383,8 +383,8 @@ namespace WS
             if (depo == "") return;
             lblMesaj.Visible = true;
             btnKesinlestir.Enabled = false;
-            // Turning off cross-thread checks lets the worker thread write to the label, the
-            // button and the combo boxes directly.
+            // The worker thread reads the boxes through Invoke and posts its label and button
+            // changes to the form's thread, so it does not rely on these checks being off.
             CheckForIllegalCrossThreadCalls = false; 
             // Posting runs on a separate thread so the form stays responsive while each line waits
             // on the web service.
@@ -400,8 +400,8 @@ namespace WS
         /// </summary>
         private void sayimKesinlestir()
         {
-            if (cmbDepo.SelectedIndex < 0) return;
-            string depo = cmbDepo.Items[cmbDepo.SelectedIndex].ToString();
+            string depo = "", sayimNo = "", depoAdi = "";
+            Invoke(new MethodInvoker(() => { if (cmbDepo.SelectedIndex >= 0) depo = cmbDepo.Items[cmbDepo.SelectedIndex].ToString(); sayimNo = txtSayimNo.Text; depoAdi = cmbDepo.Text; }));
             if (depo == "") return;
 
             int evrakSira = 0;
@@ -412,11 +412,11 @@ namespace WS
                 string sqlCumle = "SELECT AY.* FROM MBTSAYIMLAROFFLINE AY WHERE  AY.EVRAKSIRA=@EVRAKSIRA AND AY.AKTIF=1 AND AY.DEPONO=@DEPONO AND ONAY=1 ORDER BY AY.ID ASC";
 
                 SqlCommand komut = new SqlCommand(sqlCumle, baglan);
-                komut.Parameters.AddWithValue("@EVRAKSIRA", txtSayimNo.Text);
+                komut.Parameters.AddWithValue("@EVRAKSIRA", sayimNo);
                 komut.Parameters.AddWithValue("@DEPONO", depo);
                 SqlDataReader oku = komut.ExecuteReader();
                 int sayac = 0;
-                lblMesaj.Text = "Bekleyiniz.....";
+                MesajYaz("Bekleyiniz.....");
                 while (oku.Read())
                 {
                     // EVRAKSIRA, DEPONO and LOTNO must hold whole numbers, and MIKTAR and TARIH
@@ -446,12 +446,12 @@ namespace WS
                         // ones among them.
                         SistemIslemleri.sqlCalistir("UPDATE MBTSAYIMLAROFFLINE SET AKTIF=0 WHERE ID='" + oku["ID"].ToString() + "'", false, "", "");
                     }
-                    lblMesaj.Text = cmbDepo.Text + " " + oku["OKUTULANBARKOD"].ToString() + " Kesinleştirmesi yapılıyor....";
+                    MesajYaz(depoAdi + " " + oku["OKUTULANBARKOD"].ToString() + " Kesinleştirmesi yapılıyor....");
                     sayac++;
                 }
                 oku.Close();
                 baglan.Close();
-                lblMesaj.Text = cmbDepo.Text + " Kesinleştirmesi tamamlanmıştır....";
+                MesajYaz(depoAdi + " Kesinleştirmesi tamamlanmıştır....");
             }
             catch (Exception)
             {
@@ -459,7 +459,17 @@ namespace WS
             }
             // The button is enabled again even after a failure, but lblMesaj stays visible with
             // its last text.
-            btnKesinlestir.Enabled = true; 
+            EkranaYaz(() => btnKesinlestir.Enabled = true); 
+        }
+
+        private void EkranaYaz(Action islem)
+        {
+            if (!IsDisposed && IsHandleCreated) BeginInvoke(islem);
+        }
+
+        private void MesajYaz(string mesaj)
+        {
+            EkranaYaz(() => lblMesaj.Text = mesaj);
         }
 
         /// <summary>

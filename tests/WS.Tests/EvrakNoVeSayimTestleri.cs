@@ -47,9 +47,10 @@ namespace WS.Tests
             }
         }
 
-        // frmSayimOffline.sayimKesinlestir closed a line the web service refused (an unknown stock) as if it had been posted.
+        // frmSayimOffline.sayimKesinlestir closed a line the web service refused (an unknown stock) as if it had been posted,
+        // and set the screen's label from the posting thread.
         [Fact]
-        public void OfflineCountPostingClosesOnlyTheLinesTheServiceTook()
+        public void OfflineCountPostingClosesOnlyTheLinesTheServiceTookAndLeavesTheScreenToItsThread()
         {
             Ortam.SunucuAyarlari();
             string evrak = new Random().Next(8000000, 8999999).ToString();
@@ -63,10 +64,13 @@ namespace WS.Tests
                 ComboBox depo = TerminalOrtami.Kontrol<ComboBox>(frm, "cmbDepo");
                 depo.SelectedIndex = depo.Items.IndexOf("1");
                 TerminalOrtami.Kontrol<TextBox>(frm, "txtSayimNo").Text = evrak;
+                bool baskaIsParcacigi = false;
+                TerminalOrtami.Kontrol<Label>(frm, "lblMesaj").TextChanged += (o, e) => baskaIsParcacigi |= frm.InvokeRequired;
                 Button kesinlestir = TerminalOrtami.Kontrol<Button>(frm, "btnKesinlestir");
                 TerminalOrtami.Cagir(frm, "btnKesinlestir_Click", frm, EventArgs.Empty);
                 for (int i = 0; i < 300 && !kesinlestir.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
                 Assert.True(kesinlestir.Enabled, "posting did not end");
+                Assert.False(baskaIsParcacigi, "the posting thread set the label itself");
 
                 Assert.Equal(new[] { "STK001;0", "YOKSTOK;1" }, TerminalOrtami.Satirlar("SELECT STOKKODU,AKTIF FROM MBTSAYIMLAROFFLINE WHERE EVRAKSIRA=@p0 ORDER BY STOKKODU", evrak)
                     .Select(r => r[0] + ";" + r[1]).ToArray());
