@@ -226,8 +226,8 @@ namespace WS
 
         /// <summary>
         /// Runs one statement on its own connection and commit. Only SqlException is caught, so any
-        /// other exception goes to the caller. With mesajCiksinmi false, an SQL failure is silent
-        /// and the caller cannot tell it apart from success.
+        /// other exception goes to the caller. With mesajCiksinmi false, success is silent and an
+        /// SQL failure shows the SQL error.
         /// </summary>
         public static void sqlCalistir(string sql, bool mesajCiksinmi, string islemYanitMesaji, string hataMesaji)
         {
@@ -253,14 +253,12 @@ namespace WS
 
                 sqlConnection.Close();
             }
-            catch (SqlException)
+            catch (SqlException ex)
             {
                 sqlConnection.Close();
-                if (mesajCiksinmi)
-                {
-                    MessageBox.Show(hataMesaji, "Bilgi");
-                    
-                }
+                // A failed script is shown even when no messages were asked for (the SQL error's
+                // own text then), as its caller has no other way to learn of it.
+                MessageBox.Show(mesajCiksinmi ? hataMesaji : ex.Message, "Bilgi");
             }
         }
     }

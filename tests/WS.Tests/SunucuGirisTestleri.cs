@@ -125,6 +125,19 @@ namespace WS.Tests
             }
         }
 
+        // VersiyonGuncellemeIslemleri.sqlCalistir, which the login's procedure and column update runs with no messages asked
+        // for, dropped a failed script without a word; the scripts that succeed stay quiet.
+        [Fact]
+        public void LoginUpdateScriptThatFailsIsShown()
+        {
+            List<string> mesajlar = MesajKutusu.Kapatarak(() =>
+            {
+                VersiyonGuncellemeIslemleri.sqlCalistir("ALTER TABLE MBTYOKTABLO ADD sth_exim_kodu NVARCHAR(50) NULL", false, "", "");
+                new VersiyonGuncellemeIslemleri.ProsedurVeFonksiyonGuncellemeleri().Guncelle();
+            });
+            Assert.Contains("MBTYOKTABLO", Assert.Single(mesajlar));
+        }
+
         [Fact]
         public void WebServiceAnswersTheVersionsTheLoginComparesWith()
         {
