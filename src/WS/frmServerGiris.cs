@@ -177,8 +177,8 @@ namespace WS
                 timerOtomatikAcilis.Enabled = true;
             }
 
-            // Any exception here, such as an unreachable service, is reported with the same
-            // incompatibility message, but the form stays open.
+            // An exception of the version check, such as an unreachable service, is reported with
+            // the same incompatibility message, but the form stays open.
             try
             {
                 if (ws.WebServiceVersion() != WebServiceVersion)
@@ -189,10 +189,18 @@ namespace WS
                 else
                 {
                     // The priority update runs before the procedure and function updates, and both
-                    // run only when the web service version matches.
-                    OncelikliGuncelleme();
-                    VersiyonGuncellemeIslemleri.ProsedurVeFonksiyonGuncellemeleri prd = new VersiyonGuncellemeIslemleri.ProsedurVeFonksiyonGuncellemeleri();
-                    prd.Guncelle();
+                    // run only when the web service version matches. An error in them is shown as
+                    // it is, not as a version mismatch.
+                    try
+                    {
+                        OncelikliGuncelleme();
+                        VersiyonGuncellemeIslemleri.ProsedurVeFonksiyonGuncellemeleri prd = new VersiyonGuncellemeIslemleri.ProsedurVeFonksiyonGuncellemeleri();
+                        prd.Guncelle();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
 
                 }
             }
