@@ -1517,7 +1517,13 @@ namespace WS
                                                 }
                                                 ws.partiLotKaydetSKTli(txtStokKodu.Text, txtPartiKodu.Text, int.Parse(txtLotNo.Text), dtpSKT.Value);
                                             }
-
+                                            else
+                                            {
+                                                txtPartiKodu.BackColor = System.Drawing.Color.Red;
+                                                txtPartiKodu.SelectAll();
+                                                txtPartiKodu.Focus();
+                                                return;
+                                            }
 
                                         }
                                         else if (!partiLotKartiVar)

@@ -506,6 +506,52 @@ namespace WS.Tests
             }
         }
 
+        // FrmTerminalFasonGirisCikis: a permitted user who answered No to opening the missing lot card went on, and the
+        // line was saved (and the card opened after all).
+        [Fact]
+        public void SubcontractEntryLotCardRefusedSavesNoLine()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                string seri = "TP" + stok.Kod.Substring(2, 4);
+                TerminalOrtami.Sql("UPDATE STOKLAR SET sto_detay_takip=2 WHERE sto_kod=@p0", stok.Kod);
+                TerminalOrtami.GirisYapilmis("admin", "FASONGIRIS");
+                System.Drawing.Color renk = System.Drawing.Color.Empty;
+                try
+                {
+                    using (ModalSurucu surucu = new ModalSurucu())
+                    {
+                        surucu.Adim<FrmTerminalFasonGirisCikis>(frm =>
+                        {
+                            TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
+                            TerminalOrtami.Kontrol<TextBox>(frm, "txtMusteriKodu").Text = "320.01.001";
+                            TerminalOrtami.Kontrol<TextBox>(frm, "txtIsEmriNo").Text = "IE0001";
+                            TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod);
+                            TerminalOrtami.Kontrol<TextBox>(frm, "txtPartiKodu").Text = "PX";
+                            TerminalOrtami.Kontrol<TextBox>(frm, "txtLotNo").Text = "1";
+                            surucu.Cevap = DialogResult.No;
+                            TerminalOrtami.Yaz(frm, "txtMiktar", "2");
+                            renk = TerminalOrtami.Kontrol<TextBox>(frm, "txtPartiKodu").BackColor;
+                            frm.Close();
+                        });
+                        using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
+                            TerminalOrtami.Cagir(menu, "btnFasondanGirisFisi_Click", menu, EventArgs.Empty);
+
+                        Assert.Null(surucu.Hata);
+                        Assert.Equal(0, surucu.KalanAdim);
+                        Assert.Contains(surucu.Mesajlar, m => m.Contains("Parti Lot Kartının Açılmasını"));
+                    }
+                    Assert.Equal(0, Convert.ToInt32(TerminalOrtami.Deger("SELECT COUNT(*) FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0", seri)));
+                    Assert.Equal(0, Convert.ToInt32(TerminalOrtami.Deger("SELECT COUNT(*) FROM PARTILOT WHERE pl_stokkodu=@p0", stok.Kod)));
+                    Assert.Equal(System.Drawing.Color.Red, renk);
+                }
+                finally
+                {
+                    TerminalOrtami.Sql("DELETE FROM PARTILOT WHERE pl_stokkodu=@p0", stok.Kod);
+                }
+            }
+        }
+
         // frmTerminalMarketEtiketBasimi: the label quantity typed was parsed but the detail row always stored 1.
         [Fact]
         public void MarketLabelAddedStoresTheTypedLabelQuantity()
