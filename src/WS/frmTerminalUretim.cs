@@ -444,7 +444,7 @@ namespace WS
                                 txtMiktar.Enabled = true;
                             }
 
-                            if (uniqueEtiketMi && OkutulanIsEmriNo == "")
+                            if ((uniqueEtiketMi || URETIMTIPI == "NORMAL") && OkutulanIsEmriNo == "")
                             {
                                 MessageBox.Show("UNIQUE Etiket Yanlış Basılmış. Etikete ait bir işemri seçilmemiş.\nİşleme devam edemezsiniz.\nDoğru işemrini seçip etiketlerini tekrar basınız ve işleme devam ediniz.");
                                 return;
@@ -480,7 +480,7 @@ namespace WS
 
                             if (URETIMTIPI == "NORMAL")
                             {
-                                if (OkutulanIsEmriNo != "") islemYapilanDepoNo = int.Parse(ws.IsEmriDepoNoGetir(OkutulanIsEmriNo, row["sto_kod"].ToString()));
+                                islemYapilanDepoNo = int.Parse(ws.IsEmriDepoNoGetir(OkutulanIsEmriNo, row["sto_kod"].ToString()));
                             }
                             else
                             {
@@ -492,7 +492,7 @@ namespace WS
                             txtAdresKodu.Text = islemYapilanDepoNo.ToString();
 
 
-                            if (OkutulanIsEmriNo != "" && URETIMTIPI == "NORMAL")
+                            if (URETIMTIPI == "NORMAL")
                             {
                                 lblEvrakSeri.Text = ws.MiroliaUretimdenEvrakSeri(URETIMTIPI);
                                 lblEvrakSira.Text = ws.MiroliaUretimdenEvrakSiraNormal(lblEvrakSeri.Text, OkutulanIsEmriNo).ToString();
