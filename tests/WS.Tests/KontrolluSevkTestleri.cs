@@ -262,6 +262,21 @@ namespace WS.Tests
             }
         }
 
+        /// <summary>Opens the nationalisation as "depo" in depot 1, as the menu button "Millileştirme" does with the import's
+        /// exim code, and runs adim on it.</summary>
+        static void MillilestirmeyiAc(ModalSurucu surucu, Action<frmTerminalMillilestirme> adim)
+        {
+            TerminalOrtami.GirisYapilmis("depo", "");
+            frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+            new Terminal_Antrepolar().IListDepoListesiYukle();
+            surucu.Adim(adim);
+            using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
+            {
+                TerminalOrtami.Alan<TextBox>(menu, "txtEximKodu").Text = "EX2024001";
+                TerminalOrtami.Cagir(menu, "btnMillilestirme_Click", menu, EventArgs.Empty);
+            }
+        }
+
         // also frmTerminalMillilestirme 2955-3005: the line's total was the quantity at the depot's average price, while
         // its unit price was the import's
         [Fact]
@@ -272,14 +287,11 @@ namespace WS.Tests
             {
                 try
                 {
-                    TerminalOrtami.GirisYapilmis("depo", "");
-                    frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
-                    new Terminal_Antrepolar().IListDepoListesiYukle();
                     // an earlier purchase into the bonded depot at 10 a unit moves its average price away from the import's
                     TerminalOrtami.Sql("INSERT INTO STOK_HAREKETLERI (sth_Guid,sth_tarih,sth_tip,sth_cins,sth_normal_iade,sth_evraktip,sth_evrakno_seri,sth_evrakno_sira,sth_satirno,sth_stok_kod,sth_cari_kodu,sth_miktar,sth_tutar,sth_vergi,sth_giris_depo_no,sth_cikis_depo_no,sth_parti_kodu,sth_lot_no) " +
                                        "VALUES (@p0,@p1,0,0,0,13,@p2,1,0,'STK004','320.01.001',10,100,0,8,8,'',0)", Guid.NewGuid().ToString(), DateTime.Today.AddDays(-10), seri + "G");
 
-                    surucu.Adim<frmTerminalMillilestirme>(frm =>
+                    MillilestirmeyiAc(surucu, frm =>
                     {
                         TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
                         TerminalOrtami.Cagir(frm, "btnYeniFis_Click", null, EventArgs.Empty);
@@ -287,13 +299,6 @@ namespace WS.Tests
                         TerminalOrtami.Yaz(frm, "txtMiktar", "2");
                         frm.Close();
                     });
-
-                    // as the menu button "Millileştirme" does, with the import's exim code
-                    using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
-                    {
-                        TerminalOrtami.Alan<TextBox>(menu, "txtEximKodu").Text = "EX2024001";
-                        TerminalOrtami.Cagir(menu, "btnMillilestirme_Click", menu, EventArgs.Empty);
-                    }
 
                     Assert.Null(surucu.Hata);
                     Assert.Equal(0, surucu.KalanAdim);
@@ -326,10 +331,7 @@ namespace WS.Tests
                 string[] listelenen = null;
                 try
                 {
-                    TerminalOrtami.GirisYapilmis("depo", "");
-                    frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
-                    new Terminal_Antrepolar().IListDepoListesiYukle();
-                    surucu.Adim<frmTerminalMillilestirme>(frm =>
+                    MillilestirmeyiAc(surucu, frm =>
                     {
                         TerminalOrtami.Sql("INSERT INTO MBTADRESKODLARI (DEPONO,ADRESKODU) VALUES (@p0,@p1)", frm.islemYapilanDepoNo.ToString(), adres);
                         TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (DEPONO,ADRESKODU,STOKKODU,MIKTAR,GIRISCIKISTIPI,AKTIF) VALUES (@p0,@p1,@p2,5,'G',1)", frm.islemYapilanDepoNo, adres, stok.Kod);
@@ -337,11 +339,6 @@ namespace WS.Tests
                         listelenen = TerminalOrtami.Kontrol<ListView>(frm, "lvListeAdres").Items.Cast<ListViewItem>().Select(i => i.SubItems[3].Text + ";" + i.SubItems[4].Text).ToArray();
                         frm.Close();
                     });
-                    using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
-                    {
-                        TerminalOrtami.Alan<TextBox>(menu, "txtEximKodu").Text = "EX2024001";
-                        TerminalOrtami.Cagir(menu, "btnMillilestirme_Click", menu, EventArgs.Empty);
-                    }
 
                     Assert.Null(surucu.Hata);
                     Assert.Equal(0, surucu.KalanAdim);

@@ -374,6 +374,26 @@ namespace WS.Tests
             }
         }
 
+        /// <summary>Opens the stock transfer from the menu as "depo" in depot 1 and moves miktar from barkod to barkod2 on
+        /// slip seri/1.</summary>
+        static void VirmanYap(ModalSurucu surucu, string seri, string barkod, string barkod2, string miktar)
+        {
+            TerminalOrtami.GirisYapilmis("depo", "STOKVIRMAN");
+            frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+            surucu.Adim<frmTerminalStokVirman>(frm =>
+            {
+                TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
+                TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text = "1";
+                TerminalOrtami.Yaz(frm, "txtBarkod", barkod);
+                TerminalOrtami.Yaz(frm, "txtBarkod2", barkod2);
+                TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar2").Text = miktar;
+                TerminalOrtami.Yaz(frm, "txtMiktar", miktar);
+                frm.Close();
+            });
+            using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
+                TerminalOrtami.Cagir(menu, "btnStokVirman_Click", menu, EventArgs.Empty);
+        }
+
         // Fault: the transfer's two quantities were parsed differently (the first with Replace(".", ","), the second not), so
         // the same decimal quantity compared unequal and the line was refused; read alike with Replace(".", ","), "1.5" is 15
         // in both under the invariant culture the terminal runs in (mono, no culture set).
@@ -385,24 +405,11 @@ namespace WS.Tests
             {
                 cikan.Giris(1, 5);
                 string seri = "TV" + cikan.Kod.Substring(2, 4);
-                TerminalOrtami.GirisYapilmis("depo", "STOKVIRMAN");
-                frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
                 using (ModalSurucu surucu = new ModalSurucu())
                 {
                     try
                     {
-                        surucu.Adim<frmTerminalStokVirman>(frm =>
-                        {
-                            TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
-                            TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text = "1";
-                            TerminalOrtami.Yaz(frm, "txtBarkod", cikan.Barkod);
-                            TerminalOrtami.Yaz(frm, "txtBarkod2", giren.Barkod);
-                            TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar2").Text = "1.5";
-                            TerminalOrtami.Yaz(frm, "txtMiktar", "1.5");
-                            frm.Close();
-                        });
-                        using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
-                            TerminalOrtami.Cagir(menu, "btnStokVirman_Click", menu, EventArgs.Empty);
+                        VirmanYap(surucu, seri, cikan.Barkod, giren.Barkod, "1.5");
 
                         Assert.Null(surucu.Hata);
                         Assert.Equal(0, surucu.KalanAdim);
@@ -431,24 +438,11 @@ namespace WS.Tests
                 string seri = "TU" + cikan.Kod.Substring(2, 4), etiket = "TU" + cikan.Kod;
                 TerminalOrtami.Sql("INSERT INTO ZZZ_MBTETIKETLERIMIZ (BARKODTEK,STOKKODU,PARTIKODU,LOTNO,KUTUMIKTARI,DEPOKODU,PALETNO) VALUES (@p0,@p1,'','0',10,'1','1')", etiket, cikan.Kod);
                 TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (EVRAKSERI,DEPONO,ADRESKODU,STOKKODU,MIKTAR,GIRISCIKISTIPI,BARKODTEK,AKTIF) VALUES (@p0,1,'A-01-01',@p1,10,'G',@p2,1)", seri, cikan.Kod, etiket);
-                TerminalOrtami.GirisYapilmis("depo", "STOKVIRMAN");
-                frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
                 using (ModalSurucu surucu = new ModalSurucu())
                 {
                     try
                     {
-                        surucu.Adim<frmTerminalStokVirman>(frm =>
-                        {
-                            TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
-                            TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text = "1";
-                            TerminalOrtami.Yaz(frm, "txtBarkod", etiket);
-                            TerminalOrtami.Yaz(frm, "txtBarkod2", giren.Barkod);
-                            TerminalOrtami.Kontrol<TextBox>(frm, "txtMiktar2").Text = "4";
-                            TerminalOrtami.Yaz(frm, "txtMiktar", "4");
-                            frm.Close();
-                        });
-                        using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
-                            TerminalOrtami.Cagir(menu, "btnStokVirman_Click", menu, EventArgs.Empty);
+                        VirmanYap(surucu, seri, etiket, giren.Barkod, "4");
 
                         Assert.Null(surucu.Hata);
                         Assert.Equal(0, surucu.KalanAdim);
