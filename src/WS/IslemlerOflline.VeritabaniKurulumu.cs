@@ -592,9 +592,17 @@ namespace WS
             catch (SqlCeException ex)
             {
                 cn.Close();
-                MessageBox.Show(ex.Message.ToString() + " " + tabloAdi + " Verileri Alinirken Hata Olustu", "VERI ALMA HATASI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                VeriAlmaHatasiGoster(ex, tabloAdi);
             }
             cn.Dispose();
+        }
+
+        /// <summary>
+        /// Shows that the data of a table could not be taken.
+        /// </summary>
+        private static void VeriAlmaHatasiGoster(Exception ex, string tabloAdi)
+        {
+            MessageBox.Show(ex.Message.ToString() + " " + tabloAdi + " Verileri Alinirken Hata Olustu", "VERI ALMA HATASI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
         }
 
         /// <summary>

@@ -45,7 +45,7 @@ namespace WS
             // Pauses one second after each finished table before the next request goes to the
             // service.
             System.Threading.Thread.Sleep(1000);
-            }catch(Exception ex){MessageBox.Show(ex.Message.ToString() + " MBTKULLANICILAR Verileri Alinirken Hata Olustu", "VERI ALMA HATASI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);return;}
+            }catch(Exception ex){VeriAlmaHatasiGoster(ex, "MBTKULLANICILAR");return;}
             break;}
             sqlCalistir("DELETE FROM STOKLAR", false, "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket);
             while(true)
@@ -56,7 +56,7 @@ namespace WS
             tablolar = ws.PullStok("select sto_Guid,sto_kod,sto_isim,sto_birim1_ad,sto_birim2_ad,sto_birim3_ad,sto_birim4_ad,sto_uretici_kodu,sto_birim1_katsayi,sto_birim2_katsayi,sto_birim3_katsayi,sto_birim4_katsayi,sto_detay_takip,dbo.fn_VergiYuzde(sto_toptan_vergi) as sto_toptan_vergi,dbo.fn_VergiYuzde(sto_perakende_vergi) as sto_perakende_vergi,sto_renk_kodu,sto_beden_kodu,sto_sezon_kodu,sto_model_kodu,sto_reyon_kodu,sto_sat_cari_kod,sto_birim1_agirlik,sto_birim2_agirlik,sto_birim3_agirlik,sto_birim4_agirlik FROM STOKLAR WHERE 1=1 ", sonGuncellemeTarihi, ilkKurulumMu);
             sqlCalistirVeriAlirkenArray(tablolar, false, "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket);
             System.Threading.Thread.Sleep(1000);
-            }catch(Exception ex){MessageBox.Show(ex.Message.ToString() + " STOKLAR Verileri Alinirken Hata Olustu", "VERI ALMA HATASI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);return;}
+            }catch(Exception ex){VeriAlmaHatasiGoster(ex, "STOKLAR");return;}
             break;}
             // This second one-second pause follows the one inside the loop, so stock is followed
             // by two seconds of waiting before barcodes.
@@ -67,7 +67,7 @@ namespace WS
             tablolar = ws.PullBarkodlar("SELECT bar_Guid,bar_stokkodu,bar_kodu,bar_birimpntr,bar_partikodu,bar_lotno,bar_serino_veya_bagkodu,bar_bedenpntr,bar_renkpntr FROM BARKOD_TANIMLARI where 1=1 ",sonGuncellemeTarihi, ilkKurulumMu);
             sqlCalistirVeriAlirkenArray(tablolar, false, "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket);
             System.Threading.Thread.Sleep(1000);
-            }catch(Exception ex){MessageBox.Show(ex.Message.ToString() + " BARKOD_TANIMLARI Verileri Alinirken Hata Olustu", "VERI ALMA HATASI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);return;}
+            }catch(Exception ex){VeriAlmaHatasiGoster(ex, "BARKOD_TANIMLARI");return;}
             break;}
 
 
@@ -104,7 +104,7 @@ namespace WS
             tablolar = ws.PullPartiLot("SELECT pl_Guid,pl_stokkodu,pl_partikodu,pl_lotno,pl_uretim_tar,pl_son_kullanim_tar from PARTILOT Where 1=1 ", sonGuncellemeTarihi,ilkKurulumMu);
             sqlCalistirVeriAlirkenArray(tablolar, false, "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket);
             System.Threading.Thread.Sleep(1000);
-	}catch(Exception ex){MessageBox.Show(ex.Message.ToString() + " PARTILOT Verileri Alinirken Hata Olustu", "VERI ALMA HATASI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);return;}
+	}catch(Exception ex){VeriAlmaHatasiGoster(ex, "PARTILOT");return;}
             break;}
 
 
@@ -115,7 +115,7 @@ namespace WS
             tablolar = ws.PullCariHesaplar("SELECT cari_Guid,cari_kod,cari_unvan1,cari_unvan2,cari_doviz_cinsi,cari_efatura_fl,cari_vdaire_adi from CARI_HESAPLAR Where 1=1 ", sonGuncellemeTarihi, ilkKurulumMu);
             sqlCalistirVeriAlirkenArray(tablolar, false, "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket);
             System.Threading.Thread.Sleep(1000);
-	}catch(Exception ex){MessageBox.Show(ex.Message.ToString() + " CARI_HESAPLAR Verileri Alinirken Hata Olustu", "VERI ALMA HATASI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);return;}
+	}catch(Exception ex){VeriAlmaHatasiGoster(ex, "CARI_HESAPLAR");return;}
             break;}
 
             sqlCalistir("DELETE FROM CARI_HESAP_ADRESLERI", false, "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket);
@@ -124,7 +124,7 @@ namespace WS
             tablolar = ws.PullCariHesapAdresleri("SELECT adr_Guid,adr_cari_kod,adr_adres_no,adr_cadde,adr_mahalle,adr_sokak,adr_ilce,adr_il,adr_Semt,adr_Daire_No from CARI_HESAP_ADRESLERI Where 1=1 ", sonGuncellemeTarihi,ilkKurulumMu);
             sqlCalistirVeriAlirkenArray(tablolar, false, "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket);
             System.Threading.Thread.Sleep(1000);
-	}catch(Exception ex){MessageBox.Show(ex.Message.ToString() + " CARI_HESAP_ADRESLERI Verileri Alinirken Hata Olustu", "VERI ALMA HATASI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);return;}
+	}catch(Exception ex){VeriAlmaHatasiGoster(ex, "CARI_HESAP_ADRESLERI");return;}
             break;}
 
             sqlCalistir("DELETE FROM DEPOLAR", false, "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket);
@@ -133,7 +133,7 @@ namespace WS
             tablolar = ws.PullDepolar("SELECT dep_Guid,dep_no,dep_adi from DEPOLAR Where 1=1 ", sonGuncellemeTarihi,ilkKurulumMu);
             sqlCalistirVeriAlirkenArray(tablolar, false, "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket);
             System.Threading.Thread.Sleep(1000);
-	}catch(Exception ex){MessageBox.Show(ex.Message.ToString() + " DEPOLAR Verileri Alinirken Hata Olustu", "VERI ALMA HATASI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);return;}
+	}catch(Exception ex){VeriAlmaHatasiGoster(ex, "DEPOLAR");return;}
             break;}
 
             sqlCalistir("DELETE FROM MBTADRESKODLARI", false, "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket);
@@ -142,7 +142,7 @@ namespace WS
             tablolar = ws.PullAdresKodlari("SELECT ADRESKODU,DEPONO,EN,BOY,YUKSEKLIK,MAKSIMUMAGIRLIK,STOKKODU from MBTADRESKODLARI");
             sqlCalistirVeriAlirkenArray(tablolar, false, "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket);
             System.Threading.Thread.Sleep(1000);
-	}catch(Exception ex){MessageBox.Show(ex.Message.ToString() + " MBTADRESKODLARI Verileri Alinirken Hata Olustu", "VERI ALMA HATASI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);return;}
+	}catch(Exception ex){VeriAlmaHatasiGoster(ex, "MBTADRESKODLARI");return;}
             break;}
 
             sqlCalistir("DELETE FROM MBTYETKILER", false, "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket);
@@ -151,7 +151,7 @@ namespace WS
             tablolar = ws.PullYetkiler("SELECT KULLANICIADI,MODULKODU,IZIN FROM MBTYETKILER");
             sqlCalistirVeriAlirkenArray(tablolar, false, "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket);
             System.Threading.Thread.Sleep(1000);
-	}catch(Exception ex){MessageBox.Show(ex.Message.ToString() + " MBTYETKILER Verileri Alinirken Hata Olustu", "VERI ALMA HATASI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);return;}
+	}catch(Exception ex){VeriAlmaHatasiGoster(ex, "MBTYETKILER");return;}
             break;}
 
             sqlCalistir("DELETE FROM MBTDEPOKISITLAMA", false, "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket);
@@ -160,7 +160,7 @@ namespace WS
             tablolar = ws.PullDepoKisitlamalar("SELECT KULLANICIADI,EVRAKTIPI,DEPOKODLARI FROM MBTDEPOKISITLAMA");
             sqlCalistirVeriAlirkenArray(tablolar, false, "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket);
             System.Threading.Thread.Sleep(1000);
-	}catch(Exception ex){MessageBox.Show(ex.Message.ToString() + " MBTDEPOKISITLAMA Verileri Alinirken Hata Olustu", "VERI ALMA HATASI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);return;}
+	}catch(Exception ex){VeriAlmaHatasiGoster(ex, "MBTDEPOKISITLAMA");return;}
 	    break;}
 
             sqlCalistir("DELETE FROM ZZZ_MBTETIKETLERIMIZ", false, "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket);
@@ -169,7 +169,7 @@ namespace WS
             tablolar = ws.PullZZZBarkodlar("SELECT EVRAKSERI,EVRAKSIRA,STOKKODU,STOKADI,STOKYABANCIISMI,STOKKISAISMI,ISEMRINO,PARTIKODU,LOTNO,MARKAKODU,KUTUMIKTARI,OZELKOD3,OZELKOD4,OZELKOD5,OZELKOD6,OZELKOD7,OZELKOD8,OZELKOD9,OZELKOD10,MUSTERIKODU,UNVAN,DEPOKODU,TARIH,KAYITZAMANI,GUNCELLEMEZAMANI,KULLANICIKODU,MAKINAADI,MIKTAR,YAZDIRILDIMI,YAZDIRMASAYISI,USERID,AMBALAJSEKLI,BARKOD,BARKODTEK,PALETNO FROM ZZZ_MBTETIKETLERIMIZ", sonGuncellemeTarihi, ilkKurulumMu);
             sqlCalistirVeriAlirkenArray(tablolar, false, "Data Source=" + frmServerGiris.dbKlasorYolu + DBSirket);
             System.Threading.Thread.Sleep(1000);
-	}catch(Exception ex){MessageBox.Show(ex.Message.ToString() + " ZZZ_MBTETIKETLERIMIZ Verileri Alinirken Hata Olustu", "VERI ALMA HATASI", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);return;}
+	}catch(Exception ex){VeriAlmaHatasiGoster(ex, "ZZZ_MBTETIKETLERIMIZ");return;}
             break;}
  
         }
