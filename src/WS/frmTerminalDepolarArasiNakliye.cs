@@ -1139,7 +1139,7 @@ namespace WS
                                 string KullaniciKodu = "";
                                 TerminalNo = frmTerminalGiris.terminalNo;
                                 KullaniciKodu = frmTerminalGiris.kullaniciAdi;
-                                if (ws.AdresYerlesimKaydet(TerminalNo, KullaniciKodu, txtEvrakSeri.Text, fisSira, dtEvrakTarihi.Value, DateTime.Now,
+                                if (sto_detay_takip == 3 || ws.AdresYerlesimKaydet(TerminalNo, KullaniciKodu, txtEvrakSeri.Text, fisSira, dtEvrakTarihi.Value, DateTime.Now,
                                   DateTime.Now, islemYapilanDepoNo, StokKodu, PartiKodu, lotno, SeriNo, Miktar, kayitSonucu[1], kayitSonucu[0], AdresKodu, Barkod, MiroliaTakipNoAna,
                                   MiroliaTakipNo, evrakTipi, "C", normalIade, 1, Convert.ToInt32(txtKoliNo.Text), uniqueEtiketBarkodu) == true)
                                 {

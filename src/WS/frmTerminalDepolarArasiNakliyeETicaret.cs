@@ -873,7 +873,7 @@ namespace WS
                     kullanan = frmTerminalGiris.kullaniciAdi;
 
                     #region ADRES YERLESİM Kayıt
-                    if (ws.AdresYerlesimKaydetEticaret(terminalNo, kullanan, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, seriNumarasi, Miktar, donenSiparisStok[1], donenSiparisStok[0], adresKodu, kaynakBarkod, MiroliaTakipNoAna, hareketGuid, evrakTipi, "C", normalIade, 1, 0, txtBedenKodu.Text, txtBedenNumarasi.Text, txtModelKodu.Text))
+                    if (sto_detay_takip == 3 || ws.AdresYerlesimKaydetEticaret(terminalNo, kullanan, txtEvrakSeri.Text, evrakSira, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, islemYapilanDepoNo, stokKodu, partiKodu, lotNo, seriNumarasi, Miktar, donenSiparisStok[1], donenSiparisStok[0], adresKodu, kaynakBarkod, MiroliaTakipNoAna, hareketGuid, evrakTipi, "C", normalIade, 1, 0, txtBedenKodu.Text, txtBedenNumarasi.Text, txtModelKodu.Text))
                     {
                         if (sto_detay_takip != 3)
                         {

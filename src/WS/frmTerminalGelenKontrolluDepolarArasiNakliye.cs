@@ -1222,7 +1222,7 @@ namespace WS
                         int kaynakDepoNo = int.Parse(gelenKaynakDepo);
                         DateTime mbttarihi = dtEvrakTarihi.Value;
 
-                        if (ws.AdresYerlesimKaydet(trmNo, userid, evrSeri, siraNo, mbttarihi, DateTime.Now, DateTime.Now, kaynakDepoNo, stokKodu, partiKodu, lotNo, seriNumarasi, miktar, satirKayitDurumu[1], satirKayitDurumu[0], MiroliaGiris, barkod, MiroliaTakipNoAna, MiroliaYerlesimGuid, evrakTipi, "G", normalIade, 1, 0, uniqueEtiketBarkodu))
+                        if (sto_detay_takip == 3 || ws.AdresYerlesimKaydet(trmNo, userid, evrSeri, siraNo, mbttarihi, DateTime.Now, DateTime.Now, kaynakDepoNo, stokKodu, partiKodu, lotNo, seriNumarasi, miktar, satirKayitDurumu[1], satirKayitDurumu[0], MiroliaGiris, barkod, MiroliaTakipNoAna, MiroliaYerlesimGuid, evrakTipi, "G", normalIade, 1, 0, uniqueEtiketBarkodu))
                         {
                             if (sto_detay_takip != 3)
                             {

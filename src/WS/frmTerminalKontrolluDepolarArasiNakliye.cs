@@ -1500,7 +1500,7 @@ namespace WS
 								string eKllncKdu="";
 								eTmNo=frmTerminalGiris.terminalNo;
 								eKllncKdu=frmTerminalGiris.kullaniciAdi;
-								if(ws.AdresYerlesimKaydet(eTmNo,
+								if(sto_detay_takip == 3 || ws.AdresYerlesimKaydet(eTmNo,
 									eKllncKdu,
 									txtEvrakSeri.Text,
 									evrakSira,

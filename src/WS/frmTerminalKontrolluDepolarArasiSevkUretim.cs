@@ -1544,7 +1544,7 @@ namespace WS
 
                                             terminalNo = frmTerminalGiris.terminalNo;
                                             kullaniciKodu = frmTerminalGiris.kullaniciAdi;
-                                            if (ws.AdresYerlesimKaydet(terminalNo, kullaniciKodu, txtEvrakSeri.Text, evrakSirano, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, Int32.Parse(gelenHedefDepo), stokKodu, partiKodu, lotNo, seriNo, miktar, kayitbilgileri[1], kayitbilgileri[0], adrkod, barkod, MiroliaTakipNoAna,DictGuid,evrakTipi,"G",normalIade,1,Int32.Parse(txtKoliNo.Text),uniqueEtiketBarkodu) == true)
+                                            if (sto_detay_takip == 3 || ws.AdresYerlesimKaydet(terminalNo, kullaniciKodu, txtEvrakSeri.Text, evrakSirano, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, Int32.Parse(gelenHedefDepo), stokKodu, partiKodu, lotNo, seriNo, miktar, kayitbilgileri[1], kayitbilgileri[0], adrkod, barkod, MiroliaTakipNoAna,DictGuid,evrakTipi,"G",normalIade,1,Int32.Parse(txtKoliNo.Text),uniqueEtiketBarkodu) == true)
                                             {
                                                if(sto_detay_takip !=3) { 
                                                 if (ws.AdresYerlesimKaydet(terminalNo, kullaniciKodu, txtEvrakSeri.Text, evrakSirano, dtEvrakTarihi.Value, System.DateTime.Now, System.DateTime.Now, Int32.Parse(gelenKaynakDepo), stokKodu, partiKodu, lotNo, seriNo, miktar, kayitbilgileri[1], kayitbilgileri[0], adresKodu, barkod, MiroliaTakipNoAna,DictGuid,evrakTipi, "C",normalIade,1,Int32.Parse(txtKoliNo.Text),uniqueEtiketBarkodu) == false)

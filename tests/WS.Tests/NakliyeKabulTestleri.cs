@@ -102,6 +102,74 @@ namespace WS.Tests
             }
         }
 
+        // Fault: a serial-tracked line of the controlled transfer wrote its entry address row into the transit depot for the
+        // whole quantity and then once more per serial, so the transit depot got twice what was sent.
+        [Fact]
+        public void SerialTrackedTransferLineEntersTheTransitDepotOncePerSerial()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            using (ModalSurucu surucu = new ModalSurucu())
+            {
+                string seri = "TK" + Guid.NewGuid().ToString("N").Substring(0, 4).ToUpperInvariant(), seriNo = "SN" + seri;
+                TerminalOrtami.Sql("UPDATE STOKLAR SET sto_detay_takip=3 WHERE sto_kod=@p0", stok.Kod);
+                stok.Giris(1, 1);
+                TerminalOrtami.Sql("INSERT INTO CIHAZ_HAREKETLERI (ChHar_StokKodu,ChHar_SeriNo) VALUES (@p0,@p1)", stok.Kod, seriNo);
+                TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (EVRAKSERI,EVRAKSIRA,EVRAKTIPI,DEPONO,ADRESKODU,STOKKODU,SERINUMARASI,MIKTAR,GIRISCIKISTIPI,AKTIF) VALUES ('ADR','1','ADRESLEME',1,'1',@p0,@p1,1,'G',1)", stok.Kod, seriNo);
+                TerminalOrtami.Sql("INSERT INTO DEPOLAR_ARASI_SIPARISLER (ssip_Guid,ssip_evrakno_seri,ssip_evrakno_sira,ssip_stok_kod,ssip_miktar,ssip_teslim_miktar,ssip_cikdepo,ssip_girdepo) VALUES (@p0,@p1,1,@p2,5,0,1,2)", Guid.NewGuid().ToString(), seri, stok.Kod);
+                try
+                {
+                    TerminalOrtami.GirisYapilmis("depo", "");
+                    Terminal_NakliyeDepolar.depolistesi.Clear();
+                    new Terminal_NakliyeDepolar().IListDepoListesiYukle();
+                    // as btnSecveDevamEt_Click of the controlled transfer's start screen, for the order above
+                    frmTerminalKontrolluDepolarArasiNakliye.gelenEvrakSeri = seri;
+                    frmTerminalKontrolluDepolarArasiNakliye.gelenEvrakSira = "1";
+                    frmTerminalKontrolluDepolarArasiNakliye.gelenHedefDepo = "1";
+                    frmTerminalKontrolluDepolarArasiNakliye.gelenKaynakDepo = "2";
+                    frmTerminalKontrolluDepolarArasiNakliye.gelenTip = 2;
+                    frmTerminalKontrolluDepolarArasiNakliye.gelenCins = 6;
+                    frmTerminalKontrolluDepolarArasiNakliye.gelenNormalIade = 0;
+                    frmTerminalKontrolluDepolarArasiNakliye.gelenEvrakTip = 17;
+                    frmTerminalKontrolluDepolarArasiNakliye.gelenDisTicaretTuru = 0;
+                    frmTerminalKontrolluDepolarArasiNakliye.evrakTipi = "DEPOSEVK";
+                    frmTerminalKontrolluDepolarArasiNakliye.normalIade = "NORMAL";
+                    frmTerminalKontrolluDepolarArasiNakliye.girisCikisTipi = "GC";
+                    surucu.Adim<frmTerminalKontrolluDepolarArasiNakliye>(frm =>
+                    {
+                        ComboBox nakliye = TerminalOrtami.Kontrol<ComboBox>(frm, "cmbNakliyeDepo");
+                        nakliye.SelectedIndex = nakliye.Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith("9;"));
+                        TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
+                        TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSira").Text = "1";
+                        TerminalOrtami.Kontrol<TextBox>(frm, "txtHedefAdresKodu").Text = "9";
+                        TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod);
+                        frm.Close();
+                    });
+                    surucu.Adim<frmTerminalSeriTopluGirisi>(f =>
+                    {
+                        TextBox kutu = TerminalOrtami.Kontrol<TextBox>(f, "txtSeriNumarasi");
+                        kutu.Text = seriNo;
+                        TerminalOrtami.Enter(f, "txtSeriNumarası_KeyDown", kutu);
+                        f.Close();
+                    });
+                    using (frmTerminalKontrolluDepolarArasiNakliye frm = new frmTerminalKontrolluDepolarArasiNakliye())
+                        frm.ShowDialog();
+
+                    Assert.Null(surucu.Hata);
+                    Assert.Equal(0, surucu.KalanAdim);
+                    var satirlar = TerminalOrtami.Satirlar("SELECT GIRISCIKISTIPI,DEPONO,SERINUMARASI,MIKTAR FROM MBTADRESYERLESIM WHERE EVRAKSERI=@p0 ORDER BY GIRISCIKISTIPI", seri);
+                    Assert.Equal(new[] { "C;1;" + seriNo + ";1", "G;9;" + seriNo + ";1" },
+                                 satirlar.Select(r => string.Join(";", r.Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)))).ToArray());
+                }
+                finally
+                {
+                    Terminal_SeriListesi.okutulanSeriler.Clear();
+                    Terminal_SeriListesi.okutulanMiktar = 0;
+                    TerminalOrtami.Sql("DELETE FROM CIHAZ_HAREKETLERI WHERE ChHar_StokKodu=@p0", stok.Kod);
+                    TerminalOrtami.Sql("DELETE FROM DEPOLAR_ARASI_SIPARISLER WHERE ssip_evrakno_seri=@p0", seri);
+                }
+            }
+        }
+
         // Fault: deleting a transport line tied to a depot order set the order's delivered quantity to the ordered quantity
         // minus the deleted line (ssip_miktar-x) instead of taking the line off what was delivered (ssip_teslim_miktar-x).
         [Fact]
