@@ -904,9 +904,10 @@ namespace VallaRo
 
         /// <summary>
         /// Undoes a finalisation. It deletes the DINAMIK ADRESLEME movements of the depot dated
-        /// exactly at midnight of the chosen date, then reactivates the count rows of this count
-        /// number with that same date. Both steps match TARIH exactly, so rows whose date carries a
-        /// time of day are not affected.
+        /// exactly at midnight of the chosen date whose stock and address are those of a row of this
+        /// count number with that date (the movements carry no count number, so those of another
+        /// count of the same day stay), then reactivates those count rows. Both steps match TARIH
+        /// exactly, so rows whose date carries a time of day are not affected.
         /// </summary>
         private void btnSayimiGeriAl_Click(object sender, EventArgs e)
         {
@@ -920,7 +921,8 @@ namespace VallaRo
             {
                 // Quotes are doubled because the count number is concatenated into the SQL text.
                 string sayimNo = txtSayimNo.Text.Replace("'", "''");
-                string sql = "DELETE FROM MBTADRESYERLESIM WHERE EVRAKSERI='DINAMIK' AND DEPONO='" + depoNo + "' AND EVRAKTIPI='ADRESLEME' AND TARIH='"+ string.Format("{0:yyyy-MM-dd 00:00:00}", dtKesinlestirmTarihi.Value) + "'";
+                string sql = "DELETE FROM MBTADRESYERLESIM WHERE EVRAKSERI='DINAMIK' AND DEPONO='" + depoNo + "' AND EVRAKTIPI='ADRESLEME' AND TARIH='"+ string.Format("{0:yyyy-MM-dd 00:00:00}", dtKesinlestirmTarihi.Value) + "'" +
+                             " AND EXISTS (SELECT 1 FROM MBTSAYIMLAR S WHERE S.EVRAKSIRA='" + sayimNo + "' AND S.DEPONO=MBTADRESYERLESIM.DEPONO AND S.TARIH=MBTADRESYERLESIM.TARIH AND S.STOKKODU=MBTADRESYERLESIM.STOKKODU AND S.ADRESKODU=MBTADRESYERLESIM.ADRESKODU)";
                 // The delete runs before the reactivation. If the UPDATE fails, the count stays
                 // inactive with its movements already removed.
                 Islemler.SQLCalistir(sql, 0);

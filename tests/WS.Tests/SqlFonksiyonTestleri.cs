@@ -256,6 +256,45 @@ namespace WS.Tests
             }
         }
 
+        // frmSayimDuzeltme "Sayımı Geri Al": undoing one count deleted the finalised movements of every count of the depot and day
+        [Fact]
+        public void UndoingACountKeepsTheFinalisedMovementsOfAnotherCountOfTheSameDay()
+        {
+            const string DigerSayimNo = "91502";
+            string gun = DateTime.Today.ToString("yyyy-MM-dd 00:00:00");
+            using (var stok = new TerminalOrtami.TestStogu())
+            using (var diger = new TerminalOrtami.TestStogu())
+            {
+                // two finalised counts of depot 1 dated today, each with the movement its finalising wrote
+                foreach (var s in new[] { new[] { SayimNo, stok.Kod, "TST15-A" }, new[] { DigerSayimNo, diger.Kod, "TST15-B" } })
+                {
+                    TerminalOrtami.Sql("INSERT INTO MBTSAYIMLAR (EVRAKSIRA,TARIH,DEPONO,ADRESKODU,STOKKODU,PARTIKODU,LOTNO,MIKTAR,ONAY,AKTIF) VALUES (@p0,@p1,1,@p2,@p3,'','0',4,'1',0)", s[0], gun, s[2], s[1]);
+                    TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (EVRAKSERI,EVRAKSIRA,TARIH,DEPONO,ADRESKODU,STOKKODU,PARTIKODU,LOTNO,MIKTAR,GIRISCIKISTIPI,EVRAKTIPI,AKTIF) VALUES ('DINAMIK','1700000000',@p0,1,@p1,@p2,'','0',4,'G','ADRESLEME',1)", gun, s[2], s[1]);
+                }
+
+                frmSayimDuzeltme frm = Ortam.MenudenAc<frmSayimDuzeltme>("adresSayımlarıToolStripMenuItem_Click");
+                try
+                {
+                    ComboBox depo = TerminalOrtami.Kontrol<ComboBox>(frm, "cmbDepo");
+                    depo.SelectedIndex = depo.Items.IndexOf("1");
+                    TerminalOrtami.Kontrol<DateTimePicker>(frm, "dtKesinlestirmTarihi").Value = DateTime.Today;
+                    TerminalOrtami.Kontrol<TextBox>(frm, "txtSayimNo").Text = SayimNo;
+                    Tikla(frm, "btnSayimiGeriAl_Click");
+
+                    Func<string, long> hareket = kod => Convert.ToInt64(TerminalOrtami.Deger("SELECT COUNT(*) FROM MBTADRESYERLESIM WHERE STOKKODU=@p0", kod));
+                    Assert.Equal(0L, hareket(stok.Kod));
+                    Assert.Equal(1L, Convert.ToInt64(TerminalOrtami.Deger("SELECT COUNT(*) FROM MBTSAYIMLAR WHERE EVRAKSIRA=@p0 AND AKTIF=1", SayimNo)));
+                    // the other count stays finalised, with its movement
+                    Assert.Equal(1L, hareket(diger.Kod));
+                }
+                finally
+                {
+                    frm.Close();
+                    TerminalOrtami.Sql("DELETE FROM MBTSAYIMLAR WHERE EVRAKSIRA=@p0", DigerSayimNo);
+                }
+            }
+        }
+
         // frmAna.DashBoard: the delayed-shipments count took over-delivered lines instead of the ones not yet delivered
         [Fact]
         public void DashboardCountsTheOrderNotYetDeliveredAsDelayed()
