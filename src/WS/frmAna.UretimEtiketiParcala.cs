@@ -13,8 +13,8 @@ namespace WS {
         /// <summary>
         /// Reads every finished-goods entry line tagged with an E or S label code and, per line,
         /// creates, updates or deletes its box label. E codes create a label when none exists yet
-        /// for the line's sth_Guid, or update the existing one. S codes delete an existing label
-        /// only.
+        /// for the line's sth_Guid, or update the existing one when the line's stock, batch, lot or
+        /// box quantity no longer matches it. S codes delete an existing label only.
         /// </summary>
         private void UretimFisindenUniuqeEtiketYazdirParcala() {
 
@@ -237,10 +237,13 @@ SH.sth_tip=0 AND SH.sth_cins=7 AND SH.sth_normal_iade=0 and SH.sth_evraktip=7 AN
                         // before it, selects create, update or delete.
                         islemler.etiketKaydeturetimden(kaynakdepokodu, hedefdepokodu, sablon, yazici);
                     }
-                    else if (ID != "0" && (oku["STHACIKLAMA"].ToString() == "E1" || oku["STHACIKLAMA"].ToString() == "E2" || oku["STHACIKLAMA"].ToString() == "E3" || oku["STHACIKLAMA"].ToString() == "E4" || oku["STHACIKLAMA"].ToString() == "E5" || oku["STHACIKLAMA"].ToString() == "E6" || oku["STHACIKLAMA"].ToString() == "E7" || oku["STHACIKLAMA"].ToString() == "E8" || oku["STHACIKLAMA"].ToString() == "E9" || oku["STHACIKLAMA"].ToString() == "E10" || oku["STHACIKLAMA"].ToString() == "E11" || oku["STHACIKLAMA"].ToString() == "E12" || oku["STHACIKLAMA"].ToString() == "E13" || oku["STHACIKLAMA"].ToString() == "E14" || oku["STHACIKLAMA"].ToString() == "E15")) {
-                        // The update keeps the label ID and its unique barcode, so the box keeps
-                        // its identity. The printed state is reset to 0 so the label is printed
-                        // again.
+                    else if (ID != "0" && (oku["STHACIKLAMA"].ToString() == "E1" || oku["STHACIKLAMA"].ToString() == "E2" || oku["STHACIKLAMA"].ToString() == "E3" || oku["STHACIKLAMA"].ToString() == "E4" || oku["STHACIKLAMA"].ToString() == "E5" || oku["STHACIKLAMA"].ToString() == "E6" || oku["STHACIKLAMA"].ToString() == "E7" || oku["STHACIKLAMA"].ToString() == "E8" || oku["STHACIKLAMA"].ToString() == "E9" || oku["STHACIKLAMA"].ToString() == "E10" || oku["STHACIKLAMA"].ToString() == "E11" || oku["STHACIKLAMA"].ToString() == "E12" || oku["STHACIKLAMA"].ToString() == "E13" || oku["STHACIKLAMA"].ToString() == "E14" || oku["STHACIKLAMA"].ToString() == "E15")
+                        && EtiketKolonuBul(oku["sth_Guid"].ToString(), "BARKOD", "") != oku["SiparisStokKodu"].ToString() + ";" + oku["PartiKodu"].ToString() + ";" + islemler.degerBosIse(oku["LotNo"].ToString(), "0") + ";" + oku["KoliMiktari"].ToString()) {
+                        // Only a label whose stock;batch;lot;box quantity no longer matches the
+                        // line (the line was changed) is updated; an unchanged one is left as it
+                        // is, so it is not printed again on every run. The update keeps the label
+                        // ID and its unique barcode, so the box keeps its identity. The printed
+                        // state is reset to 0 so the label is printed again.
                         EtiketIslemleri.ID = int.Parse(ID);
                         EtiketIslemleri.YAPILANISLEMTIPI = EtiketIslemleri.ISLEMTIPI.GUNCELLE;
                         EtiketIslemleri.YAZDIRILDIMI = 0;

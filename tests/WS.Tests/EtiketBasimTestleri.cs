@@ -120,6 +120,43 @@ namespace WS.Tests
             }
         }
 
+        // frmAna.UretimFisindenUniuqeEtiketYazdirParcala (timerYazdirma, split labels): every run updated each E line's existing label
+        // and queued it for printing again, so every production label was reprinted on every tick
+        [Fact]
+        public void SplitProductionLabelRunPrintsAnUnchangedLineOnceAndAChangedLineAgain()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            using (frmAna ana = new frmAna())
+            {
+                string guid = Guid.NewGuid().ToString();
+                TerminalOrtami.Sql("INSERT INTO STOK_HAREKETLERI (sth_Guid,sth_tarih,sth_tip,sth_cins,sth_normal_iade,sth_evraktip,sth_evrakno_seri,sth_evrakno_sira,sth_satirno,sth_stok_kod,sth_miktar,sth_giris_depo_no,sth_cikis_depo_no,sth_parti_kodu,sth_lot_no,sth_aciklama) " +
+                                   "VALUES (@p0,@p1,0,7,0,7,'TSTU',1,0,@p2,12,1,1,'',0,'E1')", guid, DateTime.Today, stok.Kod);
+                Func<long> isler = () => Convert.ToInt64(TerminalOrtami.Deger("SELECT COUNT(*) FROM MBTETIKETLER WHERE STOKKODU=@p0", stok.Kod));
+                try
+                {
+                    TerminalOrtami.Cagir(ana, "UretimFisindenUniuqeEtiketYazdirParcala");
+                    Assert.Equal(1L, isler());
+                    // printed, as the label queue marks it
+                    TerminalOrtami.Sql("UPDATE MBTETIKETLER SET AKTIF=0 WHERE STOKKODU=@p0", stok.Kod);
+                    TerminalOrtami.Sql("UPDATE ZZZ_MBTETIKETLERIMIZ SET YAZDIRILDIMI=1 WHERE OZELKOD10=@p0", guid);
+
+                    TerminalOrtami.Cagir(ana, "UretimFisindenUniuqeEtiketYazdirParcala");
+                    Assert.Equal(1L, isler());
+                    Assert.Equal("1", TerminalOrtami.Deger("SELECT YAZDIRILDIMI FROM ZZZ_MBTETIKETLERIMIZ WHERE OZELKOD10=@p0", guid).ToString());
+
+                    // the line's box quantity changed: the label is updated and printed again
+                    TerminalOrtami.Sql("UPDATE STOK_HAREKETLERI SET sth_miktar=10 WHERE sth_Guid=@p0", guid);
+                    TerminalOrtami.Cagir(ana, "UretimFisindenUniuqeEtiketYazdirParcala");
+                    Assert.Equal(2L, isler());
+                    Assert.Equal(stok.Kod + ";;0;10", TerminalOrtami.Deger("SELECT BARKOD FROM ZZZ_MBTETIKETLERIMIZ WHERE OZELKOD10=@p0", guid));
+                }
+                finally
+                {
+                    TerminalOrtami.Sql("DELETE FROM ZZZ_MBTETIKETLERIMIZ WHERE OZELKOD10=@p0", guid);
+                }
+            }
+        }
+
         // frmEtiketBasim: Enter with the label count left empty passed the "0" check and int.Parse("") crashed the screen.
         [Fact]
         public void LabelDocumentWithAnEmptyLabelCountAsksForItInsteadOfCrashing()
