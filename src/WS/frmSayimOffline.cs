@@ -396,7 +396,7 @@ namespace WS
         /// each line it saves the count through SayimKaydetBedenli, then, only when the first
         /// result is not "-1", records the address entry and sets AKTIF=0. A line that the
         /// service rejects stays active and is picked up again by the next run. The first exception
-        /// stops the loop with no message, and lines already posted stay deactivated.
+        /// stops the loop and shows its message on the label, and lines already posted stay deactivated.
         /// </summary>
         private void sayimKesinlestir()
         {
@@ -453,9 +453,10 @@ namespace WS
                 baglan.Close();
                 MesajYaz(depoAdi + " Kesinleştirmesi tamamlanmıştır....");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 baglan.Close(); 
+                MesajYaz("Hata : " + ex.Message);
             }
             // The button is enabled again even after a failure, but lblMesaj stays visible with
             // its last text.

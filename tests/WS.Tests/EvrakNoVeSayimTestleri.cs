@@ -84,6 +84,40 @@ namespace WS.Tests
             }
         }
 
+        // An offline count line (depot 1, quantity 3, approved and active) and frmSayimOffline opened on its count.
+        static frmSayimOffline OfflineSayimAc(string evrak, string lotNo, object tarih)
+        {
+            Ortam.SunucuAyarlari();
+            TerminalOrtami.Sql("INSERT INTO MBTSAYIMLAROFFLINE (EVRAKSIRA,DEPONO,STOKKODU,PARTIKODU,LOTNO,SERINUMARASI,MIKTAR,ADRESKODU,BEDENKODU,BEDENNUMARASI,ONAY,AKTIF,TERMINALNO,KULLANICIADI,TARIH,OKUTULANBARKOD) " +
+                               "VALUES (@p0,1,'STK001','',@p1,'',3,'','','','1',1,'1','depo',@p2,'')", evrak, lotNo, tarih);
+            frmSayimOffline frm = new frmSayimOffline();
+            frm.Show();
+            ComboBox depo = TerminalOrtami.Kontrol<ComboBox>(frm, "cmbDepo");
+            depo.SelectedIndex = depo.Items.IndexOf("1");
+            TerminalOrtami.Kontrol<TextBox>(frm, "txtSayimNo").Text = evrak;
+            return frm;
+        }
+
+        // frmSayimOffline.sayimKesinlestir stopped at a line it could not read (a lot number that is not a number) and said nothing.
+        [Fact]
+        public void OfflineCountPostingShowsTheErrorOfALineItCannotPost()
+        {
+            string evrak = new Random().Next(8000000, 8999999).ToString();
+            frmSayimOffline frm = OfflineSayimAc(evrak, "L1", DateTime.Today);
+            try
+            {
+                Button kesinlestir = TerminalOrtami.Kontrol<Button>(frm, "btnKesinlestir");
+                TerminalOrtami.Cagir(frm, "btnKesinlestir_Click", frm, EventArgs.Empty);
+                for (int i = 0; i < 300 && !kesinlestir.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+                Assert.StartsWith("Hata : ", TerminalOrtami.Kontrol<Label>(frm, "lblMesaj").Text);
+            }
+            finally
+            {
+                Kapat(frm);
+                TerminalOrtami.Sql("DELETE FROM MBTSAYIMLAROFFLINE WHERE EVRAKSIRA=@p0", evrak);
+            }
+        }
+
         [Fact]
         public void TwoItemsAreCountedOnOneAddressUntilItsCountIsApproved()
         {
