@@ -206,7 +206,7 @@ namespace WS
         /// <summary>
         /// Writes the whole focused row back to MBTSAYIMLAROFFLINE on every cell edit, keyed by ID.
         /// Any null cell read makes ToString throw, and the outer catch then skips the save
-        /// silently.
+        /// and shows the error.
         /// </summary>
         private void satirKaydet(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
@@ -312,9 +312,9 @@ namespace WS
                 }
                
             }
-            catch
+            catch (Exception ex2)
             {
-
+                MessageBox.Show(ex2.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 

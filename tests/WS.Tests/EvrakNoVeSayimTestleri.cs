@@ -118,6 +118,31 @@ namespace WS.Tests
             }
         }
 
+        // The MIKTAR cell of the screen's first line edited to 5; the messages it shows.
+        static System.Collections.Generic.List<string> OfflineMiktarDuzelt(frmSayimOffline frm)
+        {
+            var miktar = TerminalOrtami.Alan<DevExpress.XtraGrid.Columns.GridColumn>(frm, "gridColumnMIKTAR");
+            return MesajKutusu.Kapatarak(() => TerminalOrtami.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1").SetRowCellValue(0, miktar, 5));
+        }
+
+        // frmSayimOffline.satirKaydet dropped an edit it could not prepare (the line has no date) without a word.
+        [Fact]
+        public void OfflineCountEditThatCannotBePreparedSaysSo()
+        {
+            string evrak = new Random().Next(8000000, 8999999).ToString();
+            frmSayimOffline frm = OfflineSayimAc(evrak, "0", DBNull.Value);
+            try
+            {
+                TerminalOrtami.Cagir(frm, "btnSorgula_Click", frm, EventArgs.Empty);
+                Assert.Single(OfflineMiktarDuzelt(frm));
+            }
+            finally
+            {
+                Kapat(frm);
+                TerminalOrtami.Sql("DELETE FROM MBTSAYIMLAROFFLINE WHERE EVRAKSIRA=@p0", evrak);
+            }
+        }
+
         [Fact]
         public void TwoItemsAreCountedOnOneAddressUntilItsCountIsApproved()
         {
