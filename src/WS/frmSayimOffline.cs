@@ -306,9 +306,10 @@ namespace WS
                     
                     baglanti.Close();
                 }
-                catch
+                catch (Exception ex)
                 {
                     baglanti.Close();
+                    MessageBox.Show(ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                
             }

@@ -143,6 +143,26 @@ namespace WS.Tests
             }
         }
 
+        // frmSayimOffline.satirKaydet dropped an edit the database did not take without a word, the grid showing the new value.
+        [Fact]
+        public void OfflineCountEditTheDatabaseRefusesSaysSo()
+        {
+            string evrak = new Random().Next(8000000, 8999999).ToString();
+            frmSayimOffline frm = OfflineSayimAc(evrak, "0", DateTime.Today);
+            try
+            {
+                TerminalOrtami.Cagir(frm, "btnSorgula_Click", frm, EventArgs.Empty);
+                frmServerGiris.connString = "Data Source=127.0.0.1,1;Initial Catalog=YOK;User ID=sa;Password=x;Connect Timeout=1";
+                Assert.Single(OfflineMiktarDuzelt(frm));
+            }
+            finally
+            {
+                Ortam.SunucuAyarlari();
+                Kapat(frm);
+                TerminalOrtami.Sql("DELETE FROM MBTSAYIMLAROFFLINE WHERE EVRAKSIRA=@p0", evrak);
+            }
+        }
+
         [Fact]
         public void TwoItemsAreCountedOnOneAddressUntilItsCountIsApproved()
         {
