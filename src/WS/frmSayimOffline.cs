@@ -510,10 +510,10 @@ namespace WS
 
         private void cmbDepo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Builds the default count number from today's date and the depot, with no zero
-            // padding. For 2024-3-5 and depot 12 the text is "20243512". The value must fit in an
-            // int, so a longer depot number or a two-digit month and day can make int.Parse throw.
-            int yevmiyeno = int.Parse(DateTime.Today.Year.ToString() + DateTime.Today.Month.ToString() + DateTime.Today.Day.ToString() + cmbDepo.Text);
+            // Builds the default count number from today's date and the depot, month and day
+            // padded to two digits. For 2024-3-5 and depot 12 the text is "2024030512". The value
+            // must fit in an int, so a depot number of three or more digits makes int.Parse throw.
+            int yevmiyeno = int.Parse(DateTime.Today.Year.ToString() + DateTime.Today.Month.ToString("00") + DateTime.Today.Day.ToString("00") + cmbDepo.Text);
             txtSayimNo.Text = yevmiyeno.ToString();
             AdresleriDoldur(); 
         }
