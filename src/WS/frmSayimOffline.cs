@@ -54,7 +54,7 @@ namespace WS
 
         /// <summary>
         /// Runs the given select with its parameters and binds the first result table to the grid.
-        /// Any failure is swallowed, so a bad query leaves the grid empty with no message.
+        /// A failure leaves the grid empty and shows the error.
         /// </summary>
         private void raporla(string sqlSorguRapor, params SqlParameter[] parametreler)
         {
@@ -87,9 +87,10 @@ namespace WS
                 baglan.Dispose();
                 baglan.Close();
             }
-            catch
+            catch (Exception ex)
             {
                 baglan.Close();
+                MessageBox.Show(ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 

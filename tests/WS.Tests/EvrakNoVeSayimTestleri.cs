@@ -163,6 +163,25 @@ namespace WS.Tests
             }
         }
 
+        // frmSayimOffline.raporla left the grid empty when its query failed, as if the count had no lines.
+        [Fact]
+        public void OfflineCountQueryThatFailsSaysSo()
+        {
+            string evrak = new Random().Next(8000000, 8999999).ToString();
+            frmSayimOffline frm = OfflineSayimAc(evrak, "0", DateTime.Today);
+            try
+            {
+                frmServerGiris.connString = "Data Source=127.0.0.1,1;Initial Catalog=YOK;User ID=sa;Password=x;Connect Timeout=1";
+                Assert.Single(MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(frm, "btnSorgula_Click", frm, EventArgs.Empty)));
+            }
+            finally
+            {
+                Ortam.SunucuAyarlari();
+                Kapat(frm);
+                TerminalOrtami.Sql("DELETE FROM MBTSAYIMLAROFFLINE WHERE EVRAKSIRA=@p0", evrak);
+            }
+        }
+
         [Fact]
         public void TwoItemsAreCountedOnOneAddressUntilItsCountIsApproved()
         {
