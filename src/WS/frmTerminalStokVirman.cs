@@ -2156,6 +2156,10 @@ namespace WS
                             this.ws.partiLotKaydet(stokKodu, partiKodu, int.Parse(lotNo));
                             this.ws.barkodKaydet(okunanDeger, stokKodu, partiKodu, lotNo);
                         }
+                        else
+                        {
+                            Tipi = "";
+                        }
                     }
                     if (okunanDeger.Split(new char[] { ';' }).Length == 5)
                     {
@@ -2471,6 +2475,10 @@ namespace WS
                         {
                             this.ws.partiLotKaydet(stokKodu, partiKodu, int.Parse(lotNo));
                             this.ws.barkodKaydet(okunanDeger, stokKodu, partiKodu, lotNo);
+                        }
+                        else
+                        {
+                            Tipi = "";
                         }
                     }
                     if (okunanDeger.Split(new char[] { ';' }).Length == 5)

@@ -546,6 +546,49 @@ namespace WS.Tests
             }
         }
 
+        // A four-field barcode (stock;batch;lot;quantity) whose lot card is already there (seeded P2024/1): frmTerminalStokVirman
+        // then looked the whole string up as a barcode, found none and cleared the fields it had parsed; it keeps them, as
+        // FrmTerminalFasonGirisCikis does (find 34).
+        [Fact]
+        public void FourFieldBarcodeOfAnExistingLotCardKeepsItsFields()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                TerminalOrtami.Sql("UPDATE STOKLAR SET sto_detay_takip=2 WHERE sto_kod=@p0", stok.Kod);
+                string okunan = stok.Kod + ";P2024;1;4", virman = "", fason = "";
+                Func<Form, string, string> alanlar = (frm, ek) => string.Join(";", new[] { "txtStokKodu", "txtPartiKodu", "txtLotNo", "txtMiktar" }.Select(k => TerminalOrtami.Kontrol<TextBox>(frm, k + ek).Text));
+                using (ModalSurucu surucu = new ModalSurucu())
+                {
+                    surucu.Adim<frmTerminalStokVirman>(frm =>
+                    {
+                        TerminalOrtami.Yaz(frm, "txtBarkod", okunan);
+                        virman = alanlar(frm, "");
+                        TerminalOrtami.Yaz(frm, "txtBarkod2", okunan);
+                        virman += "/" + alanlar(frm, "2");
+                        frm.Close();
+                    });
+                    surucu.Adim<FrmTerminalFasonGirisCikis>(frm =>
+                    {
+                        TerminalOrtami.Yaz(frm, "txtBarkod", okunan);
+                        fason = alanlar(frm, "");
+                        frm.Close();
+                    });
+                    TerminalOrtami.GirisYapilmis("depo", "STOKVIRMAN");
+                    frmTerminalGiris.kullaniciVarsayilanDepoNo = 1;
+                    using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
+                        TerminalOrtami.Cagir(menu, "btnStokVirman_Click", menu, EventArgs.Empty);
+                    TerminalOrtami.GirisYapilmis("admin", "FASONGIRIS");
+                    using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
+                        TerminalOrtami.Cagir(menu, "btnFasondanGirisFisi_Click", menu, EventArgs.Empty);
+
+                    Assert.Null(surucu.Hata);
+                    Assert.Equal(0, surucu.KalanAdim);
+                }
+                Assert.Equal(okunan + "/" + okunan, virman);
+                Assert.Equal(okunan, fason);
+            }
+        }
+
         // frmTerminalMarketEtiketBasimi: the label quantity typed was parsed but the detail row always stored 1.
         [Fact]
         public void MarketLabelAddedStoresTheTypedLabelQuantity()
