@@ -500,6 +500,31 @@ namespace WS.Tests
             }
         }
 
+        /// <summary>Opens the subcontract entry from the menu as the user and enters the barcode with batch PX lot 1, quantity 2,
+        /// on slip seri (account 320.01.001, work order IE0001), answering cevap to the quantity's questions; returns the batch
+        /// box's colour.</summary>
+        static System.Drawing.Color FasonGirisSatiri(ModalSurucu surucu, string kullanici, string seri, string barkod, DialogResult cevap)
+        {
+            System.Drawing.Color renk = System.Drawing.Color.Empty;
+            TerminalOrtami.GirisYapilmis(kullanici, "FASONGIRIS");
+            surucu.Adim<FrmTerminalFasonGirisCikis>(frm =>
+            {
+                TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
+                TerminalOrtami.Kontrol<TextBox>(frm, "txtMusteriKodu").Text = "320.01.001";
+                TerminalOrtami.Kontrol<TextBox>(frm, "txtIsEmriNo").Text = "IE0001";
+                TerminalOrtami.Yaz(frm, "txtBarkod", barkod);
+                TerminalOrtami.Kontrol<TextBox>(frm, "txtPartiKodu").Text = "PX";
+                TerminalOrtami.Kontrol<TextBox>(frm, "txtLotNo").Text = "1";
+                surucu.Cevap = cevap;
+                TerminalOrtami.Yaz(frm, "txtMiktar", "2");
+                renk = TerminalOrtami.Kontrol<TextBox>(frm, "txtPartiKodu").BackColor;
+                frm.Close();
+            });
+            using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
+                TerminalOrtami.Cagir(menu, "btnFasondanGirisFisi_Click", menu, EventArgs.Empty);
+            return renk;
+        }
+
         // FrmTerminalFasonGirisCikis: a permitted user who answered No to opening the missing lot card went on, and the
         // line was saved (and the card opened after all).
         [Fact]
@@ -509,27 +534,12 @@ namespace WS.Tests
             {
                 string seri = "TP" + stok.Kod.Substring(2, 4);
                 TerminalOrtami.Sql("UPDATE STOKLAR SET sto_detay_takip=2 WHERE sto_kod=@p0", stok.Kod);
-                TerminalOrtami.GirisYapilmis("admin", "FASONGIRIS");
                 System.Drawing.Color renk = System.Drawing.Color.Empty;
                 try
                 {
                     using (ModalSurucu surucu = new ModalSurucu())
                     {
-                        surucu.Adim<FrmTerminalFasonGirisCikis>(frm =>
-                        {
-                            TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri").Text = seri;
-                            TerminalOrtami.Kontrol<TextBox>(frm, "txtMusteriKodu").Text = "320.01.001";
-                            TerminalOrtami.Kontrol<TextBox>(frm, "txtIsEmriNo").Text = "IE0001";
-                            TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod);
-                            TerminalOrtami.Kontrol<TextBox>(frm, "txtPartiKodu").Text = "PX";
-                            TerminalOrtami.Kontrol<TextBox>(frm, "txtLotNo").Text = "1";
-                            surucu.Cevap = DialogResult.No;
-                            TerminalOrtami.Yaz(frm, "txtMiktar", "2");
-                            renk = TerminalOrtami.Kontrol<TextBox>(frm, "txtPartiKodu").BackColor;
-                            frm.Close();
-                        });
-                        using (frmTerminalAnaMenu menu = TerminalOrtami.Menu())
-                            TerminalOrtami.Cagir(menu, "btnFasondanGirisFisi_Click", menu, EventArgs.Empty);
+                        renk = FasonGirisSatiri(surucu, "admin", seri, stok.Barkod, DialogResult.No);
 
                         Assert.Null(surucu.Hata);
                         Assert.Equal(0, surucu.KalanAdim);
@@ -546,16 +556,46 @@ namespace WS.Tests
             }
         }
 
-        // A four-field barcode (stock;batch;lot;quantity) whose lot card is already there (seeded P2024/1): frmTerminalStokVirman
-        // then looked the whole string up as a barcode, found none and cleared the fields it had parsed; it keeps them, as
+        // FrmTerminalFasonGirisCikis: a batch line whose lot card the stock already has is saved, also for a user without
+        // the lot card permission.
+        [Fact]
+        public void SubcontractEntryOfABatchWithItsLotCardSavesTheLine()
+        {
+            using (var stok = new TerminalOrtami.TestStogu())
+            {
+                string seri = "TQ" + stok.Kod.Substring(2, 4);
+                TerminalOrtami.Sql("UPDATE STOKLAR SET sto_detay_takip=2 WHERE sto_kod=@p0", stok.Kod);
+                TerminalOrtami.Sql("INSERT INTO PARTILOT (pl_Guid,pl_stokkodu,pl_partikodu,pl_lotno) VALUES (@p0,@p1,'PX','1')", Guid.NewGuid().ToString(), stok.Kod);
+                try
+                {
+                    using (ModalSurucu surucu = new ModalSurucu())
+                    {
+                        FasonGirisSatiri(surucu, "depo", seri, stok.Barkod, DialogResult.OK);
+
+                        Assert.Null(surucu.Hata);
+                        Assert.Equal(0, surucu.KalanAdim);
+                    }
+                    Assert.Equal(1, Convert.ToInt32(TerminalOrtami.Deger("SELECT COUNT(*) FROM STOK_HAREKETLERI WHERE sth_evrakno_seri=@p0 AND sth_parti_kodu='PX'", seri)));
+                }
+                finally
+                {
+                    TerminalOrtami.Sql("DELETE FROM PARTILOT WHERE pl_stokkodu=@p0", stok.Kod);
+                }
+            }
+        }
+
+        // A four-field barcode (stock;batch;lot;quantity) whose lot card the stock already has: frmTerminalStokVirman then
+        // looked the whole string up as a barcode, found none and cleared the fields it had parsed; it keeps them, as
         // FrmTerminalFasonGirisCikis does (find 34).
         [Fact]
         public void FourFieldBarcodeOfAnExistingLotCardKeepsItsFields()
         {
             using (var stok = new TerminalOrtami.TestStogu())
+            try
             {
                 TerminalOrtami.Sql("UPDATE STOKLAR SET sto_detay_takip=2 WHERE sto_kod=@p0", stok.Kod);
-                string okunan = stok.Kod + ";P2024;1;4", virman = "", fason = "";
+                TerminalOrtami.Sql("INSERT INTO PARTILOT (pl_Guid,pl_stokkodu,pl_partikodu,pl_lotno) VALUES (@p0,@p1,'PX','1')", Guid.NewGuid().ToString(), stok.Kod);
+                string okunan = stok.Kod + ";PX;1;4", virman = "", fason = "";
                 Func<Form, string, string> alanlar = (frm, ek) => string.Join(";", new[] { "txtStokKodu", "txtPartiKodu", "txtLotNo", "txtMiktar" }.Select(k => TerminalOrtami.Kontrol<TextBox>(frm, k + ek).Text));
                 using (ModalSurucu surucu = new ModalSurucu())
                 {
@@ -586,6 +626,10 @@ namespace WS.Tests
                 }
                 Assert.Equal(okunan + "/" + okunan, virman);
                 Assert.Equal(okunan, fason);
+            }
+            finally
+            {
+                TerminalOrtami.Sql("DELETE FROM PARTILOT WHERE pl_stokkodu=@p0", stok.Kod);
             }
         }
 
