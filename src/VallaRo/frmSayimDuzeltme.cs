@@ -295,9 +295,9 @@ namespace VallaRo
                 }
 
             }
-            catch
+            catch (Exception ex2)
             {
-
+                MessageBox.Show(ex2.Message, "Error");
             }
         }
 
