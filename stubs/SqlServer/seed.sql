@@ -195,6 +195,9 @@ INSERT INTO STOK_HAREKETLERI (sth_Guid, sth_tarih, sth_tip, sth_cins, sth_normal
   ('3F2504E0-4F89-11D3-9A0C-0305E82C1632', strftime('%Y-%m-%d 00:00:00.000','now','localtime','-5 days'), 0, 12, 0, 13, 'I', 1, 0, 'STK004', '320.01.001', 100, 50, 0, 8, 8, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime','-5 days'), '', '', 'EX2024001', 1, ''),
   ('3F2504E0-4F89-11D3-9A0C-0305E82C1633', strftime('%Y-%m-%d 00:00:00.000','now','localtime'), 1, 0, 0, 1, 'A', 3, 0, 'STK005', '120.01.002', 5, 550, 99, 1, 1, '', 0, strftime('%Y-%m-%d %H:%M:%f','now','localtime'), '', '', '', 0, '3F2504E0-4F89-11D3-9A0C-0305E82C1617');
 
+-- the sales dispatches A/1, A/2, A/3 go to their customer's address 1 (sth_adres_no), as the dispatch screens write it
+UPDATE STOK_HAREKETLERI SET sth_adres_no=1 WHERE sth_evraktip=1;
+
 -- ---- depot address codes ----
 INSERT INTO MBTADRESKODLARI (DEPONO, ADRESKODU, EN, BOY, YUKSEKLIK, MAKSIMUMAGIRLIK, STOKKODU, ONCELIK, BOLGEKODU, ALTBOLGEKODU, TIPI) VALUES
   ('1', 'A-01-01', 1, 1, 1, 500, '', '1', 'A', '01', 'RAF'),

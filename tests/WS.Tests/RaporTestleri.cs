@@ -267,6 +267,37 @@ namespace WS.Tests
         }
 
         [Fact]
+        public void ShipmentLabelPrintsTheNotesAddressAndTheParcelsQuantityOnce()
+        {
+            // Dispatch TSV/1 to address 2 of customer 120.01.001 (which has addresses 1 and 2), its STK001 in two
+            // movement lines (4 + 6); parcel 1 holds the 10.
+            string dosya = YaziciDosyasi("TST_SRV_SEVK");
+            TerminalOrtami.Sql("INSERT INTO CARI_HESAP_ADRESLERI (adr_cari_kod,adr_adres_no,adr_cadde,adr_sokak,adr_il,adr_ilce,adr_ulke) VALUES ('120.01.001',2,'TST CAD.','TST SOK.','IZMIR','BORNOVA','TURKIYE')");
+            TerminalOrtami.Sql("INSERT INTO STOK_HAREKETLERI (sth_tarih,sth_tip,sth_evraktip,sth_evrakno_seri,sth_evrakno_sira,sth_satirno,sth_stok_kod,sth_cari_kodu,sth_miktar,sth_cikis_depo_no,sth_adres_no) " +
+                               "VALUES (@p0,1,1,'TSV',1,0,'STK001','120.01.001',4,1,2),(@p0,1,1,'TSV',1,1,'STK001','120.01.001',6,1,2)", DateTime.Today);
+            TerminalOrtami.Sql("INSERT INTO MBTADRESYERLESIM (ADRESKODU,AKTIF,DEPONO,EVRAKSERI,EVRAKSIRA,EVRAKTIPI,GIRISCIKISTIPI,KOLINO,LOTNO,MIKTAR,PARTIKODU,STOKKODU,TARIH) " +
+                               "VALUES ('A-01-01',1,1,'TSV','1','SATISIRSALIYESI','C','1','0',10,'','STK001',@p0)", DateTime.Today);
+            TerminalOrtami.Sql("INSERT INTO MBTSEVKIYATETIKETLERI (TERMINALNO,KULLANICIADI,EVRAKSERI,EVRAKSIRA,IRSALIYESERI,IRSALIYESIRA,TARIH,SAYI,SABLONADI,YAZICIADI,SEVKIYATETIKETISAYISI,AKTIF) " +
+                               "VALUES ('1','depo','TSV','1','TSV','1',@p0,1,'SevkiyatEtiketi','TST_SRV_SEVK',1,1)", DateTime.Today);
+            try
+            {
+                using (frmAna ana = new frmAna())
+                    typeof(frmAna).GetMethod("EtiketYazDevexSevkiyat", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ana, null);
+
+                List<string[]> basilan = Basilanlar(dosya);
+                Assert.Equal(new[] { "10" }, basilan.Where(s => s.Length >= 4 && s[1] == "lblMiktar").Select(s => s[3]).ToArray());
+                Assert.Equal("TST CAD. TST SOK.", Yazilan(basilan, "lblAdres"));
+            }
+            finally
+            {
+                TerminalOrtami.Sql("DELETE FROM MBTSEVKIYATETIKETLERI WHERE YAZICIADI='TST_SRV_SEVK'");
+                TerminalOrtami.Sql("DELETE FROM MBTADRESYERLESIM WHERE EVRAKSERI='TSV'");
+                TerminalOrtami.Sql("DELETE FROM STOK_HAREKETLERI WHERE sth_evrakno_seri='TSV'");
+                TerminalOrtami.Sql("DELETE FROM CARI_HESAP_ADRESLERI WHERE adr_cari_kod='120.01.001' AND adr_adres_no=2");
+            }
+        }
+
+        [Fact]
         public void StockMovementReportListsTheCustomersMovementsWithItsCode()
         {
             Form frm = Ortam.MenudenAc<frmStokHareketRaporu>("toolStripMenuItem5_Click");
