@@ -980,9 +980,7 @@ namespace WS
 
                 }
 
-                SQLCalistir(sql, 0);
-
-                sonuc = true;
+                sonuc = SQLCalistir(sql, 0);
 
                 #endregion
             }
@@ -1200,10 +1198,9 @@ namespace WS
                     }
 
 
-                    // The line counts as saved from here on. The extra record, the follow-up
-                    // UPDATE and the lot card creation handle their own errors. Only an exception
-                    // from the lot card check outside the inner try can still turn the result to
-                    // false.
+                    // The row is written. The extra record and the lot card creation handle their
+                    // own errors. A failing follow-up UPDATE, or an exception from the lot card
+                    // check outside the inner try, still turns the result to false.
                     sonuc = true;
 
                     #region 4.3-Hareketler tablosundan sonradan güncellenecek alanlar
@@ -1244,7 +1241,7 @@ namespace WS
                     System.Threading.Thread.Sleep(1000);
                     string updateSQL1 = " UPDATE STOK_HAREKETLERI SET " + updateSQL + " where sth_Guid='" + ilkDeger + "'";
 
-                    SQLCalistir(updateSQL1, 0);
+                    sonuc = SQLCalistir(updateSQL1, 0);
                     #endregion
                     
                     #region 5-Parti kodu varsa parti lot kartı kontrolü
@@ -1623,11 +1620,11 @@ namespace WS
         }
         // Creación del Método SQLCalistir.
         #region SQLCalistir
-        public void SQLCalistir(string sql, int mesajCiksinmi)
+        public bool SQLCalistir(string sql, int mesajCiksinmi)
         {
             // Runs one statement on its own connection. With mesajCiksinmi equal to 1, a
-            // confirmation box appears only after the statement succeeds. Errors are swallowed and
-            // show no message.
+            // confirmation box appears only after the statement succeeds. Errors show no message;
+            // the result is false then, true after the statement ran.
             SqlConnection conn = new SqlConnection(db.connString);
             try
             {
@@ -1639,10 +1636,12 @@ namespace WS
                 {
                     MessageBox.Show("İşlem Yapıldı", "ONAY", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
+                return true;
             }
             catch
             {
                 conn.Close();
+                return false;
             }
         }
         #endregion

@@ -73,5 +73,22 @@ namespace WS.Tests
             Assert.False(SistemIslemleri.parametreVarmi("TST_SRV_EKLE", "98"));
             Assert.Equal("", SistemIslemleri.parametreDegerOku("TST_SRV_EKLE", "98"));
         }
+
+        [Fact]
+        public void IrsaliyeKaydetReportsAFailingMergeAsNotSaved()
+        {
+            // Line TMI/1 of STK001 (4) is stored; a second line of it comes with a quantity that is no number
+            // (0/0), so the merge UPDATE fails.
+            TerminalOrtami.Sql("INSERT INTO STOK_HAREKETLERI (sth_tarih,sth_tip,sth_evraktip,sth_evrakno_seri,sth_evrakno_sira,sth_stok_kod,sth_miktar,sth_cikis_depo_no) VALUES (@p0,1,1,'TMI',1,'STK001',4,1)", DateTime.Today);
+            try
+            {
+                MikroIrsaliyeSabitler.islemTipi = "";
+                MikroIrsaliye irsaliye = new MikroIrsaliye { sth_evraktip = 1, sth_evrakno_seri = "TMI", sth_evrakno_sira = 1, sth_parti_kodu = "", sth_cikis_depo_no = 1, sth_miktar = double.NaN };
+
+                Assert.False(irsaliye.IrsaliyeKaydet("MBTADRESYERLESIM", "TST", "TST", "STK001"));
+                Assert.Equal(4.0, Convert.ToDouble(TerminalOrtami.Deger("SELECT sth_miktar FROM STOK_HAREKETLERI WHERE sth_evrakno_seri='TMI'")));
+            }
+            finally { TerminalOrtami.Sql("DELETE FROM STOK_HAREKETLERI WHERE sth_evrakno_seri='TMI'"); }
+        }
     }
 }
