@@ -284,8 +284,13 @@ namespace WS.Tests
                 using (frmAna ana = new frmAna())
                     typeof(frmAna).GetMethod("EtiketYazDevexSevkiyat", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ana, null);
 
+                // the e-commerce dispatch screen's own pass (entries at AKTIF=2) builds the label with the same query
+                TerminalOrtami.Sql("UPDATE MBTSEVKIYATETIKETLERI SET AKTIF=2 WHERE YAZICIADI='TST_SRV_SEVK'");
+                using (frmIrsaliyeETicaret irsaliye = new frmIrsaliyeETicaret())
+                    typeof(frmIrsaliyeETicaret).GetMethod("EtiketYazDevexSevkiyat", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(irsaliye, null);
+
                 List<string[]> basilan = Basilanlar(dosya);
-                Assert.Equal(new[] { "10" }, basilan.Where(s => s.Length >= 4 && s[1] == "lblMiktar").Select(s => s[3]).ToArray());
+                Assert.Equal(new[] { "10", "10" }, basilan.Where(s => s.Length >= 4 && s[1] == "lblMiktar").Select(s => s[3]).ToArray());
                 Assert.Equal("TST CAD. TST SOK.", Yazilan(basilan, "lblAdres"));
             }
             finally
