@@ -125,9 +125,11 @@ namespace WS.Tests
             return MesajKutusu.Kapatarak(() => TerminalOrtami.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1").SetRowCellValue(0, miktar, 5));
         }
 
-        // frmSayimOffline.satirKaydet dropped an edit it could not prepare (the line has no date) without a word.
+        // frmSayimOffline said nothing of an edit it could not prepare (the line has no date), of an edit the database did
+        // not take (the grid showing the new value) and of a query that failed (the grid left empty, as if the count had
+        // no lines).
         [Fact]
-        public void OfflineCountEditThatCannotBePreparedSaysSo()
+        public void OfflineCountEditsAndQueriesThatFailSaySo()
         {
             string evrak = new Random().Next(8000000, 8999999).ToString();
             frmSayimOffline frm = OfflineSayimAc(evrak, "0", DBNull.Value);
@@ -135,43 +137,11 @@ namespace WS.Tests
             {
                 TerminalOrtami.Cagir(frm, "btnSorgula_Click", frm, EventArgs.Empty);
                 Assert.Single(OfflineMiktarDuzelt(frm));
-            }
-            finally
-            {
-                Kapat(frm);
-                TerminalOrtami.Sql("DELETE FROM MBTSAYIMLAROFFLINE WHERE EVRAKSIRA=@p0", evrak);
-            }
-        }
 
-        // frmSayimOffline.satirKaydet dropped an edit the database did not take without a word, the grid showing the new value.
-        [Fact]
-        public void OfflineCountEditTheDatabaseRefusesSaysSo()
-        {
-            string evrak = new Random().Next(8000000, 8999999).ToString();
-            frmSayimOffline frm = OfflineSayimAc(evrak, "0", DateTime.Today);
-            try
-            {
+                TerminalOrtami.Sql("UPDATE MBTSAYIMLAROFFLINE SET TARIH=@p1 WHERE EVRAKSIRA=@p0", evrak, DateTime.Today);
                 TerminalOrtami.Cagir(frm, "btnSorgula_Click", frm, EventArgs.Empty);
                 frmServerGiris.connString = "Data Source=127.0.0.1,1;Initial Catalog=YOK;User ID=sa;Password=x;Connect Timeout=1";
                 Assert.Single(OfflineMiktarDuzelt(frm));
-            }
-            finally
-            {
-                Ortam.SunucuAyarlari();
-                Kapat(frm);
-                TerminalOrtami.Sql("DELETE FROM MBTSAYIMLAROFFLINE WHERE EVRAKSIRA=@p0", evrak);
-            }
-        }
-
-        // frmSayimOffline.raporla left the grid empty when its query failed, as if the count had no lines.
-        [Fact]
-        public void OfflineCountQueryThatFailsSaysSo()
-        {
-            string evrak = new Random().Next(8000000, 8999999).ToString();
-            frmSayimOffline frm = OfflineSayimAc(evrak, "0", DateTime.Today);
-            try
-            {
-                frmServerGiris.connString = "Data Source=127.0.0.1,1;Initial Catalog=YOK;User ID=sa;Password=x;Connect Timeout=1";
                 Assert.Single(MesajKutusu.Kapatarak(() => TerminalOrtami.Cagir(frm, "btnSorgula_Click", frm, EventArgs.Empty)));
             }
             finally
