@@ -314,11 +314,11 @@ namespace OtomasyonServisi.WSOtomasyon
             return Varmi("SELECT 1 FROM PARTILOT WHERE pl_stokkodu=@p0 AND pl_partikodu=@p1 AND pl_lotno=@p2", stokKodu ?? "", partiKodu ?? "", lotNo.ToString());
         }
 
-        /// <summary>True when the stock has a lot card of this batch and lot (every caller opens the card when it answers false).</summary>
+        /// <summary>As StokPartiLotKartiVarmi: true when the stock has a lot card of this batch and lot (every caller opens the card when it answers false).</summary>
         [WebMethod]
         public bool partiLotKartiVarmiStokKoduKontrol(string stokKodu, string partiKodu, int lotNo)
         {
-            return Varmi("SELECT 1 FROM PARTILOT WHERE pl_stokkodu=@p0 AND pl_partikodu=@p1 AND pl_lotno=@p2", stokKodu ?? "", partiKodu ?? "", lotNo.ToString());
+            return StokPartiLotKartiVarmi(stokKodu, partiKodu, lotNo);
         }
 
         [WebMethod]

@@ -51,8 +51,8 @@ namespace WS.Tests
         }
 
         /// <summary>On the dispatch screen: a new dispatch of today in the order's series (the screen opens on the depot's
-        /// last one), 3 of the stock read into it.</summary>
-        static void UcunuSevket(frmTerminalKontrolluSevk frm, string seri, TerminalOrtami.TestStogu stok)
+        /// last one), the stock's barcode read into it.</summary>
+        static void YeniSevkiyataOku(frmTerminalKontrolluSevk frm, string seri, TerminalOrtami.TestStogu stok)
         {
             TerminalOrtami.Cagir(frm, "btnYeniFis_Click", null, EventArgs.Empty);
             TerminalOrtami.Kontrol<DateTimePicker>(frm, "dtEvrakTarihi").Value = DateTime.Today;
@@ -60,6 +60,12 @@ namespace WS.Tests
             evrakSeri.Text = seri;
             TerminalOrtami.Cagir(frm, "txtEvrakSeri_LostFocus", evrakSeri, EventArgs.Empty);
             TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod);
+        }
+
+        /// <summary>As YeniSevkiyataOku, with 3 of the stock.</summary>
+        static void UcunuSevket(frmTerminalKontrolluSevk frm, string seri, TerminalOrtami.TestStogu stok)
+        {
+            YeniSevkiyataOku(frm, seri, stok);
             TerminalOrtami.Yaz(frm, "txtMiktar", "3");
         }
 
@@ -482,12 +488,7 @@ namespace WS.Tests
             });
             surucu.Adim<frmTerminalKontrolluSevk>(frm =>
             {
-                TerminalOrtami.Cagir(frm, "btnYeniFis_Click", null, EventArgs.Empty);
-                TerminalOrtami.Kontrol<DateTimePicker>(frm, "dtEvrakTarihi").Value = DateTime.Today;
-                TextBox evrakSeri = TerminalOrtami.Kontrol<TextBox>(frm, "txtEvrakSeri");
-                evrakSeri.Text = seri;
-                TerminalOrtami.Cagir(frm, "txtEvrakSeri_LostFocus", evrakSeri, EventArgs.Empty);
-                TerminalOrtami.Yaz(frm, "txtBarkod", stok.Barkod);
+                YeniSevkiyataOku(frm, seri, stok);
                 islem(frm);
                 frm.Close();
             });
